@@ -1,0 +1,283 @@
+namespace Melrero
+{
+    partial class frm_box_expand
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.shadi_Simple_Group1 = new ShadiControlLibrary.Shadi_Simple_Group(this.components);
+            this.pic_max = new System.Windows.Forms.PictureBox();
+            this.dg_price = new System.Windows.Forms.DataGridView();
+            this.backgroundWorkerColVisible = new System.ComponentModel.BackgroundWorker();
+            this.cl_n = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_sanad_no = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_type = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_iso = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_date = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_time = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_input = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_output = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_ras = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_bian = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_branch = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_user = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_who = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.shadi_Simple_Group1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_max)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dg_price)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // shadi_Simple_Group1
+            // 
+            this.shadi_Simple_Group1.BackColor = System.Drawing.Color.Transparent;
+            this.shadi_Simple_Group1.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(197)))), ((int)(((byte)(247)))));
+            this.shadi_Simple_Group1.Color2 = System.Drawing.Color.White;
+            this.shadi_Simple_Group1.Controls.Add(this.pic_max);
+            this.shadi_Simple_Group1.Controls.Add(this.dg_price);
+            this.shadi_Simple_Group1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.shadi_Simple_Group1.Location = new System.Drawing.Point(0, 0);
+            this.shadi_Simple_Group1.Name = "shadi_Simple_Group1";
+            this.shadi_Simple_Group1.Size = new System.Drawing.Size(1259, 811);
+            this.shadi_Simple_Group1.TabIndex = 33;
+            // 
+            // pic_max
+            // 
+            this.pic_max.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pic_max.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pic_max.Image = global::Melrero.Properties.Resources.Arrows_Meeting_Point_con;
+            this.pic_max.Location = new System.Drawing.Point(1216, 4);
+            this.pic_max.Name = "pic_max";
+            this.pic_max.Size = new System.Drawing.Size(40, 42);
+            this.pic_max.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pic_max.TabIndex = 40;
+            this.pic_max.TabStop = false;
+            this.pic_max.Click += new System.EventHandler(this.pic_max_Click);
+            // 
+            // dg_price
+            // 
+            this.dg_price.AllowUserToAddRows = false;
+            this.dg_price.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dg_price.BackgroundColor = System.Drawing.Color.White;
+            this.dg_price.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Tahoma", 8F);
+            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dg_price.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dg_price.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dg_price.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cl_n,
+            this.cl_id,
+            this.cl_sanad_no,
+            this.cl_type,
+            this.cl_iso,
+            this.cl_date,
+            this.cl_time,
+            this.cl_input,
+            this.cl_output,
+            this.cl_ras,
+            this.cl_bian,
+            this.cl_branch,
+            this.cl_user,
+            this.cl_who});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.MediumSlateBlue;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dg_price.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dg_price.Location = new System.Drawing.Point(3, 8);
+            this.dg_price.MultiSelect = false;
+            this.dg_price.Name = "dg_price";
+            this.dg_price.ReadOnly = true;
+            this.dg_price.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Tahoma", 8F);
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dg_price.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.dg_price.RowHeadersVisible = false;
+            this.dg_price.RowTemplate.Height = 26;
+            this.dg_price.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dg_price.Size = new System.Drawing.Size(1207, 774);
+            this.dg_price.TabIndex = 2;
+            this.dg_price.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_price_CellContentClick);
+            this.dg_price.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_price_CellDoubleClick);
+            this.dg_price.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dg_price_CellFormatting);
+            // 
+            // backgroundWorkerColVisible
+            // 
+            this.backgroundWorkerColVisible.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerColVisible_DoWork);
+            this.backgroundWorkerColVisible.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerColVisible_RunWorkerCompleted);
+            // 
+            // cl_n
+            // 
+            this.cl_n.HeaderText = "م";
+            this.cl_n.Name = "cl_n";
+            this.cl_n.ReadOnly = true;
+            this.cl_n.Width = 50;
+            // 
+            // cl_id
+            // 
+            this.cl_id.HeaderText = "id";
+            this.cl_id.Name = "cl_id";
+            this.cl_id.ReadOnly = true;
+            this.cl_id.Visible = false;
+            // 
+            // cl_sanad_no
+            // 
+            this.cl_sanad_no.HeaderText = "رقم السند";
+            this.cl_sanad_no.Name = "cl_sanad_no";
+            this.cl_sanad_no.ReadOnly = true;
+            // 
+            // cl_type
+            // 
+            this.cl_type.HeaderText = "النوع";
+            this.cl_type.Name = "cl_type";
+            this.cl_type.ReadOnly = true;
+            this.cl_type.Width = 150;
+            // 
+            // cl_iso
+            // 
+            this.cl_iso.HeaderText = "الايصال";
+            this.cl_iso.Name = "cl_iso";
+            this.cl_iso.ReadOnly = true;
+            // 
+            // cl_date
+            // 
+            dataGridViewCellStyle4.Format = "d";
+            dataGridViewCellStyle4.NullValue = null;
+            this.cl_date.DefaultCellStyle = dataGridViewCellStyle4;
+            this.cl_date.HeaderText = "التاريخ";
+            this.cl_date.Name = "cl_date";
+            this.cl_date.ReadOnly = true;
+            // 
+            // cl_time
+            // 
+            this.cl_time.HeaderText = "الساعة";
+            this.cl_time.Name = "cl_time";
+            this.cl_time.ReadOnly = true;
+            // 
+            // cl_input
+            // 
+            this.cl_input.HeaderText = "داخل";
+            this.cl_input.Name = "cl_input";
+            this.cl_input.ReadOnly = true;
+            // 
+            // cl_output
+            // 
+            this.cl_output.HeaderText = "خارج";
+            this.cl_output.Name = "cl_output";
+            this.cl_output.ReadOnly = true;
+            // 
+            // cl_ras
+            // 
+            this.cl_ras.HeaderText = "الرصيد";
+            this.cl_ras.Name = "cl_ras";
+            this.cl_ras.ReadOnly = true;
+            // 
+            // cl_bian
+            // 
+            this.cl_bian.HeaderText = "......";
+            this.cl_bian.Name = "cl_bian";
+            this.cl_bian.ReadOnly = true;
+            this.cl_bian.Width = 300;
+            // 
+            // cl_branch
+            // 
+            this.cl_branch.HeaderText = "الفرع";
+            this.cl_branch.Name = "cl_branch";
+            this.cl_branch.ReadOnly = true;
+            // 
+            // cl_user
+            // 
+            this.cl_user.HeaderText = "المستخدم";
+            this.cl_user.Name = "cl_user";
+            this.cl_user.ReadOnly = true;
+            // 
+            // cl_who
+            // 
+            this.cl_who.HeaderText = "عميل-شريك-موظف-مندوب";
+            this.cl_who.Name = "cl_who";
+            this.cl_who.ReadOnly = true;
+            this.cl_who.Width = 187;
+            // 
+            // frm_box_expand
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1259, 811);
+            this.Controls.Add(this.shadi_Simple_Group1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.KeyPreview = true;
+            this.Name = "frm_box_expand";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.frm_box_expand_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_box_expand_KeyDown);
+            this.shadi_Simple_Group1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pic_max)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dg_price)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group1;
+        private System.Windows.Forms.PictureBox pic_max;
+        private System.Windows.Forms.DataGridView dg_price;
+        private System.ComponentModel.BackgroundWorker backgroundWorkerColVisible;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_n;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_id;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_sanad_no;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_type;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_iso;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_date;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_time;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_input;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_output;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_ras;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_bian;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_branch;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_user;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_who;
+    }
+}

@@ -1,0 +1,424 @@
+namespace Melrero
+{
+    partial class frm_item_service_expand
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.shadi_Simple_Group1 = new ShadiControlLibrary.Shadi_Simple_Group(this.components);
+            this.progressBar1 = new NewProgressBar();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.pic_max = new System.Windows.Forms.PictureBox();
+            this.shadi_Simple_Group2 = new ShadiControlLibrary.Shadi_Simple_Group(this.components);
+            this.shadi_Simple_Group5 = new ShadiControlLibrary.Shadi_Simple_Group(this.components);
+            this.lbl_match_num = new ShadiControlLibrary.Shadi_Label();
+            this.pic_prev = new System.Windows.Forms.PictureBox();
+            this.pic_next = new System.Windows.Forms.PictureBox();
+            this.pic_erase = new System.Windows.Forms.PictureBox();
+            this.pic_find = new System.Windows.Forms.PictureBox();
+            this.txt_search = new System.Windows.Forms.TextBox();
+            this.dg_price = new System.Windows.Forms.DataGridView();
+            this.cl_n = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_item_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_item_in = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_item_symbol = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_group = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_value = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_item_unit = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_coast_price = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_price_sell = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_diff = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_percent = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.menu_items = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.shadi_Simple_Group1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_max)).BeginInit();
+            this.shadi_Simple_Group2.SuspendLayout();
+            this.shadi_Simple_Group5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_match_num)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_prev)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_next)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_erase)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_find)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dg_price)).BeginInit();
+            this.menu_items.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // shadi_Simple_Group1
+            // 
+            this.shadi_Simple_Group1.BackColor = System.Drawing.Color.Transparent;
+            this.shadi_Simple_Group1.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            this.shadi_Simple_Group1.Color2 = System.Drawing.Color.White;
+            this.shadi_Simple_Group1.Controls.Add(this.progressBar1);
+            this.shadi_Simple_Group1.Controls.Add(this.panel2);
+            this.shadi_Simple_Group1.Controls.Add(this.pic_max);
+            this.shadi_Simple_Group1.Controls.Add(this.shadi_Simple_Group2);
+            this.shadi_Simple_Group1.Controls.Add(this.dg_price);
+            this.shadi_Simple_Group1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.shadi_Simple_Group1.Location = new System.Drawing.Point(0, 0);
+            this.shadi_Simple_Group1.Name = "shadi_Simple_Group1";
+            this.shadi_Simple_Group1.Size = new System.Drawing.Size(1412, 884);
+            this.shadi_Simple_Group1.TabIndex = 33;
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.progressBar1.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
+            this.progressBar1.Location = new System.Drawing.Point(0, 53);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(1409, 10);
+            this.progressBar1.Step = 1;
+            this.progressBar1.TabIndex = 39;
+            this.progressBar1.Visible = false;
+            // 
+            // panel2
+            // 
+            this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.panel2.Location = new System.Drawing.Point(1355, 7);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(2, 40);
+            this.panel2.TabIndex = 24;
+            // 
+            // pic_max
+            // 
+            this.pic_max.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.pic_max.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pic_max.Image = global::Melrero.Properties.Resources.Arrows_Meeting_Point_con;
+            this.pic_max.Location = new System.Drawing.Point(1363, 4);
+            this.pic_max.Name = "pic_max";
+            this.pic_max.Size = new System.Drawing.Size(40, 50);
+            this.pic_max.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pic_max.TabIndex = 37;
+            this.pic_max.TabStop = false;
+            this.pic_max.Click += new System.EventHandler(this.pic_max_Click);
+            // 
+            // shadi_Simple_Group2
+            // 
+            this.shadi_Simple_Group2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.shadi_Simple_Group2.BackColor = System.Drawing.Color.Transparent;
+            this.shadi_Simple_Group2.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            this.shadi_Simple_Group2.Color2 = System.Drawing.Color.White;
+            this.shadi_Simple_Group2.Controls.Add(this.shadi_Simple_Group5);
+            this.shadi_Simple_Group2.Controls.Add(this.pic_prev);
+            this.shadi_Simple_Group2.Controls.Add(this.pic_next);
+            this.shadi_Simple_Group2.Controls.Add(this.pic_erase);
+            this.shadi_Simple_Group2.Controls.Add(this.pic_find);
+            this.shadi_Simple_Group2.Controls.Add(this.txt_search);
+            this.shadi_Simple_Group2.Location = new System.Drawing.Point(9, 7);
+            this.shadi_Simple_Group2.Name = "shadi_Simple_Group2";
+            this.shadi_Simple_Group2.Size = new System.Drawing.Size(1337, 42);
+            this.shadi_Simple_Group2.TabIndex = 36;
+            // 
+            // shadi_Simple_Group5
+            // 
+            this.shadi_Simple_Group5.BackColor = System.Drawing.Color.Transparent;
+            this.shadi_Simple_Group5.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            this.shadi_Simple_Group5.Color2 = System.Drawing.Color.LightGoldenrodYellow;
+            this.shadi_Simple_Group5.Controls.Add(this.lbl_match_num);
+            this.shadi_Simple_Group5.Location = new System.Drawing.Point(199, 4);
+            this.shadi_Simple_Group5.Name = "shadi_Simple_Group5";
+            this.shadi_Simple_Group5.Size = new System.Drawing.Size(107, 32);
+            this.shadi_Simple_Group5.TabIndex = 11;
+            this.shadi_Simple_Group5.Visible = false;
+            // 
+            // lbl_match_num
+            // 
+            this.lbl_match_num.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Center;
+            this.lbl_match_num.Animation = true;
+            this.lbl_match_num.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_match_num.Button_Text = "";
+            this.lbl_match_num.Color_Main = System.Drawing.Color.Black;
+            this.lbl_match_num.Color_Out = System.Drawing.Color.White;
+            this.lbl_match_num.FONT = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_match_num.Location = new System.Drawing.Point(3, 2);
+            this.lbl_match_num.Name = "lbl_match_num";
+            this.lbl_match_num.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Normal;
+            this.lbl_match_num.Size = new System.Drawing.Size(102, 28);
+            this.lbl_match_num.TabIndex = 67;
+            this.lbl_match_num.TabStop = false;
+            // 
+            // pic_prev
+            // 
+            this.pic_prev.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pic_prev.Image = global::Melrero.Properties.Resources.prev2;
+            this.pic_prev.Location = new System.Drawing.Point(146, 3);
+            this.pic_prev.Name = "pic_prev";
+            this.pic_prev.Size = new System.Drawing.Size(45, 33);
+            this.pic_prev.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pic_prev.TabIndex = 4;
+            this.pic_prev.TabStop = false;
+            this.pic_prev.Visible = false;
+            this.pic_prev.Click += new System.EventHandler(this.pic_prev_Click);
+            // 
+            // pic_next
+            // 
+            this.pic_next.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pic_next.Image = global::Melrero.Properties.Resources.next2;
+            this.pic_next.Location = new System.Drawing.Point(100, 3);
+            this.pic_next.Name = "pic_next";
+            this.pic_next.Size = new System.Drawing.Size(45, 33);
+            this.pic_next.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pic_next.TabIndex = 3;
+            this.pic_next.TabStop = false;
+            this.pic_next.Visible = false;
+            this.pic_next.Click += new System.EventHandler(this.pic_next_Click);
+            // 
+            // pic_erase
+            // 
+            this.pic_erase.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pic_erase.Image = global::Melrero.Properties.Resources.erase;
+            this.pic_erase.Location = new System.Drawing.Point(54, 3);
+            this.pic_erase.Name = "pic_erase";
+            this.pic_erase.Size = new System.Drawing.Size(45, 33);
+            this.pic_erase.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pic_erase.TabIndex = 2;
+            this.pic_erase.TabStop = false;
+            this.pic_erase.Visible = false;
+            this.pic_erase.Click += new System.EventHandler(this.pic_erase_Click);
+            // 
+            // pic_find
+            // 
+            this.pic_find.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pic_find.Image = global::Melrero.Properties.Resources.search;
+            this.pic_find.Location = new System.Drawing.Point(3, 3);
+            this.pic_find.Name = "pic_find";
+            this.pic_find.Size = new System.Drawing.Size(45, 33);
+            this.pic_find.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.pic_find.TabIndex = 1;
+            this.pic_find.TabStop = false;
+            this.pic_find.Click += new System.EventHandler(this.pic_find_Click);
+            // 
+            // txt_search
+            // 
+            this.txt_search.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.txt_search.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txt_search.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_search.ForeColor = System.Drawing.SystemColors.ScrollBar;
+            this.txt_search.Location = new System.Drawing.Point(312, 10);
+            this.txt_search.Name = "txt_search";
+            this.txt_search.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.txt_search.Size = new System.Drawing.Size(1009, 23);
+            this.txt_search.TabIndex = 10;
+            this.txt_search.Text = "بحث عن مادة";
+            this.txt_search.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txt_search.Enter += new System.EventHandler(this.txt_search_Enter);
+            this.txt_search.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_search_KeyDown);
+            this.txt_search.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_search_KeyUp);
+            this.txt_search.Leave += new System.EventHandler(this.txt_search_Leave);
+            // 
+            // dg_price
+            // 
+            this.dg_price.AllowUserToAddRows = false;
+            this.dg_price.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dg_price.BackgroundColor = System.Drawing.Color.White;
+            this.dg_price.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Tahoma", 8F);
+            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dg_price.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dg_price.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dg_price.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.cl_n,
+            this.cl_item_name,
+            this.cl_item_in,
+            this.cl_item_symbol,
+            this.cl_group,
+            this.cl_value,
+            this.cl_item_unit,
+            this.cl_coast_price,
+            this.cl_price_sell,
+            this.cl_diff,
+            this.cl_percent});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.MediumSlateBlue;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dg_price.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dg_price.Location = new System.Drawing.Point(3, 66);
+            this.dg_price.MultiSelect = false;
+            this.dg_price.Name = "dg_price";
+            this.dg_price.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Tahoma", 8F);
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dg_price.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.dg_price.RowHeadersVisible = false;
+            this.dg_price.RowTemplate.Height = 26;
+            this.dg_price.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dg_price.Size = new System.Drawing.Size(1400, 810);
+            this.dg_price.TabIndex = 2;
+            this.dg_price.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_price_CellContentClick);
+            this.dg_price.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dg_price_CellMouseClick);
+            this.dg_price.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dg_price_CellMouseDown);
+            // 
+            // cl_n
+            // 
+            this.cl_n.HeaderText = "م";
+            this.cl_n.Name = "cl_n";
+            this.cl_n.ReadOnly = true;
+            this.cl_n.Width = 50;
+            // 
+            // cl_item_name
+            // 
+            this.cl_item_name.HeaderText = "المادة";
+            this.cl_item_name.Name = "cl_item_name";
+            this.cl_item_name.ReadOnly = true;
+            this.cl_item_name.Width = 200;
+            // 
+            // cl_item_in
+            // 
+            this.cl_item_in.HeaderText = "المكونات";
+            this.cl_item_in.Name = "cl_item_in";
+            // 
+            // cl_item_symbol
+            // 
+            this.cl_item_symbol.HeaderText = "الرمز";
+            this.cl_item_symbol.Name = "cl_item_symbol";
+            this.cl_item_symbol.ReadOnly = true;
+            // 
+            // cl_group
+            // 
+            this.cl_group.HeaderText = "الصنف";
+            this.cl_group.Name = "cl_group";
+            this.cl_group.ReadOnly = true;
+            this.cl_group.Width = 200;
+            // 
+            // cl_value
+            // 
+            this.cl_value.HeaderText = "الكمية";
+            this.cl_value.Name = "cl_value";
+            this.cl_value.Width = 150;
+            // 
+            // cl_item_unit
+            // 
+            this.cl_item_unit.HeaderText = "الواحدة";
+            this.cl_item_unit.Name = "cl_item_unit";
+            // 
+            // cl_coast_price
+            // 
+            this.cl_coast_price.HeaderText = "التكلفة";
+            this.cl_coast_price.Name = "cl_coast_price";
+            // 
+            // cl_price_sell
+            // 
+            this.cl_price_sell.HeaderText = "سعر المبيع";
+            this.cl_price_sell.Name = "cl_price_sell";
+            // 
+            // cl_diff
+            // 
+            this.cl_diff.HeaderText = "الفرق";
+            this.cl_diff.Name = "cl_diff";
+            // 
+            // cl_percent
+            // 
+            this.cl_percent.HeaderText = "النسبة";
+            this.cl_percent.Name = "cl_percent";
+            // 
+            // menu_items
+            // 
+            this.menu_items.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem1,
+            this.toolStripMenuItem2});
+            this.menu_items.Name = "menu_items";
+            this.menu_items.Size = new System.Drawing.Size(150, 52);
+            // 
+            // toolStripMenuItem1
+            // 
+            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem1.Size = new System.Drawing.Size(149, 24);
+            this.toolStripMenuItem1.Text = "بطاقة مادة";
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            // 
+            // toolStripMenuItem2
+            // 
+            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
+            this.toolStripMenuItem2.Size = new System.Drawing.Size(149, 24);
+            this.toolStripMenuItem2.Text = "حركة مادة";
+            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            // 
+            // frm_item_service_expand
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.ClientSize = new System.Drawing.Size(1412, 884);
+            this.Controls.Add(this.shadi_Simple_Group1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.KeyPreview = true;
+            this.Name = "frm_item_service_expand";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.frm_item_service_expand_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_item_service_expand_KeyDown);
+            this.shadi_Simple_Group1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pic_max)).EndInit();
+            this.shadi_Simple_Group2.ResumeLayout(false);
+            this.shadi_Simple_Group2.PerformLayout();
+            this.shadi_Simple_Group5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.lbl_match_num)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_prev)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_next)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_erase)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic_find)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dg_price)).EndInit();
+            this.menu_items.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group1;
+        private NewProgressBar progressBar1;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.PictureBox pic_max;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group2;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group5;
+        private ShadiControlLibrary.Shadi_Label lbl_match_num;
+        private System.Windows.Forms.PictureBox pic_prev;
+        private System.Windows.Forms.PictureBox pic_next;
+        private System.Windows.Forms.PictureBox pic_erase;
+        private System.Windows.Forms.PictureBox pic_find;
+        private System.Windows.Forms.TextBox txt_search;
+        private System.Windows.Forms.DataGridView dg_price;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_n;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_item_name;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_item_in;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_item_symbol;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_group;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_value;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_item_unit;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_coast_price;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_price_sell;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_diff;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_percent;
+        private System.Windows.Forms.ContextMenuStrip menu_items;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+    }
+}

@@ -1,0 +1,821 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+namespace Melrero
+{
+	public partial class frm_positive_bills : Form
+	{
+		/// <summary>
+		/// Walks the control tree recursively and switches editing on or off. The four grid columns
+		/// below are computed or looked up and stay locked in both modes.
+		/// </summary>
+		private void SetReadonly1(Control ts, bool read_only)
+		{
+			dg_items.ReadOnly = read_only;
+			((Control)this.txtCurrency).Visible = read_only;
+			this.cboCurrency.Visible = !read_only;
+			((Control)this.txtTypePayment).Visible = read_only;
+			this.cboTypePayment.Visible = !read_only;
+			dg_items.Columns["cl_n"].ReadOnly = true;
+			dg_items.Columns["cl_item_unit"].ReadOnly = true;
+			dg_items.Columns["cl_item_symbol"].ReadOnly = true;
+			dg_items.Columns["cl_w_safi"].ReadOnly = true;
+			if (ts == null)
+			{
+				return;
+			}
+			else
+			{
+				foreach (Control value in ts.Controls)
+				{
+					// The simple_groups group and panel1 are skipped entirely, including their
+					// children, so they keep their own state.
+					if (value is ShadiControlLibrary.Shadi_Simple_Group && ((Control)value).Name == "simple_groups")
+					{
+						continue;
+					}
+					if (value is Panel && ((Control)value).Name == "panel1")
+					{
+						continue;
+					}
+					// Containers are recursed into and are not themselves changed. Only leaf
+					// controls are toggled.
+					if (((Control)value).HasChildren)
+					{
+						SetReadonly1((Control)value, read_only);
+					}
+					else if (value is TextBox)
+					{
+						// The search box stays editable so items can be searched while browsing.
+						if (((Control)value).Name == "txt_search")
+						{
+							continue;
+						}
+						((TextBox)value).ReadOnly = read_only;
+						((Control)value).BackColor = Color.White;
+					}
+					else if (value is DataGridView)
+					{
+						((DataGridView)value).ReadOnly = read_only;
+					}
+					else if (value is ShadiControlLibrary.Shadi_Round_Button)
+					{
+						((Control)((ShadiControlLibrary.Shadi_Round_Button)value)).Enabled = !read_only;
+					}
+				}
+				return;
+			}
+		}
+		private void setprevRows()
+		{
+			Users_class Users_class = new Users_class();
+			Users_class.db = db;
+			dg_items.Columns["cl_safi"].ReadOnly = true;
+			dg_items.Columns["cl_safi_price"].ReadOnly = true;
+			// Price and total share one permission, and so do each percent column and its amount,
+			// so the pair can't drift apart. These calls only ever lock columns and never unlock
+			// them.
+			if (!Users_class.is_active(this.Name + f_bill_type + "_price", frm_login.user_id))
+			{
+				dg_items.Columns["cl_price"].ReadOnly = true;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_price", frm_login.user_id))
+			{
+				dg_items.Columns["cl_total"].ReadOnly = true;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_pen_discount", frm_login.user_id))
+			{
+				dg_items.Columns["cl_discount_percent"].ReadOnly = true;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_pen_discount", frm_login.user_id))
+			{
+				dg_items.Columns["cl_discount"].ReadOnly = true;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_pen_extra", frm_login.user_id))
+			{
+				dg_items.Columns["cl_extra_percent"].ReadOnly = true;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_pen_extra", frm_login.user_id))
+			{
+				dg_items.Columns["cl_extra"].ReadOnly = true;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_prize", frm_login.user_id))
+			{
+				dg_items.Columns["cl_prize"].ReadOnly = true;
+			}
+		}
+		private void setPrev()
+		{
+			// Field permissions only apply while a bill is being entered or edited (id 0 or
+			// above). In browse mode the fields are already read-only.
+			if (id <= 0)
+			{
+				return;
+			}
+			Users_class Users_class = new Users_class();
+			Users_class.db = db;
+			// Permission keys are the form name, then the bill type, then a suffix, so each bill
+			// type is granted separately.
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.cboCurrency.Name, frm_login.user_id))
+			{
+				((Control)this.cboCurrency).Enabled = false;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.cboTypePayment.Name, frm_login.user_id))
+			{
+				((Control)this.cboTypePayment).Enabled = false;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtCurValue.Name, frm_login.user_id))
+			{
+				((TextBox)this.txtCurValue).ReadOnly = true;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtBranch.Name, frm_login.user_id))
+			{
+				((TextBox)this.txtBranch).ReadOnly = true;
+				((Control)this.btn_branch).Enabled = false;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtStore.Name, frm_login.user_id))
+			{
+				((TextBox)this.txtStore).ReadOnly = true;
+				((Control)this.btn_store).Enabled = false;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtClient.Name, frm_login.user_id))
+			{
+				((TextBox)this.txtClient).ReadOnly = true;
+				((Control)this.btn_client).Enabled = false;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txt_mandob.Name, frm_login.user_id))
+			{
+				((TextBox)this.txt_mandob).ReadOnly = true;
+				((Control)this.btn_mandob).Enabled = false;
+			}
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtMandobPercent.Name, frm_login.user_id))
+			{
+				((TextBox)this.txtMandobPercent).ReadOnly = true;
+			}
+		}
+		private void clearText()
+		{
+			database database = db;
+			// The currency combo is positioned by the stored curr_index of the currency set for
+			// this bill type. If no settings row exists, Rows[0] throws.
+			object[] values = new object[2] { "select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=", null };
+			int? num = f_bill_type;
+			values[1] = ((num.HasValue) ? num.GetValueOrDefault().ToString() : null) + ")";
+			DataTable dataTable = database.pSelect(string.Concat(values));
+			this.cboCurrency.SelectedIndex = Convert.ToInt32(dataTable.Rows[0]["curr_index"]);
+			this.cboTypePayment.SelectedIndex = 0;
+			dateTimePicker1.Value = DateTime.Now;
+			this.txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
+			// The current time is set again after the date label is formatted.
+			dateTimePicker1.Value = DateTime.Now;
+			Store_Class Store_Class = new Store_Class();
+			Store_Class.db = db;
+			int tarkeem_bian_store_id = 1;
+			DataTable dataTable2 = db.pSelect("select * from tbl_store_branch where f_branch_id=" + $"{frm_login.branch_id}");
+			DataTable dataTable3 = db.pSelect("select * from tbl_bills_set where f_bill_type=" + $"{f_bill_type}");
+			// The store comes from the branch's store link. If the branch has none, the bill
+			// type's default store is used instead.
+			try
+			{
+				tarkeem_bian_store_id = Convert.ToInt32(dataTable2.Rows[0]["f_store_id"]);
+			}
+			catch (Exception)
+			{
+				tarkeem_bian_store_id = Convert.ToInt32(dataTable3.Rows[0]["f_store_id"]);
+			}
+			string storetName = Store_Class.getStoretName(tarkeem_bian_store_id);
+			this.txtStore.Text = storetName;
+			DataTable dataTable4 = db.pSelect($"select * from tbl_branch where id={frm_login.branch_id}");
+			if (!dataTable4.Equals(null))
+			{
+				string text = dataTable4.Rows[0]["f_branch_name"].ToString();
+				this.txtBranch.Text = text;
+			}
+			this.lbl_tasdeed_state.Button_Text = "مسدد";
+			this.txtBian.Clear();
+			this.txtClient.Clear();
+			this.txt_mandob.Clear();
+			this.txtMandobPercent.Text = "0";
+			this.txtIso.Clear();
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtCreatedBy).Button_Text = "";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtDateCreated).Button_Text = "";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtBillDiscount).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtBillExtra).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtPenDiscount).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtPenExtra).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtPenSum).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtBillSum).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtPayment).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtRemailn).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.txtCurrArabic).Button_Text = "صفر ";
+			this.txt_search.Text = "بحث عن مادة";
+			((ShadiControlLibrary.Shadi_Round_Button)this.lblnumpen).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.lblsumvalue).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Round_Button)this.lblPriceType).Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
+			((ShadiControlLibrary.Shadi_Round_Button)this.lblIndexPrice).Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
+			clearDataGridView(dg_items);
+		}
+		public void clearDataGridView(DataGridView dg)
+		{
+			// The pending cell edit is committed first, so clearing the rows doesn't leave an
+			// active edit pointing at a removed row.
+			DataGridViewDataErrorContexts dataGridViewDataErrorContexts = default(DataGridViewDataErrorContexts);
+			dg.CommitEdit(dataGridViewDataErrorContexts);
+			dg.Rows.Clear();
+		}
+		private void bill_number()
+		{
+			DataTable dataTable = new DataTable();
+			DataTable dataTable2 = db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting");
+			bool flag = Convert.ToBoolean(dataTable2.Rows[0][0]);
+			int num;
+			Branch_Class Branch_Class = new Branch_Class();
+			Branch_Class.db = db;
+			string text = this.txtBranch.Text;
+			// An empty branch box falls back to the logged-in user's branch.
+			num = ((!string.IsNullOrEmpty(text)) ? Branch_Class.getbranchtId(text) : frm_login.branch_id);
+			// With independent numbering per branch, the next number is the maximum within this
+			// bill type and branch. Without it, the maximum is taken across all branches.
+			if (flag)
+			{
+				if (id == 0)
+				{
+					dataTable = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={num}");
+				}
+				else if (id > 0)
+				{
+					// The branch of the bill being edited is read from the stored record that
+					// txt_id points to.
+					int num2 = Convert.ToInt32(db.pSelect("select f_branch_id from tbl_bills where id=" + $"{Convert.ToInt32(this.txt_id.Button_Text)}").Rows[0][0]);
+					if (num2 != num)
+					{
+						dataTable = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={num}");
+					}
+				}
+			}
+			else
+			{
+				dataTable = db.pSelect($"select max(f_bill_number) from tbl_bills where  f_bill_type={f_bill_type}");
+			}
+			int num3 = 0;
+			// An empty result (no bills yet) or a NULL maximum throws here and leaves the value at
+			// zero, so the first bill is numbered 1.
+			try
+			{
+				num3 = Convert.ToInt32(dataTable.Rows[0][0].ToString());
+			}
+			catch (Exception)
+			{
+			}
+			this.txt_bill_no.Button_Text = Convert.ToString(num3 + 1);
+		}
+		private void btn_new_Click(object sender, EventArgs e)
+		{
+			Users_class Users_class = new Users_class
+			{
+				db = db
+			};
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.btn_new.Name, frm_login.user_id))
+			{
+				message message = new message("ليس لديك صلاحية الوصول ");
+				message.ShowDialog();
+				return;
+			}
+			id = 0;
+			this.cboCurrency.Visible = true;
+			((Control)this.txtCurrency).Visible = false;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_new)).Enabled = false;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete)).Enabled = false;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_update)).Enabled = false;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_print)).Enabled = false;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov)).Enabled = false;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color2 = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color2 = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color2 = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color2 = Color.Silver;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_save)).Enabled = true;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel)).Enabled = true;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color = Color.FromArgb(228, 228, 248);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color2 = Color.FromArgb(187, 187, 237);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color = Color.FromArgb(228, 228, 248);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color2 = Color.FromArgb(187, 187, 237);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color2 = Color.Silver;
+			// The new id and number are predicted as max + 1 for display only. Two users starting
+			// bills at the same time would both see the same values.
+			DataTable dataTable = db.pSelect("select max(id) from tbl_bills ");
+			DataTable dataTable2 = new DataTable();
+			DataTable dataTable3 = db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting");
+			bool flag = Convert.ToBoolean(dataTable3.Rows[0][0]);
+			string text = this.txtBranch.Text;
+			int num;
+			Branch_Class Branch_Class = new Branch_Class();
+			Branch_Class.db = db;
+			num = ((!string.IsNullOrEmpty(text)) ? Branch_Class.getbranchtId(text) : frm_login.branch_id);
+			if (flag)
+			{
+				dataTable2 = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={num}");
+			}
+			else
+			{
+				dataTable2 = db.pSelect($"select max(f_bill_number) from tbl_bills where f_bill_type={f_bill_type}");
+			}
+			int num2 = 0;
+			// With no bills yet, max(id) comes back NULL, the parse fails, and the id starts at 1.
+			try
+			{
+				num2 = Convert.ToInt32(dataTable.Rows[0][0].ToString());
+			}
+			catch (Exception)
+			{
+			}
+			((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text = Convert.ToString(num2 + 1);
+			int tarkeem_bian_bill_number = 0;
+			try
+			{
+				tarkeem_bian_bill_number = Convert.ToInt32(dataTable2.Rows[0][0].ToString());
+			}
+			catch (Exception)
+			{
+			}
+			((ShadiControlLibrary.Shadi_Round_Button)this.txt_bill_no).Button_Text = Convert.ToString(tarkeem_bian_bill_number + 1);
+			// clearText must run before the read-only and permission steps. It resets the store
+			// and branch boxes, and the branch number above was read from the previous contents.
+			clearText();
+			SetReadonly1(this, read_only: false);
+			setPrev();
+			setprevRows();
+			// A blank row is added so there is a cell to put the focus on. Column 2 is the first
+			// column the user types into.
+			dg_items.Rows.Add();
+			numeric_rows();
+			dg_items.CurrentCell = dg_items[2, 0];
+			this.txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
+		}
+		private void numeric_rows()
+		{
+			for (int i = 0; i < dg_items.Rows.Count; i++)
+			{
+				try
+				{
+					// Rows are numbered from 1 in grid order. A failure on one row is skipped, so
+					// the rest are still numbered.
+					dg_items.Rows[i].Cells["cl_n"].Value = i + 1;
+				}
+				catch (Exception)
+				{
+				}
+			}
+		}
+		private void cboCurrency_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Picking a currency loads its value and recalculates the totals. A name missing from
+			// tbl_curr throws on Rows[0].
+			DataTable dataTable = db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, full_date_mode: false);
+			((TextBox)this.txtCurValue).Text = dataTable.Rows[0][0].ToString();
+			calculate();
+		}
+		private void btn_update_Click(object sender, EventArgs e)
+		{
+			Users_class Users_class = new Users_class();
+			Users_class.db = db;
+			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.btn_update.Name, frm_login.user_id))
+			{
+				message message = new message("ليس لديك صلاحية الوصول ");
+				message.ShowDialog();
+				return;
+			}
+			string button_Text = ((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text;
+			// Editing needs a loaded bill. An empty id label or an id of zero does nothing. A
+			// non-numeric label throws.
+			if (!string.IsNullOrEmpty(button_Text) && Convert.ToInt32(button_Text) != 0)
+			{
+				id = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text);
+				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_new)).Enabled = false;
+				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete)).Enabled = false;
+				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_update)).Enabled = false;
+				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_print)).Enabled = false;
+				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov)).Enabled = false;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color = Color.Silver;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color2 = Color.Silver;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color = Color.Silver;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color2 = Color.Silver;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color = Color.Silver;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color2 = Color.Silver;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color = Color.Silver;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color2 = Color.Silver;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color = Color.Silver;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color2 = Color.Silver;
+				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_save)).Enabled = true;
+				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel)).Enabled = true;
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color = Color.FromArgb(228, 228, 248);
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color2 = Color.FromArgb(187, 187, 237);
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color = Color.FromArgb(228, 228, 248);
+				((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color2 = Color.FromArgb(187, 187, 237);
+				SetReadonly1(this, read_only: false);
+				setPrev();
+				setprevRows();
+				// The extra row gives the user a place to add items to the bill being edited.
+				dg_items.Rows.Add();
+			}
+		}
+		private void btn_cancel_state()
+		{
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_new)).Enabled = true;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete)).Enabled = true;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_update)).Enabled = true;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_save)).Enabled = false;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel)).Enabled = false;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_print)).Enabled = true;
+			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov)).Enabled = true;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color = Color.FromArgb(228, 228, 248);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color2 = Color.FromArgb(187, 187, 237);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color2 = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color2 = Color.Silver;
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color = Color.FromArgb(228, 228, 248);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color2 = Color.FromArgb(187, 187, 237);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color = Color.FromArgb(228, 228, 248);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color2 = Color.FromArgb(187, 187, 237);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color = Color.FromArgb(228, 228, 248);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color2 = Color.FromArgb(187, 187, 237);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color = Color.FromArgb(228, 228, 248);
+			((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color2 = Color.FromArgb(187, 187, 237);
+		}
+		private void cancel()
+		{
+			btn_cancel_state();
+			SetReadonly1(this, read_only: true);
+			clearText();
+			// Sets the same browse state as btn_cancel_Click, without reloading a bill.
+			id = -1;
+		}
+		private void btn_cancel_Click(object sender, EventArgs e)
+		{
+			btn_cancel_state();
+			SetReadonly1(this, read_only: true);
+			clearText();
+			int num = 0;
+			int tarkeem_bian_bill_number = 0;
+			try
+			{
+				// Cancelling a new bill undoes the +1 preview. Cancelling an edit keeps the stored
+				// id. The computed numbers are only used to clear the labels when nothing is left.
+				if (id == 0)
+				{
+					num = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text) - 1;
+					tarkeem_bian_bill_number = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_bill_no).Button_Text) - 1;
+				}
+				else if (id > 0)
+				{
+					num = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text);
+					tarkeem_bian_bill_number = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_bill_no).Button_Text);
+				}
+				if (num == 0)
+				{
+					((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text = "";
+					((ShadiControlLibrary.Shadi_Round_Button)this.txt_bill_no).Button_Text = "";
+				}
+				string text = "";
+				int num2 = frm_login.branch_id;
+				// Branch ids above 1 see only their own bills. Branch 1 sees bills from every
+				// branch.
+				if (num2 > 1)
+				{
+					text = " and f_branch_id=" + $"{num2}";
+				}
+				else
+				{
+					text = " and f_branch_id>=1";
+				}
+				DataTable dataTable = db.pSelect("SELECT MAX(id) from tbl_bills where f_bill_type=" + $"{f_bill_type}" + text);
+				int num3 = 0;
+				try
+				{
+					num3 = Convert.ToInt32(dataTable.Rows[0][0].ToString());
+					current_bill(num3);
+				}
+				catch (Exception)
+				{
+				}
+				current_bill(num3);
+			}
+			catch (Exception)
+			{
+			}
+			// id -1 marks browse mode, 0 a new bill, and a positive value the bill being edited.
+			// Other handlers check these ranges.
+			id = -1;
+		}
+		private void txt_search_TextChanged(object sender, EventArgs e)
+		{
+		}
+		private void txt_search_KeyUp(object sender, KeyEventArgs e)
+		{
+			// Enter runs the search the same way a click on the search picture does.
+			if (e.KeyCode == Keys.Return)
+			{
+				pictureBox2_Click(null, null);
+			}
+			if (string.IsNullOrEmpty(this.txt_search.Text))
+			{
+				clear_selection();
+				((ShadiControlLibrary.Shadi_Round_Button)this.lbl_match_num).Button_Text = "";
+				((Control)((ShadiControlLibrary.Shadi_Simple_Group)this.shadi_Simple_Group5)).Visible = false;
+				((Control)this.pic_erase).Visible = false;
+				((Control)this.pic_next).Visible = false;
+				((Control)this.pic_prev).Visible = false;
+			}
+			else
+			{
+				((Control)this.pic_erase).Visible = true;
+				((Control)this.pic_next).Visible = true;
+				((Control)this.pic_prev).Visible = true;
+			}
+		}
+		private void txt_search_Leave(object sender, EventArgs e)
+		{
+			if (string.IsNullOrEmpty(this.txt_search.Text))
+			{
+				this.txt_search.Text = "بحث عن مادة";
+				((Control)this.pic_erase).Visible = false;
+				((Control)this.pic_next).Visible = false;
+				((Control)this.pic_prev).Visible = false;
+			}
+		}
+		private void txt_search_Enter(object sender, EventArgs e)
+		{
+			// The placeholder text is removed on entry, so it is never taken as a search term.
+			if (this.txt_search.Text.Equals("بحث عن مادة"))
+			{
+				this.txt_search.Clear();
+				((ShadiControlLibrary.Shadi_Round_Button)this.lbl_match_num).Button_Text = "";
+			}
+		}
+		/// <summary>
+		/// Turns the grid's rows into bill detail objects, resolving item and unit names to ids
+		/// through lookups. The currency value is passed through to the cost calculation.
+		/// </summary>
+		private List<Bill_detail_class> fill_list(DataTable dat, double curr_value_to)
+		{
+			Items_class Items_class = new Items_class();
+			Items_class.db = db;
+			Units_class Units_class = new Units_class();
+			Units_class.db = db;
+			List<Bill_detail_class> list = new List<Bill_detail_class>();
+			for (int i = 0; i < dat.Rows.Count; i++)
+			{
+				// Any row that fails to convert is dropped without notice, so the list can be
+				// shorter than the table. This includes the trailing blank entry row the grid
+				// always keeps.
+				try
+				{
+					int f_item_id = Items_class.getItemtId(Convert.ToString(dat.Rows[i]["item"]));
+					int f_item_unit_id = Units_class.get_unit_id(Convert.ToString(dat.Rows[i]["unit"]), f_item_id);
+					double f_item_unit_value = Units_class.get_unit_Rate(dat.Rows[i]["unit"].ToString(), f_item_id);
+					double f_count = Convert.ToDouble(dat.Rows[i]["count"]);
+					double f_w_ka = Convert.ToDouble(dat.Rows[i]["w_ka"]);
+					double f_w_safi = Convert.ToDouble(dat.Rows[i]["w_safi"]);
+					double f_w_discount = Convert.ToDouble(dat.Rows[i]["w_discount"]);
+					double f_item_price = Convert.ToDouble(dat.Rows[i]["price"]);
+					double f_total = Convert.ToDouble(dat.Rows[i]["total"]);
+					double f_discount_percent = 0.0;
+					double f_discount = 0.0;
+					// Discount, extra and prize are optional. If either value of a pair fails to
+					// parse, the pair stays at zero.
+					try
+					{
+						f_discount_percent = Convert.ToDouble(dat.Rows[i]["discountpercent"]);
+						f_discount = Convert.ToDouble(dat.Rows[i]["discount"]);
+					}
+					catch (Exception)
+					{
+					}
+					double f_extra_percent = 0.0;
+					double f_extra = 0.0;
+					try
+					{
+						f_extra_percent = Convert.ToDouble(dat.Rows[i]["extrapercent"]);
+						f_extra = Convert.ToDouble(dat.Rows[i]["extra"]);
+					}
+					catch (Exception)
+					{
+					}
+					double f_safi = Convert.ToDouble(dat.Rows[i]["safi"]);
+					double f_safi_price = Convert.ToDouble(dat.Rows[i]["safiprice"]);
+					double f_prize = 0.0;
+					try
+					{
+						f_prize = Convert.ToDouble(dat.Rows[i]["prize"]);
+					}
+					catch (Exception)
+					{
+					}
+					double num = 0.0;
+					double num2 = 0.0;
+					double num3 = 0.0;
+					string item_name = Convert.ToString(dat.Rows[i]["item"]);
+					// For each row, the loop totals every earlier row with the same item name up
+					// to and including this one: the net quantity (safi), net price times weighted
+					// quantity, and weighted quantity scaled by the unit rate. These running
+					// totals feed the average cost, so a repeated item sees the quantities of its
+					// earlier rows.
+					for (int j = 0; j <= i; j++)
+					{
+						if (!item_name.Equals(Convert.ToString(dat.Rows[j]["item"])))
+						{
+							continue;
+						}
+						num += Convert.ToDouble(dat.Rows[j]["safi"]);
+						double num4 = Units_class.get_unit_Rate(dat.Rows[j]["unit"].ToString(), f_item_id);
+						double num5 = 0.0;
+						double num6 = 0.0;
+						// A missing or non-numeric w_safi or prize counts as zero here, so the row
+						// still adds its safi to the running total.
+						try
+						{
+							num5 = Convert.ToDouble(dat.Rows[j]["w_safi"]);
+						}
+						catch (Exception)
+						{
+						}
+						try
+						{
+							num6 = Convert.ToDouble(dat.Rows[j]["prize"]);
+						}
+						catch (Exception)
+						{
+						}
+						// The net price is multiplied by the weighted quantity plus the prize
+						// quantity. With safiprice 5, w_safi 3 and prize 1, this row adds 5 * (3 +
+						// 1) = 20.
+						num2 += Convert.ToDouble(dat.Rows[j]["safiprice"]) * (num5 + num6);
+						// The quantity is converted by the unit rate. With w_safi 3, prize 1 and a
+						// unit rate of 12, this row adds (3 + 1) * 12 = 48 to the total.
+						num3 += (num5 + num6) * num4;
+					}
+					// The cost is computed at the picker's date, so a bill dated in the past is
+					// costed at that date and not at today's.
+					double f_cost = Units_class.get_average_buy_prices(f_bill_type, Convert.ToString(dat.Rows[i]["unit"]), dateTimePicker1.Value, f_item_id, curr_value_to, num3, num, num2);
+					Bill_detail_class item = new Bill_detail_class(f_item_id, f_item_unit_id, f_item_unit_value, f_count, f_w_ka, f_w_safi, f_item_price, f_total, f_w_discount, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, f_cost, 0, 0);
+					list.Add(item);
+				}
+				catch (Exception)
+				{
+				}
+			}
+			return list;
+		}
+		private void fill_dg(List<Bill_detail_class> list)
+		{
+			clearDataGridView(dg_items);
+			Items_class Items_class = new Items_class();
+			Items_class.db = db;
+			Units_class Units_class = new Units_class();
+			Units_class.db = db;
+			for (int i = 0; i < list.Count; i++)
+			{
+				dg_items.Rows.Add();
+				string text = Items_class.get_item(list[i].f_item_id);
+				string empty = string.Empty;
+				// Item text in the form "symbol-name" is split into the symbol and name columns.
+				// Text with no dash is all name, with an empty symbol.
+				if (text.Contains('-'))
+				{
+					string[] array = text.Split('-');
+					text = array[1];
+					empty = array[0];
+				}
+				dg_items.Rows[i].Cells["cl_item_name"].Value = text;
+				dg_items.Rows[i].Cells["cl_item_symbol"].Value = empty;
+				string unit_name = Units_class.get_unit_name(list[i].f_item_unit_id);
+				dg_items.Rows[i].Cells["cl_item_unit"].Value = unit_name;
+				dg_items.Rows[i].Cells["cl_w_safi"].Value = list[i].f_w_safi;
+				dg_items.Rows[i].Cells["cl_w_ka"].Value = list[i].f_w_ka;
+				dg_items.Rows[i].Cells["cl_count"].Value = list[i].f_count;
+				dg_items.Rows[i].Cells["cl_w_discount"].Value = list[i].f_w_ka;
+				dg_items.Rows[i].Cells["cl_price"].Value = list[i].f_item_price;
+				dg_items.Rows[i].Cells["cl_total"].Value = list[i].f_total;
+				dg_items.Rows[i].Cells["cl_discount_percent"].Value = list[i].f_discount_percent;
+				dg_items.Rows[i].Cells["cl_discount"].Value = list[i].f_discount;
+				dg_items.Rows[i].Cells["cl_extra_percent"].Value = list[i].f_extra_percent;
+				dg_items.Rows[i].Cells["cl_extra"].Value = list[i].f_extra;
+				dg_items.Rows[i].Cells["cl_safi"].Value = list[i].f_safi;
+				dg_items.Rows[i].Cells["cl_safi_price"].Value = list[i].f_safi_price;
+				dg_items.Rows[i].Cells["cl_prize"].Value = list[i].f_prize;
+			}
+			// Totals are recalculated after the grid is refilled, then the net prices, then the
+			// row numbers.
+			calculate();
+			Fill_safi_price();
+			numeric_rows();
+		}
+		/// <summary>
+		/// Takes a snapshot of the grid with every cell stored as an untyped object. fill_list
+		/// reads the values back by these column names.
+		/// </summary>
+		private DataTable getDataTable()
+		{
+			DataTable dataTable = new DataTable();
+			dataTable.TableName = "xx";
+			dataTable.Columns.Add("id");
+			dataTable.Columns.Add("n");
+			dataTable.Columns.Add("item");
+			dataTable.Columns.Add("symbol");
+			dataTable.Columns.Add("unit");
+			dataTable.Columns.Add("count");
+			dataTable.Columns.Add("w_ka");
+			dataTable.Columns.Add("w_safi");
+			dataTable.Columns.Add("price");
+			dataTable.Columns.Add("total");
+			dataTable.Columns.Add("w_discount");
+			dataTable.Columns.Add("discountpercent");
+			dataTable.Columns.Add("discount");
+			dataTable.Columns.Add("extarpercent");
+			dataTable.Columns.Add("extra");
+			dataTable.Columns.Add("safi");
+			dataTable.Columns.Add("safiprice");
+			dataTable.Columns.Add("prize");
+			DataRow dataRow;
+			foreach (DataGridViewRow row in dg_items.Rows)
+			{
+				dataRow = dataTable.NewRow();
+				foreach (DataGridViewCell cell in row.Cells)
+				{
+					// Cells are copied by column index, so the grid's column order must match the
+					// order of the columns added above.
+					dataRow[cell.ColumnIndex] = cell.Value;
+				}
+				dataTable.Rows.Add(dataRow);
+			}
+			return dataTable;
+		}
+		private void pictureBox3_Click(object sender, EventArgs e)
+		{
+			double curr_value_to = Convert.ToDouble(this.txtCurValue.Text);
+			List<Bill_detail_class> list = fill_list(getDataTable(), curr_value_to);
+			new Bill_class().db = db;
+			int f_store_id = new Store_Class
+			{
+				db = db
+			}.getStoretId(this.txtStore.Text);
+			string text = this.txtBranch.Text;
+			int f_branch_id;
+			Branch_Class Branch_Class = new Branch_Class();
+			Branch_Class.db = db;
+			f_branch_id = ((!string.IsNullOrEmpty(text)) ? Branch_Class.getbranchtId(text) : frm_login.branch_id);
+			// This filter limits the expanded view to the chosen store and branch.
+			string text2 = "where   f_store_id=" + $"{f_store_id}" + " and f_branch_id=" + $"{f_branch_id}";
+			int index_price = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.lblIndexPrice).Button_Text);
+			string text3 = this.txtStore.Text;
+			string text4 = "";
+			text4 = ((!string.IsNullOrEmpty(this.txtBranch.Text)) ? this.txtBranch.Text : frm_login.branch_name);
+			frm_positive_expand frm_positive_expand = new frm_positive_expand(this.Name, text4, text3, list, double.Parse(this.txtBillDiscount.Button_Text), double.Parse(this.txtBillExtra.Button_Text), id, curr_value_to, text2, f_bill_type, index_price);
+			frm_positive_expand.ShowDialog();
+			// The expanded view's list is only taken back when a bill is open (id 0 or above).
+			// Browse mode only views the items.
+			if (id >= 0)
+			{
+				list = frm_positive_expand.list;
+				fill_dg(list);
+				dg_items.Rows.Add();
+			}
+		}
+		private void pictureBox4_Click(object sender, EventArgs e)
+		{
+			if (((Control)this.panel3).Visible)
+			{
+				((Control)this.panel3).Visible = false;
+			}
+			else
+			{
+				((Control)this.panel3).Visible = true;
+				((Control)this.panel3).Left = ((Control)this.pic_set).Left - ((Control)this.panel3).Width;
+				((Control)this.panel3).Top = ((Control)this.pic_set).Top + ((Control)this.pic_set).Height / 2;
+			}
+			// The column visibility worker is only started when it is idle, because RunWorkerAsync
+			// throws if the worker is already busy.
+			if (!backgroundWorkerColVisible.IsBusy)
+			{
+				backgroundWorkerColVisible.RunWorkerAsync();
+			}
+		}
+		private void frm_buy_bills_Enter(object sender, EventArgs e)
+		{
+		}
+		private void frm_buy_bills_Activated(object sender, EventArgs e)
+		{
+		}
+	}
+}
