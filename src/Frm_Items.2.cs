@@ -1,5 +1,4 @@
 using ShadiControlLibrary;
-using ShadiControls;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -14,128 +14,128 @@ namespace Melrero
     {
         public database db;
 
-        private MelletixControlLibrary.Melletix_Label melletix_Label18;
+        private ShadiControlLibrary.Shadi_Label melletix_Label18;
         private System.Windows.Forms.TextBox txtMother;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group25;
-        private MelletixControlLibrary.Melletix_Label melletix_Label29;
-        private MelletixControlLibrary.Melletix_Simple_Group panel_personal;
-        private MelletixControlLibrary.Melletix_Simple_Group sg2;
-        private MelletixControlLibrary.Melletix_Label melletix_Label11;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group13;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group25;
+        private ShadiControlLibrary.Shadi_Label melletix_Label29;
+        private ShadiControlLibrary.Shadi_Simple_Group panel_personal;
+        private ShadiControlLibrary.Shadi_Simple_Group sg2;
+        private ShadiControlLibrary.Shadi_Label melletix_Label11;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group13;
         private System.Windows.Forms.TextBox txtEmail;
-        private MelletixControlLibrary.Melletix_Label melletix_Label10;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group12;
-        private MelletixControlLibrary.Melletix_Label melletix_Label9;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group11;
+        private ShadiControlLibrary.Shadi_Label melletix_Label10;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group12;
+        private ShadiControlLibrary.Shadi_Label melletix_Label9;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group11;
         private System.Windows.Forms.TextBox txtMobile;
-        private MelletixControlLibrary.Melletix_Label melletix_Label8;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group10;
+        private ShadiControlLibrary.Shadi_Label melletix_Label8;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group10;
         private System.Windows.Forms.TextBox txtPhone;
-        private MelletixControlLibrary.Melletix_Label melletix_Label7;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group9;
+        private ShadiControlLibrary.Shadi_Label melletix_Label7;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group9;
         private System.Windows.Forms.TextBox txtFather;
-        private MelletixControlLibrary.Melletix_Label melletix_Label6;
-        private MelletixControlLibrary.Melletix_Label melletix_Label5;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group7;
-        private MelletixControlLibrary.Melletix_Label melletix_Label14;
-        private MelletixControlLibrary.Melletix_Simple_Group sg4;
+        private ShadiControlLibrary.Shadi_Label melletix_Label6;
+        private ShadiControlLibrary.Shadi_Label melletix_Label5;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group7;
+        private ShadiControlLibrary.Shadi_Label melletix_Label14;
+        private ShadiControlLibrary.Shadi_Simple_Group sg4;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private MelletixControlLibrary.Melletix_Simple_Group sg_main_label;
-        private MelletixControlLibrary.Melletix_Label melletix_Label3;
+        private ShadiControlLibrary.Shadi_Simple_Group sg_main_label;
+        private ShadiControlLibrary.Shadi_Label melletix_Label3;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Panel panel1;
-        private MelletixControlLibrary.Melletix_Round_Button btn_close;
-        private MelletixControlLibrary.Melletix_Round_Button btn_delete;
-        private MelletixControlLibrary.Melletix_Round_Button btn_cancel;
-        private MelletixControlLibrary.Melletix_Round_Button btn_save;
-        private MelletixControlLibrary.Melletix_Round_Button btn_update;
-        private MelletixControlLibrary.Melletix_Round_Button btn_new;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group3;
+        private ShadiControlLibrary.Shadi_Round_Button btn_close;
+        private ShadiControlLibrary.Shadi_Round_Button btn_delete;
+        private ShadiControlLibrary.Shadi_Round_Button btn_cancel;
+        private ShadiControlLibrary.Shadi_Round_Button btn_save;
+        private ShadiControlLibrary.Shadi_Round_Button btn_update;
+        private ShadiControlLibrary.Shadi_Round_Button btn_new;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group3;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private MelletixControlLibrary.Melletix_Simple_Group sg1;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group6;
+        private ShadiControlLibrary.Shadi_Simple_Group sg1;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group6;
         private System.Windows.Forms.TextBox txtEmpName;
-        private MelletixControlLibrary.Melletix_Label melletix_Label4;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group4;
+        private ShadiControlLibrary.Shadi_Label melletix_Label4;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group4;
         private System.Windows.Forms.TextBox txtempNo;
-        private MelletixControlLibrary.Melletix_Label melletix_Label2;
+        private ShadiControlLibrary.Shadi_Label melletix_Label2;
         private System.Windows.Forms.Panel panel_items;
-        private MelletixControlLibrary.Melletix_Simple_Group panel_q;
+        private ShadiControlLibrary.Shadi_Simple_Group panel_q;
         private System.Windows.Forms.Panel panel2;
-        private MelletixControlLibrary.Melletix_Simple_Group simple_groups;
-        private MelletixControlLibrary.Melletix_Label melletix_Label1;
-        private MelletixControlLibrary.Melletix_Round_Button btn_find;
+        private ShadiControlLibrary.Shadi_Simple_Group simple_groups;
+        private ShadiControlLibrary.Shadi_Label melletix_Label1;
+        private ShadiControlLibrary.Shadi_Round_Button btn_find;
         private System.Windows.Forms.Panel panel5;
-        private MelletixControlLibrary.Melletix_Round_Button melletix_Round_Button6;
-        private MelletixControlLibrary.Melletix_Round_Button melletix_Round_Button5;
-        private MelletixControlLibrary.Melletix_Round_Button melletix_Round_Button3;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group26;
-        private MelletixControlLibrary.Melletix_Label txt_id;
+        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button6;
+        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button5;
+        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button3;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group26;
+        private ShadiControlLibrary.Shadi_Label txt_id;
         private System.Windows.Forms.Panel panel3;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group2;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group2;
         private System.Windows.Forms.TextBox txt_search;
-        private MelletixControlLibrary.Melletix_Round_Button btn_search;
-        private MelletixControlLibrary.Melletix_RxButton melletix_RxButton5;
-        private MelletixControlLibrary.Melletix_RxButton melletix_RxButton2;
-        private MelletixControlLibrary.Melletix_RxButton melletix_RxButton1;
-        private MelletixControlLibrary.Melletix_Label melletix_Label12;
-        private MelletixControlLibrary.Melletix_Round_Button melletix_Round_Button4;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group29;
+        private ShadiControlLibrary.Shadi_Round_Button btn_search;
+        private ShadiControlLibrary.Shadi_RxButton melletix_RxButton5;
+        private ShadiControlLibrary.Shadi_RxButton melletix_RxButton2;
+        private ShadiControlLibrary.Shadi_RxButton melletix_RxButton1;
+        private ShadiControlLibrary.Shadi_Label melletix_Label12;
+        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button4;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group29;
         private System.Windows.Forms.TextBox txtBranch;
-        private MelletixControlLibrary.Melletix_Label melletix_Label17;
-        private MelletixControlLibrary.Melletix_Simple_Group dd;
+        private ShadiControlLibrary.Shadi_Label melletix_Label17;
+        private ShadiControlLibrary.Shadi_Simple_Group dd;
         private System.Windows.Forms.TextBox txtPersonalNotice;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group19;
-        private MelletixControlLibrary.Melletix_Round_Button btn_date;
-        private MelletixControlLibrary.Melletix_Label txtDate;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group19;
+        private ShadiControlLibrary.Shadi_Round_Button btn_date;
+        private ShadiControlLibrary.Shadi_Label txtDate;
         private System.Windows.Forms.DateTimePicker dateTimePicker1;
         private System.Windows.Forms.ComboBox cboBlod;
         private System.Windows.Forms.ComboBox cboGender;
-        private MelletixControlLibrary.Melletix_Label melletix_Label20;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group18;
+        private ShadiControlLibrary.Shadi_Label melletix_Label20;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group18;
         private System.Windows.Forms.TextBox txtQNotice;
-        private MelletixControlLibrary.Melletix_Label melletix_Label27;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group31;
+        private ShadiControlLibrary.Shadi_Label melletix_Label27;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group31;
         private System.Windows.Forms.TextBox txtDepartment;
-        private MelletixControlLibrary.Melletix_Label melletix_Label31;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group32;
+        private ShadiControlLibrary.Shadi_Label melletix_Label31;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group32;
         private System.Windows.Forms.ComboBox cboDegree;
-        private MelletixControlLibrary.Melletix_Simple_Group panel_job;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group8;
+        private ShadiControlLibrary.Shadi_Simple_Group panel_job;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group8;
         private System.Windows.Forms.ComboBox cboCurrency;
-        private MelletixControlLibrary.Melletix_Label melletix_Label19;
-        private MelletixControlLibrary.Melletix_Label melletix_Label21;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group22;
+        private ShadiControlLibrary.Shadi_Label melletix_Label19;
+        private ShadiControlLibrary.Shadi_Label melletix_Label21;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group22;
         private System.Windows.Forms.TextBox txtDwamNotice;
-        private MelletixControlLibrary.Melletix_Label melletix_Label22;
-        private MelletixControlLibrary.Melletix_Label melletix_Label23;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group24;
+        private ShadiControlLibrary.Shadi_Label melletix_Label22;
+        private ShadiControlLibrary.Shadi_Label melletix_Label23;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group24;
         private System.Windows.Forms.TextBox txtHourSalary;
-        private MelletixControlLibrary.Melletix_Label melletix_Label24;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group27;
+        private ShadiControlLibrary.Shadi_Label melletix_Label24;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group27;
         private System.Windows.Forms.TextBox txtDaySalary;
-        private MelletixControlLibrary.Melletix_Label melletix_Label25;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group28;
+        private ShadiControlLibrary.Shadi_Label melletix_Label25;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group28;
         private System.Windows.Forms.TextBox txtnumDwam;
-        private MelletixControlLibrary.Melletix_Label melletix_Label26;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group30;
+        private ShadiControlLibrary.Shadi_Label melletix_Label26;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group30;
         private System.Windows.Forms.TextBox txtSalary;
-        private MelletixControlLibrary.Melletix_Label melletix_Label32;
-        private MelletixControlLibrary.Melletix_Simple_Group sg3;
-        private MelletixControlLibrary.Melletix_Label melletix_Label13;
-        private MelletixControlLibrary.Melletix_Label melletix_Label15;
-        private MelletixControlLibrary.Melletix_Simple_Group melletix_Simple_Group17;
+        private ShadiControlLibrary.Shadi_Label melletix_Label32;
+        private ShadiControlLibrary.Shadi_Simple_Group sg3;
+        private ShadiControlLibrary.Shadi_Label melletix_Label13;
+        private ShadiControlLibrary.Shadi_Label melletix_Label15;
+        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group17;
         private System.Windows.Forms.TextBox txtAddress;
-        private MelletixControlLibrary.Melletix_Simple_Group sg5;
+        private ShadiControlLibrary.Shadi_Simple_Group sg5;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.Button button4;
-        private MelletixControlLibrary.Melletix_Label melletix_Label16;
+        private ShadiControlLibrary.Shadi_Label melletix_Label16;
         private System.Windows.Forms.TextBox txth2;
         private System.Windows.Forms.TextBox txtm2;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.Button button1;
-        private MelletixControlLibrary.Melletix_Label melletix_Label30;
+        private ShadiControlLibrary.Shadi_Label melletix_Label30;
         private System.Windows.Forms.TextBox txth1;
         private System.Windows.Forms.TextBox txtm1;
         private System.Windows.Forms.DateTimePicker dateTimeStart;
@@ -178,7 +178,7 @@ namespace Melrero
             {
                 // The recursion skips the navigation group and panel1. This keeps the page buttons
                 // and the command buttons working while the rest of the form is locked.
-                if (c1 is MelletixControlLibrary.Melletix_Simple_Group && c1.Name == "simple_groups")//لعدم التاثير على قائمة ناف بار الخاصة بالبرنامج
+                if (c1 is ShadiControlLibrary.Shadi_Simple_Group && c1.Name == "simple_groups")//لعدم التاثير على قائمة ناف بار الخاصة بالبرنامج
                 { continue; }
                 if (c1 is System.Windows.Forms.Panel && c1.Name == "panel1")//لان الاظافات تكون فيها
                 { continue; }
@@ -199,9 +199,9 @@ namespace Melrero
                 {
                     ((System.Windows.Forms.DataGridView)c1).ReadOnly = read_only;
                 }
-                else if (c1 is MelletixControlLibrary.Melletix_Round_Button)
+                else if (c1 is ShadiControlLibrary.Shadi_Round_Button)
                 {
-                    ((MelletixControlLibrary.Melletix_Round_Button)c1).Enabled = !read_only;
+                    ((ShadiControlLibrary.Shadi_Round_Button)c1).Enabled = !read_only;
                 }
                 else if (c1 is System.Windows.Forms.CheckBox)
                 {
@@ -227,7 +227,7 @@ namespace Melrero
 
             // Only one page is visible and docked to fill the panel. The others are hidden with no
             // dock so they do not take up layout space.
-            foreach (MelletixControlLibrary.Melletix_Simple_Group group in panel_items.Controls.OfType<MelletixControlLibrary.Melletix_Simple_Group>())
+            foreach (ShadiControlLibrary.Shadi_Simple_Group group in panel_items.Controls.OfType<ShadiControlLibrary.Shadi_Simple_Group>())
             {
                 if (group.Name.Equals(name))
                 {
@@ -254,13 +254,13 @@ namespace Melrero
         public void getRxButton(bool is_down, string name)
         {
 
-            foreach (Control s in simple_groups.Controls.OfType<MelletixControlLibrary.Melletix_RxButton>())
+            foreach (Control s in simple_groups.Controls.OfType<ShadiControlLibrary.Shadi_RxButton>())
             {
-                if (((MelletixControlLibrary.Melletix_RxButton)s).Name.Equals(name))
+                if (((ShadiControlLibrary.Shadi_RxButton)s).Name.Equals(name))
                 {
                     continue;
                 }
-                ((MelletixControlLibrary.Melletix_RxButton)s).Is_Down = is_down;
+                ((ShadiControlLibrary.Shadi_RxButton)s).Is_Down = is_down;
             }
         }
         #endregion
@@ -277,7 +277,7 @@ namespace Melrero
             {
                 // Labels are skipped because some of them hold data, such as the id and the date,
                 // which are not cleared here.
-                if (c1 is MelletixControlLibrary.Melletix_Label)
+                if (c1 is ShadiControlLibrary.Shadi_Label)
                 { continue; }
                 if (c1.HasChildren)
                     clearText(c1);

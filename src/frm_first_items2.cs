@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
-using ShadiControlLibrary.CheckComboBox;
 using System.Linq.Expressions;
 using System.Linq;
 namespace Melrero

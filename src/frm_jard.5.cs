@@ -1,6 +1,5 @@
 using DB;
 using ShadiControlLibrary;
-using ShadiControlLibrary.DataProcess;
 using System.Data.SqlClient;
 
 using System.Resources;

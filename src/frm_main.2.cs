@@ -798,7 +798,7 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Backs up the company database to back_path1 and almufid_company to back_path2. Missing
+        /// Backs up the company database to back_path1 and sample_company to back_path2. Missing
         /// folders are created first, and both paths must be set or nothing is backed up. The
         /// success message appears only if no exception was thrown.
         /// </summary>
@@ -856,8 +856,8 @@ namespace Melrero
 
                 if (!string.IsNullOrEmpty(back_path2))
                 {
-                    // The name almufid_company is fixed here, unlike the company backup above.
-                    string command = "BACKUP DATABASE [almufid_company] TO  DISK = N'" + back_path2.Replace("'", "''") + "\\almufid_company" + d + ".bak' WITH NOFORMAT, NOINIT,  NAME = N'almufid_company-Full Database Backup', SKIP, NOREWIND, NOUNLOAD,  STATS = 10 ";
+                    // The name sample_company is fixed here, unlike the company backup above.
+                    string command = "BACKUP DATABASE [sample_company] TO  DISK = N'" + back_path2.Replace("'", "''") + "\\sample_company" + d + ".bak' WITH NOFORMAT, NOINIT,  NAME = N'sample_company-Full Database Backup', SKIP, NOREWIND, NOUNLOAD,  STATS = 10 ";
                     db.noneResult(command);
                 }
             }

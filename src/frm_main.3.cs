@@ -1064,16 +1064,16 @@ namespace Melrero
                         // statements. If the result had no rows, Rows[0] would throw and the catch
                         // below would show the generic failure message.
                         string data_n = Convert.ToString(dt.Rows[0]["DatabaseName"]);
-                        if (data_n.Equals("almufid_company"))
+                        if (data_n.Equals("sample_company"))
                         {
-                            // A backup whose header names almufid_company is restored over that
+                            // A backup whose header names sample_company is restored over that
                             // database before any check against the open company. The database is
                             // put in single-user mode with ROLLBACK IMMEDIATE so other sessions
                             // are cut off and RESTORE can get exclusive access. It is set back to
                             // multi-user at the end of the same batch.
-                            string sql = "USE [master] ALTER DATABASE almufid_company SET SINGLE_USER WITH ROLLBACK IMMEDIATE " +
-                                 "RESTORE DATABASE [almufid_company]  FROM  DISK = N'" + sql_path + "' WITH  FILE = 1,  NOUNLOAD,REPLACE,  STATS = 5" +
-                                    " ALTER DATABASE almufid_company SET MULTI_USER";
+                            string sql = "USE [master] ALTER DATABASE sample_company SET SINGLE_USER WITH ROLLBACK IMMEDIATE " +
+                                 "RESTORE DATABASE [sample_company]  FROM  DISK = N'" + sql_path + "' WITH  FILE = 1,  NOUNLOAD,REPLACE,  STATS = 5" +
+                                    " ALTER DATABASE sample_company SET MULTI_USER";
                             // noneResult runs the single-user switch, the restore and the
                             // multi-user switch as one batch on the shared connection.
                             db.noneResult(sql);
@@ -1081,7 +1081,7 @@ namespace Melrero
                             message m = new message("تمت استعادة قاعدة بيانات  الشركات بنجاح");
                             m.ShowDialog();
                             // This return keeps the company-name check and the second restore from
-                            // running after the almufid_company restore.
+                            // running after the sample_company restore.
                             return;
                         }
 
@@ -1096,7 +1096,7 @@ namespace Melrero
                         }
 
 
-                        // This holds the same restore batch as the almufid_company branch, with a
+                        // This holds the same restore batch as the sample_company branch, with a
                         // placeholder name. The next line swaps in the selected company's database
                         // name, so the USE, both ALTERs and the RESTORE all target the same
                         // database.

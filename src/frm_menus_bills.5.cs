@@ -1,11 +1,8 @@
-using ClassLibrary2;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static ClassLibrary2.base_class;
-using static ClassLibrary2.DBCls;
 
 namespace Melrero
 {

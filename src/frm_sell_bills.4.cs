@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using System.Management;
 
 using ShadiControlLibrary;
-using ShadiControlLibrary.Settings;
 using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;
 

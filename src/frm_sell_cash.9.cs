@@ -1,10 +1,3 @@
-using Melrero.SubClasses;
-using Melrero.Classes;
-using Melletix.Classes;
-using Melletix.Classes.Account;
-using Melletix.Classes.Items;
-using Melletix.Classes.Stores;
-using MelletixControlLibrary;
 using System;
 using System.Data;
 using System.Windows.Forms;

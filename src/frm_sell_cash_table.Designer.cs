@@ -220,7 +220,7 @@ namespace Melrero
             this.txtClient.TabIndex = 8;
             this.txtClient.Text_Value = "";
             this.txtClient.Button_Clicked += new ShadiControlLibrary.ButtonEventHAndler(this.txtClient_Button_Clicked);
-            this.txtClient.EnterClick += new ShadiControlLibrary.EventHandler(this.txtClient_EnterClick);
+            this.txtClient.EnterClick += new System.EventHandler(this.txtClient_EnterClick);
             // 
             // txtBranch
             // 
@@ -239,7 +239,7 @@ namespace Melrero
             this.txtBranch.Text_Value = "";
             this.txtBranch.Visible = false;
             this.txtBranch.Button_Clicked += new ShadiControlLibrary.ButtonEventHAndler(this.txtBranch_Button_Clicked);
-            this.txtBranch.EnterClick += new ShadiControlLibrary.EventHandler(this.txtBranch_EnterClick);
+            this.txtBranch.EnterClick += new System.EventHandler(this.txtBranch_EnterClick);
             // 
             // txtCurrency
             // 
@@ -256,7 +256,7 @@ namespace Melrero
             this.txtCurrency.TabIndex = 6;
             this.txtCurrency.Text_Value = "";
             this.txtCurrency.Button_Clicked += new ShadiControlLibrary.ButtonEventHAndler(this.txtCurrency_Button_Clicked);
-            this.txtCurrency.EnterClick += new ShadiControlLibrary.EventHandler(this.txtCurrency_EnterClick);
+            this.txtCurrency.EnterClick += new System.EventHandler(this.txtCurrency_EnterClick);
             // 
             // txtStore
             // 
@@ -273,7 +273,7 @@ namespace Melrero
             this.txtStore.TabIndex = 5;
             this.txtStore.Text_Value = "";
             this.txtStore.Button_Clicked += new ShadiControlLibrary.ButtonEventHAndler(this.txtStore_Button_Clicked);
-            this.txtStore.EnterClick += new ShadiControlLibrary.EventHandler(this.txtStore_EnterClick);
+            this.txtStore.EnterClick += new System.EventHandler(this.txtStore_EnterClick);
             // 
             // shadi_RxButton2
             // 

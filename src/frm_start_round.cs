@@ -2299,7 +2299,7 @@ namespace Melrero
         /// exception is swallowed, so the caller cannot tell whether the database was created, and
         /// the next stage runs regardless.
         /// </summary>
-        private void create_Database(string servername, string databasfile1, string databasfile2, string databasename, string scriptname)
+        internal void create_Database(string servername, string databasfile1, string databasfile2, string databasename, string scriptname)
         {
 
             try

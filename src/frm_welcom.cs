@@ -11,7 +11,6 @@ using System.ServiceProcess;
 using System.Text;
 using System.Windows.Forms;
  
-using MyLibrary.BLL;
 using System.Deployment.Application;
 using Microsoft.Win32;
 using Microsoft.PointOfService;
