@@ -11,7 +11,6 @@ using System.Data.SqlClient;
 using Microsoft.Reporting.WinForms;
 
 
-using Microsoft.PointOfService;
 
 
 namespace Melrero
@@ -1293,21 +1292,6 @@ namespace Melrero
            
                                  
             
-            // These parse the invoice-level discount, extra and sum boxes. A non-numeric text
-            // throws here, after the grid has already been updated, and is not caught inside this
-            // method.
-            double bill_discount1 = Double.Parse(txtBillDiscount.Button_Text);
-            double bill_extra1 = Double.Parse(txtBillExtra.Button_Text);
-            double pen_discount1 = Double.Parse(txtPenDiscount.Button_Text);
-            double pen_extra1 = Double.Parse(txtPenExtra.Button_Text);
-            double pen_sum1 = Double.Parse(txtPenSum.Button_Text);
-             // The line-discount refresh and the bill sum run on a pool task. Wait() blocks this
-             // handler until both finish, so the totals are current when the handler returns.
-             var task = Task.Factory.StartNew(() => {
-                 line_discount_text_changed();
-                 CalculateBillSUm();
-             });
-            task.Wait();
         }
 
         /// <summary>

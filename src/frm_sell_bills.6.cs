@@ -347,7 +347,7 @@ namespace Melrero
             {
                 try
                 {
-                    string f_serial = Convert.ToString(dg_items.Rows[i].Cells[cl_serila.Name].Value);
+                    string f_serial = Convert.ToString(dg_items.Rows[i].Cells["cl_serial"].Value);
                     int rowid = item.getItemtId(dg_items.Rows[i].Cells[cl_item_name.Name].Value.ToString());
                     string unit = Convert.ToString(dg_items.Rows[i].Cells[cl_item_unit.Name].Value);
                     Double unitRate = unit_class.get_unit_Rate(unit, rowid);
@@ -804,7 +804,7 @@ namespace Melrero
             DateTime f_bill_date = dateTimePicker1.Value;
             int f_client_id = client.getClienttId(txtClient.Text);
             int f_currency_id = currency_Class.getCurrencyId(cboCurrency.Text);
-            double f_batch_number = 0.0;
+            int f_batch_number = 0;
 
             double f_payment = Convert.ToDouble(txtPayment.Button_Text);
             double f_remainder = Convert.ToDouble(txtRemailn.Button_Text);
@@ -867,7 +867,20 @@ namespace Melrero
 
             if (id == 0)
             {
-                bill.add();
+                int new_id = bill.add();
+                // A bill made from a sales order keeps the order's id, which the order screen
+                // reads to find its bills and what is left to bill.
+                if (order_id > 0)
+                {
+                    using (SqlConnection con = new SqlConnection(db.builder.ConnectionString))
+                    using (SqlCommand com = new SqlCommand("update tbl_bills set f_order_id=@order where id=@id", con))
+                    {
+                        com.Parameters.AddWithValue("@order", order_id);
+                        com.Parameters.AddWithValue("@id", new_id);
+                        con.Open();
+                        com.ExecuteNonQuery();
+                    }
+                }
                 // The background recalculation starts from the invoice date, so later averages are
                 // rebuilt from that point.
                 if (global)

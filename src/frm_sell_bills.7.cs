@@ -8,7 +8,6 @@ using ShadiControlLibrary;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
-using Microsoft.PointOfService;
 using System.Runtime.InteropServices;
 using System.Management;
 using System.Linq;

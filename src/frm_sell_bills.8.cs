@@ -648,11 +648,6 @@ namespace Melrero
             list.Add("شراء");
 
 
-            double bill_discount = 0;
-            double bill_extra = 0;
-            double pen_discount = 0;
-            double pen_extra = 0;
-            double pen_sum = 0;
             double curr_value_to = 1;
             try
             {
@@ -695,17 +690,19 @@ namespace Melrero
             {
                 id_branch = brc.getbranchtId(branchcode);
             }
+            int client_id = client_c.getClienttId(txtClient.Text);
+            int curr_id_to = currency_c.getCurrencyId(cboCurrency.Text);
+            int index_price = Convert.ToInt32(lblIndexPrice.Button_Text);
             Items_class items_c = new Items_class();
             items_c.db = db;
             List<SelectItems> listitems = new List<SelectItems>();
             string unit_name = "";
             // get_items_multi fills unit_name through ref, so one unit name is shared by every
-            // item returned. Each new row and the search row all get that same unit.
+            // item returned.
             listitems = items_c.get_items_multi(Convert.ToString(dg_items.CurrentCell.Value), this.f_bill_type, false, ref unit_name);
 
             // The rows are added on a Windows Forms timer tick, which runs on the UI thread, so
-            // the loading form can be shown and painted before the loop runs. A background thread
-            // could not touch dg_items this way.
+            // the loading form can be shown and painted before the loop runs.
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
             t.Interval = 100;
 
@@ -714,59 +711,104 @@ namespace Melrero
             frm.BringToFront();
             frm.Show();
 
-            // The lambda captures listitems, unit_name, id_branch and store_c from the enclosing
-            // call. They are read when the tick fires, not when the handler is attached.
             t.Tick += (sender1, e1) =>
               {
-
-                  // This writes to whatever row is current when the tick fires. Normally that is
-                  // the search row chosen in multiselcet_Click.
-                  dg_items.CurrentRow.Cells["cl_item_unit"].Value = unit_name;
-                  string store_name = txtStore.Text;
-                  // The store code comes from store_c.get_id here, while id_store above comes from
-                  // getStoretId. Only store_code is passed to the rows.
-                  int store_code = store_c.get_id(store_name);
-                  foreach (SelectItems item in listitems)
-                  {
-                      int item_id = item.id;
-                      string item_symbol = item.Itm_symbol;
-                      string item_name = item.name;
-
-
-
-                      // The currency is passed as the combo index, not as the rate read above, so
-                      // the price lookup keys on the position of the currency in cboCurrency.
-                      list_row_item list_Row = manager_items.getListItems(item_id, store_code, id_branch, this.f_bill_type, cboCurrency.SelectedIndex);
-
-
-
-                      // The arguments are positional. The order of the price fields must match the
-                      // parameter order of dgItems_rowsadd, because a swap compiles but puts
-                      // prices in the wrong columns. The returned index is the row that was just
-                      // added.
-                      int index = dgItems_rowsadd(item_name, unit_name, "1", "0", "0", item_id.ToString(), list_Row.avg_buy, list_Row.buy, list_Row.buy_safi, list_Row.last_buy, list_Row.last_buy_safi
-                    , list_Row.max_buy, list_Row.min_buy, list_Row.sell, list_Row.sell_safi, list_Row.last_sell, list_Row.last_sell_safi, list_Row.max_sell, list_Row.min_sell, list_Row.ngmla,
-                   list_Row.gmla, list_Row.export, list_Row.moaz, list_Row.item_description, item_symbol, store_code.ToString(), "0");
-
-
-                      dg_items.Rows[index].Cells["cl_item_unit"].Value = unit_name;
-                  }
-
-
-
-                  // Stopping the timer first makes the handler run once. Without it the whole list
-                  // would be appended again every 100 ms.
+                  // Stopping the timer first makes the handler run once.
                   t.Stop();
-                  // The loading form is closed only after the loop ends. If the loop throws, the
-                  // timer keeps running and the form stays open.
-                  frm.Close();
+                  for (int i = 0; i < listitems.Count; i++)
+                  {
+                      // Always writes into the last row; insertRow then appends the next empty
+                      // row once the item name is set.
+                      int row = dg_items.Rows.Count - 1;
+                      string item_name = listitems[i].item_name;
+                      string item_symbol = listitems[i].item_symbol;
+                      int item_id = listitems[i].item_id;
+                      string first_unit = "";
+                      if (string.IsNullOrEmpty(unit_name))
+                      {
+                          try
+                          {
+                              first_unit = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[1] + "')").Rows[0][0].ToString();
+                          }
+                          catch (Exception E)
+                          {
+                              first_unit = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1").Rows[0][0].ToString();
+                          }
+                      }
+                      else
+                          first_unit = unit_name;
 
+                      string column = "";
+                      switch (index_price)
+                      {
+                          case 0: column = "f_avg_price"; break;
+                          case 1: column = "f_sell_price"; break;
+                          case 2: column = "f_buy_price"; break;
+                          case 3: column = "f_ngmla_price"; break;
+                          case 4: column = "f_gmla_price"; break;
+                          case 5: column = "f_export_price"; break;
+                          case 6: column = "f_moaz_price"; break;
+                          case 7: column = "f_last_price_buy"; break;
+                          case 8: column = "f_last_price_buy_safi"; break;
+                          case 9: column = "f_max_price_buy"; break;
+                          case 10: column = "f_min_price_buy"; break;
+                          case 11: column = "f_last_price_sell"; break;
+                          case 12: column = "f_last_price_sell_safi"; break;
+                          case 13: column = "f_max_price_sell"; break;
+                          case 14: column = "f_min_price_sell"; break;
+                      }
+
+                      double ras = 0;
+                      bool is_active = false;
+                      bool is_point = false;
+                      try
+                      {
+                          is_active = Convert.ToBoolean(db.pSelect("select is_active from tbl_customize_range").Rows[0][0]);
+                      }
+                      catch (Exception E) { }
+                      try
+                      {
+                          is_point = Convert.ToBoolean(db.pSelect("select is_point from tbl_customize_range").Rows[0][0]);
+                      }
+                      catch (Exception E) { }
+                      if (is_active)
+                      {
+                          ras = bills.get_ras(is_point, client_id, id_branch, curr_id_to, curr_value_to);
+                      }
+
+                      int unit_id = unit_c.get_unit_id(first_unit, item_id);
+                      double pri1 = 0;
+                      double discount1 = 0;
+                      bills.get_discount(ras, item_id, client_id, frm_login.user_id, unit_id, curr_value_to, is_active, column, ref pri1, ref discount1);
+
+                      // A new line starts with one unit, as in the single-item entry.
+                      dg_items.Rows[row].Cells["cl_item_unit"].Value = first_unit;
+                      dg_items.Rows[row].Cells["cl_item_symbol"].Value = item_symbol;
+                      dg_items.Rows[row].Cells["cl_price"].Value = pri1;
+                      dg_items.Rows[row].Cells["cl_w_safi"].Value = 1;
+                      dg_items.Rows[row].Cells["cl_w_ka"].Value = 1;
+                      dg_items.Rows[row].Cells["cl_count"].Value = 1;
+                      dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
+                      dg_items.Rows[row].Cells["cl_total"].Value = pri1;
+                      dg_items.Rows[row].Cells["cl_discount_percent"].Value = discount1;
+                      dg_items.Rows[row].Cells["cl_discount"].Value = Math.Round(pri1 * discount1 / 100, 3);
+                      dg_items.Rows[row].Cells["cl_safi"].Value = Math.Round(pri1 - double.Parse(dg_items.Rows[row].Cells["cl_discount"].Value.ToString()), 3);
+                      dg_items.Rows[row].Cells["cl_safi_price"].Value = dg_items.Rows[row].Cells["cl_safi"].Value;
+
+                      double rate1 = unit_c.get_unit_Rate(first_unit, item_id);
+                      dg_items.Rows[row].Cells["cl_prize"].Value = bills.calculate_prize(1, item_id, rate1);
+
+                      // The item name is written last, because insertRow checks this cell to
+                      // decide whether a new row is needed.
+                      dg_items.Rows[row].Cells["cl_item_name"].Value = item_name;
+                      insertRow();
+                  }
+                  calculate();
+                  numeric_rows();
+                  Fill_safi_price();
+                  frm.Close();
               };
             t.Start();
-
-
-
-
         }
 
         private void shadi_Label5_Click(object sender, EventArgs e)

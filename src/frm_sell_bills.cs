@@ -10,6 +10,7 @@ using System.Windows.Forms;
 
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 
 namespace Melrero
 {
@@ -39,6 +40,118 @@ namespace Melrero
             InitializeComponent();
             load2();
 
+        }
+
+        /// <summary>
+        /// The sales order the bill is made from (tbl_bills.f_order_id); 0 for none.
+        /// </summary>
+        int order_id = 0;
+
+        /// <summary>
+        /// Opens bill id as the two-argument form does. A sales order passes its id and itself in
+        /// orders, and a new bill is then filled from orders[0] with what remains of each line;
+        /// the other callers pass 0 and an empty list.
+        /// </summary>
+        public frm_sell_bills(int id, int f_bill_type, int order_id, List<Order_class> orders) : this(id, f_bill_type)
+        {
+            this.order_id = order_id;
+            if (orders == null || orders.Count == 0)
+                return;
+            Order_class o = orders[0];
+            List<Bill_detail_class> list = new List<Bill_detail_class>();
+            foreach (Order_detail_class d in o.order_detail)
+            {
+                // The caller has put the quantity still to bill in f_item_value, so the line
+                // amounts are worked out again from it.
+                double total = Math.Round(d.f_item_value * d.f_item_price, 3);
+                double discount = Math.Round(total * d.f_discount_percent / 100, 3);
+                double extra = Math.Round(total * d.f_extra_percent / 100, 3);
+                list.Add(new Bill_detail_class(d.f_item_id, d.f_item_unit_id, d.f_unit_rate, d.f_item_value, d.f_item_value, d.f_item_value, d.f_item_price, total, 0,
+                    d.f_discount_percent, discount, d.f_extra_percent, extra, total - discount + extra, 0, 0, 0, 0, 0));
+            }
+            fill_from(o.f_client_id, o.f_curr_id, o.f_curr_value, o.f_store_id, o.f_branch_id, o.f_is_cash ? 0 : 1, o.f_order_bian, 0, 0, list);
+        }
+
+        /// <summary>
+        /// Opens a new bill filled from a price quotation (shows[0]).
+        /// </summary>
+        public frm_sell_bills(int id, int f_bill_type, List<Show_class> shows) : this(id, f_bill_type)
+        {
+            if (shows == null || shows.Count == 0)
+                return;
+            Show_class s = shows[0];
+            List<Bill_detail_class> list = new List<Bill_detail_class>();
+            foreach (Show_detail_class d in s.show_detail)
+                list.Add(new Bill_detail_class(d.f_item_id, d.f_item_unit_id, d.f_unit_rate, d.f_item_value, d.f_item_value, d.f_item_value, d.f_item_price, d.f_total, 0,
+                    d.f_discount_percent, d.f_discount, d.f_extra_percent, d.f_extra, d.f_safi, 0, d.f_prize, 0, 0, 0));
+            fill_from(s.f_client_id, s.f_curr_id, s.f_curr_value, s.f_store_id, s.f_branch_id, 2, s.f_show_bian, s.f_show_discount, s.f_show_extra, list);
+        }
+
+        /// <summary>
+        /// Puts another document's header and lines on the new bill, as the user would type them.
+        /// </summary>
+        void fill_from(int client_id, int curr_id, double curr_value, int store_id, int branch_id, int type_payment, string bian,
+            double bill_discount, double bill_extra, List<Bill_detail_class> list)
+        {
+            if (id != 0)
+                return;
+            txtClient.Text = new Client_class { db = db }.getClientName(client_id);
+            cboCurrency.Text = new Currency_Class { db = db }.getCurrencyname(curr_id);
+            txtCurValue.Text = curr_value.ToString();
+            txtStore.Text = new Store_Class { db = db }.getStoretName(store_id);
+            txtBranch.Text = new Branch_Class { db = db }.getbranchtName(branch_id);
+            cboTypePayment.SelectedIndex = type_payment;
+            txtBian.Text = bian;
+            txtBillDiscount.Button_Text = bill_discount.ToString();
+            txtBillExtra.Button_Text = bill_extra.ToString();
+            fill_dg(list);
+            dg_items.Rows.Add();
+            numeric_rows();
+        }
+
+        /// <summary>
+        /// Fills the bill screen: currency list, default currency, pricing mode, store, branch
+        /// and date, then opens the bill in id or starts a new one.
+        /// </summary>
+        private void load2()
+        {
+            var curr = Task.Factory.StartNew(() => db.pSelect("select * from tbl_curr"));
+            var store = Task.Factory.StartNew(() => db.pSelect("select * from tbl_store where id=(select f_store_id from tbl_bills_set where f_bill_type=" + f_bill_type + ")"));
+            var currr = Task.Factory.StartNew(() => db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=" + f_bill_type + ")"));
+
+            dateTimePicker1.Value = DateTime.Now;
+            txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
+            // The currency list must be bound before SelectedIndex is set; curr_index is the
+            // default currency's place in that list.
+            cboCurrency.DataSource = curr.Result;
+            cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.SelectedIndex = Convert.ToInt32(currr.Result.Rows[0]["curr_index"]);
+
+            lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
+            lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
+
+            cboTypePayment.SelectedIndex = 2;
+
+            DataTable dt = store.Result;
+            if (dt.Rows.Count > 0)
+                txtStore.Text = dt.Rows[0]["f_store_name"].ToString();
+            txtBranch.Text = frm_login.branch_name;
+
+            if (id > 0)
+            {
+                btn_cancel_state();
+                current_bill(id);
+                // Resetting id to -1 puts the screen in view mode on the opened bill.
+                id = -1;
+            }
+            else
+            {
+                btn_new_Click(null, null);
+            }
+            if (!backgroundWorkerColVisible.IsBusy)
+            {
+                backgroundWorkerColVisible.RunWorkerAsync();
+            }
         }
 
         private void shadi_Simple_Group1_Paint(object sender, PaintEventArgs e)
