@@ -129,9 +129,8 @@ namespace Melrero
               
               }
 
-            // A group discount counts as a duplicate for any customer, since the query does not
-            // filter by client_id. It checks rows with is_item='false' only.
-            string ss = "select * from tbl_customize_client_discount where is_item='false' and item_group_id=" + group_id + "";
+            // It checks this client's rows with is_item='false' only.
+            string ss = "select * from tbl_customize_client_discount where is_item='false' and item_group_id=" + group_id + " and client_id=" + client_id;
            DataTable dt = db.pSelect(ss);
            // In edit mode (id > 0) an existing row is expected, since the record being edited
            // matches itself, so the refusal only applies when adding.

@@ -172,8 +172,6 @@ namespace Melrero
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frm_bill_mov";
-            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "حركات الفاتورة";
             this.Load += new System.EventHandler(this.frm_bill_mov_Load);
