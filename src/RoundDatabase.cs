@@ -1151,7 +1151,7 @@ namespace Melrero
                         ",'" + resSettings_list[i].is_alarm_second_order + "'," + resSettings_list[i].second_order + ",'" + resSettings_list[i].is_close_when_print + "','"
                         + resSettings_list[i].is_print_when_close + "','" + resSettings_list[i].is_show_empty_hole + "','" + resSettings_list[i].is_remove_haj + "'," +
                         resSettings_list[i].remove_haj + ",'" + resSettings_list[i].is_dis_by_group + "'," + resSettings_list[i].f_item_id1 + "," + resSettings_list[i].f_item_id2 + "," +
-                        resSettings_list[i].f_item_id3 + "," + resSettings_list[i].f_item_id5 + "," + resSettings_list[i].f_item_id5 + ",'" + resSettings_list[i].is_print_items + "'," +
+                        resSettings_list[i].f_item_id3 + "," + resSettings_list[i].f_item_id4 + "," + resSettings_list[i].f_item_id5 + ",'" + resSettings_list[i].is_print_items + "'," +
                         resSettings_list[i].table_w + "," + resSettings_list[i].table_h + "," + resSettings_list[i].table_font + ",'"
                         + resSettings_list[i].is_active_tax + "');" +
                         "SET IDENTITY_INSERT dbo.tbl_rest_setting OFF;";
@@ -2157,7 +2157,7 @@ namespace Melrero
                         ",'" + resSettings_list[i].is_alarm_second_order + "'," + resSettings_list[i].second_order + ",'" + resSettings_list[i].is_close_when_print + "','"
                         + resSettings_list[i].is_print_when_close + "','" + resSettings_list[i].is_show_empty_hole + "','" + resSettings_list[i].is_remove_haj + "'," +
                         resSettings_list[i].remove_haj + ",'" + resSettings_list[i].is_dis_by_group + "'," + resSettings_list[i].f_item_id1 + "," + resSettings_list[i].f_item_id2 + "," +
-                        resSettings_list[i].f_item_id3 + "," + resSettings_list[i].f_item_id5 + "," + resSettings_list[i].f_item_id5 + ",'" + resSettings_list[i].is_print_items + "'," +
+                        resSettings_list[i].f_item_id3 + "," + resSettings_list[i].f_item_id4 + "," + resSettings_list[i].f_item_id5 + ",'" + resSettings_list[i].is_print_items + "'," +
                         resSettings_list[i].table_w + "," + resSettings_list[i].table_h + "," + resSettings_list[i].table_font + ",'"
                         + resSettings_list[i].is_active_tax + "');" +
                         "SET IDENTITY_INSERT dbo.tbl_rest_setting OFF;";

@@ -426,7 +426,7 @@ namespace Melrero
                     is_col_visible5, is_col_visible6, is_col_visible7, is_col_visible8, is_col_visible9,
                     false, false, false, false, false,
                     false, false, false, false, false,
-                    false, false, false, false, false));
+                    false, false, false, false));
             }
             return list;
         }
