@@ -122,9 +122,10 @@ namespace Melrero
             dateTimePicker1.Value = DateTime.Now;
             txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
             // The currency list must be bound before SelectedIndex is set; curr_index is the
-            // default currency's place in that list.
-            cboCurrency.DataSource = curr.Result;
+            // default currency's place in that list. Binding raises SelectedIndexChanged, whose
+            // handler looks the rate up by the shown name, so the name column is set first.
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = curr.Result;
             cboCurrency.SelectedIndex = Convert.ToInt32(currr.Result.Rows[0]["curr_index"]);
 
             lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
