@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -101,6 +102,30 @@ namespace Melrero.Tests
                 DataRow bill = SalesDb.LastBill(19);
                 Assert.True(Convert.ToBoolean(bill["f_is_cash"]));
                 Assert.Equal(50, Convert.ToDouble(bill["f_bill_safi"]));
+            });
+        }
+
+        [Fact]
+        public void BillFromSalesOrder_TakesWhatRemainsAndKeepsTheOrder()
+        {
+            SalesDb.Ui(() =>
+            {
+                // An order line of 4 of which 1 is billed already: the bill gets the 3 left.
+                List<Order_detail_class> lines = new List<Order_detail_class>();
+                lines.Add(new Order_detail_class(SalesDb.Item2Id, SalesDb.Count("select f_unit_id from tbl_units where f_item_id=" + SalesDb.Item2Id), 1, 3, 50, 200, 0, 0, 0, 0, 200, 1, 3));
+                List<Order_class> orders = new List<Order_class>();
+                orders.Add(new Order_class(0, 1, 200, 200, false, DateTime.Now, DateTime.Now, "من الطلبية", SalesDb.ClientId, 1, 1, 1, 0, 0, 1, lines));
+                frm_sell_bills f = new frm_sell_bills(0, 1, 77, orders);
+                f.Show();
+                DataGridView dg = SalesDb.Field<DataGridView>(f, "dg_items");
+                Assert.Equal(SalesDb.Item2, dg.Rows[0].Cells["cl_item_name"].Value);
+                Assert.Equal(150, Convert.ToDouble(dg.Rows[0].Cells["cl_safi"].Value));
+                Assert.Equal(SalesDb.Client, SalesDb.Field<TextBox>(f, "txtClient").Text);
+                SalesDb.Press(f, "btn_save_Click");
+                f.Close();
+                DataRow bill = SalesDb.LastBill(1);
+                Assert.Equal(77, Convert.ToInt32(bill["f_order_id"]));
+                Assert.Equal(150, Convert.ToDouble(bill["f_bill_safi"]));
             });
         }
 
