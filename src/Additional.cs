@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Melrero;
+namespace Melrero {
 
 /// <summary>
 /// Holds one serial-number row for an item, with its store and the bill it came on.
@@ -353,9 +353,9 @@ public class Sanad
         int f_sanad_type,
         int f_branch_id,
         string f_iso,
-        int f_tak_detail_id,
-        bool f_is_mad,
-        int f_bill_id)
+        int f_tak_detail_id = 0,
+        bool f_is_mad = false,
+        int f_bill_id = 0)
     {
         this.f_sanad_date = f_sanad_date;
         this.f_curr_id = f_curr_id;
@@ -797,4 +797,5 @@ internal class Date_Items
         this.price = price;
         this.unit_name = unit_name;
     }
+}
 }

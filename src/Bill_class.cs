@@ -58,6 +58,42 @@ namespace Melrero
             this.f_factory_id = f_factory_id   ;
         }
 
+        /// <summary>
+        /// The form the cash-sale, point-of-sale and stock-count screens use: the 27 values above
+        /// with the order the bill comes from after f_input_id, and the date payment is due
+        /// before the lists, kept as its number of days after the bill date (f_bill_day, which
+        /// the printed bill adds back to show the due date; 0 shows none). Both are stored when
+        /// the bill is added; update leaves them as they are.
+        /// </summary>
+        public Bill_class(int f_bill_number, int f_bill_type, double f_bill_total, double f_bill_discount, double f_bill_extra, double f_bill_safi, bool f_is_cash,
+                            DateTime f_bill_date, string f_bill_bian, string f_bill_iso, int f_client_id, int f_curr_id, double f_curr_value, int f_store_id, int f_store_id2,
+                            double f_payment, double f_remain, int f_mandob_id, int f_branch_id, int f_input_id, int f_order_id, double f_mandob_discount, int f_table_id, int f_hole_id
+                         , int f_tasdeed_type, int f_factory_id, DateTime f_due_date,
+                            System.Collections.Generic.List<Bill_detail_class> bill_detail
+            , System.Collections.Generic.List<move_bill_class> bill_move)
+            : this(f_bill_number, f_bill_type, f_bill_total, f_bill_discount, f_bill_extra, f_bill_safi, f_is_cash, f_bill_date, f_bill_bian, f_bill_iso, f_client_id,
+                  f_curr_id, f_curr_value, f_store_id, f_store_id2, f_payment, f_remain, f_mandob_id, f_branch_id, f_input_id, f_mandob_discount, f_table_id, f_hole_id,
+                  f_tasdeed_type, f_factory_id, bill_detail, bill_move)
+        {
+            this.f_order_id = f_order_id;
+            this.f_bill_day = (f_due_date.Date - f_bill_date.Date).Days;
+        }
+
+        int _f_order_id;
+        int _f_bill_day;
+
+        public int f_order_id
+        {
+            get { return _f_order_id; }
+            set { _f_order_id = value; }
+        }
+
+        public int f_bill_day
+        {
+            get { return _f_bill_day; }
+            set { _f_bill_day = value; }
+        }
+
 
         int _f_factory_id;
 
@@ -295,10 +331,10 @@ namespace Melrero
                 is_open = false ;
 
             string sql_bill =  "insert into tbl_bills( f_bill_number,f_bill_type,f_bill_total, f_bill_discount, f_bill_extra,  f_bill_safi, f_is_cash, f_bill_date,f_bill_bian," +
-                 "  f_bill_iso,  f_client_id,  f_curr_id,  f_curr_value,  f_store_id,f_store_id2,f_payment,f_remain,f_mandob_id,f_branch_id,f_input_id,f_mandob_discount,f_user_id,f_table_id,f_hole_id,f_is_still_open,f_tasdeed_type,f_factory_id)OUTPUT Inserted.id values(" 
+                 "  f_bill_iso,  f_client_id,  f_curr_id,  f_curr_value,  f_store_id,f_store_id2,f_payment,f_remain,f_mandob_id,f_branch_id,f_input_id,f_mandob_discount,f_user_id,f_table_id,f_hole_id,f_is_still_open,f_tasdeed_type,f_factory_id,f_order_id,f_bill_day)OUTPUT Inserted.id values(" 
                   + f_bill_number + "," + f_bill_type + "," + f_bill_total + "," + f_bill_discount + "," + f_bill_extra + "," + f_bill_safi + ",'" + f_is_cash + "',@bill_date,@bian,@iso,"
                   + f_client_id + "," + f_curr_id + "," + f_curr_value + "," + f_store_id + "," + f_store_id2 + "," + f_payment + "," + f_remain + "," + f_mandob_id + "," + f_branch_id +
-                 "," + f_input_id + "," + f_mandob_discount + "," + frm_login.user_id  + "," + f_table_id + "," +  f_hole_id + ",'" +  is_open  + "'," + f_tasdeed_type + "," + f_factory_id + ")";
+                 "," + f_input_id + "," + f_mandob_discount + "," + frm_login.user_id  + "," + f_table_id + "," +  f_hole_id + ",'" +  is_open  + "'," + f_tasdeed_type + "," + f_factory_id + ",@order_id,@bill_day)";
 
                 SqlConnection con = new SqlConnection(db.builder.ConnectionString);
                con.Open();
@@ -312,18 +348,20 @@ namespace Melrero
                     cmd.Parameters.AddWithValue("bill_date", f_bill_date);
                     cmd.Parameters.AddWithValue("bian",f_bill_bian );
                     cmd.Parameters.AddWithValue("iso", f_bill_iso);
+                    cmd.Parameters.AddWithValue("order_id", f_order_id);
+                    cmd.Parameters.AddWithValue("bill_day", f_bill_day);
                     // The header must go in first, because OUTPUT Inserted.id supplies the id that
                     // every detail and move row refers to.
                     id =Convert.ToInt32(cmd.ExecuteScalar().ToString());
 
                     for (int i = 0; i < bill_detail.Count; i++)
                     {
-                        string sql = "insert into tbl_bills_detail(f_bill_id, f_item_id, f_item_unit_id,f_unit_rate, f_count,f_w_ka,f_w_safi, f_item_price, f_total,f_w_discount, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize,f_ave_price,f_item_merge_id,f_id_row)values("
+                        string sql = "insert into tbl_bills_detail(f_bill_id, f_item_id, f_item_unit_id,f_unit_rate, f_count,f_w_ka,f_w_safi, f_item_price, f_total,f_w_discount, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize,f_ave_price,f_item_merge_id,f_id_row,f_item_value,f_expire,f_serial,f_raf,f_w,f_degree,f_tarkeeb,f_style)values("
                                       + id + "," + bill_detail[i].f_item_id + "," + bill_detail[i].f_item_unit_id + "," + bill_detail[i].f_unit_rate + "," + bill_detail[i].f_count + ","
                                         + bill_detail[i].f_w_ka + ","
                                         + bill_detail[i].f_w_safi + "," + bill_detail[i].f_item_price + "," + bill_detail[i].f_total + "," + bill_detail[i].f_w_discount + "," + bill_detail[i].f_discount_percent + "," +
                                         bill_detail[i].f_discount + "," + bill_detail[i].f_extra_percent + "," + bill_detail[i].f_extra + "," + bill_detail[i].f_safi + "," + bill_detail[i].f_safi_price + "," + bill_detail[i].f_prize
-                                       + "," + bill_detail[i].f_ave_price + "," + bill_detail[i].f_item_merge_id   + "," + bill_detail[i].f_id_row   + ")";
+                                       + "," + bill_detail[i].f_ave_price + "," + bill_detail[i].f_item_merge_id   + "," + bill_detail[i].f_id_row + detail_values(cmd, bill_detail[i], i) + ")";
                         // The same command is reused, so its bill_date, bian and iso parameters
                         // stay attached to the later statements.
                         cmd.CommandText = sql;
@@ -554,12 +592,12 @@ namespace Melrero
                             for (int i = 0; i < bill_detail.Count; i++)
                             {
                                 string sql = "insert into tbl_bills_detail(f_bill_id, f_item_id, f_item_unit_id,f_unit_rate, f_count,f_w_ka,f_w_safi, f_item_price, f_total,f_w_discount, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize"
-                                             + ",f_ave_price,f_item_merge_id,f_id_row)values("
+                                             + ",f_ave_price,f_item_merge_id,f_id_row,f_item_value,f_expire,f_serial,f_raf,f_w,f_degree,f_tarkeeb,f_style)values("
                                               + f_bill_id + "," + bill_detail[i].f_item_id + "," + bill_detail[i].f_item_unit_id + "," + bill_detail[i].f_unit_rate + ","
                                               + bill_detail[i].f_count + "," + bill_detail[i].f_w_ka + ","
                                               + bill_detail[i].f_w_safi + "," + bill_detail[i].f_item_price + "," + bill_detail[i].f_total + "," + bill_detail[i].f_w_discount + "," + bill_detail[i].f_discount_percent + "," +
                                               bill_detail[i].f_discount + "," + bill_detail[i].f_extra_percent + "," + bill_detail[i].f_extra + "," + bill_detail[i].f_safi + "," + bill_detail[i].f_safi_price + "," + bill_detail[i].f_prize
-                                                + "," + bill_detail[i].f_ave_price + "," + bill_detail[i].f_item_merge_id    + "," + bill_detail[i].f_id_row + ")";
+                                                + "," + bill_detail[i].f_ave_price + "," + bill_detail[i].f_item_merge_id    + "," + bill_detail[i].f_id_row + detail_values(cmd, bill_detail[i], i) + ")";
                                 cmd.CommandText = sql;
                                 cmd.ExecuteNonQuery();
                             }
@@ -628,6 +666,70 @@ namespace Melrero
         }
 
 
+
+        /// <summary>
+        /// Adds to the bill's command the line values that go as parameters (quantity, expiry,
+        /// serial and the item's descriptive values), named by line, and returns their names.
+        /// </summary>
+        private string detail_values(SqlCommand cmd, Bill_detail_class d, int i)
+        {
+            object[] values = { d.f_item_value, d.f_expire, d.f_serial, d.f_raf, d.f_w, d.f_degree, d.f_tarkeeb, d.f_style };
+            string names = "";
+            for (int k = 0; k < values.Length; k++)
+            {
+                cmd.Parameters.AddWithValue("@d" + i + "_" + k, values[k] ?? DBNull.Value);
+                names += ",@d" + i + "_" + k;
+            }
+            return names;
+        }
+
+        /// <summary>
+        /// The expiry batches of the stock that res_con selects (where ... on bills_view) that
+        /// supply count_in units of rate f_unit_rate, in the order Order_table_class finds them;
+        /// a shortfall comes as a batch dated today.
+        /// </summary>
+        public List<MyExpire> get_expire(string res_con, double count_in, double f_unit_rate)
+        {
+            return new Order_table_class { db = db }.get_expire(res_con, count_in, f_unit_rate);
+        }
+
+        /// <summary>
+        /// As above for the sold count_in, then the bonus prize_in (same unit) from the batches
+        /// left over: the bonus batches are added to prize_rows. Counts are in base units.
+        /// </summary>
+        public List<MyExpire> get_expire(string res_con, double count_in, double prize_in, double f_unit_rate, ref List<MyExpire> prize_rows)
+        {
+            return split_prize(get_expire(res_con, count_in + prize_in, f_unit_rate), count_in * f_unit_rate, r => r.count, (r, c) => new MyExpire(r.expire, c), prize_rows);
+        }
+
+        public List<MySerial> get_serial(string res_con, double count_in, double prize_in, double f_unit_rate, ref List<MySerial> prize_rows)
+        {
+            return split_prize(new Order_table_class { db = db }.get_serial(res_con, count_in + prize_in, f_unit_rate), count_in * f_unit_rate, r => r.count, (r, c) => new MySerial(r.serial, c), prize_rows);
+        }
+
+        public List<MyExpireSerial> get_expire_serial(string res_con, double count_in, double prize_in, double f_unit_rate, ref List<MyExpireSerial> prize_rows)
+        {
+            return split_prize(new Order_table_class { db = db }.get_expire_serial(res_con, count_in + prize_in, f_unit_rate), count_in * f_unit_rate, r => r.count, (r, c) => new MyExpireSerial(r.expire, r.serial, c), prize_rows);
+        }
+
+        /// <summary>
+        /// Takes the first sold units of the batches for the sale and puts the rest in prize_rows;
+        /// a batch that holds both is split.
+        /// </summary>
+        private static List<T> split_prize<T>(List<T> batches, double sold, Func<T, double> count_of, Func<T, double, T> with_count, List<T> prize_rows)
+        {
+            List<T> sale_rows = new List<T>();
+            foreach (T batch in batches)
+            {
+                double take = Math.Min(sold, count_of(batch));
+                sold -= take;
+                if (take > 0)
+                    sale_rows.Add(with_count(batch, take));
+                if (count_of(batch) - take > 0.000001)
+                    prize_rows.Add(with_count(batch, count_of(batch) - take));
+            }
+            return sale_rows;
+        }
 
         /// <summary>
         /// Overwrites f_ave_price on one tbl_bills_detail row, keyed by the detail row id, not the

@@ -1,3 +1,5 @@
+using System;
+
 namespace Melrero
 {
     /// <summary>
@@ -33,6 +35,14 @@ namespace Melrero
         /// </summary>
         private int _f_item_merge_id;
         private int _f_id_row;
+        private double _f_item_value;
+        private DateTime _f_expire;
+        private string _f_serial;
+        private string _f_raf;
+        private string _f_w;
+        private string _f_degree;
+        private string _f_tarkeeb;
+        private string _f_style;
 
         public int f_item_id { get => _f_item_id; set => _f_item_id = value; }
         public int f_item_unit_id { get => _f_item_unit_id; set => _f_item_unit_id = value; }
@@ -53,6 +63,23 @@ namespace Melrero
         public double f_ave_price { get => _f_ave_price; set => _f_ave_price = value; }
         public int f_item_merge_id { get => _f_item_merge_id; set => _f_item_merge_id = value; }
         public int f_id_row { get => _f_id_row; set => _f_id_row = value; }
+        /// <summary>
+        /// The quantity as the cash-sale screens count it; the view reads it in place of f_w_safi.
+        /// </summary>
+        public double f_item_value { get => _f_item_value; set => _f_item_value = value; }
+        /// <summary>
+        /// 1753-01-01 (DateTimePicker.MinimumDateTime, the smallest SQL datetime) means no expiry.
+        /// </summary>
+        public DateTime f_expire { get => _f_expire; set => _f_expire = value; }
+        public string f_serial { get => _f_serial; set => _f_serial = value; }
+        /// <summary>
+        /// The item's shelf, weight, degree, composition and style as the line was sold.
+        /// </summary>
+        public string f_raf { get => _f_raf; set => _f_raf = value; }
+        public string f_w { get => _f_w; set => _f_w = value; }
+        public string f_degree { get => _f_degree; set => _f_degree = value; }
+        public string f_tarkeeb { get => _f_tarkeeb; set => _f_tarkeeb = value; }
+        public string f_style { get => _f_style; set => _f_style = value; }
 
         /// <summary>
         /// Parameter order here differs from the order the constructor assigns them; callers must
@@ -85,6 +112,29 @@ namespace Melrero
             this.f_ave_price = f_ave_price;
             this.f_item_merge_id = f_item_merge_id;
             this.f_id_row = f_id_row;
+            this.f_item_value = f_w_safi;
+            this.f_expire = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
+        }
+
+        /// <summary>
+        /// The line of the cash-sale and point-of-sale screens and the stock count: one quantity
+        /// (item_value, also stored as count and both weights), the expiry and serial of the batch,
+        /// and the item's descriptive values.
+        /// </summary>
+        public Bill_detail_class(int f_item_id, int f_item_unit_id, double f_unit_rate, double f_item_value, double f_item_price,
+            double f_total, double f_discount_percent, double f_discount, double f_extra_percent, double f_extra, double f_safi,
+            double f_safi_price, double f_prize, DateTime f_expire, string f_serial, string f_raf, string f_w, string f_degree,
+            string f_tarkeeb, string f_style, double f_ave_price, int f_item_merge_id, int f_id_row)
+            : this(f_item_id, f_item_unit_id, f_unit_rate, f_item_value, f_item_value, f_item_value, f_item_price, f_total, 0,
+                  f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, f_ave_price, f_item_merge_id, f_id_row)
+        {
+            this.f_expire = f_expire;
+            this.f_serial = f_serial;
+            this.f_raf = f_raf;
+            this.f_w = f_w;
+            this.f_degree = f_degree;
+            this.f_tarkeeb = f_tarkeeb;
+            this.f_style = f_style;
         }
     }
 }

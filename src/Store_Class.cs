@@ -198,6 +198,10 @@ namespace Melrero
             if (dt.Rows.Count == 0) return -11;
             return Convert.ToInt32(dt.Rows[0]["id"].ToString());
         }
+        public int get_id(string name)
+        {
+            return getStoretId(name);
+        }
         public string getStoretName(int id)
         {
             DataTable dt = db.pSelect("select f_store_name from tbl_store where id=" + id + "");

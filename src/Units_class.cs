@@ -130,6 +130,13 @@ namespace Melrero
             return avg * unit_rate_to;
         }
         /// <summary>
+        /// The same average for stock coming in (any type but 5), as the stock count posts it.
+        /// </summary>
+        public double get_average_buy_prices(string unit_name, DateTime f_date, int f_item_id, double curr_value_to, double new_value_inbill, double new_safi, double total_safi_price)
+        {
+            return get_average_buy_prices(7, unit_name, f_date, f_item_id, curr_value_to, new_value_inbill, new_safi, total_safi_price);
+        }
+        /// <summary>
         /// Moving weighted average purchase cost as of f_date, with the current bill included. The
         /// result is new_ave = (old_qty * old_avg ± bill_total) / (old_qty ± bill_qty). The minus
         /// applies to bill type 5, which takes quantity and value out; all other types add them.

@@ -118,6 +118,11 @@ CREATE TABLE [dbo].[tbl_bills_detail](
 	[f_item_value] [decimal](18, 3) NULL,
 	[f_expire] [datetime] NULL,
 	[f_serial] [nvarchar](255) NULL,
+	[f_raf] [nvarchar](255) NULL,
+	[f_w] [nvarchar](255) NULL,
+	[f_degree] [nvarchar](255) NULL,
+	[f_tarkeeb] [nvarchar](255) NULL,
+	[f_style] [nvarchar](255) NULL,
  CONSTRAINT [PK_tbl_bills_detail] PRIMARY KEY CLUSTERED 
 (
 	[id] ASC

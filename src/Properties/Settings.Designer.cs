@@ -39,5 +39,23 @@ namespace Melrero.Properties {
                 return ((int)(this["blue"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("GMail=smtp.gmail.com:587;Yahoo!=smtp.mail.yahoo.com:587;Hotmail=smtp-mail.outlook.com:587")]
+        public string smtp_hosts {
+            get {
+                return ((string)(this["smtp_hosts"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool smtp_ssl {
+            get {
+                return ((bool)(this["smtp_ssl"]));
+            }
+        }
     }
 }
