@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Melrero.Tests
+{
+    /// <summary>
+    /// Drives the program's forms as a user would: every test body runs on one UI thread with a
+    /// message loop; controls are found by their designer names, clicked, and modal dialogs are
+    /// answered when they open.
+    /// </summary>
+    static class Ui
+    {
+        static Control marshal;
+
+        public static void Run(Action body)
+        {
+            lock (typeof(Ui))
+            {
+                if (marshal == null)
+                {
+                    var ready = new ManualResetEventSlim();
+                    var thread = new Thread(() =>
+                    {
+                        marshal = new Control();
+                        IntPtr handle = marshal.Handle;
+                        ready.Set();
+                        while (true)
+                            Application.Run();
+                    });
+                    thread.SetApartmentState(ApartmentState.STA);
+                    thread.IsBackground = true;
+                    thread.Start();
+                    ready.Wait();
+                }
+            }
+            Exception error = null;
+            marshal.Invoke((Action)(() => { try { body(); } catch (Exception e) { error = e; } }));
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            Control[] found = root.Controls.Find(name, true);
+            Assert.True(found.Length > 0, name + " not found on " + root.Name);
+            return (T)found[0];
+        }
+
+        public static void Set(Control root, string name, string text)
+        {
+            Find<Control>(root, name).Text = text;
+        }
+
+        /// <summary>
+        /// Clicks a control the way the mouse does: its Click event through OnClick.
+        /// </summary>
+        public static void Click(Control root, string name)
+        {
+            Control c = Find<Control>(root, name);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        public static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        /// <summary>
+        /// Processes messages until the condition holds (timers, shown forms).
+        /// </summary>
+        public static void Pump(Func<bool> until, int timeoutMs = 15000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (!until())
+            {
+                Assert.True(DateTime.Now < end, "timed out waiting");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Answers the next modal dialog of type T when it opens (inside its ShowDialog loop).
+        /// </summary>
+        public static void OnDialog<T>(Action<T> answer) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Open<T>();
+                if (form == null || !form.Visible)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+    }
+}
