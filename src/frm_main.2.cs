@@ -614,7 +614,19 @@ namespace Melrero
 
         private void menu_click(object sender, EventArgs e)
         {
+            if (!new Users_class { db = db }.is_active("frm_sell_bills1", frm_login.user_id))
+            {
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
 
+            }
+            else
+            {
+                // The item's Name is the id of its row in tbl_point_sell.
+                frm_point f = new frm_point(1, Convert.ToInt32(((ToolStripItem)sender).Name));
+                f.BringToFront();
+                f.Show(this);
+            }
         }
 
         private void button60_Click(object sender, EventArgs e)

@@ -199,10 +199,34 @@ namespace Melrero
 
         private void فاتورةاخراجمستودعToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!new Users_class { db = db }.is_active("frm_menus_bills6", frm_login.user_id))
+            {
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
+
+            }
+            else
+            {
+                frm_menus_bills f = new frm_menus_bills(-1, 6);
+                f.BringToFront();
+                f.Show(this);
+            }
         }
 
         private void فاتورةادخالمستودعToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!new Users_class { db = db }.is_active("frm_positive_bills7", frm_login.user_id))
+            {
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
+
+            }
+            else
+            {
+                frm_positive_bills f = new frm_positive_bills(-1, 7);
+                f.BringToFront();
+                f.Show(this);
+            }
         }
 
         private void فاتورةمرتجعمشترياتToolStripMenuItem_Click(object sender, EventArgs e)
@@ -341,14 +365,42 @@ namespace Melrero
 
         }
 
+        /// <summary>
+        /// Shows the points of sale that backgroundWorker2 read from tbl_point_sell: their items at
+        /// the end of the bills menu, their buttons below the last button of the bills panel, whose
+        /// open height grows by theirs.
+        /// </summary>
         private void backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-
+            if (e.Error != null)
+                return;
+            الفواتيرToolStripMenuItem.DropDownItems.AddRange(toolstripmenuitemArr);
+            int top = button39.Bottom;
+            for (int i = 0; i < c.Length; i++)
+            {
+                c[i].Location = new System.Drawing.Point(button39.Left, top);
+                c[i].Width = button39.Width;
+                top += c[i].Height;
+            }
+            panelBill.Controls.AddRange(c);
+            panelBill.MaximumSize = new System.Drawing.Size(panelBill.MaximumSize.Width, panelBill.MaximumSize.Height + top - button39.Bottom);
         }
 
         private void btn_click(object sender, EventArgs e)
         {
+            if (!new Users_class { db = db }.is_active("frm_sell_bills1", frm_login.user_id))
+            {
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
 
+            }
+            else
+            {
+                // The item's Name is the id of its row in tbl_point_sell.
+                frm_point f = new frm_point(1, Convert.ToInt32(((Control)sender).Name));
+                f.BringToFront();
+                f.Show(this);
+            }
         }
 
         private void تعريفالطاولاتوالصالاتToolStripMenuItem_Click(object sender, EventArgs e)
@@ -387,7 +439,18 @@ namespace Melrero
 
         private void الطاولاتToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!new Users_class { db = db }.is_active("frm_table_order", frm_login.user_id))
+            {
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
 
+            }
+            else
+            {
+                frm_table_order f = new frm_table_order();
+                f.BringToFront();
+                f.Show(this);
+            }
         }
 
         private void الحجوزاتToolStripMenuItem_Click(object sender, EventArgs e)

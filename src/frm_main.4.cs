@@ -531,13 +531,38 @@ namespace Melrero
 
         private void button25_Click_1(object sender, EventArgs e)
         {
-           
+            Users_class UC = new Users_class();
+            UC.db = db;
+            if (!UC.is_active("frm_menus_bills6", frm_login.user_id))
+            {
+                message massg_form = new message("ليس لديك صلاحية الوصول ");
+                massg_form.ShowDialog();
+            }
+            else
+            {
+                frm_menus_bills oP1 = new frm_menus_bills(-1, 6);
 
+                oP1.BringToFront();
+                oP1.Show(this);
+            }
         }
 
         private void button24_Click_1(object sender, EventArgs e)
         {
-            
+            Users_class UC = new Users_class();
+            UC.db = db;
+            if (!UC.is_active("frm_positive_bills7", frm_login.user_id))
+            {
+                message massg_form = new message("ليس لديك صلاحية الوصول ");
+                massg_form.ShowDialog();
+            }
+            else
+            {
+                frm_positive_bills oP1 = new frm_positive_bills(-1, 7);
+
+                oP1.BringToFront();
+                oP1.Show(this);
+            }
         }
         #endregion
 
@@ -1200,78 +1225,12 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Restores the orange_db database from a chosen .bak file after the permission check and
-        /// confirmation.
+        /// Restores the open company from a chosen .bak file, through restoredatabase() like its
+        /// twins (the restore menu item and button33), which checks the "restore" key itself.
         /// </summary>
         private void button4_Click_2(object sender, EventArgs e)
         {
-            Users_class UC = new Users_class();
-            UC.db = db;
-            if (!UC.is_active("restore", frm_login.user_id))
-            {
-                message massg_form = new message("ليس لديك صلاحية الوصول ");
-                massg_form.ShowDialog();
-            }
-            else
-            {
-                MyDialogResult_frm frm1 = new MyDialogResult_frm("تقوم باستعادة نسخة احتياطية.هل ترغب بالمتابعة");
-                if (frm1.ShowDialog() == DialogResult.No) return;
-
-                try
-                {
-                    // Reading Rows[0] throws if tbl_backup_setting is empty, and that lands in the
-                    // error message below.
-                    DataTable setting = db.pSelect("select back_path1,back_path2 from tbl_backup_setting");
-
-                    string back_path1 = Convert.ToString(setting.Rows[0][0]);
-                    string back_path2 = Convert.ToString(setting.Rows[0][1]);
-                    string path = "";
-                    // The dialog starts in the first configured backup path, then the second, then
-                    // "C:". The appended backslash turns "C:" into the drive root.
-                    if (!string.IsNullOrEmpty(back_path1))
-                        path = back_path1;
-                    else if (!string.IsNullOrEmpty(back_path2))
-                        path = back_path2;
-                    else
-                        path = "C:";
-
-                    OpenFileDialog openFileDialog1 = new OpenFileDialog()
-                    {
-                        InitialDirectory = path + @"\",
-                        Title = "Browse bak Files",
-                        CheckFileExists = true,
-                        CheckPathExists = true,
-                        DefaultExt = "program",
-                        Filter = "bak files (*.bak)|*.bak",
-                        FilterIndex = 2,
-                        RestoreDirectory = true,
-                        ReadOnlyChecked = true,
-                        ShowReadOnly = true
-                    };
-                    string file_name = "";
-                    // Cancelling the file dialog does nothing and shows no message.
-                    if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                    {
-                        file_name = openFileDialog1.FileName;
-
-                        // USE [master] is needed because a database cannot be restored while the
-                        // connection is using it. SINGLE_USER WITH ROLLBACK IMMEDIATE rolls back
-                        // and drops other sessions, and REPLACE overwrites the existing database.
-                        // Single quotes in the path are doubled so they stay inside the N'...'
-                        // literal.
-                        string sql_res = "USE [master] ALTER DATABASE orange_db SET SINGLE_USER WITH ROLLBACK IMMEDIATE RESTORE DATABASE [orange_db] FROM  DISK = N'" + file_name.Replace("'", "''") + @"' WITH  FILE = 1,  NOUNLOAD,REPLACE,  STATS = 5";
-                        db.noneResult(sql_res);
-                        message massg_form = new message("تمت الاستعادة بنجاح");
-                        massg_form.ShowDialog();
-                    }
-                }
-                catch (Exception ex)
-                {
-                    message massg_form = new message("حدث خطأ في الاستعادة.حاول لاحقا");
-                    massg_form.ShowDialog();
-                }
-
-            }
+            restoredatabase();
         }
         #endregion
 

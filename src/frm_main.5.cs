@@ -561,8 +561,27 @@ truncate table tbl_units truncate table tbl_table"
             }
         }
 
+        /// <summary>
+        /// Opens the counter sale the way the tables screen does (frm_table_order.btn_sell_cash_Click):
+        /// cash-sale key, progress bar reset and the item groups loaded in the background.
+        /// </summary>
         private void button39_Click_1(object sender, EventArgs e)
         {
+            Users_class us = new Users_class();
+            us.db = db;
+            if (!us.is_active("frm_sell_bills19", frm_login.user_id))
+            {
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
+                return;
+            }
+            frm_sell_cash f = new frm_sell_cash();
+            f.progressBar1.Maximum = 100;
+            f.progressBar1.Step = 1;
+            f.progressBar1.Value = 0;
+            f.progressBar1.Visible = true;
+            f.backgroundGroup.RunWorkerAsync();
+            f.Show();
         }
 
         private void pictureBox8_Click(object sender, EventArgs e)
