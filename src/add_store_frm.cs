@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+
+namespace Melrero
+{
+    /// <summary>
+    /// Adds a store whose typed name matched nothing (Store_Class.get_stories).
+    /// id is the row to edit; every caller passes 0, a new row, the only case handled here.
+    /// The caller reads f_store_name after ShowDialog: the saved name with Yes, "" with No.
+    /// </summary>
+    public partial class add_store_frm : Form
+    {
+        database db;
+        int id;
+        string key;
+        public string f_store_name { get; set; }
+
+        public add_store_frm(int id, string key)
+        {
+            this.id = id;
+            this.key = key ?? "";
+            f_store_name = "";
+            db = new database();
+            InitializeComponent();
+        }
+
+        private void add_store_frm_Load(object sender, EventArgs e)
+        {
+            txtName.Text = key;
+        }
+
+        private void add_store_frm_Shown(object sender, EventArgs e)
+        {
+            txtName.Focus();
+            txtName.SelectAll();
+        }
+
+        private bool checkinput()
+        {
+            if (txtName.Text.Trim() == "")
+            {
+                message msg = new message("الرجاء ادخال اسم المستودع");
+                msg.ShowDialog();
+                txtName.Focus();
+                return false;
+            }
+            if (db.pSelect("select id from tbl_store where f_store_name=@a", "@a", txtName.Text, false).Rows.Count > 0)
+            {
+                message msg = new message("لايمكنك ادخال اسم مستودع مكرر");
+                msg.ShowDialog();
+                txtName.Focus();
+                txtName.SelectAll();
+                return false;
+            }
+            return true;
+        }
+
+        private void btn_save_Click(object sender, EventArgs e)
+        {
+            if (!checkinput())
+                return;
+            Store_Class store = new Store_Class(txtName.Text, "", txtPhone.Text, "", "", 0, "");
+            store.db = db;
+            store.add();
+            f_store_name = txtName.Text;
+            DialogResult = System.Windows.Forms.DialogResult.Yes;
+        }
+
+        private void btn_close_Click(object sender, EventArgs e)
+        {
+            DialogResult = System.Windows.Forms.DialogResult.No;
+            this.Close();
+        }
+
+        private void txtName_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                txtPhone.Focus();
+                txtPhone.SelectAll();
+            }
+        }
+
+        private void txtPhone_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                btn_save_Click(null, null);
+        }
+
+        private void add_store_frm_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+                btn_close_Click(null, null);
+            else if (e.Control && e.KeyCode.ToString() == "S")
+                btn_save_Click(null, null);
+        }
+    }
+}

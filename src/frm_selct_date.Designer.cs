@@ -1,0 +1,146 @@
+namespace Melrero
+{
+    partial class frm_selct_date
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.sg_main_label = new ShadiControlLibrary.Shadi_Simple_Group(this.components);
+            this.shadi_Label3 = new ShadiControlLibrary.Shadi_Label();
+            this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.btn_ok = new ShadiControlLibrary.Shadi_Round_Button(this.components);
+            this.btn_close = new ShadiControlLibrary.Shadi_Round_Button(this.components);
+            this.sg_main_label.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.shadi_Label3)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // sg_main_label
+            // 
+            this.sg_main_label.BackColor = System.Drawing.Color.Transparent;
+            this.sg_main_label.Color1 = System.Drawing.Color.FromArgb(228, 228, 248);
+            this.sg_main_label.Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            this.sg_main_label.Controls.Add(this.shadi_Label3);
+            this.sg_main_label.Location = new System.Drawing.Point(8, 2);
+            this.sg_main_label.Name = "sg_main_label";
+            this.sg_main_label.Size = new System.Drawing.Size(284, 54);
+            this.sg_main_label.TabIndex = 31;
+            // 
+            // shadi_Label3
+            // 
+            this.shadi_Label3.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Center;
+            this.shadi_Label3.Animation = true;
+            this.shadi_Label3.BackColor = System.Drawing.Color.Transparent;
+            this.shadi_Label3.Button_Text = "";
+            this.shadi_Label3.Color_Main = System.Drawing.Color.Maroon;
+            this.shadi_Label3.Color_Out = System.Drawing.Color.White;
+            this.shadi_Label3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.shadi_Label3.FONT = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            this.shadi_Label3.Location = new System.Drawing.Point(0, 0);
+            this.shadi_Label3.Margin = new System.Windows.Forms.Padding(1);
+            this.shadi_Label3.Name = "shadi_Label3";
+            this.shadi_Label3.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
+            this.shadi_Label3.Size = new System.Drawing.Size(284, 54);
+            this.shadi_Label3.TabIndex = 5;
+            this.shadi_Label3.TabStop = false;
+            // 
+            // dateTimePicker1
+            // 
+            this.dateTimePicker1.Font = new System.Drawing.Font("Times New Roman", 12F);
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker1.Location = new System.Drawing.Point(50, 72);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.dateTimePicker1.RightToLeftLayout = true;
+            this.dateTimePicker1.Size = new System.Drawing.Size(200, 30);
+            this.dateTimePicker1.TabIndex = 0;
+            // 
+            // btn_ok
+            // 
+            this.btn_ok.BackColor = System.Drawing.Color.Transparent;
+            this.btn_ok.Caption = "موافق";
+            this.btn_ok.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            this.btn_ok.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_ok.Down_Color = System.Drawing.Color.FromArgb(220, 220, 228);
+            this.btn_ok.Down_Color2 = System.Drawing.Color.FromArgb(234, 234, 241);
+            this.btn_ok.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            this.btn_ok.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
+            this.btn_ok.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
+            this.btn_ok.Image = global::Melrero.Properties.Resources.check;
+            this.btn_ok.Image_Left_Migra = 0;
+            this.btn_ok.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
+            this.btn_ok.Image_Top_Migra = 0;
+            this.btn_ok.Location = new System.Drawing.Point(152, 120);
+            this.btn_ok.Name = "btn_ok";
+            this.btn_ok.Size = new System.Drawing.Size(100, 46);
+            this.btn_ok.String_Left_Migra = 0;
+            this.btn_ok.String_Top_Migra = 0;
+            this.btn_ok.TabIndex = 1;
+            this.btn_ok.Up_Color = System.Drawing.Color.FromArgb(228, 228, 248);
+            this.btn_ok.Up_Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            this.btn_ok.Click += new System.EventHandler(this.btn_ok_Click);
+            // 
+            // btn_close
+            // 
+            this.btn_close.BackColor = System.Drawing.Color.Transparent;
+            this.btn_close.Caption = "إغلاق";
+            this.btn_close.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            this.btn_close.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_close.Down_Color = System.Drawing.Color.FromArgb(220, 220, 228);
+            this.btn_close.Down_Color2 = System.Drawing.Color.FromArgb(234, 234, 241);
+            this.btn_close.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            this.btn_close.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
+            this.btn_close.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
+            this.btn_close.Image = global::Melrero.Properties.Resources.cancel;
+            this.btn_close.Image_Left_Migra = 0;
+            this.btn_close.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
+            this.btn_close.Image_Top_Migra = 0;
+            this.btn_close.Location = new System.Drawing.Point(46, 120);
+            this.btn_close.Name = "btn_close";
+            this.btn_close.Size = new System.Drawing.Size(100, 46);
+            this.btn_close.String_Left_Migra = 0;
+            this.btn_close.String_Top_Migra = 0;
+            this.btn_close.TabIndex = 2;
+            this.btn_close.Up_Color = System.Drawing.Color.FromArgb(228, 228, 248);
+            this.btn_close.Up_Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            this.btn_close.Click += new System.EventHandler(this.btn_close_Click);
+            // 
+            // frm_selct_date
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            this.ClientSize = new System.Drawing.Size(300, 178);
+            this.Controls.Add(this.sg_main_label);
+            this.Controls.Add(this.dateTimePicker1);
+            this.Controls.Add(this.btn_ok);
+            this.Controls.Add(this.btn_close);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.KeyPreview = true;
+            this.Name = "frm_selct_date";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Load += new System.EventHandler(this.frm_selct_date_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_selct_date_KeyDown);
+            this.sg_main_label.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.shadi_Label3)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private ShadiControlLibrary.Shadi_Simple_Group sg_main_label;
+        private ShadiControlLibrary.Shadi_Label shadi_Label3;
+        private System.Windows.Forms.DateTimePicker dateTimePicker1;
+        private ShadiControlLibrary.Shadi_Round_Button btn_ok;
+        private ShadiControlLibrary.Shadi_Round_Button btn_close;
+    }
+}
