@@ -1,4 +1,3 @@
-using MyLib;
 
 namespace Melrero
 {

@@ -1,4 +1,3 @@
-using MyLib;
 using System;
 namespace Melrero
 {
