@@ -39,9 +39,10 @@ namespace Melrero.Tests
                 listener.Stop();
                 var info = new ProcessStartInfo("dotnet",
                     "\"" + Path.Combine(Root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll") + "\" \"" + DataFolder + "\" --port " + port
-                    + " --init \"sample_company=" + Path.Combine(Root, "src/generate_company_db.sql") + "\"");
+                    + " --init \"sample_company=" + Path.Combine(Root, "src/generate_company_db.sql") + "\" --until-stdin-closes");
                 info.UseShellExecute = false;
                 info.RedirectStandardOutput = true;
+                info.RedirectStandardInput = true;
                 server = Process.Start(info);
                 server.StandardOutput.ReadLine();
                 AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch (Exception) { } };

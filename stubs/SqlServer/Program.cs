@@ -1,6 +1,7 @@
 // A stand-in for Microsoft SQL Server: listens on 127.0.0.1:1433 (or --port N), speaks TDS 7.4 to
 // System.Data.SqlClient and executes the statements through SQLite, one file per catalog in the data folder.
-// Usage: dotnet SqlServer.dll <dataFolder> [--port N] [--init catalog=script.sql]
+// Usage: dotnet SqlServer.dll <dataFolder> [--port N] [--init catalog=script.sql] [--until-stdin-closes]
+// --until-stdin-closes ends the server when its standard input closes (a test run that started it has ended).
 // --init runs the script (batches split on GO lines, on master) once, when the catalog does not exist yet.
 using System;
 using System.Globalization;
@@ -23,13 +24,15 @@ namespace SqlServerStandIn
             for (int i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--port" && i + 1 < args.Length && int.TryParse(args[i + 1], out port)) i++;
+                else if (args[i] == "--until-stdin-closes")
+                    new Thread(() => { while (Console.In.ReadLine() != null) { } Environment.Exit(0); }) { IsBackground = true }.Start();
                 else if (args[i] == "--init" && i + 1 < args.Length && args[i + 1].Contains('=')) init = args[++i];
                 else if (folder == null && !args[i].StartsWith("--")) folder = args[i];
                 else { folder = null; break; }
             }
             if (folder == null)
             {
-                Console.Error.WriteLine("usage: dotnet SqlServer.dll <dataFolder> [--port N] [--init catalog=script.sql]");
+                Console.Error.WriteLine("usage: dotnet SqlServer.dll <dataFolder> [--port N] [--init catalog=script.sql] [--until-stdin-closes]");
                 return 2;
             }
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
