@@ -22,86 +22,86 @@ namespace Melrero
         private PictureBox pic_max;
         private NewProgressBar progressBar1;
         private DataGridView dg_price;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group1;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group1;
         private ShadiControlLibrary.Shadi_Round_Button btn_close;
         private ShadiControlLibrary.Shadi_Round_Button btn_preview;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group14;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group14;
         private CheckedListBox checkedListBox1;
         private ShadiControlLibrary.Shadi_Round_Button btn_print;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group13;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group13;
         private CheckedListBox checkedListBox2;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group10;
-        private ShadiControlLibrary.Shadi_Label melletix_Label11;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group10;
+        private ShadiControlLibrary.Shadi_Label shadi_Label11;
         private Panel panel1;
         private ToolTip toolTip1;
-        private ShadiControlLibrary.Shadi_Label melletix_Label4;
+        private ShadiControlLibrary.Shadi_Label shadi_Label4;
         private ShadiControlLibrary.Shadi_Label txtCurrArabic;
-        private ShadiControlLibrary.Shadi_Label melletix_Label20;
-        private ShadiControlLibrary.Shadi_Label melletix_Label18;
-        private ShadiControlLibrary.Shadi_Label melletix_Label15;
-        private ShadiControlLibrary.Shadi_Label melletix_Label14;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group2;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group22;
+        private ShadiControlLibrary.Shadi_Label shadi_Label20;
+        private ShadiControlLibrary.Shadi_Label shadi_Label18;
+        private ShadiControlLibrary.Shadi_Label shadi_Label15;
+        private ShadiControlLibrary.Shadi_Label shadi_Label14;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group2;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group22;
         private ShadiControlLibrary.Shadi_Label txtRas;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group19;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group19;
         private ShadiControlLibrary.Shadi_Label txtOutput;
-        private ShadiControlLibrary.Shadi_Label melletix_Label12;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group21;
+        private ShadiControlLibrary.Shadi_Label shadi_Label12;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group21;
         private ShadiControlLibrary.Shadi_Label txtInput;
         private TableLayoutPanel tableLayoutPanel1;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group12;
-        private ShadiControlLibrary.Shadi_Label melletix_Label7;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group12;
+        private ShadiControlLibrary.Shadi_Label shadi_Label7;
         private PictureBox pictureBox2;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group3;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group4;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group3;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group4;
         private TabControl tabControl1;
         private TabPage tabPage1;
-        private ShadiControlLibrary.Shadi_Label melletix_Label5;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group5;
+        private ShadiControlLibrary.Shadi_Label shadi_Label5;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group5;
         private TextBox txtUser;
-        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button4;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group7;
-        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button3;
+        private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button4;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group7;
+        private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button3;
         private ShadiControlLibrary.Shadi_Label txtDateend;
         private DateTimePicker dateTimePicker2;
-        private ShadiControlLibrary.Shadi_Label melletix_Label9;
-        private ShadiControlLibrary.Shadi_Label melletix_Label6;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group17;
+        private ShadiControlLibrary.Shadi_Label shadi_Label9;
+        private ShadiControlLibrary.Shadi_Label shadi_Label6;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group17;
         private ShadiControlLibrary.Shadi_Round_Button btn_date;
         private ShadiControlLibrary.Shadi_Label txtDatefirst;
         private DateTimePicker dateTimePicker1;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group29;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group29;
         private TextBox txtBranch;
-        private ShadiControlLibrary.Shadi_Label melletix_Label10;
-        private ShadiControlLibrary.Shadi_Label melletix_Label8;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group15;
+        private ShadiControlLibrary.Shadi_Label shadi_Label10;
+        private ShadiControlLibrary.Shadi_Label shadi_Label8;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group15;
         private ComboBox cboPeriod;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group6;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group6;
         private ComboBox cboCurrencyType;
-        private ShadiControlLibrary.Shadi_Label melletix_Label1;
-        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button7;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group8;
+        private ShadiControlLibrary.Shadi_Label shadi_Label1;
+        private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button7;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group8;
         private ComboBox cboCurrency;
-        private ShadiControlLibrary.Shadi_Label melletix_Label2;
+        private ShadiControlLibrary.Shadi_Label shadi_Label2;
         private TabPage tabPage2;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group11;
-        private ShadiControlLibrary.Shadi_Label melletix_Label13;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group11;
+        private ShadiControlLibrary.Shadi_Label shadi_Label13;
         private BackgroundWorker backgroundWorker1;
         private DateTimePicker dateTimePicker3;
-        private ShadiControlLibrary.Shadi_Label melletix_Label17;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group18;
+        private ShadiControlLibrary.Shadi_Label shadi_Label17;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group18;
         private DateTimePicker dateTimePicker4;
-        private ShadiControlLibrary.Shadi_Label melletix_Label21;
+        private ShadiControlLibrary.Shadi_Label shadi_Label21;
         private CheckBox checkusetime;
         private CheckBox checkLastRas;
         private TextBox txth1;
         private TextBox txtm1;
         private Button button1;
-        private ShadiControlLibrary.Shadi_Label melletix_Label16;
+        private ShadiControlLibrary.Shadi_Label shadi_Label16;
         private Button button2;
         private Button button3;
         private Button button4;
-        private ShadiControlLibrary.Shadi_Label melletix_Label19;
+        private ShadiControlLibrary.Shadi_Label shadi_Label19;
         private TextBox txth2;
         private TextBox txtm2;
         private Panel panel3;
@@ -193,11 +193,18 @@ namespace Melrero
             load();
  
         }
+        /// <summary>
+        /// The daily cash box of the side panel: today's movements, shown at once.
+        /// </summary>
+        public frm_box(bool is_daily) : this(is_daily, false, false, false, false, false, 0, 0, string.Empty, false, 0)
+        {
+        }
+
         public List<Box> listresult = new List<Box>();
         /// <summary>
         /// Opens the start-time picker's drop-down by sending Alt+Down to it once it has focus.
         /// </summary>
-        private void melletix_Round_Button8_Click(object sender, EventArgs e)
+        private void shadi_Round_Button8_Click(object sender, EventArgs e)
         {
             dateTimePicker4.Select();
             dateTimePicker4.ShowUpDown = true;
@@ -361,7 +368,7 @@ namespace Melrero
             }
         }
 
-        private void melletix_Round_Button9_Click(object sender, EventArgs e)
+        private void shadi_Round_Button9_Click(object sender, EventArgs e)
         {
 
         }
@@ -386,7 +393,7 @@ namespace Melrero
             txth1.SelectAll();
         }
 
-        private void melletix_Simple_Group18_Paint(object sender, PaintEventArgs e)
+        private void shadi_Simple_Group18_Paint(object sender, PaintEventArgs e)
         {
 
         }
@@ -630,7 +637,7 @@ namespace Melrero
             }
         }
 
-        private void melletix_Round_Button3_Click(object sender, EventArgs e)
+        private void shadi_Round_Button3_Click(object sender, EventArgs e)
         {
             if (cboPeriod.SelectedIndex == 6)
             {

@@ -1,4 +1,3 @@
-using Model;
 using Melrero;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,429 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Text;
+using System.Windows.Forms;
+
+namespace Melrero
+{
+    /// <summary>
+    /// Adds or edits a receipt voucher (type 9, the amount in f_da) or a payment voucher (type 10,
+    /// the amount in f_mad) of a client.
+    /// </summary>
+    public partial class add_sanad_frm : Form
+    {
+        database db;
+
+        /// <summary>
+        /// The bill the voucher pays, stored in f_bill_id; 0 for none.
+        /// </summary>
+        public int f_bill_id { get; set; }
+
+        /// <summary>
+        /// 0 opens the form for a new voucher, above 0 edits that tbl_sand row.
+        /// </summary>
+        public int id { get; set; }
+
+        public int f_sanad_type { get; set; }
+
+        public string client_name { get; set; }
+
+        public string notice { get; set; }
+
+        /// <summary>
+        /// The instalment the voucher pays (tbl_tak_detail id), stored in f_tak_detail_id.
+        /// </summary>
+        public int f_tak_detail_id { get; set; }
+
+        /// <summary>
+        /// Due instalments: when not empty, its first entry fills the form, and the amount saved
+        /// must be that instalment's amount.
+        /// </summary>
+        public List<TakMos> listresult { get; set; }
+
+        public string currency { get; set; }
+
+        public add_sanad_frm(int f_bill_id, int id, int f_sanad_type, string client_name, string notice, int f_tak_detail_id, List<TakMos> listresult, string currency)
+        {
+            this.f_bill_id = f_bill_id;
+            this.id = id;
+            this.f_sanad_type = f_sanad_type;
+            this.client_name = client_name;
+            this.notice = notice;
+            this.f_tak_detail_id = f_tak_detail_id;
+            this.listresult = listresult ?? new List<TakMos>();
+            this.currency = currency;
+            db = new database();
+            InitializeComponent();
+        }
+
+        private void txtTajer_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                Client_class client_model = new Client_class();
+                client_model.db = db;
+                txtTajer.Text = client_model.get_clients(txtTajer.Text, 2);
+                txtPayment.Focus();
+                txtPayment.SelectAll();
+            }
+        }
+
+        private void shadi_Round_Button7_Click(object sender, EventArgs e)
+        {
+            select_client_frm f = new select_client_frm(txtTajer.Text, 2);
+            f.ShowDialog();
+            txtTajer.Text = f.client_name;
+        }
+
+        private void cboCurrency_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DataTable dt = db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", cboCurrency.Text);
+            try
+            {
+                txtCurValue.Text = dt.Rows[0][0].ToString();
+            }
+            catch (Exception)
+            {
+                txtCurValue.Text = "1";
+            }
+        }
+
+        private void add_sanad_frm_Load(object sender, EventArgs e)
+        {
+            DataTable dt = db.pSelect("select curr_name from tbl_curr order by curr_id");
+            cboCurrency.DataSource = dt;
+            cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.SelectedIndex = 0;
+            txtBranch.Text = frm_login.branch_name;
+
+            if (f_sanad_type == 9)
+                lbl_p.Button_Text = ":دائن";
+            else if (f_sanad_type == 10)
+                lbl_p.Button_Text = ":مدين";
+
+            if (id == 0)
+            {
+                if (f_sanad_type == 9)
+                    shadi_Label3.Button_Text = "سند قبض جديد";
+                else if (f_sanad_type == 10)
+                    shadi_Label3.Button_Text = "سند دفع جديد";
+
+                txtTajer.Text = client_name;
+                txtNotice.Text = notice;
+                if (!string.IsNullOrEmpty(currency))
+                    cboCurrency.Text = currency;
+                dateTimePicker1.Value = DateTime.Now;
+                // A due instalment fills the client, amount, currency, rate and date.
+                if (listresult.Count > 0)
+                {
+                    f_tak_detail_id = listresult[0].id;
+                    txtTajer.Text = listresult[0].client;
+                    cboCurrency.Text = listresult[0].curr_name;
+                    txtCurValue.Text = listresult[0].curr_value.ToString();
+                    txtPayment.Text = listresult[0].payment.ToString();
+                    txtNotice.Text = "دفعة نقدية بتاريخ " + listresult[0].date.ToShortDateString();
+                    dateTimePicker1.Value = listresult[0].date;
+                }
+                txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
+            }
+            else if (id > 0)
+            {
+                if (f_sanad_type == 9)
+                    shadi_Label3.Button_Text = "تعديل سند قبض";
+                else if (f_sanad_type == 10)
+                    shadi_Label3.Button_Text = "تعديل سند دفع";
+
+                Client_class client_model = new Client_class();
+                Currency_Class currency_model = new Currency_Class();
+                Branch_Class branch_model = new Branch_Class();
+                client_model.db = db;
+                currency_model.db = db;
+                branch_model.db = db;
+
+                DataTable dtSanad = db.pSelect("select * from tbl_sand where id=" + id);
+                double pay = 0;
+                if (f_sanad_type == 9)
+                    pay = Convert.ToDouble(dtSanad.Rows[0]["f_da"]);
+                else if (f_sanad_type == 10)
+                    pay = Convert.ToDouble(dtSanad.Rows[0]["f_mad"]);
+                // Rows copied by the year-end rollover carry no bill link (NULL).
+                if (dtSanad.Rows[0]["f_bill_id"] != DBNull.Value)
+                    f_bill_id = Convert.ToInt32(dtSanad.Rows[0]["f_bill_id"]);
+
+                txtTajer.Text = client_model.getClientName(Convert.ToInt32(dtSanad.Rows[0]["f_client_id"]));
+                txtBranch.Text = branch_model.getbranchtName(Convert.ToInt32(dtSanad.Rows[0]["f_branch_id"]));
+                // The currency first: choosing it reloads today's rate, which the stored rate
+                // then replaces.
+                cboCurrency.Text = currency_model.getCurrencyname(Convert.ToInt32(dtSanad.Rows[0]["f_curr_id"]));
+                txtCurValue.Text = Convert.ToDouble(dtSanad.Rows[0]["f_curr_value"]).ToString();
+                txtPayment.Text = pay.ToString();
+                txtNotice.Text = Convert.ToString(dtSanad.Rows[0]["f_notice"]);
+                txtIso.Text = Convert.ToString(dtSanad.Rows[0]["f_iso"]);
+                dateTimePicker1.Value = Convert.ToDateTime(dtSanad.Rows[0]["f_sanad_date"]);
+                txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
+            }
+        }
+
+        private void txtPayment_TextChanged(object sender, EventArgs e)
+        {
+            Currency_Class currency_model = new Currency_Class();
+            currency_model.db = db;
+            int index = currency_model.getCurrencyindex(cboCurrency.Text);
+            List<CurrencyInfo> currencies = new List<CurrencyInfo>();
+            currencies.Add(new CurrencyInfo(CurrencyInfo.Currencies.Syria));
+            currencies.Add(new CurrencyInfo(CurrencyInfo.Currencies.USA));
+            currencies.Add(new CurrencyInfo(CurrencyInfo.Currencies.Europe));
+            currencies.Add(new CurrencyInfo(CurrencyInfo.Currencies.UAE));
+            currencies.Add(new CurrencyInfo(CurrencyInfo.Currencies.SaudiArabia));
+            try
+            {
+                ToWord toWord = new ToWord(Convert.ToDecimal(txtPayment.Text), currencies[index]);
+                lblarabicCurrency.Button_Text = toWord.ConvertToArabic();
+            }
+            catch (Exception)
+            {
+                lblarabicCurrency.Button_Text = string.Empty;
+            }
+        }
+
+        private void btn_close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        public bool check()
+        {
+            Client_class client_model = new Client_class();
+            client_model.db = db;
+            if (string.IsNullOrEmpty(txtTajer.Text))
+            {
+                toolTipmessage.Show("الرجاء اختر العميل", txtTajer, 0);
+                toolTipmessage.Show("الرجاء اختر العميل", txtTajer, 5000);
+                txtTajer.Focus();
+                return false;
+            }
+            if (string.IsNullOrEmpty(txtCurValue.Text))
+            {
+                toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 0);
+                toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 5000);
+                txtCurValue.Focus();
+                return false;
+            }
+            if (string.IsNullOrEmpty(txtPayment.Text))
+            {
+                toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 0);
+                toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 5000);
+                txtPayment.Focus();
+                return false;
+            }
+            if (client_model.getClienttId(txtTajer.Text) <= 0)
+            {
+                toolTipmessage.Show("العميل غير موجود", txtTajer, 0);
+                toolTipmessage.Show("العميل غير موجود", txtTajer, 5000);
+                txtTajer.Focus();
+                return false;
+            }
+            // An instalment is paid in full: the amount must be the instalment's amount.
+            if (listresult.Count > 0 && Convert.ToDouble(txtPayment.Text) != listresult[0].payment)
+            {
+                toolTipmessage.Show("دفعة غير صحيحة", txtPayment, 0);
+                toolTipmessage.Show("دفعة غير صحيحة", txtPayment, 5000);
+                txtPayment.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        private void btn_save_Click(object sender, EventArgs e)
+        {
+            if (!check())
+                return;
+
+            Currency_Class currency_model = new Currency_Class();
+            currency_model.db = db;
+            Client_class client_model = new Client_class();
+            client_model.db = db;
+            int currencyid = currency_model.getCurrencyId(cboCurrency.Text);
+            int client_id = client_model.getClienttId(txtTajer.Text);
+            int bid = 0;
+            if (string.IsNullOrEmpty(txtBranch.Text))
+                bid = frm_login.branch_id;
+            else
+            {
+                Branch_Class branch_model = new Branch_Class();
+                branch_model.db = db;
+                bid = branch_model.getbranchtId(txtBranch.Text);
+            }
+
+            double payment = Convert.ToDouble(txtPayment.Text);
+            double mad = 0, da = 0;
+            if (f_sanad_type == 9)
+                da = payment;
+            else if (f_sanad_type == 10)
+                mad = payment;
+            Sanad sanad_model = new Sanad(dateTimePicker1.Value, currencyid, float.Parse(txtCurValue.Text), mad, da, client_id,
+                txtNotice.Text, f_sanad_type, bid, txtIso.Text, f_tak_detail_id, false, f_bill_id);
+            sanad_model.db = db;
+
+            string message = "";
+            if (id == 0)
+                message = f_sanad_type == 9 ? "تقوم باضافة سند قبض جديد. هل تريد المتابعة؟" : "تقوم باضافة سند دفع جديد. هل تريد المتابعة؟";
+            else
+                message = f_sanad_type == 9 ? "تقوم بتعديل سند قبض . هل تريد المتابعة؟" : "تقوم بتعديل سند دفع . هل تريد المتابعة؟";
+
+            MyDialogResult_frm f = new MyDialogResult_frm(message);
+            if (f.ShowDialog() == DialogResult.Yes)
+            {
+                if (id == 0)
+                    sanad_model.add();
+                else if (id > 0)
+                    sanad_model.update(id);
+            }
+            Close();
+        }
+
+        private void txtPayment_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
+                e.Handled = true;
+        }
+
+        private void txtCurValue_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
+                e.Handled = true;
+        }
+
+        private void txtBranch_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                Branch_Class branch_model = new Branch_Class();
+                branch_model.db = db;
+                txtBranch.Text = branch_model.get_branches(txtBranch.Text);
+                txtIso.Focus();
+                txtIso.SelectAll();
+            }
+        }
+
+        private void shadi_Round_Button1_Click(object sender, EventArgs e)
+        {
+            select_branch_frm f = new select_branch_frm(txtBranch.Text);
+            f.ShowDialog();
+            txtBranch.Text = f.f_branch_name;
+        }
+
+        private void dateTimePicker1_CloseUp(object sender, EventArgs e)
+        {
+            StringBuilder strDate = new StringBuilder();
+            strDate.Append(dateTimePicker1.Value.ToShortDateString());
+            txtDate.Button_Text = strDate.ToString();
+        }
+
+        private void btn_date_Click(object sender, EventArgs e)
+        {
+            dateTimePicker1.Select();
+            SendKeys.Send("%{DOWN}");
+        }
+
+        private void txtDate_Click(object sender, EventArgs e)
+        {
+            dateTimePicker1.Select();
+            SendKeys.Send("%{DOWN}");
+        }
+
+        private void add_sanad_frm_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+                btn_close_Click(null, null);
+            else if (e.Control && e.KeyCode.ToString() == "S")
+                btn_save_Click(null, null);
+        }
+
+        private void dateTimePicker1_Enter(object sender, EventArgs e)
+        {
+            Users_class.setColorEnterLeve(this, txtDate.Name, shadi_Simple_Group12.Name);
+        }
+
+        private void txtTajer_Enter(object sender, EventArgs e)
+        {
+            Users_class.setColorEnterLeve(this, txtTajer.Name, shadi_Simple_Group6.Name);
+        }
+
+        private void txtPayment_Enter(object sender, EventArgs e)
+        {
+            Users_class.setColorEnterLeve(this, txtPayment.Name, shadi_Simple_Group2.Name);
+        }
+
+        private void txtIso_Enter(object sender, EventArgs e)
+        {
+            Users_class.setColorEnterLeve(this, txtIso.Name, shadi_Simple_Group8.Name);
+        }
+
+        private void txtNotice_Enter(object sender, EventArgs e)
+        {
+            Users_class.setColorEnterLeve(this, txtNotice.Name, shadi_Simple_Group1.Name);
+        }
+
+        private void cboCurrency_Enter(object sender, EventArgs e)
+        {
+            Users_class.setColorEnterLeve(this, cboCurrency.Name, shadi_Simple_Group4.Name);
+        }
+
+        private void txtCurValue_Enter(object sender, EventArgs e)
+        {
+            Users_class.setColorEnterLeve(this, txtCurValue.Name, shadi_Simple_Group3.Name);
+        }
+
+        private void txtBranch_Enter(object sender, EventArgs e)
+        {
+            Users_class.setColorEnterLeve(this, txtBranch.Name, shadi_Simple_Group7.Name);
+        }
+
+        private void txtPayment_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                cboCurrency.Focus();
+                cboCurrency.SelectAll();
+            }
+        }
+
+        private void cboCurrency_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                txtCurValue.Focus();
+                txtCurValue.SelectAll();
+            }
+        }
+
+        private void txtCurValue_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                txtBranch.Focus();
+                txtBranch.SelectAll();
+            }
+        }
+
+        private void txtIso_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                txtNotice.Focus();
+                txtNotice.SelectAll();
+            }
+        }
+
+        private void dateTimePicker1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                txtTajer.Focus();
+                txtTajer.SelectAll();
+            }
+        }
+    }
+}

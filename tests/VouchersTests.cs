@@ -1,0 +1,646 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+using ShadiControlLibrary;
+using Xunit;
+
+namespace Melrero.Tests
+{
+    /// <summary>
+    /// Vouchers, cash box, reports of money, currencies and instalments (jobs.md 3.8 and job 22),
+    /// through the screens the main window opens, with the constructors its menu handlers use.
+    /// Confirmations are answered Yes and notices OK; what reaches a report viewer is recorded.
+    /// </summary>
+    public class VouchersTests
+    {
+        public VouchersTests()
+        {
+            TestCompany.Ensure();
+            Money.Seed();
+        }
+
+        [Fact]
+        public void ReceiptAndPaymentVouchers_AreAddedEditedAndDeleted()
+        {
+            Money.Run(() =>
+            {
+                foreach (int type in new[] { 9, 10 })
+                {
+                    string amount_column = type == 9 ? "f_da" : "f_mad";
+                    frm_sanad f = new frm_sanad(-1, type);
+                    f.Show();
+                    Ui.OnDialog<add_sanad_frm>(d =>
+                    {
+                        Ui.Set(d, "txtTajer", Money.Client);
+                        Ui.Set(d, "txtPayment", "150");
+                        Ui.Set(d, "txtNotice", "دفعة");
+                        Ui.Click(d, "btn_save");
+                    });
+                    Ui.Click(f, "btn_new");
+                    DataRow row = Money.Last("select * from tbl_sand where f_sanad_type=" + type);
+                    int id = Convert.ToInt32(row["id"]);
+                    Assert.Equal(150, Convert.ToDouble(row[amount_column]));
+                    Assert.Equal(0, Convert.ToDouble(row[type == 9 ? "f_mad" : "f_da"]));
+                    Assert.Equal(Money.ClientId, Convert.ToInt32(row["f_client_id"]));
+
+                    f.current_sanad(id);
+                    Assert.Equal("150", Money.Text(f, "lbl_payment"));
+                    Ui.OnDialog<add_sanad_frm>(d =>
+                    {
+                        Assert.Equal("150", Ui.Find<TextBox>(d, "txtPayment").Text);
+                        Ui.Set(d, "txtPayment", "175");
+                        Ui.Click(d, "btn_save");
+                    });
+                    Ui.Click(f, "btn_update");
+                    Assert.Equal(175, Convert.ToDouble(Money.Row("select * from tbl_sand where id=" + id)[amount_column]));
+
+                    f.current_sanad(id);
+                    Ui.Click(f, "btn_delete");
+                    Assert.Equal(0, Money.Count("select count(*) from tbl_sand where id=" + id));
+                    f.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void OpeningAndBadDebts_AreRecordedOnTheirSides()
+        {
+            Money.Run(() =>
+            {
+                frm_sanad_den f = new frm_sanad_den(-1, 11);
+                f.Show();
+                Ui.OnDialog<add_sanad_den_frm>(d =>
+                {
+                    Ui.Set(d, "txtTajer", Money.Client);
+                    Ui.Set(d, "txtPayment", "500");
+                    Ui.Click(d, "btn_save");
+                });
+                Ui.Click(f, "btn_new");
+                f.Close();
+                DataRow opening = Money.Last("select * from tbl_sand where f_sanad_type=11");
+                Assert.Equal(500, Convert.ToDouble(opening["f_mad"]));
+                Assert.Equal(0, Convert.ToDouble(opening["f_da"]));
+
+                // A bad debt written off is a loss, on the credit side.
+                f = new frm_sanad_den(-1, 12);
+                f.Show();
+                Ui.OnDialog<add_sanad_den_frm>(d =>
+                {
+                    Ui.Set(d, "txtTajer", Money.Client);
+                    Ui.Set(d, "txtPayment2", "120");
+                    Ui.Click(d, "btn_save");
+                });
+                Ui.Click(f, "btn_new");
+                DataRow bad = Money.Last("select * from tbl_sand where f_sanad_type=12");
+                Assert.Equal(120, Convert.ToDouble(bad["f_da"]));
+                Assert.Equal(0, Convert.ToDouble(bad["f_mad"]));
+                f.current_sanad(Convert.ToInt32(bad["id"]));
+                Assert.Equal("الحساب خاسر بمبلغ 120", Money.Text(f, "shadi_Label2"));
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void Expense_WithANewName_AddsTheNameAndTheVoucher()
+        {
+            Money.Run(() =>
+            {
+                string name = "كهرباء " + Money.Stamp;
+                frm_mas f = new frm_mas(-1, 15);
+                f.Show();
+                Ui.OnDialog<add_mas_frm>(d =>
+                {
+                    Assert.Equal(0, Ui.Find<ComboBox>(d, "cboType").SelectedIndex);
+                    TextBox txtMas = Ui.Find<TextBox>(d, "txtMas");
+                    txtMas.Text = name;
+                    // The unknown name is offered for adding (Yes), and the name card is saved.
+                    Ui.OnDialog<add_mad_mak_type_frm>(a => Ui.Click(a, "btn_save"));
+                    Money.Handler(d, "txtMas_KeyDown", txtMas, new KeyEventArgs(Keys.Return));
+                    Assert.Equal(name, txtMas.Text);
+                    Ui.Set(d, "txtPayment", "75");
+                    Ui.Click(d, "btn_save");
+                });
+                Ui.Click(f, "btn_new");
+                f.Close();
+                Assert.True(Convert.ToBoolean(Money.Row("select * from tbl_mad_mak_type where f_name=N'" + name + "'")["f_is_mad"]));
+                DataRow row = Money.Last("select * from tbl_sand where f_sanad_type=15");
+                Assert.Equal(name, row["f_iso"]);
+                Assert.True(Convert.ToBoolean(row["f_is_mad"]));
+                Assert.Equal(75, Convert.ToDouble(row["f_mad"]));
+            });
+        }
+
+        [Fact]
+        public void CashBox_ShowsWhatTheBillsAndVouchersMovedAndPrints()
+        {
+            Money.Run(() =>
+            {
+                frm_box box = new frm_box(true);
+                box.Show();
+                Money.WaitWorker(box);
+                double input = Money.Number(box, "txtInput"), output = Money.Number(box, "txtOutput");
+
+                // By hand: in = cash sale 3 x 10 + receipt 40 = 70; out = cash purchase 10 x 6 +
+                // payment 25 + expense 5 = 90. Opening and bad debts do not move the box.
+                Money.Movements();
+                Ui.Click(box, "btn_preview");
+                Money.WaitWorker(box);
+                Assert.Equal(input + 70, Money.Number(box, "txtInput"), 3);
+                Assert.Equal(output + 90, Money.Number(box, "txtOutput"), 3);
+
+                Ui.Click(box, "btn_print");
+                Assert.Equal("Melrero.ReportboxA4.rdlc", Money.Printed);
+                Assert.Equal(Ui.Find<DataGridView>(box, "dg_price").Rows.Count, Money.PrintedRows);
+                Assert.Equal("الرصيد : " + Money.Text(box, "txtRas"), Money.PrintedParameters["ras"]);
+                box.Close();
+            });
+        }
+
+        [Fact]
+        public void DailyReport_ProfitAndLoss_AndCapital_ShowWhatTheBillsAndVouchersMadeAndPrint()
+        {
+            Money.Run(() =>
+            {
+                frm_daily_report daily = new frm_daily_report();
+                daily.Show();
+                Ui.Find<ComboBox>(daily, "cboPeriod").SelectedIndex = 0;
+                Ui.Click(daily, "btn_preview");
+                Money.WaitWorker(daily);
+                double d_in = Money.Number(daily, "txtInput"), d_out = Money.Number(daily, "txtOutput");
+                frm_safi_win win = new frm_safi_win(true);
+                win.Show();
+                Money.WaitWorker(win);
+                double w_win = Money.Number(win, "txtWin"), w_lose = Money.Number(win, "txtLose");
+                frm_money_move money = new frm_money_move(true);
+                money.Show();
+                Money.WaitWorker(money);
+                DataGridView lines = Ui.Find<DataGridView>(money, "dg_price");
+                double profit = Money.Line(lines, 0), stock = Money.Line(lines, 3);
+
+                int item = Money.Movements();
+
+                // Daily report by hand: bills at their net value (sale 30 in, purchase 60 out) and
+                // every voucher on its side (receipt 40 and bad debt 2 in; payment 25, expense 5
+                // and opening debt 1000 out).
+                Ui.Click(daily, "btn_preview");
+                Money.WaitWorker(daily);
+                Assert.Equal(d_in + 72, Money.Number(daily, "txtInput"), 3);
+                Assert.Equal(d_out + 1090, Money.Number(daily, "txtOutput"), 3);
+                DataGridViewRow sold = Ui.Find<DataGridView>(daily, "dg_items").Rows.Cast<DataGridViewRow>()
+                    .Single(r => Convert.ToString(r.Cells["cl_item3"].Value) == Money.ItemName(item));
+                Assert.Equal(3, Convert.ToDouble(sold.Cells["cl_total3"].Value));
+                Ui.Click(daily, "btn_print");
+                Assert.Equal("Melrero.ReportboxA4.rdlc", Money.Printed);
+                Assert.Equal("التقرير اليومي", Money.PrintedParameters["title"]);
+
+                // Profit and loss by hand: the sale earns 3 x (10 - 6) = 12; the expense and the bad
+                // debt lose 5 + 2.
+                Ui.Click(win, "btn_preview");
+                Money.WaitWorker(win);
+                Assert.Equal(w_win + 12, Money.Number(win, "txtWin"), 3);
+                Assert.Equal(w_lose + 7, Money.Number(win, "txtLose"), 3);
+                Ui.Click(win, "btn_print");
+                Assert.Equal("Melrero.ReportwinsA4.rdlc", Money.Printed);
+                Assert.Equal(8, Money.PrintedRows);
+
+                // Capital by hand: net profit 12 - 7 = 5; the 7 items left at cost 6 are worth 42.
+                Ui.Click(money, "btn_preview");
+                Money.WaitWorker(money);
+                Assert.Equal(profit + 5, Money.Line(lines, 0), 3);
+                Assert.Equal(stock + 42, Money.Line(lines, 3), 3);
+                Ui.Click(money, "btn_print");
+                Assert.Equal("حركة رأس المال", Money.PrintedParameters["title"]);
+                daily.Close();
+                win.Close();
+                money.Close();
+            });
+        }
+
+        [Fact]
+        public void Movements_OfPaymentsAndOfDebts_OpenFromProfitAndLoss_AndShowTheNewVouchers()
+        {
+            Money.Run(() =>
+            {
+                frm_safi_win win = new frm_safi_win(true);
+                win.Show();
+                Money.WaitWorker(win);
+                double[] before = Money.Movements(win);
+
+                // By hand: payments +5 (the expense), bad debt losses +2, opening debts owed +1000.
+                new Sanad(DateTime.Now, 1, 1, 5, 0, 0, "", 15, 1, "مصاريف", 0, true).add();
+                new Sanad(DateTime.Now, 1, 1, 0, 2, Money.ClientId, "", 12, 1, "").add();
+                new Sanad(DateTime.Now, 1, 1, 1000, 0, Money.ClientId, "", 11, 1, "").add();
+                Ui.Click(win, "btn_preview");
+                Money.WaitWorker(win);
+                double[] after = Money.Movements(win);
+                Assert.Equal(before[0] + 5, after[0], 3);
+                Assert.Equal(before[1] + 2, after[1], 3);
+                Assert.Equal(before[2] + 1000, after[2], 3);
+                win.Close();
+            });
+        }
+
+        [Fact]
+        public void Currency_IsAddedItsRateUsedOnABill_AndAUsedCurrencyIsNotDeleted()
+        {
+            Money.Run(() =>
+            {
+                currency_frm c = new currency_frm();
+                c.Show();
+                DataGridView grid = Ui.Find<DataGridView>(c, "dg_currency");
+                ComboBox names = Ui.Find<ComboBox>(c, "cboCurrency");
+                int index = -1;
+                for (int i = 0; i < names.Items.Count; i++)
+                    if (Money.Count("select count(*) from tbl_curr where curr_name=N'" + names.GetItemText(names.Items[i]) + "'") == 0)
+                        index = i;
+                Assert.True(index >= 0, "every currency is in use");
+                Ui.Click(c, "btn_new");
+                names.SelectedIndex = index;
+                string name = names.GetItemText(names.Items[index]);
+                Ui.Set(c, "txtCurrSymbol", "X");
+                Ui.Set(c, "txtCurrValue", "15");
+                Ui.Click(c, "btn_save");
+                DataRow curr = Money.Row("select * from tbl_curr where curr_name=N'" + name + "'");
+                int curr_id = Convert.ToInt32(curr["curr_id"]);
+                Assert.Equal(15, Convert.ToDouble(curr["curr_value"]));
+
+                // A sales bill in that currency carries its rate.
+                frm_sell_bills bill = Money.NewSale(name);
+                Money.AddLine(bill, 0, Money.ItemName(Money.Item), 1);
+                Ui.Click(bill, "btn_save");
+                bill.Close();
+                DataRow b = Money.Last("select * from tbl_bills where f_bill_type=1");
+                Assert.Equal(curr_id, Convert.ToInt32(b["f_curr_id"]));
+                Assert.Equal(15, Convert.ToDouble(b["f_curr_value"]));
+
+                // Deleting it is refused: the bill uses it.
+                foreach (DataGridViewRow r in grid.Rows)
+                    r.Selected = Convert.ToInt32(r.Cells["cl_curr_id"].Value) == curr_id;
+                Money.Notices.Clear();
+                Ui.Click(c, "btn_delete");
+                Assert.Contains("لايمكن حذف هذا العملة لارتباطها بعمليات أخرى ", Money.Notices);
+                Assert.Equal(1, Money.Count("select count(*) from tbl_curr where curr_id=" + curr_id));
+                c.Close();
+            });
+        }
+
+        [Fact]
+        public void InstalmentPlan_IsMadeAndADueInstalmentPaid()
+        {
+            Money.Run(() =>
+            {
+                frm_tak t = new frm_tak(-1);
+                t.Show();
+                Ui.Set(t, "txtClient", Money.Client);
+                Ui.Set(t, "txtTotal", "300");
+                Ui.Set(t, "txtFirstPayment", "0");
+                Ui.Set(t, "txtPeriod", "3");
+                Ui.Find<ComboBox>(t, "cboPeriodType").SelectedIndex = 2;
+                Ui.Find<DateTimePicker>(t, "dateTimePicker1").Value = DateTime.Today;
+                Ui.Click(t, "btn_generate");
+                Ui.Click(t, "btn_save");
+                t.Close();
+                int tak = Money.Count("select max(id) from tbl_tak");
+                DataTable details = new database().pSelect("select * from tbl_tak_detail where f_tak_id=" + tak + " order by f_date");
+                Assert.Equal(3, details.Rows.Count);
+                Assert.Equal(100, Convert.ToDouble(details.Rows[0]["f_payment"]));
+                Assert.Equal(DateTime.Today.AddMonths(2), Convert.ToDateTime(details.Rows[2]["f_date"]));
+                int due = Convert.ToInt32(details.Rows[0]["id"]);
+
+                // Today's instalment is due; paying it makes a receipt linked to it.
+                frm_tak_mos m = new frm_tak_mos(false);
+                m.Show();
+                DataGridView dg = Ui.Find<DataGridView>(m, "dg_tak");
+                DataGridViewRow row = dg.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["cl_id"].Value) == due);
+                row.Selected = true;
+                Ui.OnDialog<add_sanad_frm>(d =>
+                {
+                    Assert.Equal(Money.Client, Ui.Find<TextBox>(d, "txtTajer").Text);
+                    Assert.Equal("100", Ui.Find<TextBox>(d, "txtPayment").Text);
+                    Ui.Click(d, "btn_save");
+                });
+                Ui.Click(m, "btn_pay");
+                DataRow receipt = Money.Row("select * from tbl_sand where f_tak_detail_id=" + due);
+                Assert.Equal(9, Convert.ToInt32(receipt["f_sanad_type"]));
+                Assert.Equal(100, Convert.ToDouble(receipt["f_da"]));
+                Assert.DoesNotContain(dg.Rows.Cast<DataGridViewRow>(), r => Convert.ToInt32(r.Cells["cl_id"].Value) == due);
+                m.Close();
+            });
+        }
+
+        [Fact]
+        public void InstalmentVoucher_RefusesAnAmountOtherThanTheInstalment()
+        {
+            Money.Run(() =>
+            {
+                List<TakMos> due = new List<TakMos> { new TakMos("قبض", Money.Client, 100, DateTime.Today, "ليرة سورية", 1, 1, 0) };
+                int before = Money.Count("select count(*) from tbl_sand");
+                add_sanad_frm d = new add_sanad_frm(0, 0, 9, "", "", 0, due, "");
+                d.Show();
+                Assert.Equal("100", Ui.Find<TextBox>(d, "txtPayment").Text);
+                Ui.Set(d, "txtPayment", "60");
+                Assert.False(d.check());
+                Ui.Click(d, "btn_save");
+                Assert.Equal(before, Money.Count("select count(*) from tbl_sand"));
+                d.Close();
+            });
+        }
+
+        [Fact]
+        public void InstalmentPlan_WhoseInstalmentsDoNotMakeTheTotal_IsNotSaved()
+        {
+            Money.Run(() =>
+            {
+                int before = Money.Count("select count(*) from tbl_tak");
+                frm_tak t = new frm_tak(-1);
+                t.Show();
+                Ui.Set(t, "txtClient", Money.Client);
+                Ui.Set(t, "txtTotal", "300");
+                Ui.Set(t, "txtPeriod", "2");
+                Ui.Click(t, "btn_generate");
+                Ui.Find<DataGridView>(t, "dg_tak").Rows[1].Cells["cl_payment"].Value = "100";
+                Ui.Click(t, "btn_save");
+                Assert.Equal(before, Money.Count("select count(*) from tbl_tak"));
+                t.Close();
+            });
+        }
+
+        [Fact]
+        public void Voucher_ForAnUnknownClient_IsNotSaved()
+        {
+            Money.Run(() =>
+            {
+                int before = Money.Count("select count(*) from tbl_sand");
+                add_sanad_frm d = new add_sanad_frm(0, 0, 10, "", "", 0, new List<TakMos>(), "");
+                d.Show();
+                Ui.Set(d, "txtTajer", "لا أحد " + Money.Stamp);
+                Ui.Set(d, "txtPayment", "10");
+                Ui.Click(d, "btn_save");
+                Assert.Equal(before, Money.Count("select count(*) from tbl_sand"));
+                d.Close();
+            });
+        }
+    }
+
+    /// <summary>
+    /// A client, a supplier and items of the vouchers tests, the bills and vouchers they make,
+    /// and the answers to the dialogs.
+    /// </summary>
+    static class Money
+    {
+        public const string Client = "زبون السندات";
+        public const string Supplier = "مورد السندات";
+        public static int ClientId, SupplierId, Item;
+        public static readonly string Stamp = DateTime.Now.Ticks.ToString();
+        public static string Printed;
+        public static int PrintedRows;
+        public static Dictionary<string, string> PrintedParameters = new Dictionary<string, string>();
+        public static List<string> Notices = new List<string>();
+        static int items;
+
+        public static void Seed()
+        {
+            if (ClientId > 0)
+                return;
+            database db = new database();
+            db.noneResult("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'False',1,N'سعر المبيع')", "@a", Client);
+            db.noneResult("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'True',1,N'سعر المبيع')", "@a", Supplier);
+            ClientId = Count("select max(id) from tbl_client where client_name=N'" + Client + "'");
+            SupplierId = Count("select max(id) from tbl_client where client_name=N'" + Supplier + "'");
+            Item = AddItem(10);
+        }
+
+        public static string ItemName(int id)
+        {
+            return Convert.ToString(Row("select f_item_name from tbl_items where f_item_id=" + id)[0]);
+        }
+
+        /// <summary>
+        /// An item with one unit (rate 1) selling at the price, as the item card stores it.
+        /// </summary>
+        public static int AddItem(double price)
+        {
+            items++;
+            string symbol = "V" + Stamp + "_" + items;
+            database db = new database();
+            db.noneResult("insert into tbl_items(f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style,"
+                + "f_has_serial,f_has_expire,f_is_service,f_bouns1,f_bouns2,f_points,f_points_value,f_is_frozen,f_currency_id,f_group_id,f_company_id,f_is_tas)"
+                + " values(0,N'',N'" + symbol + "',@a,N'',N'',N'',N'',N'','False','False','False',0,0,0,0,'False',1,0,0,'False')", "@a", "مادة " + symbol);
+            int id = Count("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
+            db.noneResult("insert into tbl_units(f_unit_name,f_unit_rate,f_sell_price,f_ngmla_price,f_gmla_price,f_export_price,f_moaz_price,f_buy_price,f_barcode,f_default,f_item_id)"
+                + " values(N'قطعة',1," + price + "," + price + "," + price + "," + price + "," + price + "," + price / 2 + ",N'',N'مبيع_شراء'," + id + ")");
+            return id;
+        }
+
+        /// <summary>
+        /// Today, on a new item: a cash purchase of 10 at 6 (through Bill_class, as the purchase
+        /// screen saves it), a cash sale of 3 at 10 on the sales screen, a receipt of 40 and a
+        /// payment of 25 of the client, an expense of 5, an opening debt of 1000 and a bad debt
+        /// of 2 (which move no cash). Returns the item.
+        /// </summary>
+        public static int Movements()
+        {
+            database db = new database();
+            int item = AddItem(10);
+            int unit = Count("select f_unit_id from tbl_units where f_item_id=" + item);
+            List<Bill_detail_class> lines = new List<Bill_detail_class>();
+            lines.Add(new Bill_detail_class(item, unit, 1, 10, 10, 10, 6, 60, 0, 0, 0, 0, 0, 60, 6, 0, 6, 0, 1));
+            int number = Count("select max(f_bill_number) from tbl_bills where f_bill_type=2") + 1;
+            Bill_class purchase = new Bill_class(number, 2, 60, 0, 0, 60, true, DateTime.Now, "", "", SupplierId, 1, 1, 1, 1, 60, 0, 0, 1, 0, 0, 0, 0, 0, 0,
+                lines, new List<move_bill_class> { new move_bill_class(frm_login.user_id, 0, DateTime.Now) });
+            purchase.db = db;
+            purchase.add();
+
+            frm_sell_bills sale = NewSale(null);
+            AddLine(sale, 0, ItemName(item), 3);
+            Ui.Click(sale, "btn_save");
+            WaitIdle(sale);
+            sale.Close();
+
+            new Sanad(DateTime.Now, 1, 1, 0, 40, ClientId, "", 9, 1, "") { db = db }.add();
+            new Sanad(DateTime.Now, 1, 1, 25, 0, ClientId, "", 10, 1, "") { db = db }.add();
+            new Sanad(DateTime.Now, 1, 1, 5, 0, 0, "", 15, 1, "مصاريف", 0, true) { db = db }.add();
+            new Sanad(DateTime.Now, 1, 1, 1000, 0, ClientId, "", 11, 1, "") { db = db }.add();
+            new Sanad(DateTime.Now, 1, 1, 0, 2, ClientId, "", 12, 1, "") { db = db }.add();
+            return item;
+        }
+
+        /// <summary>
+        /// Today's payments (the profit and loss report's payments line opens their movement),
+        /// bad debt losses (its bad debt line opens theirs) and opening debts owed (from the
+        /// menu's opening debt movement).
+        /// </summary>
+        public static double[] Movements(frm_safi_win win)
+        {
+            DataGridView lines = Ui.Find<DataGridView>(win, "dg_price");
+            Handler(win, "dg_price_CellDoubleClick", lines, new DataGridViewCellEventArgs(1, 2));
+            frm_move_mad_mak payments = Ui.Open<frm_move_mad_mak>();
+            WaitWorker(payments);
+            double paid = Number(payments, "txtmad");
+            payments.Close();
+            Handler(win, "dg_price_CellDoubleClick", lines, new DataGridViewCellEventArgs(1, 3));
+            frm_move_den bad = Ui.Open<frm_move_den>();
+            WaitWorker(bad);
+            double lost = Number(bad, "txtlose");
+            bad.Close();
+            frm_move_den_ef opening = new frm_move_den_ef(false, "", false, 0, 0, 4);
+            opening.Show();
+            Ui.Find<ComboBox>(opening, "cboPeriod").SelectedIndex = 0;
+            Ui.Click(opening, "btn_preview");
+            WaitWorker(opening);
+            double owed = Number(opening, "txtwin");
+            opening.Close();
+            return new[] { paid, lost, owed };
+        }
+
+        /// <summary>
+        /// A new cash sales bill (type 1, paid in cash) of the client, in the currency named or the
+        /// default one.
+        /// </summary>
+        public static frm_sell_bills NewSale(string currency)
+        {
+            frm_sell_bills f = new frm_sell_bills(-1, 1);
+            f.Show();
+            Ui.Find<ComboBox>(f, "cboTypePayment").SelectedIndex = 0;
+            Ui.Set(f, "txtClient", Client);
+            if (currency != null)
+                Ui.Find<ComboBox>(f, "cboCurrency").Text = currency;
+            return f;
+        }
+
+        public static void AddLine(frm_sell_bills f, int row, string item, double quantity)
+        {
+            Type(f, row, "cl_item_name", item);
+            Type(f, row, "cl_count", "0");
+            Type(f, row, "cl_w_ka", quantity.ToString());
+        }
+
+        static void Type(frm_sell_bills f, int row, string column, string text)
+        {
+            DataGridView dg = Ui.Find<DataGridView>(f, "dg_items");
+            int col = dg.Columns[column].Index;
+            dg.CurrentCell = dg[col, row];
+            Handler(f, "dg_items_CellBeginEdit", dg, new DataGridViewCellCancelEventArgs(col, row));
+            dg.CurrentCell.Value = text;
+            Handler(f, "dg_items_CellEndEdit", dg, new DataGridViewCellEventArgs(col, row));
+        }
+
+        static void WaitIdle(frm_sell_bills f)
+        {
+            Ui.Pump(() => !((System.ComponentModel.BackgroundWorker)typeof(frm_sell_bills)
+                .GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).IsBusy);
+        }
+
+        /// <summary>
+        /// Calls a private handler of a form as its control's event would.
+        /// </summary>
+        public static void Handler(Form f, string name, params object[] args)
+        {
+            try
+            {
+                f.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+
+        /// <summary>
+        /// Waits until the report's background worker has finished.
+        /// </summary>
+        public static void WaitWorker(Form f)
+        {
+            System.ComponentModel.BackgroundWorker w = (System.ComponentModel.BackgroundWorker)f.GetType()
+                .GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+            Application.DoEvents();
+            Ui.Pump(() => !w.IsBusy, 60000);
+            Application.DoEvents();
+        }
+
+        public static string Text(Control root, string label)
+        {
+            return Ui.Find<Shadi_Label>(root, label).Button_Text;
+        }
+
+        public static double Number(Control root, string label)
+        {
+            return Convert.ToDouble(Text(root, label));
+        }
+
+        /// <summary>
+        /// The amount of a line of a profit grid: its gain less its loss.
+        /// </summary>
+        public static double Line(DataGridView dg, int row)
+        {
+            return Convert.ToDouble(dg.Rows[row].Cells["cl_win"].Value) - Convert.ToDouble(dg.Rows[row].Cells["cl_lose"].Value);
+        }
+
+        public static DataRow Row(string sql)
+        {
+            DataTable t = new database().pSelect(sql);
+            Assert.True(t.Rows.Count > 0, "no row: " + sql);
+            return t.Rows[0];
+        }
+
+        public static DataRow Last(string sql)
+        {
+            return Row(sql + " order by id desc");
+        }
+
+        public static int Count(string sql)
+        {
+            DataTable t = new database().pSelect(sql);
+            return t.Rows.Count == 0 || t.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt32(t.Rows[0][0]);
+        }
+
+        /// <summary>
+        /// Runs the body on the UI thread; confirmations and message boxes are answered Yes, notices
+        /// OK (their text kept), and report viewers closed after what they got is recorded.
+        /// </summary>
+        public static void Run(Action body)
+        {
+            Ui.Run(() =>
+            {
+                Timer answer = new Timer { Interval = 50 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList())
+                    {
+                        // A message box (the bill screen's stock warnings) is answered Yes too.
+                        if (f is MyDialogResult_frm || f.GetType().Name == "MessageBoxForm")
+                            f.DialogResult = DialogResult.Yes;
+                        else if (f is message)
+                        {
+                            Notices.Add(Ui.Find<Control>(f, "l_message").Text);
+                            f.DialogResult = DialogResult.OK;
+                        }
+                        else if (f is reportviewerbox || f is reportviewersafiwin)
+                        {
+                            LocalReport report = ((ReportViewer)f.Controls.Find("reportViewer1", true)[0]).LocalReport;
+                            Printed = report.ReportEmbeddedResource;
+                            PrintedRows = ((DataTable)report.DataSources[0].Value).Rows.Count;
+                            PrintedParameters = ((IList<ReportParameter>)typeof(LocalReport).GetProperty("Parameters", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .GetValue(report)).ToDictionary(p => p.Name, p => p.Values[0]);
+                            f.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                answer.Start();
+                try
+                {
+                    body();
+                }
+                finally
+                {
+                    answer.Stop();
+                    answer.Dispose();
+                }
+            });
+        }
+    }
+}
