@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using MyInterface;
 namespace Melrero
 {
     public partial class frm_round_step1 : Form
