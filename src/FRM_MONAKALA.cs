@@ -220,6 +220,81 @@ namespace Melrero
             Load2();
         }
 
+        /// <summary>
+        /// A transfer made from an order: the new transfer takes the order's store, branch,
+        /// statement and lines; the user then picks the target store and saves.
+        /// </summary>
+        public frm_monakala(int id, int f_bill_type, int f_order_id, List<Order_class> orders)
+            : this(id, f_bill_type)
+        {
+            if (id != 0 || orders == null || orders.Count == 0) return;
+            Order_class order = orders[0];
+            txtStore.Text = new Store_Class() { db = db }.getStoretName(order.f_store_id);
+            txtBranch.Text = new Branch_Class() { db = db }.getbranchtName(order.f_branch_id);
+            txtBian.Text = order.f_order_bian;
+            List<Bill_detail_class> list = new List<Bill_detail_class>();
+            foreach (Order_detail_class d in order.order_detail)
+                list.Add(new Bill_detail_class(d.f_item_id, d.f_item_unit_id, d.f_unit_rate, d.f_item_value, 0, 0, d.f_item_price,
+                    d.f_total, 0, d.f_discount_percent, d.f_discount, d.f_extra_percent, d.f_extra, d.f_safi,
+                    d.f_item_value == 0 ? 0 : d.f_safi / d.f_item_value, 0, 0, 0, 0));
+            fill_dg(list);
+            dg_items.Rows.Add();
+        }
+
+        private void btn_close_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btn_store2_Click(object sender, EventArgs e)
+        {
+            Branch_Class cls = new Branch_Class() { db = db };
+            int branch_id = string.IsNullOrEmpty(txtBranch.Text) ? frm_login.branch_id : cls.getbranchtId(txtBranch.Text);
+            select_store_frm frm = new select_store_frm(txtStore2.Text, branch_id);
+            frm.ShowDialog();
+            txtStore2.Text = frm.f_store_name;
+        }
+
+        private void del_Click(object sender, EventArgs e)
+        {
+            if (!new Users_class() { db = db }.is_active(this.Name + f_bill_type + "_delete_row", frm_login.user_id))
+            {
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
+                return;
+            }
+            if (id < 0) return;
+            foreach (DataGridViewCell cell in dg_items.SelectedCells)
+                if (!dg_items.Rows[cell.RowIndex].IsNewRow) dg_items.Rows.RemoveAt(cell.RowIndex);
+            calculate();
+            numeric_rows();
+        }
+
+        private void backgroundWorkerColVisible_DoWork(object sender, DoWorkEventArgs e)
+        {
+            // Only reads the saved column settings; the grid is changed on the UI thread below.
+            listcoltools = col_visible();
+        }
+
+        private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            foreach (Col_tools_class col in listcoltools)
+            {
+                if (!dg_items.Columns.Contains(col.col_name)) continue;
+                dg_items.Columns[col.col_name].Visible = col.is_visible;
+                switch (col.col_name)
+                {
+                    case "cl_discount_percent": check_discount_p.Checked = col.is_visible; break;
+                    case "cl_discount": check_discount.Checked = col.is_visible; break;
+                    case "cl_extra_percent": check_extra_p.Checked = col.is_visible; break;
+                    case "cl_extra": check_extra.Checked = col.is_visible; break;
+                    case "cl_safi": check_safi.Checked = col.is_visible; break;
+                    case "cl_safi_price": check_safi_price.Checked = col.is_visible; break;
+                    case "cl_prize": check_prize.Checked = col.is_visible; break;
+                }
+            }
+        }
+
         private void shadi_Simple_Group1_Paint(object sender, PaintEventArgs e)
         {
 

@@ -160,7 +160,7 @@ namespace Melrero
                         item_id);
 
                     bll.get_discount(is_store_discount_per, item_id, client_id, frm_login.user_id, unit_id,
-                        currency_value, is_store_discount_active, price_field, out price_item2, out discount_percent);
+                        currency_value, is_store_discount_active, price_field, ref price_item2, ref discount_percent);
 
                     double item_extra_percent = 0;
 
@@ -359,7 +359,7 @@ namespace Melrero
 
             if (is_datagrid_empty(dg_items))
             {
-                toolTipmessage.Show("الجدول فارغ", melletix_Simple_Group1, 5000);
+                toolTipmessage.Show("الجدول فارغ", shadi_Simple_Group1, 5000);
                 dg_items.Focus();
                 return false;
             }
@@ -950,7 +950,7 @@ namespace Melrero
 
             lbl_match_num.Button_Text = (num_match().ToString() + " تطابق");
 
-            melletix_Simple_Group5.Visible = true;
+            shadi_Simple_Group5.Visible = true;
             try
             {
                 dg_items.ClearSelection();
@@ -1008,7 +1008,7 @@ namespace Melrero
                 Items_class itms = new Items_class();
                 itms.db = db;
                 string item_name = "";
-                string item_barcode = itms.get_items(txt_search.Text, f_bill_type, false, out item_name);
+                string item_barcode = itms.get_items(txt_search.Text, f_bill_type, false, ref item_name);
 
                 // A result containing '-' is split, and the part after the first '-' is used as
                 // the search text.

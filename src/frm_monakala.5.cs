@@ -48,6 +48,10 @@ namespace Melrero
                 this.backgroundWorkerColVisible.RunWorkerAsync();
             }
         }
+#if FOREIGN_VERSION
+        // fillUsingList comes from another version of this form: it uses controls and members
+        // that exist in no part of it (label_branch_Symbole, cobBranchSention, cobCurrencySention,
+        // txtSelectUnit, frm_login.CURRENCY_ID, Items_class.getCurrencyValue) and nothing calls it.
         /// <summary>
         /// select item from gird
         /// </summary>
@@ -260,5 +264,6 @@ namespace Melrero
             };
             t.Start();
         }
+#endif
     }
 }

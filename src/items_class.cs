@@ -8,7 +8,6 @@ using System.Web;
 using System.Windows.Forms;
 using System.Net.Http;
 
-using Melrero.Accounts;
 
 namespace Melrero
 {
