@@ -1347,6 +1347,7 @@ namespace Melrero
             this.cl_item_merged_name.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.cl_item_merged_name.HeaderText = "المادة";
             this.cl_item_merged_name.Name = "cl_item_merged_name";
+            this.cl_item_merged_name.Width = 200;
             // 
             // cl_item_merged_unit
             // 
@@ -1457,6 +1458,7 @@ namespace Melrero
             this.cl_barcode_g.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.cl_barcode_g.HeaderText = "الباركود";
             this.cl_barcode_g.Name = "cl_barcode_g";
+            this.cl_barcode_g.Width = 200;
             // 
             // button1
             // 
