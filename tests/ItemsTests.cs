@@ -1,0 +1,275 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Melrero;
+using ShadiControlLibrary;
+using Xunit;
+
+namespace Melrero.Tests
+{
+    /// <summary>
+    /// Items, groups, stores, branches, manufacturers and the store transfer (jobs 34-36 and 38),
+    /// through the forms as the main window opens them.
+    /// </summary>
+    public class ItemsTests
+    {
+        readonly database db;
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        public ItemsTests()
+        {
+            TestCompany.Ensure();
+            db = new database();
+        }
+
+        int scalar(string sql, params object[] pairs)
+        {
+            DataTable t = db.pSelect(sql, pairs);
+            return t.Rows.Count == 0 ? 0 : Convert.ToInt32(t.Rows[0][0]);
+        }
+
+        int new_group(string name, string symbol)
+        {
+            new Groups_class(name, symbol, 0, false) { db = db }.add();
+            return new Groups_class() { db = db }.getGrouptId(name);
+        }
+
+        /// <summary>
+        /// While in use, answers Yes to the confirmations the save and delete buttons ask and
+        /// closes the notices they show, keeping the notices' text.
+        /// </summary>
+        sealed class Answers : IDisposable
+        {
+            public readonly List<string> Seen = new List<string>();
+            readonly Timer timer = new Timer { Interval = 50 };
+
+            public Answers()
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && (x is MyDialogResult_frm || x is message || x.GetType().Name.Contains("MessageBox")));
+                    if (f == null) return;
+                    if (f is MyDialogResult_frm) { Ui.Click(f, "btn_yes"); return; }
+                    Seen.Add(f is message ? Ui.Find<Label>(f, "l_message").Text : "MessageBox");
+                    f.Close();
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ItemCardAddsFindsEditsAndDeletesAnItem()
+        {
+            int g = new_group("مشروبات" + tag, "G" + tag);
+            Ui.Run(() =>
+            {
+                using (Answers answers = new Answers())
+                {
+                    Frm_Items f = Frm_Items.GetInstance(-1);
+                    f.Show();
+                    Ui.Click(f, "btn_new");
+                    Ui.Set(f, "txtItemName", "عصير" + tag);
+                    Ui.Set(f, "txt_group", "G" + tag + "-مشروبات" + tag);
+                    Ui.Set(f, "txtItemSymbol", "S" + tag);
+                    DataGridView units = Ui.Find<DataGridView>(f, "dg_units");
+                    units.Rows[0].Cells["cl_price_sell"].Value = "150";
+                    units.Rows[0].Cells["cl_price_buy"].Value = "100";
+                    units.Rows[0].Cells["cl_barcode"].Value = "71" + tag;
+                    units.Rows.Add();
+                    units.Rows[1].Cells["cl_unit_name"].Value = "كرتونة";
+                    units.Rows[1].Cells["cl_unit_value"].Value = "12";
+                    units.Rows[1].Cells["cl_price_sell"].Value = "1700";
+                    Ui.Find<DataGridView>(f, "dg_barcode").Rows[0].Cells["cl_barcode_g"].Value = "72" + tag;
+                    Ui.Set(f, "txt_min", "2");
+                    Ui.Set(f, "txt_max", "50");
+                    Ui.Click(f, "btn_save");
+
+                    int item = scalar("select f_item_id from tbl_items where f_item_name=@a", "@a", "عصير" + tag);
+                    Assert.True(item > 0, string.Join(" | ", answers.Seen));
+                    Assert.Equal(g, scalar("select f_group_id from tbl_items where f_item_id=@id", "@id", item));
+                    Assert.Equal(2, scalar("select count(*) from tbl_units where f_item_id=@id", "@id", item));
+                    Assert.Equal(12, scalar("select f_unit_rate from tbl_units where f_item_id=@id and f_unit_name=@u", "@id", item, "@u", "كرتونة"));
+                    Assert.Equal(1, scalar("select count(*) from tbl_barcode where f_item_id=@id and f_barcode=@b", "@id", item, "@b", "72" + tag));
+                    Assert.Equal(50, scalar("select f_max from tbl_items_max_min where f_item_id=@id and f_store_id=1", "@id", item));
+
+                    // Found by the barcode of its first unit, which reloads the card.
+                    Ui.Set(f, "txtItemName", "");
+                    Ui.Set(f, "txt_search", "71" + tag);
+                    Ui.Click(f, "btn_find");
+                    Assert.Equal("عصير" + tag, Ui.Find<TextBox>(f, "txtItemName").Text);
+                    Assert.Equal(item.ToString(), Ui.Find<Shadi_Label>(f, "txt_id").Button_Text);
+
+                    Ui.Click(f, "btn_update");
+                    Ui.Set(f, "txtItemName", "عصير برتقال" + tag);
+                    Ui.Click(f, "btn_save");
+                    Assert.Equal("عصير برتقال" + tag, Convert.ToString(db.pSelect("select f_item_name from tbl_items where f_item_id=@id", new object[] { "@id", item }).Rows[0][0]));
+
+                    Ui.Click(f, "btn_delete");
+                    Assert.Equal(0, scalar("select count(*) from tbl_items where f_item_id=@id", "@id", item));
+                    Assert.Equal(0, scalar("select count(*) from tbl_units where f_item_id=@id", "@id", item));
+                    f.Dispose();
+                }
+            });
+        }
+
+        [Fact]
+        public void ItemCardRefusesToDeleteAnItemUsedInABill()
+        {
+            int g = new_group("أدوات" + tag, "T" + tag);
+            int item = scalar("insert into tbl_items (f_item_no, f_item_name, f_item_symbol, f_group_id, f_currency_id, f_company_id, f_bouns1, f_bouns2, f_points, f_points_value, f_has_serial, f_has_expire, f_is_service, f_is_frozen, f_is_tas) OUTPUT Inserted.f_item_id values (0, @n, @s, @g, 1, 0, 0, 0, 0, 0, 'False', 'False', 'False', 'False', 'False')",
+                "@n", "مطرقة" + tag, "@s", "M" + tag, "@g", g);
+            db.pSelect("insert into tbl_items_max_min (f_item_id, f_store_id, f_max, f_min) values (@id, 1, 0, 0)", new object[] { "@id", item });
+            int unit = scalar("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) OUTPUT Inserted.f_unit_id values (@id, N'قطعة', 1)", "@id", item);
+            int bill = scalar("insert into tbl_bills (f_bill_number, f_bill_type, f_store_id, f_branch_id, f_bill_date) OUTPUT Inserted.id values (1, 2, 1, 1, @d)", "@d", DateTime.Today);
+            db.pSelect("insert into tbl_bills_detail (f_bill_id, f_item_id, f_item_unit_id, f_unit_rate, f_count, f_item_merge_id) values (@b, @id, @u, 1, 3, 0)", new object[] { "@b", bill, "@id", item, "@u", unit });
+            Ui.Run(() =>
+            {
+                using (Answers answers = new Answers())
+                {
+                    Frm_Items f = new Frm_Items(item, "", "");
+                    f.Show();
+                    Ui.Click(f, "btn_delete");
+                    Ui.Pump(() => answers.Seen.Count > 0);
+                    Assert.Equal("لايمكنك حذف المادة.لارتباطها بعمليات أخرى", answers.Seen[0]);
+                    f.Dispose();
+                }
+            });
+            Assert.Equal(1, scalar("select count(*) from tbl_items where f_item_id=@id", "@id", item));
+        }
+
+        [Fact]
+        public void ItemTreeShowsGroupsWithTheirItems()
+        {
+            int g = new_group("ألبان" + tag, "L" + tag);
+            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id) OUTPUT Inserted.f_item_id values (@n, @s, @g)", "@n", "حليب" + tag, "@s", "H" + tag, "@g", g);
+            Ui.Run(() =>
+            {
+                tree_items_frm f = tree_items_frm.GetInstance();
+                f.Show();
+                TreeView tree = Ui.Find<TreeView>(f, "tv_items");
+                TreeNode group = tree.Nodes.Find("g" + g, true).Single();
+                Assert.Equal("L" + tag + "-ألبان" + tag, group.Text);
+                Assert.Equal("H" + tag + "-حليب" + tag, group.Nodes["i" + item].Text);
+                f.Dispose();
+            });
+        }
+
+        [Fact]
+        public void StoreCardAddsAndEditsAStore()
+        {
+            Ui.Run(() =>
+            {
+                frm_store f = frm_store.GetInstance(-1);
+                f.Show();
+                Ui.Click(f, "btn_new");
+                Ui.Set(f, "txt_name", "مستودع" + tag);
+                Ui.Set(f, "txt_owner", "سامر");
+                Ui.Click(f, "btn_save");
+                int store = new Store_Class() { db = db }.getStoretId("مستودع" + tag);
+                Assert.True(store > 0);
+                Assert.Equal(store.ToString(), Ui.Find<Shadi_Label>(f, "txt_id").Button_Text);
+
+                Ui.Click(f, "btn_update");
+                Ui.Set(f, "txt_owner", "رامي");
+                Ui.Click(f, "btn_save");
+                Assert.Equal("رامي", Convert.ToString(db.pSelect("select f_store_owner from tbl_store where id=@id", new object[] { "@id", store }).Rows[0][0]));
+                f.Dispose();
+            });
+        }
+
+        [Fact]
+        public void BranchCardAddsABranchWithItsStoresAndEditsIt()
+        {
+            Ui.Run(() =>
+            {
+                frm_branches f = frm_branches.GetInstance(-1);
+                f.Show();
+                Ui.Click(f, "btn_new");
+                Ui.Set(f, "txt_name", "فرع" + tag);
+                DataGridView stores = Ui.Find<DataGridView>(f, "dg_stores");
+                stores.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["cl_store_id"].Value) == 1).Cells["cl_check"].Value = true;
+                Ui.Click(f, "btn_save");
+                int branch = new Branch_Class() { db = db }.getbranchtId("فرع" + tag);
+                Assert.True(branch > 0);
+                Assert.Equal(1, scalar("select count(*) from tbl_store_branch where f_branch_id=@b and f_store_id=1", "@b", branch));
+
+                Ui.Click(f, "btn_update");
+                Ui.Set(f, "txt_phone", "011223344");
+                Ui.Click(f, "btn_save");
+                Assert.Equal("011223344", Convert.ToString(db.pSelect("select f_branch_phone from tbl_branch where id=@id", new object[] { "@id", branch }).Rows[0][0]));
+                Assert.Equal(1, scalar("select count(*) from tbl_store_branch where f_branch_id=@b", "@b", branch));
+                f.Dispose();
+            });
+        }
+
+        [Fact]
+        public void ManufacturerCardAddsAndEditsACompany()
+        {
+            Ui.Run(() =>
+            {
+                frm_company f = frm_company.GetInstance(-1);
+                f.Show();
+                Ui.Click(f, "btn_new");
+                Ui.Set(f, "txt_name", "شركة" + tag);
+                Ui.Set(f, "txt_city", "حلب");
+                Ui.Click(f, "btn_save");
+                int company = scalar("select id from tbl_factory_company where company_name=@a", "@a", "شركة" + tag);
+                Assert.True(company > 0);
+
+                Ui.Click(f, "btn_update");
+                Ui.Set(f, "txt_notice", "مصنع أغذية");
+                Ui.Click(f, "btn_save");
+                Assert.Equal("مصنع أغذية", Convert.ToString(db.pSelect("select compnay_notice from tbl_factory_company where id=@id", new object[] { "@id", company }).Rows[0][0]));
+                f.Dispose();
+            });
+        }
+
+        [Fact]
+        public void StoreTransferMovesStockFromOneStoreToAnother()
+        {
+            int g = new_group("حبوب" + tag, "R" + tag);
+            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_is_service, f_is_frozen) OUTPUT Inserted.f_item_id values (@n, @s, @g, 'False', 'False')", "@n", "أرز" + tag, "@s", "A" + tag, "@g", g);
+            int unit = scalar("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) OUTPUT Inserted.f_unit_id values (@id, N'كيلو', 1)", "@id", item);
+            new Store_Class("مستودع المناقلة" + tag, "", "", "", "", 0, "") { db = db }.add();
+            int store2 = new Store_Class() { db = db }.getStoretId("مستودع المناقلة" + tag);
+            string store1 = new Store_Class() { db = db }.getStoretName(1);
+            Ui.Run(() =>
+            {
+                using (Answers answers = new Answers())
+                {
+                    frm_monakala f = new frm_monakala(-1, 8);
+                    f.Show();
+                    Ui.Set(f, "txtStore", store1);
+                    Ui.Set(f, "txtStore2", "مستودع المناقلة" + tag);
+                    DataGridViewRow row = Ui.Find<DataGridView>(f, "dg_items").Rows[0];
+                    row.Cells["cl_item_name"].Value = "أرز" + tag;
+                    row.Cells["cl_item_symbol"].Value = "A" + tag;
+                    row.Cells["cl_item_unit"].Value = "كيلو";
+                    foreach (var c in new[] { "cl_count", "cl_w_ka", "cl_w_safi" })
+                        row.Cells[c].Value = 40;
+                    foreach (var c in new[] { "cl_w_discount", "cl_discount_percent", "cl_discount", "cl_extra_percent", "cl_extra", "cl_prize" })
+                        row.Cells[c].Value = 0;
+                    row.Cells["cl_price"].Value = 5;
+                    foreach (var c in new[] { "cl_total", "cl_safi" })
+                        row.Cells[c].Value = 200;
+                    row.Cells["cl_safi_price"].Value = 5;
+                    Ui.Click(f, "btn_save");
+                    Assert.Equal(new[] { "MessageBox" }, answers.Seen);
+                    f.Dispose();
+                }
+            });
+            // The stock report counts types 2, 3, 4, 7 in and 1, 5, 6, 8, 19 out of each store.
+            string stock = "select sum(case when f_bill_type in (2,3,4,7) then f_w_safi else -f_w_safi end) from bills_view where f_item_id=@id and f_store_id=@s";
+            Assert.Equal(-40, scalar(stock, "@id", item, "@s", 1));
+            Assert.Equal(40, scalar(stock, "@id", item, "@s", store2));
+        }
+    }
+}
