@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace Melrero
@@ -92,6 +93,38 @@ namespace Melrero
                     company_name = select_company.company_name;
             }
             return company_name;
+        }
+        public void add()
+        {
+            save("insert into tbl_factory_company (company_name,company_city,company_address,company_phone,company_mobile,company_fax,company_email,company_web,company_owner,compnay_notice) values(@a1,@a2,@a3,@a4,@a5,@a6,@a7,@a8,@a9,@a10)", 0, "اضافة الشركة المصنعة ");
+        }
+
+        public void update(int id)
+        {
+            save("update tbl_factory_company set company_name=@a1,company_city=@a2,company_address=@a3,company_phone=@a4,company_mobile=@a5,company_fax=@a6,company_email=@a7,company_web=@a8,company_owner=@a9,compnay_notice=@a10 where id=" + id, 2, "تعديل بيانات الشركة المصنعة ");
+        }
+
+        public void del(int id)
+        {
+            DataTable dt = db.pSelect("select company_name from tbl_factory_company where id=" + id);
+            string name = dt.Rows.Count == 0 ? "" : Convert.ToString(dt.Rows[0][0]);
+            db.noneResult("delete from tbl_factory_company where id=" + id);
+            new RegisterMove_class(frm_login.branch_id, 1, DateTime.Now, "حذف الشركة المصنعة " + name, "الشركات المصنعة") { db = db }.add();
+        }
+
+        void save(string sql, int move_type, string bian)
+        {
+            SqlConnection conn = new SqlConnection(db.builder.ConnectionString);
+            using (SqlCommand comm = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                string[] values = { company_name, company_city, company_address, company_phone, company_mobile, company_fax, company_email, company_web, company_owner, company_notice };
+                for (int i = 0; i < values.Length; i++)
+                    comm.Parameters.AddWithValue("@a" + (i + 1), (object)values[i] ?? DBNull.Value);
+                comm.ExecuteNonQuery();
+                conn.Close();
+            }
+            new RegisterMove_class(frm_login.branch_id, move_type, DateTime.Now, bian + company_name, "الشركات المصنعة") { db = db }.add();
         }
     }
 }
