@@ -68,12 +68,10 @@ namespace Melrero
                     else if (t == 9)
                         rep = true;
                     else if (t == 10)
-                        acc = true;
-                    else if (t == 11)
                         partn = true;
-                    else if (t == 12)
+                    else if (t == 11)
                         cur = true;
-                    else if (t == 13)
+                    else if (t == 12)
                         sett = true;
                 }
                 // The flags must follow the constructor's parameter order.

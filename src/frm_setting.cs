@@ -17,6 +17,32 @@ namespace Melrero
             Load2();
         }
 
+        /// <summary>
+        /// Fills the printer list and loads the stored settings into the controls (the units grid
+        /// included, which frm_setting_Load needs). A machine without the printer service leaves
+        /// the printer list empty; the stored printer name still shows.
+        /// </summary>
+        private void Load2()
+        {
+            try
+            {
+                GetAllPrinterList();
+            }
+            catch (Exception)
+            {
+            }
+            curren_setting();
+        }
+
+        /// <summary>
+        /// Lets Control_KeyPress check what is typed into a cell of the units grid.
+        /// </summary>
+        private void dg_units_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            e.Control.KeyPress -= Control_KeyPress;
+            e.Control.KeyPress += Control_KeyPress;
+        }
+
         private void btn_store_ChangeUICues(object sender, UICuesEventArgs e)
         {
 
