@@ -79,7 +79,6 @@ namespace Melrero.Tests
         [Fact]
         public void ASettingSavedIsInForceAfterReopening()
         {
-            string folder = Path.Combine(TestServer.DataFolder, "backup1-" + tag);
             Ui.Run(() =>
             {
                 using (Answers answers = new Answers())
@@ -87,7 +86,6 @@ namespace Melrero.Tests
                     frm_setting f = new frm_setting();
                     f.Show();
                     Ui.Set(f, "txtorderday", "9");
-                    Ui.Set(f, "txtPath1", folder);
                     Ui.Find<CheckBox>(f, "checkBox7").Checked = true;
                     Ui.Find<DataGridView>(f, "dg_units").Rows.Add(0, "كرتونة", 12);
                     Ui.Click(f, "btn_save");
@@ -96,7 +94,6 @@ namespace Melrero.Tests
                     f = new frm_setting();
                     f.Show();
                     Assert.Equal("9", Ui.Find<TextBox>(f, "txtorderday").Text);
-                    Assert.Equal(folder, Ui.Find<TextBox>(f, "txtPath1").Text);
                     Assert.True(Ui.Find<CheckBox>(f, "checkBox7").Checked);
                     DataGridView units = Ui.Find<DataGridView>(f, "dg_units");
                     Assert.Equal(new[] { "قطعة", "كرتونة" }, units.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["cl_unit_name"].Value)));
@@ -167,12 +164,17 @@ namespace Melrero.Tests
         {
             string folder1 = Path.Combine(TestServer.DataFolder, "backup-" + tag);
             string folder2 = Path.Combine(TestServer.DataFolder, "companies-" + tag);
-            db.pSelect("update tbl_backup_setting set back_path1=@a,back_path2=@b", new object[] { "@a", folder1, "@b", folder2 });
             int bills = scalar("select count(*) from tbl_bills");
             Ui.Run(() =>
             {
                 using (Answers answers = new Answers())
                 {
+                    frm_setting f = new frm_setting();
+                    f.Show();
+                    Ui.Set(f, "txtPath1", folder1);
+                    Ui.Set(f, "txtPath2", folder2);
+                    Ui.Click(f, "btn_save");
+
                     Call(TestCompany.Main, "backup");
                     Assert.Equal("تمت انشاء نسخة احتياطية  بنجاح", answers.Seen.Last());
                     string file = Directory.GetFiles(folder1, "*.bak").Single();
