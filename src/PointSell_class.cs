@@ -1,4 +1,3 @@
-using MyLib;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using Munazam;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -151,8 +151,8 @@ namespace Melrero
                 int t_unit_id = unit.get_unit_id(chossen_unit, item_id);
                 Double t_profit = 0;
                 // This returns the unit price for the chosen unit and price column, and a profit
-                // figure through out parameters. Only the price is written to the grid.
-                bill.get_discount(ras, item_id, client_id, frm_login.user_id, t_unit_id, curr_value, is_active_flag, type_s, out price, out t_profit);
+                // figure through ref parameters. Only the price is written to the grid.
+                bill.get_discount(ras, item_id, client_id, frm_login.user_id, t_unit_id, curr_value, is_active_flag, type_s, ref price, ref t_profit);
                 dg_point.CurrentRow.Cells["cl_price"].Value = price;
 
                 //start discount
@@ -219,7 +219,7 @@ namespace Melrero
                         // The call returns the batches that cover the requested quantity and,
                         // through the out list, further batches for the bonus. The first batch
                         // always replaces the current line, so the list needs at least one entry.
-                        List<MyExpire> expire = bill.get_expire(filter, r, prize, curr_rate, out items);
+                        List<MyExpire> expire = bill.get_expire(filter, r, prize, curr_rate, ref items);
                         // The batch count is converted back into the line's unit with the rate.
                         // The row therefore shows the quantity in the same unit the user chose.
                         dg_point.CurrentRow.Cells["cl_item_value"].Value = unit.convertUnits(expire[0].count, 1, curr_rate);
@@ -300,7 +300,7 @@ namespace Melrero
                         // serial numbers and the expiry column is emptied.
                         double r = Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value);
                         List<MySerial> items = new List<MySerial>();
-                        List<MySerial> serials = bill.get_serial(filter, r, prize, curr_rate, out items);
+                        List<MySerial> serials = bill.get_serial(filter, r, prize, curr_rate, ref items);
                         // The first serial batch takes over the current line, with its count
                         // converted to the line's unit.
                         dg_point.CurrentRow.Cells["cl_item_value"].Value = unit.convertUnits(serials[0].count, 1, curr_rate);
@@ -371,7 +371,7 @@ namespace Melrero
                         // from the combined batch list.
                         double r = Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value);
                         List<MyExpireSerial> items = new List<MyExpireSerial>();
-                        List<MyExpireSerial> expire = bill.get_expire_serial(filter, r, prize, curr_rate, out items);
+                        List<MyExpireSerial> expire = bill.get_expire_serial(filter, r, prize, curr_rate, ref items);
                         dg_point.CurrentRow.Cells["cl_item_value"].Value = unit.convertUnits(expire[0].count, 1, curr_rate);
                         dg_point.CurrentRow.Cells["cl_expire"].Value = expire[0].expire;
                         dg_point.CurrentRow.Cells["cl_serial"].Value = expire[0].serial;
@@ -555,7 +555,7 @@ namespace Melrero
                                 // quantity, not read from the grid.
                                 Double prize2 = bill.calculate_prize(r, item_id, curr_rate);
                                 List<MyExpire> items = new List<MyExpire>();
-                                List<MyExpire> expire = bill.get_expire(filter, r, prize2, curr_rate, out items);
+                                List<MyExpire> expire = bill.get_expire(filter, r, prize2, curr_rate, ref items);
                                 // The first batch overwrites the quantity just typed. The line can
                                 // therefore end up with less than the keypad value, and the rest
                                 // goes to inserted lines.
@@ -622,7 +622,7 @@ namespace Melrero
                                 double r = Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value);
                                 Double prize2 = bill.calculate_prize(r, item_id, curr_rate);
                                 List<MySerial> items = new List<MySerial>();
-                                List<MySerial> serials = bill.get_serial(filter, r, prize2, curr_rate, out items);
+                                List<MySerial> serials = bill.get_serial(filter, r, prize2, curr_rate, ref items);
                                 dg_point.CurrentRow.Cells["cl_item_value"].Value = unit.convertUnits(serials[0].count, 1, curr_rate);
                                 dg_point.CurrentRow.Cells["cl_serial"].Value = serials[0].serial;
                                 dg_point.CurrentRow.Cells["cl_expire"].Value = "";
@@ -686,7 +686,7 @@ namespace Melrero
                                 double r = Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value);
                                 Double prize2 = bill.calculate_prize(r, item_id, curr_rate);
                                 List<MyExpireSerial> items = new List<MyExpireSerial>();
-                                List<MyExpireSerial> expire = bill.get_expire_serial(filter, r, prize2, curr_rate, out items);
+                                List<MyExpireSerial> expire = bill.get_expire_serial(filter, r, prize2, curr_rate, ref items);
                                 dg_point.CurrentRow.Cells["cl_item_value"].Value = unit.convertUnits(expire[0].count, 1, curr_rate);
                                 dg_point.CurrentRow.Cells["cl_expire"].Value = expire[0].expire;
                                 dg_point.CurrentRow.Cells["cl_serial"].Value = expire[0].serial;
@@ -1239,7 +1239,7 @@ namespace Melrero
                             List<MyExpire> items = new List<MyExpire>();
                             // The batches are fetched for the current quantity and the new bonus.
                             // The bonus batches come back in the out list.
-                            List<MyExpire> expire = bill.get_expire(filter, r, prize2, curr_rate, out items);
+                            List<MyExpire> expire = bill.get_expire(filter, r, prize2, curr_rate, ref items);
                             dg_point.CurrentRow.Cells["cl_item_value"].Value = unit.convertUnits(expire[0].count, 1, curr_rate);
                             dg_point.CurrentRow.Cells["cl_expire"].Value = expire[0].expire;
                             dg_point.CurrentRow.Cells["cl_serial"].Value = ""; ;
@@ -1304,7 +1304,7 @@ namespace Melrero
                             // This is the serial-only split driven by the new bonus.
                             double r = Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value);
                             List<MySerial> items = new List<MySerial>();
-                            List<MySerial> serials = bill.get_serial(filter, r, prize2, curr_rate, out items);
+                            List<MySerial> serials = bill.get_serial(filter, r, prize2, curr_rate, ref items);
                             dg_point.CurrentRow.Cells["cl_item_value"].Value = unit.convertUnits(serials[0].count, 1, curr_rate);
                             dg_point.CurrentRow.Cells["cl_serial"].Value = serials[0].serial;
                             dg_point.CurrentRow.Cells["cl_expire"].Value = "";
@@ -1366,7 +1366,7 @@ namespace Melrero
                             // bonus.
                             double r = Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value);
                             List<MyExpireSerial> items = new List<MyExpireSerial>();
-                            List<MyExpireSerial> expire = bill.get_expire_serial(filter, r, prize2, curr_rate, out items);
+                            List<MyExpireSerial> expire = bill.get_expire_serial(filter, r, prize2, curr_rate, ref items);
                             dg_point.CurrentRow.Cells["cl_item_value"].Value = unit.convertUnits(expire[0].count, 1, curr_rate);
                             dg_point.CurrentRow.Cells["cl_expire"].Value = expire[0].expire;
                             dg_point.CurrentRow.Cells["cl_serial"].Value = expire[0].serial;

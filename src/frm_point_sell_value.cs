@@ -768,12 +768,12 @@ namespace Melrero
             if (f_bill_type == 1)
             {
                 simple_groups.Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
-                melletix_Round_Button15.Visible = true;
+                shadi_Round_Button15.Visible = true;
             }
             else
             {
                 simple_groups.Color2 = System.Drawing.Color.FromArgb(255, 224, 192);
-                melletix_Round_Button15.Visible = false;
+                shadi_Round_Button15.Visible = false;
             }
             Currency_Class cu = new Currency_Class();
             cu.db = db;
@@ -799,17 +799,17 @@ namespace Melrero
             txtBillNo.Button_Text = (billno + 1).ToString();
         }
 
-        private void melletix_Round_Button35_Paint(object sender, PaintEventArgs e)
+        private void shadi_Round_Button35_Paint(object sender, PaintEventArgs e)
         {
 
         }
 
-        private void melletix_Round_Button34_Paint(object sender, PaintEventArgs e)
+        private void shadi_Round_Button34_Paint(object sender, PaintEventArgs e)
         {
 
         }
 
-        private void melletix_Round_Button33_Paint(object sender, PaintEventArgs e)
+        private void shadi_Round_Button33_Paint(object sender, PaintEventArgs e)
         {
 
         }

@@ -211,7 +211,7 @@ namespace Melrero
                     // cells stay empty. The later parses then fall back to 0.
                     bill.get_discount(customer_num, item_id, client_id,
                       frm_login.user_id, unit_id, curr_value, is_active, price_type_col
-                      , out price, out discount_percent);
+                      , ref price, ref discount_percent);
 
                     dg_point.Rows[row].Cells["cl_price"].Value = price;
                     // ******معلومات اضافية***
@@ -327,7 +327,7 @@ namespace Melrero
                     // holds the batches that supply prize (free) quantity. Quantities come back in
                     // base units and are converted back into the bill unit. The code indexes [0]
                     // directly, so the list must never be empty.
-                    List<MyExpire> new_l_expire = bill.get_expire(condition_query, o_val, prize, item_unit_rate, out l_expire_more);
+                    List<MyExpire> new_l_expire = bill.get_expire(condition_query, o_val, prize, item_unit_rate, ref l_expire_more);
                     dg_point.Rows[row].Cells["cl_item_value"].Value = units.convertUnits(new_l_expire[0].count, 1, item_unit_rate);
                     dg_point.Rows[row].Cells["cl_expire"].Value = new_l_expire[0].expire;
                     dg_point.Rows[row].Cells["cl_serial"].Value = "";
@@ -415,7 +415,7 @@ namespace Melrero
 
                     // Returns serials covering the sold quantity, plus serials covering the prize
                     // quantity. The first entry is required.
-                    List<MySerial> new_l_serial = bill.get_serial(condition_query, o_val, prize, item_unit_rate, out l_serial_more);
+                    List<MySerial> new_l_serial = bill.get_serial(condition_query, o_val, prize, item_unit_rate, ref l_serial_more);
 
                     dg_point.Rows[row].Cells["cl_item_value"].Value = units.convertUnits(new_l_serial[0].count, 1, item_unit_rate);
                     dg_point.Rows[row].Cells["cl_serial"].Value = new_l_serial[0].serial;
@@ -498,7 +498,7 @@ namespace Melrero
 
                     // Pairs covering the sold quantity, and in l_expire_serial_more the pairs
                     // covering the prize quantity. The first entry is required.
-                    List<MyExpireSerial> new_l_expire_serial = bill.get_expire_serial(condition_query, o_val, prize, item_unit_rate, out l_expire_serial_more);
+                    List<MyExpireSerial> new_l_expire_serial = bill.get_expire_serial(condition_query, o_val, prize, item_unit_rate, ref l_expire_serial_more);
                     dg_point.Rows[row].Cells["cl_item_value"].Value = units.convertUnits(new_l_expire_serial[0].count, 1, item_unit_rate);
                     dg_point.Rows[row].Cells["cl_expire"].Value = new_l_expire_serial[0].expire;
                     dg_point.Rows[row].Cells["cl_serial"].Value = new_l_expire_serial[0].serial;

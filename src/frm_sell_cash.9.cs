@@ -309,7 +309,7 @@ namespace Melrero
             // form to get this key before the focused control.
             if (e.KeyData == (Keys.S | Keys.Control))
             {
-                melletix_Round_Button33_Click(null, null);
+                shadi_Round_Button33_Click(null, null);
                 return;
             }
         }
