@@ -409,10 +409,12 @@ namespace Melrero
                 rptParams[14] = new ReportParameter("total_remain", name_tax);
                 rptParams[15] = new ReportParameter("rastitle", "إجمالي ديون العميل");
                 
+                // A bill of no client (the point's cash customer) prints with these left empty.
                 DataTable dt_client = db.pSelect("select * from tbl_client where id="+client_id.ToString());
-                string customer_name = Convert.ToString(dt_client.Rows[0]["client_name"]);
-                string customer_address = Convert.ToString(dt_client.Rows[0]["client_address"]);
-                string customer_phone = Convert.ToString(dt_client.Rows[0]["client_mobile"]);
+                bool has_client = dt_client.Rows.Count > 0;
+                string customer_name = has_client ? Convert.ToString(dt_client.Rows[0]["client_name"]) : "";
+                string customer_address = has_client ? Convert.ToString(dt_client.Rows[0]["client_address"]) : "";
+                string customer_phone = has_client ? Convert.ToString(dt_client.Rows[0]["client_mobile"]) : "";
                 rptParams[16] = new ReportParameter("client_name", customer_name);
                 rptParams[17] = new ReportParameter("client_address", customer_address);
                 rptParams[18] = new ReportParameter("client_phone", customer_phone);

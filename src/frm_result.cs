@@ -312,11 +312,11 @@ namespace Melrero
             }
             param[15] = new ReportParameter("rastitle", "إجمالي ديون العميل");
             param[16] = new ReportParameter("client_name", listd[0].client);
-            // The client is matched by name and the first row is used. A client with no row makes
-            // Rows[0] throw.
+            // The client is matched by name and the first row is used; a sale to no client prints
+            // without an address and phone.
             DataTable cli1 = db.pSelect("select * from tbl_client where client_name=@client", "@client", listd[0].client, false);
-            string cli_add = Convert.ToString(cli1.Rows[0]["client_address"]);
-            string cli_mobile = Convert.ToString(cli1.Rows[0]["client_mobile"]);
+            string cli_add = cli1.Rows.Count > 0 ? Convert.ToString(cli1.Rows[0]["client_address"]) : "";
+            string cli_mobile = cli1.Rows.Count > 0 ? Convert.ToString(cli1.Rows[0]["client_mobile"]) : "";
             param[17] = new ReportParameter("client_address", cli_add);
             param[18] = new ReportParameter("client_phone", cli_mobile);
             param[19] = new ReportParameter("client_type", "اسم العميل");
