@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Data.Sql;
 using System.Windows.Forms;
-using AL_Mufid;
 
 namespace Melrero
 {

@@ -1,4 +1,3 @@
-using MyLib;
 using System.Data.SqlClient;
 
 namespace Melrero

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
@@ -677,9 +678,8 @@ namespace Melrero
 
 
                 List<Myclass> list = new List<Myclass>();
-                // The last two constructor parameters are declared as (check_limit_date,
-                // check_auto), and checkBox1 then checkBox2 are passed in that order. Keep this
-                // order in step with Myclass when either side changes.
+                // Myclass (frm_client_history.designer.cs) takes the currency type as index_ta,
+                // checkBox1 as is_show_detail and checkBox2 as is_from_last_tar, in that order.
                 list.Add(new Myclass(add_query_all, x, y, curr_currency_id, curr_currency_value, currency_index, checkBox1.Checked, checkBox2.Checked));
                 backgroundWorker1.RunWorkerAsync(list);
 
@@ -687,49 +687,142 @@ namespace Melrero
 
         }
 
+        /// <summary>
+        /// Sets the screen's starting state: the column settings load in the background, the
+        /// currency lists are filled, and every bill and voucher type starts ticked.
+        /// </summary>
+        private void load()
+        {
+            if (!backgroundWorkerColVisible.IsBusy) backgroundWorkerColVisible.RunWorkerAsync();
 
+            // The items keep tbl_curr's id order, so the currency index passed in by other screens
+            // picks the same currency here.
+            DataTable dt_curr = db.pSelect("select curr_name from tbl_curr order by curr_id");
+            cboCurrency.DataSource = dt_curr;
+            cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.SelectedIndex = 0;
+            cboCurrencyType.SelectedIndex = 0;
+            txtBranch.Text = frm_login.branch_name;
+            cboPeriod.SelectedIndex = 7;
+
+            for (int i = 0; i < checkedListBox1.Items.Count; i++)
+                checkedListBox1.SetItemChecked(i, true);
+            for (int i = 0; i < checkedListBox2.Items.Count; i++)
+                checkedListBox2.SetItemChecked(i, true);
+        }
 
         /// <summary>
-        /// Myclass carries everything the background worker needs. The worker then does not read
-        /// controls from its own thread. Exactly one instance is put in the list passed to
-        /// RunWorkerAsync.
+        /// Applies the saved defaults from the first row of tbl_client_tools (frm_client_tools).
+        /// The period is set last, because its handler recomputes the dates.
         /// </summary>
-        class Myclass
+        private void setClientTools()
         {
+            DataTable dt = db.pSelect("select * from tbl_client_tools");
+            checkBox1.Checked = Convert.ToBoolean(dt.Rows[0]["is_show_detail"]);
+            checkBox2.Checked = Convert.ToBoolean(dt.Rows[0]["is_from_last_tar"]);
+            checkBox3.Checked = Convert.ToBoolean(dt.Rows[0]["is_last_ras"]);
+            int curr_id = Convert.ToInt32(dt.Rows[0]["curr_id"]);
+            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
+            cboCurrencyType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_ta"]);
+            cboPeriod.SelectedIndex = Convert.ToInt32(dt.Rows[0]["period_index"]);
+        }
 
-            public string db_union_stick { get; set; }
-            public string db_condition_bill { get; set; }
-            public string db_condition_sanad { get; set; }
+        private void pic_tools_Click(object sender, EventArgs e)
+        {
+            frm_client_tools f = new frm_client_tools();
+            // The saved settings are applied only when the dialog saved them.
+            if (f.ShowDialog() != DialogResult.Yes) return;
+            setClientTools();
+        }
 
-            public int curr_currency_id { get; set; }
+        private void backgroundWorkerColVisible_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            listcoltools = col_visible();
+        }
 
-            public double curr_currency_value { get; set; }
-
-            public int currency_index { get; set; }
-
-            public bool check_auto { get; set; }
-
-            public bool check_limit_date { get; set; }
-
-            public Myclass(string db_union_stick, string db_condition_bill, string db_condition_sanad, int curr_currency_id, double curr_currency_value, int currency_index, bool check_limit_date, bool check_auto)
+        /// <summary>
+        /// Reads this form's saved column visibility (tbl_form_setting, matched by the form's
+        /// Name). Columns 0 and 1 (row number and id) are never offered.
+        /// </summary>
+        private List<Col_Form_class> col_visible()
+        {
+            DataTable dt = db.pSelect("select * from tbl_form_setting where type_name=@a", "@a", this.Name, false);
+            List<Col_Form_class> list = new List<Col_Form_class>();
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
-                this.db_union_stick = db_union_stick;
-                this.db_condition_bill = db_condition_bill;
-                this.db_condition_sanad = db_condition_sanad;
-                this.curr_currency_id = curr_currency_id;
-                this.curr_currency_value = curr_currency_value;
-                this.currency_index = currency_index;
-                this.check_limit_date = check_limit_date;
-                this.check_auto = check_auto;
+                bool[] v = new bool[22];
+                for (int col = 2; col <= 21; col++)
+                    v[col] = Convert.ToBoolean(dt.Rows[i]["is_col_visible" + col]);
+                list.Add(new Col_Form_class("", false, v[2], v[3], v[4], v[5], v[6], v[7], v[8], v[9], v[10], v[11], v[12], v[13],
+                    v[14], v[15], v[16], v[17], v[18], v[19], v[20], v[21], false, false));
+            }
+            return list;
+        }
 
+        /// <summary>
+        /// Shows the saved columns and ticks their boxes. Ticking a box saves it again, which
+        /// writes the same value back.
+        /// </summary>
+        private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (listcoltools.Count == 0) return;
+            Col_Form_class c = listcoltools[0];
+            bool[] v = { false, false, c.is_col_visible2, c.is_col_visible3, c.is_col_visible4, c.is_col_visible5, c.is_col_visible6,
+                c.is_col_visible7, c.is_col_visible8, c.is_col_visible9, c.is_col_visible10, c.is_col_visible11, c.is_col_visible12,
+                c.is_col_visible13, c.is_col_visible14, c.is_col_visible15, c.is_col_visible16, c.is_col_visible17, c.is_col_visible18,
+                c.is_col_visible19, c.is_col_visible20, c.is_col_visible21 };
+            for (int col = 2; col <= 21; col++)
+            {
+                dg_price.Columns[col].Visible = v[col];
+                ((CheckBox)panelV.Controls["check_col" + col]).Checked = v[col];
             }
         }
 
+        /// <summary>
+        /// Toggles the column chooser panel beside the settings icon.
+        /// </summary>
+        private void pic_set_Click(object sender, EventArgs e)
+        {
+            if (panelV.Visible) panelV.Visible = false;
+            else
+            {
+                panelV.Visible = true;
+                panelV.BringToFront();
+                panelV.Left = pic_set.Left - panelV.Width;
+                panelV.Top = pic_set.Top + (pic_set.Height / 2);
+            }
+            if (!backgroundWorkerColVisible.IsBusy) backgroundWorkerColVisible.RunWorkerAsync();
+        }
 
+        /// <summary>
+        /// The handler of every check_colN box: shows or hides grid column N and saves the choice
+        /// for this form at once.
+        /// </summary>
+        private void check_col_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox box = (CheckBox)sender;
+            int col = Convert.ToInt32(box.Name.Substring("check_col".Length));
+            dg_price.Columns[col].Visible = box.Checked;
+            Col_Form_class form = new Col_Form_class();
+            form.db = db;
+            form.update(box.Checked, this.Name, col);
+        }
 
+        private void pictureBox8_Click(object sender, EventArgs e)
+        {
+            foreach (CheckBox c in panelV.Controls.OfType<CheckBox>())
+                c.Checked = true;
+        }
 
+        private void pictureBox9_Click(object sender, EventArgs e)
+        {
+            foreach (CheckBox c in panelV.Controls.OfType<CheckBox>())
+                c.Checked = false;
+        }
 
-
-
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+            panelV.Visible = false;
+        }
     }
 }

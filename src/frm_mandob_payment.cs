@@ -158,8 +158,8 @@ namespace Melrero
             user.db = db;
             if (!user.is_active(this.Name + "_" + btn_delete.Name, frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Sanad sanad = new Sanad();
