@@ -51,9 +51,11 @@ namespace Melrero
             c.db = db;
             if (id == 0)
             {
-                // Opened to add the name typed on another screen.
+                // Opened to add the name typed on another screen; the caller gets a name back
+                // only once the client is saved.
                 btn_new_Click(null, null);
                 txtName.Text = client_name;
+                client_name = "";
             }
             else if (id > 0)
                 current_client(id);

@@ -143,7 +143,7 @@ namespace Melrero
             this.lbl_txtBranch.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lbl_txtBranch.TabStop = false;
             this.lbl_txtBranch.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.lbl_txtBranch.Location = new System.Drawing.Point(440, 62);
+            this.lbl_txtBranch.Location = new System.Drawing.Point(410, 62);
             this.lbl_txtBranch.Name = "lbl_txtBranch";
             this.lbl_txtBranch.Size = new System.Drawing.Size(130, 38);
             // 
@@ -155,7 +155,7 @@ namespace Melrero
             this.sg_txtBranch.Controls.Add(this.txtBranch);
             this.sg_txtBranch.Controls.Add(this.btn_branch);
             this.sg_txtBranch.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.sg_txtBranch.Location = new System.Drawing.Point(95, 62);
+            this.sg_txtBranch.Location = new System.Drawing.Point(65, 62);
             this.sg_txtBranch.Name = "sg_txtBranch";
             this.sg_txtBranch.Size = new System.Drawing.Size(340, 38);
             // 

@@ -204,7 +204,7 @@ namespace Melrero
             this.lbl_txtBranch.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lbl_txtBranch.TabStop = false;
             this.lbl_txtBranch.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.lbl_txtBranch.Location = new System.Drawing.Point(440, 62);
+            this.lbl_txtBranch.Location = new System.Drawing.Point(410, 62);
             this.lbl_txtBranch.Name = "lbl_txtBranch";
             this.lbl_txtBranch.Size = new System.Drawing.Size(130, 38);
             // 
@@ -216,7 +216,7 @@ namespace Melrero
             this.sg_txtBranch.Controls.Add(this.txtBranch);
             this.sg_txtBranch.Controls.Add(this.btn_branch);
             this.sg_txtBranch.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.sg_txtBranch.Location = new System.Drawing.Point(95, 62);
+            this.sg_txtBranch.Location = new System.Drawing.Point(65, 62);
             this.sg_txtBranch.Name = "sg_txtBranch";
             this.sg_txtBranch.Size = new System.Drawing.Size(340, 38);
             // 
@@ -287,7 +287,7 @@ namespace Melrero
             this.lbl_cboCurrencyType.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lbl_cboCurrencyType.TabStop = false;
             this.lbl_cboCurrencyType.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.lbl_cboCurrencyType.Location = new System.Drawing.Point(440, 106);
+            this.lbl_cboCurrencyType.Location = new System.Drawing.Point(410, 106);
             this.lbl_cboCurrencyType.Name = "lbl_cboCurrencyType";
             this.lbl_cboCurrencyType.Size = new System.Drawing.Size(130, 38);
             // 
@@ -298,7 +298,7 @@ namespace Melrero
             this.sg_cboCurrencyType.Color2 = System.Drawing.Color.White;
             this.sg_cboCurrencyType.Controls.Add(this.cboCurrencyType);
             this.sg_cboCurrencyType.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.sg_cboCurrencyType.Location = new System.Drawing.Point(95, 106);
+            this.sg_cboCurrencyType.Location = new System.Drawing.Point(65, 106);
             this.sg_cboCurrencyType.Name = "sg_cboCurrencyType";
             this.sg_cboCurrencyType.Size = new System.Drawing.Size(340, 38);
             // 
@@ -370,7 +370,7 @@ namespace Melrero
             this.lbl_cboPayType.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lbl_cboPayType.TabStop = false;
             this.lbl_cboPayType.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.lbl_cboPayType.Location = new System.Drawing.Point(440, 150);
+            this.lbl_cboPayType.Location = new System.Drawing.Point(410, 150);
             this.lbl_cboPayType.Name = "lbl_cboPayType";
             this.lbl_cboPayType.Size = new System.Drawing.Size(130, 38);
             // 
@@ -381,7 +381,7 @@ namespace Melrero
             this.sg_cboPayType.Color2 = System.Drawing.Color.White;
             this.sg_cboPayType.Controls.Add(this.cboPayType);
             this.sg_cboPayType.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.sg_cboPayType.Location = new System.Drawing.Point(95, 150);
+            this.sg_cboPayType.Location = new System.Drawing.Point(65, 150);
             this.sg_cboPayType.Name = "sg_cboPayType";
             this.sg_cboPayType.Size = new System.Drawing.Size(340, 38);
             // 
@@ -442,7 +442,7 @@ namespace Melrero
             this.lbl_dateTimePicker2.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lbl_dateTimePicker2.TabStop = false;
             this.lbl_dateTimePicker2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.lbl_dateTimePicker2.Location = new System.Drawing.Point(440, 194);
+            this.lbl_dateTimePicker2.Location = new System.Drawing.Point(410, 194);
             this.lbl_dateTimePicker2.Name = "lbl_dateTimePicker2";
             this.lbl_dateTimePicker2.Size = new System.Drawing.Size(130, 38);
             // 
@@ -453,7 +453,7 @@ namespace Melrero
             this.sg_dateTimePicker2.Color2 = System.Drawing.Color.White;
             this.sg_dateTimePicker2.Controls.Add(this.dateTimePicker2);
             this.sg_dateTimePicker2.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.sg_dateTimePicker2.Location = new System.Drawing.Point(95, 194);
+            this.sg_dateTimePicker2.Location = new System.Drawing.Point(65, 194);
             this.sg_dateTimePicker2.Name = "sg_dateTimePicker2";
             this.sg_dateTimePicker2.Size = new System.Drawing.Size(340, 38);
             // 
@@ -486,7 +486,7 @@ namespace Melrero
             this.checkLastRas.Text = "اظهار الرصيد السابق";
             this.checkLastRas.UseVisualStyleBackColor = false;
             this.checkLastRas.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.checkLastRas.Location = new System.Drawing.Point(90, 244);
+            this.checkLastRas.Location = new System.Drawing.Point(60, 244);
             this.checkLastRas.Name = "checkLastRas";
             this.checkLastRas.Size = new System.Drawing.Size(470, 28);
             // 

@@ -154,7 +154,7 @@ namespace Melrero
             this.lbl_dateTimePicker1.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lbl_dateTimePicker1.TabStop = false;
             this.lbl_dateTimePicker1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.lbl_dateTimePicker1.Location = new System.Drawing.Point(440, 62);
+            this.lbl_dateTimePicker1.Location = new System.Drawing.Point(410, 62);
             this.lbl_dateTimePicker1.Name = "lbl_dateTimePicker1";
             this.lbl_dateTimePicker1.Size = new System.Drawing.Size(130, 38);
             // 
@@ -165,7 +165,7 @@ namespace Melrero
             this.sg_dateTimePicker1.Color2 = System.Drawing.Color.White;
             this.sg_dateTimePicker1.Controls.Add(this.dateTimePicker1);
             this.sg_dateTimePicker1.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.sg_dateTimePicker1.Location = new System.Drawing.Point(95, 62);
+            this.sg_dateTimePicker1.Location = new System.Drawing.Point(65, 62);
             this.sg_dateTimePicker1.Name = "sg_dateTimePicker1";
             this.sg_dateTimePicker1.Size = new System.Drawing.Size(340, 38);
             // 

@@ -147,7 +147,7 @@ namespace Melrero
             this.lbl_lbl_id.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lbl_lbl_id.TabStop = false;
             this.lbl_lbl_id.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.lbl_lbl_id.Location = new System.Drawing.Point(340, 62);
+            this.lbl_lbl_id.Location = new System.Drawing.Point(360, 62);
             this.lbl_lbl_id.Name = "lbl_lbl_id";
             this.lbl_lbl_id.Size = new System.Drawing.Size(130, 38);
             // 
@@ -158,7 +158,7 @@ namespace Melrero
             this.sg_lbl_id.Color2 = System.Drawing.Color.White;
             this.sg_lbl_id.Controls.Add(this.lbl_id);
             this.sg_lbl_id.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.sg_lbl_id.Location = new System.Drawing.Point(-5, 62);
+            this.sg_lbl_id.Location = new System.Drawing.Point(15, 62);
             this.sg_lbl_id.Name = "sg_lbl_id";
             this.sg_lbl_id.Size = new System.Drawing.Size(340, 38);
             // 
@@ -216,7 +216,7 @@ namespace Melrero
             this.lbl_cboCurrency.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
             this.lbl_cboCurrency.TabStop = false;
             this.lbl_cboCurrency.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.lbl_cboCurrency.Location = new System.Drawing.Point(340, 106);
+            this.lbl_cboCurrency.Location = new System.Drawing.Point(360, 106);
             this.lbl_cboCurrency.Name = "lbl_cboCurrency";
             this.lbl_cboCurrency.Size = new System.Drawing.Size(130, 38);
             // 
@@ -227,7 +227,7 @@ namespace Melrero
             this.sg_cboCurrency.Color2 = System.Drawing.Color.White;
             this.sg_cboCurrency.Controls.Add(this.cboCurrency);
             this.sg_cboCurrency.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.sg_cboCurrency.Location = new System.Drawing.Point(-5, 106);
+            this.sg_cboCurrency.Location = new System.Drawing.Point(15, 106);
             this.sg_cboCurrency.Name = "sg_cboCurrency";
             this.sg_cboCurrency.Size = new System.Drawing.Size(340, 38);
             // 

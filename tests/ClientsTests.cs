@@ -128,15 +128,33 @@ namespace Melrero.Tests
         {
             Ui.Run(() =>
             {
-                string added = null;
                 Ui.OnDialog<MyDialogResult_frm>(d =>
                 {
                     Ui.OnDialog<client_frm>(card => Ui.Click(card, "btn_save"));
                     Ui.Click(d, "btn_yes");
                 });
-                added = new Client_class { db = db }.get_clients("زبون جديد من الفاتورة", 2);
+                string added = new Client_class { db = db }.get_clients("زبون جديد من الفاتورة", 2);
                 Assert.Equal("زبون جديد من الفاتورة", added);
                 Assert.True(new Client_class { db = db }.getClienttId(added) > 0);
+            });
+        }
+
+        [Fact]
+        public void AddDialogClosedUnsavedReturnsNoName()
+        {
+            Ui.Run(() =>
+            {
+                Ui.OnDialog<MyDialogResult_frm>(d =>
+                {
+                    Ui.OnDialog<client_frm>(card =>
+                    {
+                        Ui.OnDialog<MyDialogResult_frm>(c => Ui.Click(c, "btn_yes"));
+                        Ui.Click(card, "btn_close");
+                    });
+                    Ui.Click(d, "btn_yes");
+                });
+                Assert.Equal("", new Client_class { db = db }.get_clients("زبون لم يحفظ", 2));
+                Assert.Equal(-11, new Client_class { db = db }.getClienttId("زبون لم يحفظ"));
             });
         }
 
@@ -264,7 +282,8 @@ namespace Melrero.Tests
 
                 frm_mandob_payment payments = new frm_mandob_payment(-1);
                 payments.Show();
-                Application.DoEvents();
+                // Activated, as when the window comes to the front, shows the newest payment.
+                typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(payments, new object[] { EventArgs.Empty });
                 Assert.Equal("مندوب الاختبار", Label(payments, "lbl_client"));
                 Assert.Equal("10", Label(payments, "lbl_payment"));
                 payments.Dispose();
