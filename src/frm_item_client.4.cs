@@ -1,4 +1,3 @@
-using Melrero.Class;
 using System.Data.Odbc;
 using System.Windows.Forms;
 

@@ -776,32 +776,6 @@ namespace Melrero
             result.update(check_col15.Checked, this.Name, 15);
         }
 
-        /// <summary>
-        /// Carries the filters from the UI thread to the report worker: client id, both WHERE
-        /// clauses, the unit and period combo indexes, the price type index and the currency rate.
-        /// </summary>
-        public class Myclass
-        {
-            public int int_client_id { get; set; }
-            public string wherestr { get; set; }
-            public string whereMtoya { get; set; }
-            public int unit_index { get; set; }
-            public int period_index { get; set; }
-            public int sellprice_type { get; set; }
-            public double currency_value { get; set; }
-
-            public Myclass(int int_client_id, string wherestr, string whereMtoya, int unit_index, int period_index, int sellprice_type, double currency_value)
-            {
-                this.int_client_id = int_client_id;
-                this.wherestr = wherestr;
-                this.whereMtoya = whereMtoya;
-                this.unit_index = unit_index;
-                this.period_index = period_index;
-                this.sellprice_type = sellprice_type;
-                this.currency_value = currency_value;
-            }
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -1,4 +1,3 @@
-using DB;
 using ShadiControlLibrary;
 using System.Data.SqlClient;
 

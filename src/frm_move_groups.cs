@@ -1,5 +1,3 @@
-using port_pharmacy;
-using Melrero.frm_salematerial;
 using System;
 using System.Data;
 using System.Drawing.Printing;
@@ -136,15 +134,6 @@ namespace Melrero
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col23.Checked, this.Name, 23);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -182,7 +182,7 @@ namespace Melrero
                 {
                     client_id = Convert.ToInt32(dt.Rows[i]["f_client_id"]);
 
-                    mandob_name = cmandob.getmandobName(client_id);
+                    client_name = cclient.getClientName(client_id);
                 }
                 catch (Exception)
                 {
@@ -492,8 +492,8 @@ namespace Melrero
             if (!cu.is_active(this.Name+"_"+btn_print.Name, frm_login.user_id))
             {
 
-                message f = new message("ليس لديك صلاحية الوصول ");
-                f.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
           
