@@ -16,12 +16,12 @@ namespace Melrero
         private database db;
         private TextBox txtStore;
         private TextBox txtItemName;
-        private Shadi_Simple_Group melletix_Simple_Group1;
+        private Shadi_Simple_Group shadi_Simple_Group1;
         private NewProgressBar progressBar1;
         private Panel panel2;
         private PictureBox pic_max;
-        private Shadi_Simple_Group melletix_Simple_Group2;
-        private Shadi_Simple_Group melletix_Simple_Group5;
+        private Shadi_Simple_Group shadi_Simple_Group2;
+        private Shadi_Simple_Group shadi_Simple_Group5;
         private Shadi_Label lbl_match_num;
         private PictureBox pic_prev;
         private PictureBox pic_next;
@@ -29,17 +29,17 @@ namespace Melrero
         private PictureBox pic_find;
         private TextBox txt_search;
         private DataGridView dg_price;
-        private Shadi_Round_Button melletix_Round_Button3;
-        private Shadi_Simple_Group melletix_Simple_Group11;
+        private Shadi_Round_Button shadi_Round_Button3;
+        private Shadi_Simple_Group shadi_Simple_Group11;
         private TextBox txtGroup;
-        private Shadi_Label melletix_Label5;
-        private Shadi_Round_Button melletix_Round_Button2;
-        private Shadi_Simple_Group melletix_Simple_Group4;
-        private Shadi_Round_Button melletix_Round_Button5;
-        private Shadi_Simple_Group melletix_Simple_Group9;
-        private Shadi_Simple_Group melletix_Simple_Group10;
-        private Shadi_Label melletix_Label3;
-        private Shadi_Label melletix_Label4;
+        private Shadi_Label shadi_Label5;
+        private Shadi_Round_Button shadi_Round_Button2;
+        private Shadi_Simple_Group shadi_Simple_Group4;
+        private Shadi_Round_Button shadi_Round_Button5;
+        private Shadi_Simple_Group shadi_Simple_Group9;
+        private Shadi_Simple_Group shadi_Simple_Group10;
+        private Shadi_Label shadi_Label3;
+        private Shadi_Label shadi_Label4;
         private ToolTip toolTip5;
         private ToolTip toolTip6;
         private ToolTip toolTip4;
@@ -51,18 +51,18 @@ namespace Melrero
         private Shadi_Round_Button btn_print;
         private Shadi_Round_Button btn_close;
         private Shadi_Round_Button btn_preview;
-        private Shadi_Label melletix_Label7;
-        private Shadi_Simple_Group melletix_Simple_Group12;
+        private Shadi_Label shadi_Label7;
+        private Shadi_Simple_Group shadi_Simple_Group12;
         private PictureBox pictureBox2;
         private TableLayoutPanel tableLayoutPanel1;
-        private Shadi_Simple_Group melletix_Simple_Group3;
-        private Shadi_Simple_Group melletix_Simple_Group6;
-        private Shadi_Simple_Group melletix_Simple_Group8;
+        private Shadi_Simple_Group shadi_Simple_Group3;
+        private Shadi_Simple_Group shadi_Simple_Group6;
+        private Shadi_Simple_Group shadi_Simple_Group8;
         private ComboBox cbopriceType;
-        private Shadi_Label melletix_Label2;
-        private Shadi_Simple_Group melletix_Simple_Group7;
+        private Shadi_Label shadi_Label2;
+        private Shadi_Simple_Group shadi_Simple_Group7;
         private ComboBox cboCurrency;
-        private Shadi_Label melletix_Label1;
+        private Shadi_Label shadi_Label1;
         private ImageList imageList1;
         private ToolTip tool_tip_find;
         private ToolTip toolTipmessage;
@@ -73,55 +73,55 @@ namespace Melrero
         private ToolTip tool_tip_next;
         private ToolStripMenuItem sdfdsToolStripMenuItem;
         private ContextMenuStrip menu_dg_tools;
-        private Shadi_Simple_Group melletix_Simple_Group13;
-        private Shadi_Simple_Group melletix_Simple_Group14;
-        private Shadi_Label melletix_Label6;
-        private Shadi_Simple_Group melletix_Simple_Group15;
-        private Shadi_Label melletix_Label8;
-        private Shadi_Label melletix_Label9;
-        private Shadi_Simple_Group melletix_Simple_Group16;
-        private Shadi_Simple_Group melletix_Simple_Group18;
-        private Shadi_Label melletix_Label12;
-        private Shadi_Simple_Group melletix_Simple_Group17;
+        private Shadi_Simple_Group shadi_Simple_Group13;
+        private Shadi_Simple_Group shadi_Simple_Group14;
+        private Shadi_Label shadi_Label6;
+        private Shadi_Simple_Group shadi_Simple_Group15;
+        private Shadi_Label shadi_Label8;
+        private Shadi_Label shadi_Label9;
+        private Shadi_Simple_Group shadi_Simple_Group16;
+        private Shadi_Simple_Group shadi_Simple_Group18;
+        private Shadi_Label shadi_Label12;
+        private Shadi_Simple_Group shadi_Simple_Group17;
         private Shadi_Round_Button btn_date;
         private Shadi_Label txtDate;
         private DateTimePicker dateTimePicker1;
-        private Shadi_Label melletix_Label10;
+        private Shadi_Label shadi_Label10;
         private TextBox txtBian;
         private TextBox txtCurValue;
-        private Shadi_Simple_Group melletix_Simple_Group19;
+        private Shadi_Simple_Group shadi_Simple_Group19;
         private ComboBox cboUnits;
-        private Shadi_Label melletix_Label11;
-        private Shadi_Label melletix_Label13;
+        private Shadi_Label shadi_Label11;
+        private Shadi_Label shadi_Label13;
         private Shadi_Round_Button btn_control;
-        private Shadi_Simple_Group melletix_Simple_Group22;
+        private Shadi_Simple_Group shadi_Simple_Group22;
         private Shadi_Label txtTotal;
-        private Shadi_Label melletix_Label17;
-        private Shadi_Simple_Group melletix_Simple_Group21;
+        private Shadi_Label shadi_Label17;
+        private Shadi_Simple_Group shadi_Simple_Group21;
         private Shadi_Label txtTotalValue;
-        private Shadi_Label melletix_Label15;
+        private Shadi_Label shadi_Label15;
         private CheckedListBox checkedListBox2;
         private Shadi_Simple_Group simple_checklist;
-        private Shadi_Round_Button melletix_Round_Button7;
-        private Shadi_Simple_Group melletix_Simple_Group25;
+        private Shadi_Round_Button shadi_Round_Button7;
+        private Shadi_Simple_Group shadi_Simple_Group25;
         private TextBox txtTajer;
-        private Shadi_Round_Button melletix_Round_Button4;
-        private Shadi_Label melletix_Label18;
-        private Shadi_Simple_Group melletix_Simple_Group24;
+        private Shadi_Round_Button shadi_Round_Button4;
+        private Shadi_Label shadi_Label18;
+        private Shadi_Simple_Group shadi_Simple_Group24;
         private TextBox txtMandob;
-        private Shadi_Simple_Group melletix_Simple_Group20;
-        private Shadi_Round_Button melletix_Round_Button9;
+        private Shadi_Simple_Group shadi_Simple_Group20;
+        private Shadi_Round_Button shadi_Round_Button9;
         private Shadi_Label label_checked_items;
         private ComboBox cbooutput;
         private ComboBox cboinput;
         private BackgroundWorker backgroundWorker2;
         private BackgroundWorker backgroundWorker3;
-        private Shadi_Label melletix_Label14;
-        private Shadi_Label melletix_Label16;
-        private Shadi_Round_Button melletix_Round_Button1;
-        private Shadi_Simple_Group melletix_Simple_Group29;
+        private Shadi_Label shadi_Label14;
+        private Shadi_Label shadi_Label16;
+        private Shadi_Round_Button shadi_Round_Button1;
+        private Shadi_Simple_Group shadi_Simple_Group29;
         private TextBox txtBranch;
-        private Shadi_Simple_Group melletix_Simple_Group30;
+        private Shadi_Simple_Group shadi_Simple_Group30;
         private TextBox txtMandobPercent;
         private ContextMenuStrip menu_items;
         private ToolStripMenuItem toolStripMenuItem1;
@@ -160,7 +160,7 @@ namespace Melrero
         private DataGridViewTextBoxColumn cl_price;
         private DataGridViewTextBoxColumn cl_total;
         private DataGridViewTextBoxColumn cl_raf;
-        private Shadi_Label melletix_Label19;
+        private Shadi_Label shadi_Label19;
         private CheckBox checkBox1;
         private int index_price = 0;
         private List<int> resultID = new List<int>();
@@ -186,7 +186,7 @@ namespace Melrero
         {
         }
 
-        private void melletix_Round_Button4_Click(object sender, EventArgs e)
+        private void shadi_Round_Button4_Click(object sender, EventArgs e)
         {
         }
 
@@ -194,19 +194,19 @@ namespace Melrero
         {
         }
 
-        private void melletix_Label13_Click(object sender, EventArgs e)
+        private void shadi_Label13_Click(object sender, EventArgs e)
         {
         }
 
-        private void melletix_Simple_Group4_Paint(object sender, PaintEventArgs e)
+        private void shadi_Simple_Group4_Paint(object sender, PaintEventArgs e)
         {
         }
 
-        private void melletix_Round_Button9_Click(object sender, EventArgs e)
+        private void shadi_Round_Button9_Click(object sender, EventArgs e)
         {
             // The button toggles the checklist popup. Closing it turns the checked entries into a
             // comma-separated label, for example "A,B,C"; opening it lines it up over
-            // melletix_Simple_Group20 inside melletix_Simple_Group6 with the same width as the
+            // shadi_Simple_Group20 inside shadi_Simple_Group6 with the same width as the
             // label.
             if (simple_checklist.Visible)
             {
@@ -231,9 +231,9 @@ namespace Melrero
             {
                 simple_checklist.Visible = true;
                 simple_checklist.Width = label_checked_items.Width;
-                simple_checklist.Parent = melletix_Simple_Group6;
-                simple_checklist.Top = melletix_Simple_Group20.Top;
-                simple_checklist.Left = melletix_Simple_Group20.Left;
+                simple_checklist.Parent = shadi_Simple_Group6;
+                simple_checklist.Top = shadi_Simple_Group20.Top;
+                simple_checklist.Left = shadi_Simple_Group20.Left;
                 simple_checklist.BringToFront();
             }
         }
@@ -254,7 +254,7 @@ namespace Melrero
             }
         }
 
-        private void melletix_Round_Button5_Click(object sender, EventArgs e)
+        private void shadi_Round_Button5_Click(object sender, EventArgs e)
         {
             string search_text = txtItemName.Text;
             // Text in the form "symbol-name" is reduced to the name part, so the lookup searches
@@ -288,7 +288,7 @@ namespace Melrero
             }
         }
 
-        private void melletix_Round_Button3_Click(object sender, EventArgs e)
+        private void shadi_Round_Button3_Click(object sender, EventArgs e)
         {
             string search_text = txtGroup.Text;
             if (txtGroup.Text.Contains('-'))
@@ -331,7 +331,7 @@ namespace Melrero
             }
         }
 
-        private void melletix_Round_Button2_Click(object sender, EventArgs e)
+        private void shadi_Round_Button2_Click(object sender, EventArgs e)
         {
             Branch_Class b = new Branch_Class();
             b.db = db;
@@ -399,7 +399,7 @@ namespace Melrero
             // Counting first refreshes index_match_list, so the label and the row that gets
             // selected always come from the same pass over the grid.
             lbl_match_num.Button_Text = num_match() + " تطابق";
-            melletix_Simple_Group5.Visible = true;
+            shadi_Simple_Group5.Visible = true;
             try
             {
                 dg_price.ClearSelection();
@@ -519,7 +519,7 @@ namespace Melrero
             }
         }
 
-        private void melletix_Round_Button7_Click(object sender, EventArgs e)
+        private void shadi_Round_Button7_Click(object sender, EventArgs e)
         {
             select_client_frm select_client = new select_client_frm(txtTajer.Text, 2);
             select_client.ShowDialog();
@@ -604,7 +604,7 @@ namespace Melrero
             {
                 clear_selection();
                 lbl_match_num.Button_Text = "";
-                melletix_Simple_Group5.Visible = false;
+                shadi_Simple_Group5.Visible = false;
                 pic_erase.Visible = false;
                 pic_next.Visible = false;
                 pic_prev.Visible = false;
@@ -643,7 +643,7 @@ namespace Melrero
             txt_search.Clear();
             txt_search.Focus();
             lbl_match_num.Button_Text = "";
-            melletix_Simple_Group5.Visible = false;
+            shadi_Simple_Group5.Visible = false;
             clear_selection();
         }
 
