@@ -1,0 +1,813 @@
+namespace Melrero
+{
+    partial class frm_price_change
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_price_change));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            txtItemName = new System.Windows.Forms.TextBox();
+            shadi_Simple_Group1 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            dg_price = new System.Windows.Forms.DataGridView();
+            shadi_Simple_Group11 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            txtGroup = new System.Windows.Forms.TextBox();
+            shadi_Simple_Group4 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            shadi_Round_Button3 = new ShadiControlLibrary.Shadi_Round_Button(components);
+            shadi_Label5 = new ShadiControlLibrary.Shadi_Label();
+            shadi_Round_Button5 = new ShadiControlLibrary.Shadi_Round_Button(components);
+            shadi_Simple_Group9 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            shadi_Label3 = new ShadiControlLibrary.Shadi_Label();
+            panel1 = new System.Windows.Forms.Panel();
+            btn_close = new ShadiControlLibrary.Shadi_Round_Button(components);
+            btn_preview = new ShadiControlLibrary.Shadi_Round_Button(components);
+            shadi_Simple_Group12 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            shadi_Label7 = new ShadiControlLibrary.Shadi_Label();
+            pictureBox2 = new System.Windows.Forms.PictureBox();
+            tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            shadi_Simple_Group3 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            tabControl1 = new System.Windows.Forms.TabControl();
+            tabPage1 = new System.Windows.Forms.TabPage();
+            shadi_Simple_Group13 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            toolTipmessage = new System.Windows.Forms.ToolTip(components);
+            shadi_Simple_Group8 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            shadi_Label1 = new ShadiControlLibrary.Shadi_Label();
+            shadi_Simple_Group14 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            cboPrice = new System.Windows.Forms.ComboBox();
+            shadi_Simple_Group16 = new ShadiControlLibrary.Shadi_Simple_Group(components);
+            cboBase = new System.Windows.Forms.ComboBox();
+            btn_save = new ShadiControlLibrary.Shadi_Round_Button(components);
+            shadi_Label6 = new ShadiControlLibrary.Shadi_Label();
+            shadi_Label2 = new ShadiControlLibrary.Shadi_Label();
+            txtPercent = new System.Windows.Forms.TextBox();
+            checkRound = new System.Windows.Forms.CheckBox();
+            cl_n = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_unit_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_item_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_item_symbol = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_item_unit = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_sell = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_buy = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_ng = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_g = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_export = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            cl_moz = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            shadi_Simple_Group1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(dg_price)).BeginInit();
+            shadi_Simple_Group11.SuspendLayout();
+            shadi_Simple_Group4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label5)).BeginInit();
+            shadi_Simple_Group9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label3)).BeginInit();
+            panel1.SuspendLayout();
+            shadi_Simple_Group12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox2)).BeginInit();
+            tableLayoutPanel1.SuspendLayout();
+            shadi_Simple_Group3.SuspendLayout();
+            tabControl1.SuspendLayout();
+            tabPage1.SuspendLayout();
+            shadi_Simple_Group13.SuspendLayout();
+            shadi_Simple_Group8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label1)).BeginInit();
+            shadi_Simple_Group14.SuspendLayout();
+            shadi_Simple_Group16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label2)).BeginInit();
+            SuspendLayout();
+            // 
+            // txtItemName
+            // 
+            txtItemName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            txtItemName.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            txtItemName.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            txtItemName.Location = new System.Drawing.Point(4, 9);
+            txtItemName.Name = "txtItemName";
+            txtItemName.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            txtItemName.Size = new System.Drawing.Size(246, 23);
+            txtItemName.TabIndex = 1;
+            txtItemName.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            txtItemName.KeyDown += new System.Windows.Forms.KeyEventHandler(txtItemName_KeyDown);
+            // 
+            // shadi_Simple_Group1
+            // 
+            shadi_Simple_Group1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Simple_Group1.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group1.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Simple_Group1.Color2 = System.Drawing.Color.White;
+            shadi_Simple_Group1.Controls.Add(dg_price);
+            shadi_Simple_Group1.Location = new System.Drawing.Point(3, 361);
+            shadi_Simple_Group1.Name = "shadi_Simple_Group1";
+            shadi_Simple_Group1.Size = new System.Drawing.Size(1357, 426);
+            shadi_Simple_Group1.TabIndex = 32;
+            // 
+            // dg_price
+            // 
+            dg_price.AllowUserToAddRows = false;
+            dg_price.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            dg_price.BackgroundColor = System.Drawing.Color.White;
+            dg_price.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Tahoma", 8F);
+            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            dg_price.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            dg_price.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            cl_n,
+            cl_unit_id,
+            cl_item_name,
+            cl_item_symbol,
+            cl_item_unit,
+            cl_sell,
+            cl_buy,
+            cl_ng,
+            cl_g,
+            cl_export,
+            cl_moz});
+            dg_price.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.MediumSlateBlue;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            dg_price.DefaultCellStyle = dataGridViewCellStyle2;
+            dg_price.Location = new System.Drawing.Point(3, 71);
+            dg_price.MultiSelect = false;
+            dg_price.Name = "dg_price";
+            dg_price.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Tahoma", 8F);
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            dg_price.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            dg_price.RowHeadersVisible = false;
+            dg_price.RowHeadersWidth = 51;
+            dg_price.RowTemplate.Height = 26;
+            dg_price.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            dg_price.Size = new System.Drawing.Size(1345, 352);
+            dg_price.TabIndex = 2;
+            dg_price.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(dg_price_CellFormatting);
+            // 
+            // shadi_Simple_Group11
+            // 
+            shadi_Simple_Group11.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Simple_Group11.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group11.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Simple_Group11.Color2 = System.Drawing.Color.White;
+            shadi_Simple_Group11.Controls.Add(txtGroup);
+            shadi_Simple_Group11.Location = new System.Drawing.Point(65, 59);
+            shadi_Simple_Group11.Name = "shadi_Simple_Group11";
+            shadi_Simple_Group11.Size = new System.Drawing.Size(253, 42);
+            shadi_Simple_Group11.TabIndex = 75;
+            // 
+            // txtGroup
+            // 
+            txtGroup.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            txtGroup.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            txtGroup.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            txtGroup.Location = new System.Drawing.Point(4, 9);
+            txtGroup.Name = "txtGroup";
+            txtGroup.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            txtGroup.Size = new System.Drawing.Size(246, 23);
+            txtGroup.TabIndex = 1;
+            txtGroup.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            txtGroup.KeyDown += new System.Windows.Forms.KeyEventHandler(txtGroup_KeyDown);
+            // 
+            // shadi_Simple_Group4
+            // 
+            shadi_Simple_Group4.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Simple_Group4.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group4.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Simple_Group4.Color2 = System.Drawing.Color.FromArgb(228, 228, 248);
+            shadi_Simple_Group4.Controls.Add(shadi_Round_Button3);
+            shadi_Simple_Group4.Controls.Add(shadi_Simple_Group11);
+            shadi_Simple_Group4.Controls.Add(shadi_Label5);
+            shadi_Simple_Group4.Controls.Add(shadi_Round_Button5);
+            shadi_Simple_Group4.Controls.Add(shadi_Simple_Group9);
+            shadi_Simple_Group4.Controls.Add(shadi_Label3);
+            shadi_Simple_Group4.Location = new System.Drawing.Point(933, 6);
+            shadi_Simple_Group4.Name = "shadi_Simple_Group4";
+            shadi_Simple_Group4.Size = new System.Drawing.Size(410, 259);
+            shadi_Simple_Group4.TabIndex = 0;
+            // 
+            // shadi_Round_Button3
+            // 
+            shadi_Round_Button3.BackColor = System.Drawing.Color.Transparent;
+            shadi_Round_Button3.Caption = "";
+            shadi_Round_Button3.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Round_Button3.Cursor = System.Windows.Forms.Cursors.Hand;
+            shadi_Round_Button3.Down_Color = System.Drawing.Color.FromArgb(220, 220, 228);
+            shadi_Round_Button3.Down_Color2 = System.Drawing.Color.FromArgb(234, 234, 241);
+            shadi_Round_Button3.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            shadi_Round_Button3.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
+            shadi_Round_Button3.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
+            shadi_Round_Button3.Image = Melrero.Properties.Resources.search;
+            shadi_Round_Button3.Image_Left_Migra = 2;
+            shadi_Round_Button3.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
+            shadi_Round_Button3.Image_Top_Migra = 0;
+            shadi_Round_Button3.Location = new System.Drawing.Point(19, 59);
+            shadi_Round_Button3.Name = "shadi_Round_Button3";
+            shadi_Round_Button3.Size = new System.Drawing.Size(40, 42);
+            shadi_Round_Button3.String_Left_Migra = 0;
+            shadi_Round_Button3.String_Top_Migra = 2;
+            shadi_Round_Button3.TabIndex = 76;
+            shadi_Round_Button3.Up_Color = System.Drawing.Color.FromArgb(228, 228, 248);
+            shadi_Round_Button3.Up_Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            shadi_Round_Button3.Click += new System.EventHandler(shadi_Round_Button3_Click);
+            // 
+            // shadi_Label5
+            // 
+            shadi_Label5.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Right;
+            shadi_Label5.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Label5.Animation = true;
+            shadi_Label5.BackColor = System.Drawing.Color.Transparent;
+            shadi_Label5.Button_Text = ":الصنف";
+            shadi_Label5.Color_Main = System.Drawing.Color.DarkSlateBlue;
+            shadi_Label5.Color_Out = System.Drawing.Color.White;
+            shadi_Label5.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            shadi_Label5.Location = new System.Drawing.Point(324, 63);
+            shadi_Label5.Name = "shadi_Label5";
+            shadi_Label5.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
+            shadi_Label5.Size = new System.Drawing.Size(82, 28);
+            shadi_Label5.TabIndex = 74;
+            shadi_Label5.TabStop = false;
+            // 
+            // shadi_Round_Button5
+            // 
+            shadi_Round_Button5.BackColor = System.Drawing.Color.Transparent;
+            shadi_Round_Button5.Caption = "";
+            shadi_Round_Button5.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Round_Button5.Cursor = System.Windows.Forms.Cursors.Hand;
+            shadi_Round_Button5.Down_Color = System.Drawing.Color.FromArgb(220, 220, 228);
+            shadi_Round_Button5.Down_Color2 = System.Drawing.Color.FromArgb(234, 234, 241);
+            shadi_Round_Button5.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            shadi_Round_Button5.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
+            shadi_Round_Button5.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
+            shadi_Round_Button5.Image = Melrero.Properties.Resources.search;
+            shadi_Round_Button5.Image_Left_Migra = 2;
+            shadi_Round_Button5.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
+            shadi_Round_Button5.Image_Top_Migra = 0;
+            shadi_Round_Button5.Location = new System.Drawing.Point(19, 9);
+            shadi_Round_Button5.Name = "shadi_Round_Button5";
+            shadi_Round_Button5.Size = new System.Drawing.Size(40, 42);
+            shadi_Round_Button5.String_Left_Migra = 0;
+            shadi_Round_Button5.String_Top_Migra = 2;
+            shadi_Round_Button5.TabIndex = 70;
+            shadi_Round_Button5.Up_Color = System.Drawing.Color.FromArgb(228, 228, 248);
+            shadi_Round_Button5.Up_Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            shadi_Round_Button5.Click += new System.EventHandler(shadi_Round_Button5_Click);
+            // 
+            // shadi_Simple_Group9
+            // 
+            shadi_Simple_Group9.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Simple_Group9.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group9.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Simple_Group9.Color2 = System.Drawing.Color.White;
+            shadi_Simple_Group9.Controls.Add(txtItemName);
+            shadi_Simple_Group9.Location = new System.Drawing.Point(65, 9);
+            shadi_Simple_Group9.Name = "shadi_Simple_Group9";
+            shadi_Simple_Group9.Size = new System.Drawing.Size(253, 42);
+            shadi_Simple_Group9.TabIndex = 69;
+            // 
+            // shadi_Label3
+            // 
+            shadi_Label3.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Right;
+            shadi_Label3.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Label3.Animation = true;
+            shadi_Label3.BackColor = System.Drawing.Color.Transparent;
+            shadi_Label3.Button_Text = ":المادة";
+            shadi_Label3.Color_Main = System.Drawing.Color.DarkSlateBlue;
+            shadi_Label3.Color_Out = System.Drawing.Color.White;
+            shadi_Label3.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            shadi_Label3.Location = new System.Drawing.Point(324, 13);
+            shadi_Label3.Name = "shadi_Label3";
+            shadi_Label3.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
+            shadi_Label3.Size = new System.Drawing.Size(82, 28);
+            shadi_Label3.TabIndex = 68;
+            shadi_Label3.TabStop = false;
+            // 
+            // panel1
+            // 
+            panel1.Controls.Add(btn_close);
+            panel1.Controls.Add(btn_preview);
+            panel1.Controls.Add(btn_save);
+            panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            panel1.Location = new System.Drawing.Point(3, 793);
+            panel1.Name = "panel1";
+            panel1.Padding = new System.Windows.Forms.Padding(5);
+            panel1.Size = new System.Drawing.Size(1357, 65);
+            panel1.TabIndex = 31;
+            // 
+            // btn_save
+            // 
+            btn_save.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btn_save.BackColor = System.Drawing.Color.Transparent;
+            btn_save.Caption = "حفظ";
+            btn_save.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            btn_save.Cursor = System.Windows.Forms.Cursors.Hand;
+            btn_save.Down_Color = System.Drawing.Color.FromArgb(220, 220, 228);
+            btn_save.Down_Color2 = System.Drawing.Color.FromArgb(234, 234, 241);
+            btn_save.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            btn_save.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
+            btn_save.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
+            btn_save.Image_Left_Migra = 0;
+            btn_save.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
+            btn_save.Image_Top_Migra = 0;
+            btn_save.Location = new System.Drawing.Point(1039, 8);
+            btn_save.Name = "btn_save";
+            btn_save.Size = new System.Drawing.Size(100, 46);
+            btn_save.String_Left_Migra = 0;
+            btn_save.String_Top_Migra = 0;
+            btn_save.TabIndex = 30;
+            btn_save.Up_Color = System.Drawing.Color.FromArgb(228, 228, 248);
+            btn_save.Up_Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            btn_save.Click += new System.EventHandler(btn_save_Click);
+            // 
+            // btn_close
+            // 
+            btn_close.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btn_close.BackColor = System.Drawing.Color.Transparent;
+            btn_close.Caption = "إغلاق";
+            btn_close.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            btn_close.Cursor = System.Windows.Forms.Cursors.Hand;
+            btn_close.Down_Color = System.Drawing.Color.FromArgb(220, 220, 228);
+            btn_close.Down_Color2 = System.Drawing.Color.FromArgb(234, 234, 241);
+            btn_close.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            btn_close.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
+            btn_close.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
+            btn_close.Image = ((System.Drawing.Image)(resources.GetObject("btn_close.Image")));
+            btn_close.Image_Left_Migra = 0;
+            btn_close.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
+            btn_close.Image_Top_Migra = 0;
+            btn_close.Location = new System.Drawing.Point(1145, 8);
+            btn_close.Name = "btn_close";
+            btn_close.Size = new System.Drawing.Size(100, 46);
+            btn_close.String_Left_Migra = 0;
+            btn_close.String_Top_Migra = 0;
+            btn_close.TabIndex = 24;
+            btn_close.Up_Color = System.Drawing.Color.FromArgb(228, 228, 248);
+            btn_close.Up_Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            btn_close.Click += new System.EventHandler(btn_close_Click);
+            // 
+            // btn_preview
+            // 
+            btn_preview.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            btn_preview.BackColor = System.Drawing.Color.Transparent;
+            btn_preview.Caption = "معاينة";
+            btn_preview.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            btn_preview.Cursor = System.Windows.Forms.Cursors.Hand;
+            btn_preview.Down_Color = System.Drawing.Color.FromArgb(220, 220, 228);
+            btn_preview.Down_Color2 = System.Drawing.Color.FromArgb(234, 234, 241);
+            btn_preview.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            btn_preview.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
+            btn_preview.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
+            btn_preview.Image = Melrero.Properties.Resources.preview2;
+            btn_preview.Image_Left_Migra = 0;
+            btn_preview.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
+            btn_preview.Image_Top_Migra = 0;
+            btn_preview.Location = new System.Drawing.Point(1252, 8);
+            btn_preview.Name = "btn_preview";
+            btn_preview.Size = new System.Drawing.Size(100, 46);
+            btn_preview.String_Left_Migra = 0;
+            btn_preview.String_Top_Migra = 2;
+            btn_preview.TabIndex = 29;
+            btn_preview.Up_Color = System.Drawing.Color.FromArgb(228, 228, 248);
+            btn_preview.Up_Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            btn_preview.Click += new System.EventHandler(btn_preview_Click);
+            // 
+            // shadi_Simple_Group12
+            // 
+            shadi_Simple_Group12.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group12.Color1 = System.Drawing.Color.FromArgb(228, 228, 248);
+            shadi_Simple_Group12.Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            shadi_Simple_Group12.Controls.Add(shadi_Label7);
+            shadi_Simple_Group12.Controls.Add(pictureBox2);
+            shadi_Simple_Group12.Dock = System.Windows.Forms.DockStyle.Fill;
+            shadi_Simple_Group12.Location = new System.Drawing.Point(3, 3);
+            shadi_Simple_Group12.Name = "shadi_Simple_Group12";
+            shadi_Simple_Group12.Size = new System.Drawing.Size(1357, 48);
+            shadi_Simple_Group12.TabIndex = 38;
+            // 
+            // shadi_Label7
+            // 
+            shadi_Label7.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Center;
+            shadi_Label7.Animation = true;
+            shadi_Label7.BackColor = System.Drawing.Color.Transparent;
+            shadi_Label7.Button_Text = "إعادة تسعير المواد";
+            shadi_Label7.Color_Main = System.Drawing.Color.Maroon;
+            shadi_Label7.Color_Out = System.Drawing.Color.White;
+            shadi_Label7.Dock = System.Windows.Forms.DockStyle.Fill;
+            shadi_Label7.FONT = new System.Drawing.Font("Tahoma", 13.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            shadi_Label7.Location = new System.Drawing.Point(64, 0);
+            shadi_Label7.Margin = new System.Windows.Forms.Padding(1);
+            shadi_Label7.Name = "shadi_Label7";
+            shadi_Label7.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
+            shadi_Label7.Size = new System.Drawing.Size(1293, 48);
+            shadi_Label7.TabIndex = 5;
+            shadi_Label7.TabStop = false;
+            // 
+            // pictureBox2
+            // 
+            pictureBox2.Dock = System.Windows.Forms.DockStyle.Left;
+            pictureBox2.Image = Melrero.Properties.Resources.inventory;
+            pictureBox2.Location = new System.Drawing.Point(0, 0);
+            pictureBox2.Name = "pictureBox2";
+            pictureBox2.Size = new System.Drawing.Size(64, 48);
+            pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            pictureBox2.TabIndex = 6;
+            pictureBox2.TabStop = false;
+            // 
+            // tableLayoutPanel1
+            // 
+            tableLayoutPanel1.ColumnCount = 1;
+            tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            tableLayoutPanel1.Controls.Add(shadi_Simple_Group12, 0, 0);
+            tableLayoutPanel1.Controls.Add(panel1, 0, 3);
+            tableLayoutPanel1.Controls.Add(shadi_Simple_Group1, 0, 2);
+            tableLayoutPanel1.Controls.Add(shadi_Simple_Group3, 0, 1);
+            tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            tableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
+            tableLayoutPanel1.Name = "tableLayoutPanel1";
+            tableLayoutPanel1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            tableLayoutPanel1.RowCount = 4;
+            tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 54F));
+            tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 304F));
+            tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 71F));
+            tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            tableLayoutPanel1.Size = new System.Drawing.Size(1363, 861);
+            tableLayoutPanel1.TabIndex = 36;
+            // 
+            // shadi_Simple_Group3
+            // 
+            shadi_Simple_Group3.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group3.Color1 = System.Drawing.Color.Transparent;
+            shadi_Simple_Group3.Color2 = System.Drawing.Color.Transparent;
+            shadi_Simple_Group3.Controls.Add(tabControl1);
+            shadi_Simple_Group3.Dock = System.Windows.Forms.DockStyle.Fill;
+            shadi_Simple_Group3.Location = new System.Drawing.Point(3, 57);
+            shadi_Simple_Group3.Name = "shadi_Simple_Group3";
+            shadi_Simple_Group3.Size = new System.Drawing.Size(1357, 298);
+            shadi_Simple_Group3.TabIndex = 33;
+            // 
+            // tabControl1
+            // 
+            tabControl1.Controls.Add(tabPage1);
+            tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            tabControl1.Location = new System.Drawing.Point(0, 0);
+            tabControl1.Name = "tabControl1";
+            tabControl1.RightToLeftLayout = true;
+            tabControl1.SelectedIndex = 0;
+            tabControl1.Size = new System.Drawing.Size(1357, 298);
+            tabControl1.TabIndex = 0;
+            // 
+            // tabPage1
+            // 
+            tabPage1.BackColor = System.Drawing.Color.FromArgb(228, 228, 248);
+            tabPage1.Controls.Add(shadi_Simple_Group13);
+            tabPage1.Controls.Add(shadi_Simple_Group4);
+            tabPage1.Location = new System.Drawing.Point(4, 25);
+            tabPage1.Name = "tabPage1";
+            tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            tabPage1.Size = new System.Drawing.Size(1349, 269);
+            tabPage1.TabIndex = 0;
+            tabPage1.Text = "خيارات";
+            // 
+            // shadi_Simple_Group13
+            // 
+            shadi_Simple_Group13.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Simple_Group13.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group13.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Simple_Group13.Color2 = System.Drawing.Color.FromArgb(228, 228, 248);
+            shadi_Simple_Group13.Controls.Add(shadi_Simple_Group8);
+            shadi_Simple_Group13.Controls.Add(shadi_Label1);
+            shadi_Simple_Group13.Controls.Add(shadi_Simple_Group14);
+            shadi_Simple_Group13.Controls.Add(shadi_Simple_Group16);
+            shadi_Simple_Group13.Controls.Add(shadi_Label6);
+            shadi_Simple_Group13.Controls.Add(shadi_Label2);
+            shadi_Simple_Group13.Controls.Add(checkRound);
+            shadi_Simple_Group13.Location = new System.Drawing.Point(480, 6);
+            shadi_Simple_Group13.Name = "shadi_Simple_Group13";
+            shadi_Simple_Group13.Size = new System.Drawing.Size(446, 260);
+            shadi_Simple_Group13.TabIndex = 2;
+            // 
+            // shadi_Simple_Group14
+            // 
+            shadi_Simple_Group14.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Simple_Group14.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group14.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Simple_Group14.Color2 = System.Drawing.Color.White;
+            shadi_Simple_Group14.Controls.Add(cboPrice);
+            shadi_Simple_Group14.Location = new System.Drawing.Point(17, 10);
+            shadi_Simple_Group14.Name = "shadi_Simple_Group14";
+            shadi_Simple_Group14.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group14.TabIndex = 69;
+            // 
+            // shadi_Simple_Group16
+            // 
+            shadi_Simple_Group16.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Simple_Group16.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group16.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Simple_Group16.Color2 = System.Drawing.Color.White;
+            shadi_Simple_Group16.Controls.Add(cboBase);
+            shadi_Simple_Group16.Location = new System.Drawing.Point(17, 60);
+            shadi_Simple_Group16.Name = "shadi_Simple_Group16";
+            shadi_Simple_Group16.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group16.TabIndex = 69;
+            // 
+            // shadi_Label6
+            // 
+            shadi_Label6.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Right;
+            shadi_Label6.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Label6.Animation = true;
+            shadi_Label6.BackColor = System.Drawing.Color.Transparent;
+            shadi_Label6.Button_Text = ":السعر";
+            shadi_Label6.Color_Main = System.Drawing.Color.DarkSlateBlue;
+            shadi_Label6.Color_Out = System.Drawing.Color.White;
+            shadi_Label6.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            shadi_Label6.Location = new System.Drawing.Point(360, 14);
+            shadi_Label6.Name = "shadi_Label6";
+            shadi_Label6.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
+            shadi_Label6.Size = new System.Drawing.Size(82, 28);
+            shadi_Label6.TabIndex = 68;
+            shadi_Label6.TabStop = false;
+            // 
+            // shadi_Label2
+            // 
+            shadi_Label2.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Right;
+            shadi_Label2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Label2.Animation = true;
+            shadi_Label2.BackColor = System.Drawing.Color.Transparent;
+            shadi_Label2.Button_Text = ":النسبة %";
+            shadi_Label2.Color_Main = System.Drawing.Color.DarkSlateBlue;
+            shadi_Label2.Color_Out = System.Drawing.Color.White;
+            shadi_Label2.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            shadi_Label2.Location = new System.Drawing.Point(360, 114);
+            shadi_Label2.Name = "shadi_Label2";
+            shadi_Label2.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
+            shadi_Label2.Size = new System.Drawing.Size(82, 28);
+            shadi_Label2.TabIndex = 68;
+            shadi_Label2.TabStop = false;
+            // 
+            // checkRound
+            // 
+            checkRound.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            checkRound.AutoSize = true;
+            checkRound.Font = new System.Drawing.Font("Tahoma", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            checkRound.ForeColor = System.Drawing.Color.DarkSlateBlue;
+            checkRound.Location = new System.Drawing.Point(230, 160);
+            checkRound.Name = "checkRound";
+            checkRound.Size = new System.Drawing.Size(137, 22);
+            checkRound.TabIndex = 119;
+            checkRound.Text = "تدوير الأسعار";
+            checkRound.UseVisualStyleBackColor = true;
+            // 
+            // cboBase
+            // 
+            cboBase.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            cboBase.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cboBase.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            cboBase.Font = new System.Drawing.Font("Times New Roman", 12F);
+            cboBase.FormattingEnabled = true;
+            cboBase.Items.AddRange(new object[] {
+            "سعر الشراء",
+            "متوسط الكلفة",
+            "السعر نفسه"});
+            cboBase.Location = new System.Drawing.Point(8, 6);
+            cboBase.Name = "cboBase";
+            cboBase.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            cboBase.Size = new System.Drawing.Size(319, 30);
+            cboBase.TabIndex = 2;
+            // 
+            // cboPrice
+            // 
+            cboPrice.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            cboPrice.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cboPrice.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            cboPrice.Font = new System.Drawing.Font("Times New Roman", 12F);
+            cboPrice.FormattingEnabled = true;
+            cboPrice.Items.AddRange(new object[] {
+            "سعر المبيع",
+            "سعر نصف الجملة",
+            "سعر الجملة",
+            "سعر التصدير",
+            "سعر الموزع"});
+            cboPrice.Location = new System.Drawing.Point(8, 6);
+            cboPrice.Name = "cboPrice";
+            cboPrice.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            cboPrice.Size = new System.Drawing.Size(319, 30);
+            cboPrice.TabIndex = 2;
+            // 
+            // tool tips
+            // 
+            toolTipmessage.IsBalloon = true;
+            // 
+            // shadi_Simple_Group8
+            // 
+            shadi_Simple_Group8.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Simple_Group8.BackColor = System.Drawing.Color.Transparent;
+            shadi_Simple_Group8.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
+            shadi_Simple_Group8.Color2 = System.Drawing.Color.White;
+            shadi_Simple_Group8.Location = new System.Drawing.Point(17, 110);
+            shadi_Simple_Group8.Name = "shadi_Simple_Group8";
+            shadi_Simple_Group8.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group8.TabIndex = 121;
+            shadi_Simple_Group8.Controls.Add(txtPercent);
+            // 
+            // txtPercent
+            // 
+            txtPercent.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            txtPercent.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            txtPercent.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            txtPercent.Location = new System.Drawing.Point(4, 9);
+            txtPercent.Name = "txtPercent";
+            txtPercent.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            txtPercent.Size = new System.Drawing.Size(328, 23);
+            txtPercent.TabIndex = 1;
+            txtPercent.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            txtPercent.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtPercent_KeyPress);
+            // 
+            // shadi_Label1
+            // 
+            shadi_Label1.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Right;
+            shadi_Label1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            shadi_Label1.Animation = true;
+            shadi_Label1.BackColor = System.Drawing.Color.Transparent;
+            shadi_Label1.Button_Text = ":حسب";
+            shadi_Label1.Color_Main = System.Drawing.Color.DarkSlateBlue;
+            shadi_Label1.Color_Out = System.Drawing.Color.White;
+            shadi_Label1.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            shadi_Label1.Location = new System.Drawing.Point(360, 64);
+            shadi_Label1.Name = "shadi_Label1";
+            shadi_Label1.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
+            shadi_Label1.Size = new System.Drawing.Size(82, 28);
+            shadi_Label1.TabIndex = 120;
+            shadi_Label1.TabStop = false;
+            // 
+            // grid columns
+            // 
+            cl_n.HeaderText = "م";
+            cl_n.MinimumWidth = 6;
+            cl_n.Name = "cl_n";
+            cl_n.ReadOnly = true;
+            cl_n.Width = 50;
+            cl_unit_id.HeaderText = "id";
+            cl_unit_id.MinimumWidth = 6;
+            cl_unit_id.Name = "cl_unit_id";
+            cl_unit_id.ReadOnly = true;
+            cl_unit_id.Visible = false;
+            cl_unit_id.Width = 50;
+            cl_item_name.HeaderText = "المادة";
+            cl_item_name.MinimumWidth = 6;
+            cl_item_name.Name = "cl_item_name";
+            cl_item_name.ReadOnly = true;
+            cl_item_name.Width = 200;
+            cl_item_symbol.HeaderText = "الرمز";
+            cl_item_symbol.MinimumWidth = 6;
+            cl_item_symbol.Name = "cl_item_symbol";
+            cl_item_symbol.ReadOnly = true;
+            cl_item_symbol.Width = 125;
+            cl_item_unit.HeaderText = "الواحدة";
+            cl_item_unit.MinimumWidth = 6;
+            cl_item_unit.Name = "cl_item_unit";
+            cl_item_unit.ReadOnly = true;
+            cl_item_unit.Width = 125;
+            cl_sell.HeaderText = "المبيع";
+            cl_sell.MinimumWidth = 6;
+            cl_sell.Name = "cl_sell";
+            cl_sell.Width = 110;
+            cl_buy.HeaderText = "الشراء";
+            cl_buy.MinimumWidth = 6;
+            cl_buy.Name = "cl_buy";
+            cl_buy.Width = 110;
+            cl_ng.HeaderText = "ن جملة";
+            cl_ng.MinimumWidth = 6;
+            cl_ng.Name = "cl_ng";
+            cl_ng.Width = 110;
+            cl_g.HeaderText = "جملة";
+            cl_g.MinimumWidth = 6;
+            cl_g.Name = "cl_g";
+            cl_g.Width = 110;
+            cl_export.HeaderText = "التصدير";
+            cl_export.MinimumWidth = 6;
+            cl_export.Name = "cl_export";
+            cl_export.Width = 110;
+            cl_moz.HeaderText = "الموزع";
+            cl_moz.MinimumWidth = 6;
+            cl_moz.Name = "cl_moz";
+            cl_moz.Width = 110;
+            // 
+            // frm_price_change
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            ClientSize = new System.Drawing.Size(1363, 861);
+            Controls.Add(tableLayoutPanel1);
+            Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            KeyPreview = true;
+            Name = "frm_price_change";
+            StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            Text = "إعادة تسعير المواد";
+            WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frm_price_change_KeyDown);
+            shadi_Simple_Group1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(dg_price)).EndInit();
+            shadi_Simple_Group11.ResumeLayout(false);
+            shadi_Simple_Group11.PerformLayout();
+            shadi_Simple_Group4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label5)).EndInit();
+            shadi_Simple_Group9.ResumeLayout(false);
+            shadi_Simple_Group9.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label3)).EndInit();
+            panel1.ResumeLayout(false);
+            shadi_Simple_Group12.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(pictureBox2)).EndInit();
+            tableLayoutPanel1.ResumeLayout(false);
+            shadi_Simple_Group3.ResumeLayout(false);
+            tabControl1.ResumeLayout(false);
+            tabPage1.ResumeLayout(false);
+            shadi_Simple_Group13.ResumeLayout(false);
+            shadi_Simple_Group13.PerformLayout();
+            shadi_Simple_Group8.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label1)).EndInit();
+            shadi_Simple_Group14.ResumeLayout(false);
+            shadi_Simple_Group16.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label2)).EndInit();
+            ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group12;
+        private ShadiControlLibrary.Shadi_Label shadi_Label7;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group3;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group1;
+        private System.Windows.Forms.DataGridView dg_price;
+        private System.Windows.Forms.Panel panel1;
+        private ShadiControlLibrary.Shadi_Round_Button btn_preview;
+        private ShadiControlLibrary.Shadi_Round_Button btn_close;
+        private System.Windows.Forms.ToolTip toolTipmessage;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group4;
+        private ShadiControlLibrary.Shadi_Label shadi_Label3;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group9;
+        private System.Windows.Forms.TextBox txtItemName;
+        private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button5;
+        private ShadiControlLibrary.Shadi_Label shadi_Label5;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group11;
+        private System.Windows.Forms.TextBox txtGroup;
+        private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button3;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group13;
+        private ShadiControlLibrary.Shadi_Label shadi_Label6;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group14;
+        private System.Windows.Forms.ComboBox cboPrice;
+        private ShadiControlLibrary.Shadi_Label shadi_Label1;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group16;
+        private System.Windows.Forms.ComboBox cboBase;
+        private ShadiControlLibrary.Shadi_Label shadi_Label2;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group8;
+        private System.Windows.Forms.TextBox txtPercent;
+        private System.Windows.Forms.CheckBox checkRound;
+        private ShadiControlLibrary.Shadi_Round_Button btn_save;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_n;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_unit_id;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_item_name;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_item_symbol;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_item_unit;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_sell;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_buy;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_ng;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_g;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_export;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_moz;
+    }
+}
