@@ -46,7 +46,7 @@ namespace Melrero
             set => bbz = value;
         }
 
-        private System.Collections.Generic.List<int> index_match_list = new System.Collections.Generic.List<int>();
+        private System.Collections.Generic.List<int> index_match_list = new();
 
         /// <summary>
         /// Position within index_match_list. It starts at -1 so that the first "next" lands on
@@ -54,7 +54,7 @@ namespace Melrero
         /// </summary>
         private int i = -1;
 
-        private System.Collections.Generic.List<Col_Form_class> listcoltools = new System.Collections.Generic.List<Col_Form_class>();
+        private System.Collections.Generic.List<Col_Form_class> listcoltools = new();
         private System.ComponentModel.IContainer components = null;
 
         public frm_jard_expand(System.Collections.Generic.List<Jard> list, string branch)
@@ -81,7 +81,7 @@ namespace Melrero
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Enter)
             {
-                Items_class item_class = new Items_class()
+                Items_class item_class = new()
                 {
                     db = db
                 };
@@ -158,7 +158,7 @@ namespace Melrero
         {
             int num = 0;
             // A new list is built on each call, so indexes from an earlier search never remain.
-            index_match_list = new System.Collections.Generic.List<int>();
+            index_match_list = new();
             try
             {
                 dg_price.ClearSelection();
@@ -363,7 +363,7 @@ namespace Melrero
             // opens.
             if (!new Users_class() { db = db }.is_active("Frm_Items", frm_login.user_id))
             {
-                message message = new message("ليس لديك صلاحية الوصول ");
+                message message = new("ليس لديك صلاحية الوصول ");
                 message.ShowDialog();
                 return;
             }
@@ -373,14 +373,14 @@ namespace Melrero
             string item_name = System.Convert.ToString(dg_price.SelectedRows[0].Cells["cl_item_name"].Value);
             if (string.IsNullOrEmpty(item_name)) return;
 
-            Items_class items_class = new Items_class()
+            Items_class items_class = new()
             {
                 db = db
             };
             // The item id is looked up by display name alone.
             int id = items_class.getItemtId(item_name);
 
-            Frm_Items fr = new Frm_Items(id, "", "");
+            Frm_Items fr = new(id, "", "");
             fr.Show();
         }
 
@@ -388,7 +388,7 @@ namespace Melrero
         {
             if (!new Users_class() { db = db }.is_active("frm_move_items", frm_login.user_id))
             {
-                message message = new message("ليس لديك صلاحية الوصول ");
+                message message = new("ليس لديك صلاحية الوصول ");
                 message.ShowDialog();
                 return;
             }
@@ -400,7 +400,7 @@ namespace Melrero
             // The item is passed as "symbol-name", the same dash form that txt_search_KeyDown
             // splits.
             string item = item_symbol + "-" + item_name;
-            frm_move_items fr = new frm_move_items(item, branch, store);
+            frm_move_items fr = new(item, branch, store);
             fr.Show();
         }
 
@@ -425,7 +425,7 @@ namespace Melrero
             // The settings are filtered by type name 'frm_jard'. Each returned row becomes one
             // entry.
             System.Data.DataTable tbl = db.pSelect("select * from tbl_form_setting where type_name='frm_jard'");
-            System.Collections.Generic.List<Col_Form_class> list = new System.Collections.Generic.List<Col_Form_class>();
+            System.Collections.Generic.List<Col_Form_class> list = new();
             for (int i = 0; i < tbl.Rows.Count; i++)
             {
                 bool is_col_visible1 = System.Convert.ToBoolean(tbl.Rows[i]["is_col_visible1"]);
@@ -487,9 +487,9 @@ namespace Melrero
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new();
             this.shadi_Simple_Group1 = new ShadiControlLibrary.Shadi_Simple_Group(this.components);
             this.dg_price = new System.Windows.Forms.DataGridView();
             this.progressBar1 = new Melrero.NewProgressBar();

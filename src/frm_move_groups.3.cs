@@ -649,7 +649,16 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Shows the columns saved for this form (tbl_form_setting, flag n for column n) and ticks
+        /// The grid column of check box n, as their captions pair them: 2 to 9 show columns 2 to
+        /// 9; 10 and 11 (expiry, serial) have no column here; from 12 on, box n shows column n - 1.
+        /// </summary>
+        static int col_of(int n)
+        {
+            return n <= 9 ? n : n <= 11 ? -1 : n - 1;
+        }
+
+        /// <summary>
+        /// Shows the columns saved for this form (tbl_form_setting, flag n for box n) and ticks
         /// their check boxes; ticking saves the same value back.
         /// </summary>
         void col_visible()
@@ -661,14 +670,16 @@ namespace Melrero
             {
                 CheckBox chk = (CheckBox)Controls.Find("check_col" + n, true)[0];
                 chk.Checked = Convert.ToBoolean(dtcol.Rows[0]["is_col_visible" + n]);
-                dg_price.Columns[n].Visible = chk.Checked;
+                if (col_of(n) > 0)
+                    dg_price.Columns[col_of(n)].Visible = chk.Checked;
             }
         }
 
         void check_col(int n)
         {
             CheckBox chk = (CheckBox)Controls.Find("check_col" + n, true)[0];
-            dg_price.Columns[n].Visible = chk.Checked;
+            if (col_of(n) > 0)
+                dg_price.Columns[col_of(n)].Visible = chk.Checked;
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(chk.Checked, this.Name, n);
         }

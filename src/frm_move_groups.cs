@@ -73,9 +73,9 @@ namespace Melrero
         private void check_col18_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col18.Checked)
-                dg_price.Columns[18].Visible = true;
+                dg_price.Columns[17].Visible = true;
             else
-                dg_price.Columns[18].Visible = false;
+                dg_price.Columns[17].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col18.Checked, this.Name, 18);
@@ -84,9 +84,9 @@ namespace Melrero
         private void check_col19_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col19.Checked)
-                dg_price.Columns[19].Visible = true;
+                dg_price.Columns[18].Visible = true;
             else
-                dg_price.Columns[19].Visible = false;
+                dg_price.Columns[18].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col19.Checked, this.Name, 19);
@@ -95,9 +95,9 @@ namespace Melrero
         private void check_col20_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col20.Checked)
-                dg_price.Columns[20].Visible = true;
+                dg_price.Columns[19].Visible = true;
             else
-                dg_price.Columns[20].Visible = false;
+                dg_price.Columns[19].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col20.Checked, this.Name, 20);
@@ -106,9 +106,9 @@ namespace Melrero
         private void check_col21_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col21.Checked)
-                dg_price.Columns[21].Visible = true;
+                dg_price.Columns[20].Visible = true;
             else
-                dg_price.Columns[21].Visible = false;
+                dg_price.Columns[20].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col21.Checked, this.Name, 21);
@@ -117,9 +117,9 @@ namespace Melrero
         private void check_col22_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col22.Checked)
-                dg_price.Columns[22].Visible = true;
+                dg_price.Columns[21].Visible = true;
             else
-                dg_price.Columns[22].Visible = false;
+                dg_price.Columns[21].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col22.Checked, this.Name, 22);
@@ -128,9 +128,9 @@ namespace Melrero
         private void check_col23_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col23.Checked)
-                dg_price.Columns[23].Visible = true;
+                dg_price.Columns[22].Visible = true;
             else
-                dg_price.Columns[23].Visible = false;
+                dg_price.Columns[22].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col23.Checked, this.Name, 23);
