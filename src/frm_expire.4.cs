@@ -202,7 +202,7 @@ namespace Melrero
             txtStore.Location = new System.Drawing.Point(4, 9);
             txtStore.Name = "txtStore";
             txtStore.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtStore.Size = new System.Drawing.Size(246, 23);
+            txtStore.Size = new System.Drawing.Size(228, 23);
             txtStore.TabIndex = 1;
             txtStore.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtStore.KeyDown += new System.Windows.Forms.KeyEventHandler(txtStore_KeyDown);
@@ -804,7 +804,7 @@ namespace Melrero
             shadi_Simple_Group10.Controls.Add(txtStore);
             shadi_Simple_Group10.Location = new System.Drawing.Point(65, 109);
             shadi_Simple_Group10.Name = "shadi_Simple_Group10";
-            shadi_Simple_Group10.Size = new System.Drawing.Size(253, 42);
+            shadi_Simple_Group10.Size = new System.Drawing.Size(235, 42);
             shadi_Simple_Group10.TabIndex = 72;
             // 
             // shadi_Label3
@@ -834,10 +834,10 @@ namespace Melrero
             shadi_Label4.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label4.Color_Out = System.Drawing.Color.White;
             shadi_Label4.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label4.Location = new System.Drawing.Point(324, 113);
+            shadi_Label4.Location = new System.Drawing.Point(306, 113);
             shadi_Label4.Name = "shadi_Label4";
             shadi_Label4.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label4.Size = new System.Drawing.Size(82, 28);
+            shadi_Label4.Size = new System.Drawing.Size(100, 28);
             shadi_Label4.TabIndex = 71;
             shadi_Label4.TabStop = false;
             // 
@@ -850,7 +850,7 @@ namespace Melrero
             shadi_Simple_Group19.Controls.Add(cboUnits);
             shadi_Simple_Group19.Location = new System.Drawing.Point(497, 15);
             shadi_Simple_Group19.Name = "shadi_Simple_Group19";
-            shadi_Simple_Group19.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group19.Size = new System.Drawing.Size(330, 42);
             shadi_Simple_Group19.TabIndex = 78;
             // 
             // cboUnits
@@ -868,7 +868,7 @@ namespace Melrero
             cboUnits.Location = new System.Drawing.Point(8, 6);
             cboUnits.Name = "cboUnits";
             cboUnits.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboUnits.Size = new System.Drawing.Size(319, 30);
+            cboUnits.Size = new System.Drawing.Size(314, 30);
             cboUnits.TabIndex = 2;
             cboUnits.ValueMember = "CurrencyID";
             // 
@@ -1162,10 +1162,10 @@ namespace Melrero
             shadi_Label2.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label2.Color_Out = System.Drawing.Color.White;
             shadi_Label2.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label2.Location = new System.Drawing.Point(840, 119);
+            shadi_Label2.Location = new System.Drawing.Point(789, 119);
             shadi_Label2.Name = "shadi_Label2";
             shadi_Label2.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label2.Size = new System.Drawing.Size(82, 28);
+            shadi_Label2.Size = new System.Drawing.Size(133, 28);
             shadi_Label2.TabIndex = 68;
             shadi_Label2.TabStop = false;
             // 
@@ -1195,7 +1195,7 @@ namespace Melrero
             shadi_Simple_Group14.Controls.Add(cboCurrency);
             shadi_Simple_Group14.Location = new System.Drawing.Point(497, 165);
             shadi_Simple_Group14.Name = "shadi_Simple_Group14";
-            shadi_Simple_Group14.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group14.Size = new System.Drawing.Size(337, 42);
             shadi_Simple_Group14.TabIndex = 69;
             // 
             // shadi_Simple_Group16
@@ -1207,7 +1207,7 @@ namespace Melrero
             shadi_Simple_Group16.Controls.Add(txtCurValue);
             shadi_Simple_Group16.Location = new System.Drawing.Point(497, 215);
             shadi_Simple_Group16.Name = "shadi_Simple_Group16";
-            shadi_Simple_Group16.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group16.Size = new System.Drawing.Size(330, 42);
             shadi_Simple_Group16.TabIndex = 69;
             // 
             // txtCurValue
@@ -1218,7 +1218,7 @@ namespace Melrero
             txtCurValue.Location = new System.Drawing.Point(4, 9);
             txtCurValue.Name = "txtCurValue";
             txtCurValue.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtCurValue.Size = new System.Drawing.Size(328, 23);
+            txtCurValue.Size = new System.Drawing.Size(323, 23);
             txtCurValue.TabIndex = 1;
             txtCurValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtCurValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtCurValue_KeyPress_1);
@@ -1233,7 +1233,7 @@ namespace Melrero
             cboCurrency.Location = new System.Drawing.Point(8, 6);
             cboCurrency.Name = "cboCurrency";
             cboCurrency.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboCurrency.Size = new System.Drawing.Size(319, 30);
+            cboCurrency.Size = new System.Drawing.Size(321, 30);
             cboCurrency.TabIndex = 2;
             cboCurrency.SelectedIndexChanged += new System.EventHandler(cboCurrency_SelectedIndexChanged);
             // 
@@ -1314,10 +1314,10 @@ namespace Melrero
             shadi_Label11.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label11.Color_Out = System.Drawing.Color.White;
             shadi_Label11.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label11.Location = new System.Drawing.Point(840, 19);
+            shadi_Label11.Location = new System.Drawing.Point(833, 19);
             shadi_Label11.Name = "shadi_Label11";
             shadi_Label11.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label11.Size = new System.Drawing.Size(82, 28);
+            shadi_Label11.Size = new System.Drawing.Size(89, 28);
             shadi_Label11.TabIndex = 77;
             shadi_Label11.TabStop = false;
             // 
@@ -1686,7 +1686,7 @@ namespace Melrero
             shadi_Simple_Group8.Color2 = System.Drawing.Color.White;
             shadi_Simple_Group8.Location = new System.Drawing.Point(497, 115);
             shadi_Simple_Group8.Name = "shadi_Simple_Group8";
-            shadi_Simple_Group8.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group8.Size = new System.Drawing.Size(286, 42);
             shadi_Simple_Group8.TabIndex = 121;
             shadi_Simple_Group8.Controls.Add(cbopriceType);
             // 
@@ -1716,7 +1716,7 @@ namespace Melrero
             cbopriceType.Location = new System.Drawing.Point(8, 6);
             cbopriceType.Name = "cbopriceType";
             cbopriceType.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cbopriceType.Size = new System.Drawing.Size(319, 30);
+            cbopriceType.Size = new System.Drawing.Size(270, 30);
             cbopriceType.TabIndex = 2;
             // 
             // shadi_Label1
@@ -1729,10 +1729,10 @@ namespace Melrero
             shadi_Label1.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label1.Color_Out = System.Drawing.Color.White;
             shadi_Label1.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label1.Location = new System.Drawing.Point(840, 219);
+            shadi_Label1.Location = new System.Drawing.Point(833, 219);
             shadi_Label1.Name = "shadi_Label1";
             shadi_Label1.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label1.Size = new System.Drawing.Size(82, 28);
+            shadi_Label1.Size = new System.Drawing.Size(89, 28);
             shadi_Label1.TabIndex = 120;
             shadi_Label1.TabStop = false;
             // 

@@ -261,7 +261,7 @@ namespace Melrero
             txtStore.Location = new System.Drawing.Point(4, 9);
             txtStore.Name = "txtStore";
             txtStore.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtStore.Size = new System.Drawing.Size(246, 23);
+            txtStore.Size = new System.Drawing.Size(228, 23);
             txtStore.TabIndex = 1;
             txtStore.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtStore.KeyDown += new System.Windows.Forms.KeyEventHandler(txtStore_KeyDown);
@@ -909,7 +909,7 @@ namespace Melrero
             shadi_Simple_Group10.Controls.Add(txtStore);
             shadi_Simple_Group10.Location = new System.Drawing.Point(65, 109);
             shadi_Simple_Group10.Name = "shadi_Simple_Group10";
-            shadi_Simple_Group10.Size = new System.Drawing.Size(253, 42);
+            shadi_Simple_Group10.Size = new System.Drawing.Size(235, 42);
             shadi_Simple_Group10.TabIndex = 72;
             // 
             // shadi_Label3
@@ -939,10 +939,10 @@ namespace Melrero
             shadi_Label4.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label4.Color_Out = System.Drawing.Color.White;
             shadi_Label4.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label4.Location = new System.Drawing.Point(324, 113);
+            shadi_Label4.Location = new System.Drawing.Point(306, 113);
             shadi_Label4.Name = "shadi_Label4";
             shadi_Label4.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label4.Size = new System.Drawing.Size(82, 28);
+            shadi_Label4.Size = new System.Drawing.Size(100, 28);
             shadi_Label4.TabIndex = 71;
             shadi_Label4.TabStop = false;
             // 
@@ -955,7 +955,7 @@ namespace Melrero
             shadi_Simple_Group19.Controls.Add(cboUnits);
             shadi_Simple_Group19.Location = new System.Drawing.Point(17, 9);
             shadi_Simple_Group19.Name = "shadi_Simple_Group19";
-            shadi_Simple_Group19.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group19.Size = new System.Drawing.Size(330, 42);
             shadi_Simple_Group19.TabIndex = 78;
             // 
             // cboUnits
@@ -973,7 +973,7 @@ namespace Melrero
             cboUnits.Location = new System.Drawing.Point(8, 6);
             cboUnits.Name = "cboUnits";
             cboUnits.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboUnits.Size = new System.Drawing.Size(319, 30);
+            cboUnits.Size = new System.Drawing.Size(314, 30);
             cboUnits.TabIndex = 2;
             cboUnits.ValueMember = "CurrencyID";
             // 
@@ -1538,7 +1538,7 @@ namespace Melrero
             shadi_Simple_Group28.Controls.Add(cboCurrencyType);
             shadi_Simple_Group28.Location = new System.Drawing.Point(41, 9);
             shadi_Simple_Group28.Name = "shadi_Simple_Group28";
-            shadi_Simple_Group28.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group28.Size = new System.Drawing.Size(286, 42);
             shadi_Simple_Group28.TabIndex = 69;
             // 
             // shadi_Label22
@@ -1551,10 +1551,10 @@ namespace Melrero
             shadi_Label22.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label22.Color_Out = System.Drawing.Color.White;
             shadi_Label22.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label22.Location = new System.Drawing.Point(384, 13);
+            shadi_Label22.Location = new System.Drawing.Point(333, 13);
             shadi_Label22.Name = "shadi_Label22";
             shadi_Label22.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label22.Size = new System.Drawing.Size(82, 28);
+            shadi_Label22.Size = new System.Drawing.Size(133, 28);
             shadi_Label22.TabIndex = 68;
             shadi_Label22.TabStop = false;
             // 
@@ -1571,7 +1571,7 @@ namespace Melrero
             cboCurrencyType.Location = new System.Drawing.Point(8, 6);
             cboCurrencyType.Name = "cboCurrencyType";
             cboCurrencyType.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboCurrencyType.Size = new System.Drawing.Size(319, 30);
+            cboCurrencyType.Size = new System.Drawing.Size(270, 30);
             cboCurrencyType.TabIndex = 2;
             // 
             // shadi_Simple_Group13
@@ -1605,7 +1605,7 @@ namespace Melrero
             shadi_Simple_Group14.Controls.Add(cbopriceType);
             shadi_Simple_Group14.Location = new System.Drawing.Point(17, 109);
             shadi_Simple_Group14.Name = "shadi_Simple_Group14";
-            shadi_Simple_Group14.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group14.Size = new System.Drawing.Size(286, 42);
             shadi_Simple_Group14.TabIndex = 69;
             // 
             // shadi_Label1
@@ -1618,10 +1618,10 @@ namespace Melrero
             shadi_Label1.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label1.Color_Out = System.Drawing.Color.White;
             shadi_Label1.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label1.Location = new System.Drawing.Point(360, 113);
+            shadi_Label1.Location = new System.Drawing.Point(309, 113);
             shadi_Label1.Name = "shadi_Label1";
             shadi_Label1.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label1.Size = new System.Drawing.Size(82, 28);
+            shadi_Label1.Size = new System.Drawing.Size(133, 28);
             shadi_Label1.TabIndex = 68;
             shadi_Label1.TabStop = false;
             // 
@@ -1651,7 +1651,7 @@ namespace Melrero
             shadi_Simple_Group18.Controls.Add(cboCurrency);
             shadi_Simple_Group18.Location = new System.Drawing.Point(17, 159);
             shadi_Simple_Group18.Name = "shadi_Simple_Group18";
-            shadi_Simple_Group18.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group18.Size = new System.Drawing.Size(337, 42);
             shadi_Simple_Group18.TabIndex = 69;
             // 
             // shadi_Label6
@@ -1664,10 +1664,10 @@ namespace Melrero
             shadi_Label6.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label6.Color_Out = System.Drawing.Color.White;
             shadi_Label6.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label6.Location = new System.Drawing.Point(360, 213);
+            shadi_Label6.Location = new System.Drawing.Point(353, 213);
             shadi_Label6.Name = "shadi_Label6";
             shadi_Label6.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label6.Size = new System.Drawing.Size(82, 28);
+            shadi_Label6.Size = new System.Drawing.Size(89, 28);
             shadi_Label6.TabIndex = 68;
             shadi_Label6.TabStop = false;
             // 
@@ -1680,7 +1680,7 @@ namespace Melrero
             shadi_Simple_Group16.Controls.Add(txtCurValue);
             shadi_Simple_Group16.Location = new System.Drawing.Point(17, 209);
             shadi_Simple_Group16.Name = "shadi_Simple_Group16";
-            shadi_Simple_Group16.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group16.Size = new System.Drawing.Size(330, 42);
             shadi_Simple_Group16.TabIndex = 69;
             // 
             // txtCurValue
@@ -1691,7 +1691,7 @@ namespace Melrero
             txtCurValue.Location = new System.Drawing.Point(4, 9);
             txtCurValue.Name = "txtCurValue";
             txtCurValue.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtCurValue.Size = new System.Drawing.Size(328, 23);
+            txtCurValue.Size = new System.Drawing.Size(323, 23);
             txtCurValue.TabIndex = 1;
             txtCurValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1705,7 +1705,7 @@ namespace Melrero
             cboCurrency.Location = new System.Drawing.Point(8, 6);
             cboCurrency.Name = "cboCurrency";
             cboCurrency.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboCurrency.Size = new System.Drawing.Size(319, 30);
+            cboCurrency.Size = new System.Drawing.Size(321, 30);
             cboCurrency.TabIndex = 2;
             cboCurrency.SelectedIndexChanged += new System.EventHandler(cboCurrency_SelectedIndexChanged);
             // 
@@ -1735,7 +1735,7 @@ namespace Melrero
             cbopriceType.Location = new System.Drawing.Point(8, 6);
             cbopriceType.Name = "cbopriceType";
             cbopriceType.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cbopriceType.Size = new System.Drawing.Size(319, 30);
+            cbopriceType.Size = new System.Drawing.Size(270, 30);
             cbopriceType.TabIndex = 2;
             // 
             // checkBox1
@@ -1860,10 +1860,10 @@ namespace Melrero
             shadi_Label11.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label11.Color_Out = System.Drawing.Color.White;
             shadi_Label11.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label11.Location = new System.Drawing.Point(360, 13);
+            shadi_Label11.Location = new System.Drawing.Point(353, 13);
             shadi_Label11.Name = "shadi_Label11";
             shadi_Label11.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label11.Size = new System.Drawing.Size(82, 28);
+            shadi_Label11.Size = new System.Drawing.Size(89, 28);
             shadi_Label11.TabIndex = 77;
             shadi_Label11.TabStop = false;
             // 

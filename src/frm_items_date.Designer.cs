@@ -448,7 +448,7 @@ namespace Melrero
             shadi_Simple_Group14.Controls.Add(cboCurrency);
             shadi_Simple_Group14.Location = new System.Drawing.Point(17, 10);
             shadi_Simple_Group14.Name = "shadi_Simple_Group14";
-            shadi_Simple_Group14.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group14.Size = new System.Drawing.Size(337, 42);
             shadi_Simple_Group14.TabIndex = 69;
             // 
             // shadi_Simple_Group16
@@ -460,7 +460,7 @@ namespace Melrero
             shadi_Simple_Group16.Controls.Add(txtCurValue);
             shadi_Simple_Group16.Location = new System.Drawing.Point(17, 60);
             shadi_Simple_Group16.Name = "shadi_Simple_Group16";
-            shadi_Simple_Group16.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group16.Size = new System.Drawing.Size(330, 42);
             shadi_Simple_Group16.TabIndex = 69;
             // 
             // txtCurValue
@@ -471,7 +471,7 @@ namespace Melrero
             txtCurValue.Location = new System.Drawing.Point(4, 9);
             txtCurValue.Name = "txtCurValue";
             txtCurValue.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtCurValue.Size = new System.Drawing.Size(328, 23);
+            txtCurValue.Size = new System.Drawing.Size(323, 23);
             txtCurValue.TabIndex = 1;
             txtCurValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtCurValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtCurValue_KeyPress);
@@ -486,7 +486,7 @@ namespace Melrero
             cboCurrency.Location = new System.Drawing.Point(8, 6);
             cboCurrency.Name = "cboCurrency";
             cboCurrency.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboCurrency.Size = new System.Drawing.Size(319, 30);
+            cboCurrency.Size = new System.Drawing.Size(321, 30);
             cboCurrency.TabIndex = 2;
             cboCurrency.SelectedIndexChanged += new System.EventHandler(cboCurrency_SelectedIndexChanged);
             // 
@@ -750,10 +750,10 @@ namespace Melrero
             shadi_Label1.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label1.Color_Out = System.Drawing.Color.White;
             shadi_Label1.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label1.Location = new System.Drawing.Point(360, 64);
+            shadi_Label1.Location = new System.Drawing.Point(353, 64);
             shadi_Label1.Name = "shadi_Label1";
             shadi_Label1.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label1.Size = new System.Drawing.Size(82, 28);
+            shadi_Label1.Size = new System.Drawing.Size(89, 28);
             shadi_Label1.TabIndex = 120;
             shadi_Label1.TabStop = false;
             // 

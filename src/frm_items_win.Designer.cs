@@ -207,7 +207,7 @@ namespace Melrero
             txtStore.Location = new System.Drawing.Point(4, 9);
             txtStore.Name = "txtStore";
             txtStore.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtStore.Size = new System.Drawing.Size(246, 23);
+            txtStore.Size = new System.Drawing.Size(228, 23);
             txtStore.TabIndex = 1;
             txtStore.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtStore.KeyDown += new System.Windows.Forms.KeyEventHandler(txtStore_KeyDown);
@@ -783,7 +783,7 @@ namespace Melrero
             shadi_Simple_Group10.Controls.Add(txtStore);
             shadi_Simple_Group10.Location = new System.Drawing.Point(998, 115);
             shadi_Simple_Group10.Name = "shadi_Simple_Group10";
-            shadi_Simple_Group10.Size = new System.Drawing.Size(253, 42);
+            shadi_Simple_Group10.Size = new System.Drawing.Size(235, 42);
             shadi_Simple_Group10.TabIndex = 72;
             // 
             // shadi_Label3
@@ -813,10 +813,10 @@ namespace Melrero
             shadi_Label4.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label4.Color_Out = System.Drawing.Color.White;
             shadi_Label4.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label4.Location = new System.Drawing.Point(1257, 119);
+            shadi_Label4.Location = new System.Drawing.Point(1239, 119);
             shadi_Label4.Name = "shadi_Label4";
             shadi_Label4.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label4.Size = new System.Drawing.Size(82, 28);
+            shadi_Label4.Size = new System.Drawing.Size(100, 28);
             shadi_Label4.TabIndex = 71;
             shadi_Label4.TabStop = false;
             // 
@@ -1192,7 +1192,7 @@ namespace Melrero
             shadi_Simple_Group14.Controls.Add(cbopriceType);
             shadi_Simple_Group14.Location = new System.Drawing.Point(497, 65);
             shadi_Simple_Group14.Name = "shadi_Simple_Group14";
-            shadi_Simple_Group14.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group14.Size = new System.Drawing.Size(286, 42);
             shadi_Simple_Group14.TabIndex = 69;
             // 
             // txtCurrArabic
@@ -1222,10 +1222,10 @@ namespace Melrero
             shadi_Label2.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label2.Color_Out = System.Drawing.Color.White;
             shadi_Label2.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label2.Location = new System.Drawing.Point(840, 69);
+            shadi_Label2.Location = new System.Drawing.Point(789, 69);
             shadi_Label2.Name = "shadi_Label2";
             shadi_Label2.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label2.Size = new System.Drawing.Size(82, 28);
+            shadi_Label2.Size = new System.Drawing.Size(133, 28);
             shadi_Label2.TabIndex = 68;
             shadi_Label2.TabStop = false;
             // 
@@ -1238,7 +1238,7 @@ namespace Melrero
             shadi_Simple_Group18.Controls.Add(cboCurrency);
             shadi_Simple_Group18.Location = new System.Drawing.Point(497, 115);
             shadi_Simple_Group18.Name = "shadi_Simple_Group18";
-            shadi_Simple_Group18.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group18.Size = new System.Drawing.Size(337, 42);
             shadi_Simple_Group18.TabIndex = 69;
             // 
             // shadi_Label6
@@ -1251,10 +1251,10 @@ namespace Melrero
             shadi_Label6.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label6.Color_Out = System.Drawing.Color.White;
             shadi_Label6.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label6.Location = new System.Drawing.Point(840, 169);
+            shadi_Label6.Location = new System.Drawing.Point(833, 169);
             shadi_Label6.Name = "shadi_Label6";
             shadi_Label6.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label6.Size = new System.Drawing.Size(82, 28);
+            shadi_Label6.Size = new System.Drawing.Size(89, 28);
             shadi_Label6.TabIndex = 68;
             shadi_Label6.TabStop = false;
             // 
@@ -1267,7 +1267,7 @@ namespace Melrero
             shadi_Simple_Group16.Controls.Add(txtCurValue);
             shadi_Simple_Group16.Location = new System.Drawing.Point(497, 165);
             shadi_Simple_Group16.Name = "shadi_Simple_Group16";
-            shadi_Simple_Group16.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group16.Size = new System.Drawing.Size(330, 42);
             shadi_Simple_Group16.TabIndex = 69;
             // 
             // txtCurValue
@@ -1278,7 +1278,7 @@ namespace Melrero
             txtCurValue.Location = new System.Drawing.Point(4, 9);
             txtCurValue.Name = "txtCurValue";
             txtCurValue.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtCurValue.Size = new System.Drawing.Size(328, 23);
+            txtCurValue.Size = new System.Drawing.Size(323, 23);
             txtCurValue.TabIndex = 1;
             txtCurValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtCurValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtCurValue_KeyPress);
@@ -1293,7 +1293,7 @@ namespace Melrero
             cboCurrency.Location = new System.Drawing.Point(8, 6);
             cboCurrency.Name = "cboCurrency";
             cboCurrency.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboCurrency.Size = new System.Drawing.Size(319, 30);
+            cboCurrency.Size = new System.Drawing.Size(321, 30);
             cboCurrency.TabIndex = 2;
             cboCurrency.SelectedIndexChanged += new System.EventHandler(cboCurrency_SelectedIndexChanged);
             // 
@@ -1323,7 +1323,7 @@ namespace Melrero
             cbopriceType.Location = new System.Drawing.Point(8, 6);
             cbopriceType.Name = "cbopriceType";
             cbopriceType.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cbopriceType.Size = new System.Drawing.Size(319, 30);
+            cbopriceType.Size = new System.Drawing.Size(270, 30);
             cbopriceType.TabIndex = 2;
             // 
             // shadi_Label16

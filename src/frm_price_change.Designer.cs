@@ -523,7 +523,7 @@ namespace Melrero
             shadi_Simple_Group14.Controls.Add(cboPrice);
             shadi_Simple_Group14.Location = new System.Drawing.Point(17, 10);
             shadi_Simple_Group14.Name = "shadi_Simple_Group14";
-            shadi_Simple_Group14.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group14.Size = new System.Drawing.Size(337, 42);
             shadi_Simple_Group14.TabIndex = 69;
             // 
             // shadi_Simple_Group16
@@ -535,7 +535,7 @@ namespace Melrero
             shadi_Simple_Group16.Controls.Add(cboBase);
             shadi_Simple_Group16.Location = new System.Drawing.Point(17, 60);
             shadi_Simple_Group16.Name = "shadi_Simple_Group16";
-            shadi_Simple_Group16.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group16.Size = new System.Drawing.Size(337, 42);
             shadi_Simple_Group16.TabIndex = 69;
             // 
             // shadi_Label6
@@ -565,10 +565,10 @@ namespace Melrero
             shadi_Label2.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label2.Color_Out = System.Drawing.Color.White;
             shadi_Label2.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label2.Location = new System.Drawing.Point(360, 114);
+            shadi_Label2.Location = new System.Drawing.Point(342, 114);
             shadi_Label2.Name = "shadi_Label2";
             shadi_Label2.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label2.Size = new System.Drawing.Size(82, 28);
+            shadi_Label2.Size = new System.Drawing.Size(100, 28);
             shadi_Label2.TabIndex = 68;
             shadi_Label2.TabStop = false;
             // 
@@ -599,7 +599,7 @@ namespace Melrero
             cboBase.Location = new System.Drawing.Point(8, 6);
             cboBase.Name = "cboBase";
             cboBase.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboBase.Size = new System.Drawing.Size(319, 30);
+            cboBase.Size = new System.Drawing.Size(321, 30);
             cboBase.TabIndex = 2;
             // 
             // cboPrice
@@ -618,7 +618,7 @@ namespace Melrero
             cboPrice.Location = new System.Drawing.Point(8, 6);
             cboPrice.Name = "cboPrice";
             cboPrice.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboPrice.Size = new System.Drawing.Size(319, 30);
+            cboPrice.Size = new System.Drawing.Size(321, 30);
             cboPrice.TabIndex = 2;
             // 
             // tool tips
@@ -633,7 +633,7 @@ namespace Melrero
             shadi_Simple_Group8.Color2 = System.Drawing.Color.White;
             shadi_Simple_Group8.Location = new System.Drawing.Point(17, 110);
             shadi_Simple_Group8.Name = "shadi_Simple_Group8";
-            shadi_Simple_Group8.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group8.Size = new System.Drawing.Size(319, 42);
             shadi_Simple_Group8.TabIndex = 121;
             shadi_Simple_Group8.Controls.Add(txtPercent);
             // 
@@ -645,7 +645,7 @@ namespace Melrero
             txtPercent.Location = new System.Drawing.Point(4, 9);
             txtPercent.Name = "txtPercent";
             txtPercent.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtPercent.Size = new System.Drawing.Size(328, 23);
+            txtPercent.Size = new System.Drawing.Size(312, 23);
             txtPercent.TabIndex = 1;
             txtPercent.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtPercent.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtPercent_KeyPress);

@@ -89,7 +89,9 @@ namespace Melrero
             shadi_Round_Button1 = new ShadiControlLibrary.Shadi_Round_Button(components);
             shadi_Simple_Group17 = new ShadiControlLibrary.Shadi_Simple_Group(components);
             btn_date = new ShadiControlLibrary.Shadi_Round_Button(components);
+            txtDate = new ShadiControlLibrary.Shadi_Label();
             dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            shadi_Label10 = new ShadiControlLibrary.Shadi_Label();
             imageList1 = new System.Windows.Forms.ImageList(components);
             tool_tip_find = new System.Windows.Forms.ToolTip(components);
             toolTipmessage = new System.Windows.Forms.ToolTip(components);
@@ -108,7 +110,6 @@ namespace Melrero
             check_col6 = new System.Windows.Forms.CheckBox();
             shadi_Simple_Group8 = new ShadiControlLibrary.Shadi_Simple_Group(components);
             progressBar1 = new NewProgressBar();
-            txtDate = new ShadiControlLibrary.Shadi_Label();
             cbopriceType = new System.Windows.Forms.ComboBox();
             shadi_Simple_Group15 = new ShadiControlLibrary.Shadi_Simple_Group(components);
             cboinput = new System.Windows.Forms.ComboBox();
@@ -204,10 +205,11 @@ namespace Melrero
             tabPage2.SuspendLayout();
             shadi_Simple_Group6.SuspendLayout();
             shadi_Simple_Group17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(txtDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label10)).BeginInit();
             menu_dg_tools.SuspendLayout();
             menu_items.SuspendLayout();
             shadi_Simple_Group8.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(txtDate)).BeginInit();
             shadi_Simple_Group15.SuspendLayout();
             shadi_Simple_Group16.SuspendLayout();
             simple_checklist.SuspendLayout();
@@ -993,7 +995,7 @@ namespace Melrero
             shadi_Simple_Group19.Controls.Add(cboUnits);
             shadi_Simple_Group19.Location = new System.Drawing.Point(17, 9);
             shadi_Simple_Group19.Name = "shadi_Simple_Group19";
-            shadi_Simple_Group19.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group19.Size = new System.Drawing.Size(330, 42);
             shadi_Simple_Group19.TabIndex = 78;
             // 
             // cboUnits
@@ -1011,7 +1013,7 @@ namespace Melrero
             cboUnits.Location = new System.Drawing.Point(8, 6);
             cboUnits.Name = "cboUnits";
             cboUnits.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboUnits.Size = new System.Drawing.Size(319, 30);
+            cboUnits.Size = new System.Drawing.Size(314, 30);
             cboUnits.TabIndex = 2;
             cboUnits.ValueMember = "CurrencyID";
             // 
@@ -1080,7 +1082,7 @@ namespace Melrero
             shadi_Simple_Group22.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
             shadi_Simple_Group22.Color2 = System.Drawing.Color.White;
             shadi_Simple_Group22.Controls.Add(txtTotal);
-            shadi_Simple_Group22.Location = new System.Drawing.Point(520, 11);
+            shadi_Simple_Group22.Location = new System.Drawing.Point(360, 11);
             shadi_Simple_Group22.Name = "shadi_Simple_Group22";
             shadi_Simple_Group22.Size = new System.Drawing.Size(200, 42);
             shadi_Simple_Group22.TabIndex = 75;
@@ -1094,7 +1096,7 @@ namespace Melrero
             shadi_Label17.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label17.Color_Out = System.Drawing.Color.White;
             shadi_Label17.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label17.Location = new System.Drawing.Point(724, 16);
+            shadi_Label17.Location = new System.Drawing.Point(564, 16);
             shadi_Label17.Name = "shadi_Label17";
             shadi_Label17.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
             shadi_Label17.Size = new System.Drawing.Size(133, 28);
@@ -1126,7 +1128,7 @@ namespace Melrero
             shadi_Simple_Group21.Controls.Add(txtTotalValue);
             shadi_Simple_Group21.Location = new System.Drawing.Point(24, 11);
             shadi_Simple_Group21.Name = "shadi_Simple_Group21";
-            shadi_Simple_Group21.Size = new System.Drawing.Size(150, 42);
+            shadi_Simple_Group21.Size = new System.Drawing.Size(200, 42);
             shadi_Simple_Group21.TabIndex = 75;
             // 
             // txtTotalValue
@@ -1142,7 +1144,7 @@ namespace Melrero
             txtTotalValue.Location = new System.Drawing.Point(8, 3);
             txtTotalValue.Name = "txtTotalValue";
             txtTotalValue.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            txtTotalValue.Size = new System.Drawing.Size(310, 36);
+            txtTotalValue.Size = new System.Drawing.Size(184, 36);
             txtTotalValue.TabIndex = 16;
             txtTotalValue.TabStop = false;
             // 
@@ -1155,7 +1157,7 @@ namespace Melrero
             shadi_Label15.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label15.Color_Out = System.Drawing.Color.White;
             shadi_Label15.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label15.Location = new System.Drawing.Point(351, 16);
+            shadi_Label15.Location = new System.Drawing.Point(228, 16);
             shadi_Label15.Name = "shadi_Label15";
             shadi_Label15.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
             shadi_Label15.Size = new System.Drawing.Size(133, 28);
@@ -1352,10 +1354,10 @@ namespace Melrero
             shadi_Label14.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label14.Color_Out = System.Drawing.Color.White;
             shadi_Label14.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label14.Location = new System.Drawing.Point(384, 19);
+            shadi_Label14.Location = new System.Drawing.Point(322, 19);
             shadi_Label14.Name = "shadi_Label14";
             shadi_Label14.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label14.Size = new System.Drawing.Size(82, 28);
+            shadi_Label14.Size = new System.Drawing.Size(144, 28);
             shadi_Label14.TabIndex = 68;
             shadi_Label14.TabStop = false;
             // 
@@ -1368,7 +1370,7 @@ namespace Melrero
             shadi_Simple_Group30.Controls.Add(txtMandobPercent);
             shadi_Simple_Group30.Location = new System.Drawing.Point(41, 15);
             shadi_Simple_Group30.Name = "shadi_Simple_Group30";
-            shadi_Simple_Group30.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group30.Size = new System.Drawing.Size(275, 42);
             shadi_Simple_Group30.TabIndex = 69;
             // 
             // txtMandobPercent
@@ -1379,7 +1381,7 @@ namespace Melrero
             txtMandobPercent.Location = new System.Drawing.Point(4, 9);
             txtMandobPercent.Name = "txtMandobPercent";
             txtMandobPercent.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtMandobPercent.Size = new System.Drawing.Size(328, 23);
+            txtMandobPercent.Size = new System.Drawing.Size(268, 23);
             txtMandobPercent.TabIndex = 1;
             txtMandobPercent.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1416,10 +1418,10 @@ namespace Melrero
             shadi_Label2.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label2.Color_Out = System.Drawing.Color.White;
             shadi_Label2.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label2.Location = new System.Drawing.Point(360, 113);
+            shadi_Label2.Location = new System.Drawing.Point(309, 113);
             shadi_Label2.Name = "shadi_Label2";
             shadi_Label2.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label2.Size = new System.Drawing.Size(82, 28);
+            shadi_Label2.Size = new System.Drawing.Size(133, 28);
             shadi_Label2.TabIndex = 68;
             shadi_Label2.TabStop = false;
             // 
@@ -1449,7 +1451,7 @@ namespace Melrero
             shadi_Simple_Group7.Controls.Add(cboCurrency);
             shadi_Simple_Group7.Location = new System.Drawing.Point(17, 159);
             shadi_Simple_Group7.Name = "shadi_Simple_Group7";
-            shadi_Simple_Group7.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group7.Size = new System.Drawing.Size(337, 42);
             shadi_Simple_Group7.TabIndex = 69;
             // 
             // shadi_Label6
@@ -1462,10 +1464,10 @@ namespace Melrero
             shadi_Label6.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label6.Color_Out = System.Drawing.Color.White;
             shadi_Label6.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label6.Location = new System.Drawing.Point(360, 213);
+            shadi_Label6.Location = new System.Drawing.Point(353, 213);
             shadi_Label6.Name = "shadi_Label6";
             shadi_Label6.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label6.Size = new System.Drawing.Size(82, 28);
+            shadi_Label6.Size = new System.Drawing.Size(89, 28);
             shadi_Label6.TabIndex = 68;
             shadi_Label6.TabStop = false;
             // 
@@ -1478,7 +1480,7 @@ namespace Melrero
             shadi_Simple_Group14.Controls.Add(txtCurValue);
             shadi_Simple_Group14.Location = new System.Drawing.Point(17, 209);
             shadi_Simple_Group14.Name = "shadi_Simple_Group14";
-            shadi_Simple_Group14.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group14.Size = new System.Drawing.Size(330, 42);
             shadi_Simple_Group14.TabIndex = 69;
             // 
             // txtCurValue
@@ -1489,7 +1491,7 @@ namespace Melrero
             txtCurValue.Location = new System.Drawing.Point(4, 9);
             txtCurValue.Name = "txtCurValue";
             txtCurValue.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtCurValue.Size = new System.Drawing.Size(328, 23);
+            txtCurValue.Size = new System.Drawing.Size(323, 23);
             txtCurValue.TabIndex = 1;
             txtCurValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtCurValue.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtCurValue_KeyPress);
@@ -1504,7 +1506,7 @@ namespace Melrero
             cboCurrency.Location = new System.Drawing.Point(8, 6);
             cboCurrency.Name = "cboCurrency";
             cboCurrency.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboCurrency.Size = new System.Drawing.Size(319, 30);
+            cboCurrency.Size = new System.Drawing.Size(321, 30);
             cboCurrency.TabIndex = 2;
             cboCurrency.SelectedIndexChanged += new System.EventHandler(cboCurrency_SelectedIndexChanged);
             // 
@@ -1574,10 +1576,10 @@ namespace Melrero
             shadi_Label11.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label11.Color_Out = System.Drawing.Color.White;
             shadi_Label11.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label11.Location = new System.Drawing.Point(360, 13);
+            shadi_Label11.Location = new System.Drawing.Point(353, 13);
             shadi_Label11.Name = "shadi_Label11";
             shadi_Label11.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label11.Size = new System.Drawing.Size(82, 28);
+            shadi_Label11.Size = new System.Drawing.Size(89, 28);
             shadi_Label11.TabIndex = 77;
             shadi_Label11.TabStop = false;
             // 
@@ -1599,6 +1601,7 @@ namespace Melrero
             shadi_Simple_Group6.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
             shadi_Simple_Group6.Color2 = System.Drawing.Color.FromArgb(228, 228, 248);
             shadi_Simple_Group6.Controls.Add(shadi_Simple_Group17);
+            shadi_Simple_Group6.Controls.Add(shadi_Label10);
             shadi_Simple_Group6.Controls.Add(shadi_Simple_Group15);
             shadi_Simple_Group6.Controls.Add(shadi_Simple_Group16);
             shadi_Simple_Group6.Controls.Add(simple_checklist);
@@ -1623,7 +1626,7 @@ namespace Melrero
             shadi_Simple_Group15.Controls.Add(cboinput);
             shadi_Simple_Group15.Location = new System.Drawing.Point(17, 112);
             shadi_Simple_Group15.Name = "shadi_Simple_Group15";
-            shadi_Simple_Group15.Size = new System.Drawing.Size(353, 42);
+            shadi_Simple_Group15.Size = new System.Drawing.Size(271, 42);
             shadi_Simple_Group15.TabIndex = 69;
             // 
             // shadi_Simple_Group16
@@ -1635,7 +1638,7 @@ namespace Melrero
             shadi_Simple_Group16.Controls.Add(cbooutput);
             shadi_Simple_Group16.Location = new System.Drawing.Point(17, 162);
             shadi_Simple_Group16.Name = "shadi_Simple_Group16";
-            shadi_Simple_Group16.Size = new System.Drawing.Size(353, 42);
+            shadi_Simple_Group16.Size = new System.Drawing.Size(271, 42);
             shadi_Simple_Group16.TabIndex = 69;
             // 
             // simple_checklist
@@ -1678,7 +1681,7 @@ namespace Melrero
             shadi_Simple_Group18.Controls.Add(txtBian);
             shadi_Simple_Group18.Location = new System.Drawing.Point(17, 62);
             shadi_Simple_Group18.Name = "shadi_Simple_Group18";
-            shadi_Simple_Group18.Size = new System.Drawing.Size(353, 42);
+            shadi_Simple_Group18.Size = new System.Drawing.Size(355, 42);
             shadi_Simple_Group18.TabIndex = 69;
             // 
             // shadi_Label8
@@ -1691,10 +1694,10 @@ namespace Melrero
             shadi_Label8.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label8.Color_Out = System.Drawing.Color.White;
             shadi_Label8.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label8.Location = new System.Drawing.Point(378, 116);
+            shadi_Label8.Location = new System.Drawing.Point(294, 116);
             shadi_Label8.Name = "shadi_Label8";
             shadi_Label8.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label8.Size = new System.Drawing.Size(82, 28);
+            shadi_Label8.Size = new System.Drawing.Size(166, 28);
             shadi_Label8.TabIndex = 68;
             shadi_Label8.TabStop = false;
             // 
@@ -1708,10 +1711,10 @@ namespace Melrero
             shadi_Label9.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label9.Color_Out = System.Drawing.Color.White;
             shadi_Label9.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label9.Location = new System.Drawing.Point(378, 166);
+            shadi_Label9.Location = new System.Drawing.Point(294, 166);
             shadi_Label9.Name = "shadi_Label9";
             shadi_Label9.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label9.Size = new System.Drawing.Size(82, 28);
+            shadi_Label9.Size = new System.Drawing.Size(166, 28);
             shadi_Label9.TabIndex = 68;
             shadi_Label9.TabStop = false;
             // 
@@ -1774,7 +1777,7 @@ namespace Melrero
             label_checked_items.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Center;
             label_checked_items.Animation = false;
             label_checked_items.BackColor = System.Drawing.Color.Transparent;
-            label_checked_items.Button_Text = "٠";
+            label_checked_items.Button_Text = "";
             label_checked_items.Color_Main = System.Drawing.Color.Black;
             label_checked_items.Color_Out = System.Drawing.Color.White;
             label_checked_items.FONT = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
@@ -1794,7 +1797,7 @@ namespace Melrero
             txtBian.Location = new System.Drawing.Point(4, 9);
             txtBian.Name = "txtBian";
             txtBian.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtBian.Size = new System.Drawing.Size(346, 23);
+            txtBian.Size = new System.Drawing.Size(348, 23);
             txtBian.TabIndex = 1;
             txtBian.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1826,7 +1829,7 @@ namespace Melrero
             cbooutput.Location = new System.Drawing.Point(8, 6);
             cbooutput.Name = "cbooutput";
             cbooutput.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cbooutput.Size = new System.Drawing.Size(337, 30);
+            cbooutput.Size = new System.Drawing.Size(255, 30);
             cbooutput.TabIndex = 2;
             // 
             // cboinput
@@ -1844,7 +1847,7 @@ namespace Melrero
             cboinput.Location = new System.Drawing.Point(8, 6);
             cboinput.Name = "cboinput";
             cboinput.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cboinput.Size = new System.Drawing.Size(337, 30);
+            cboinput.Size = new System.Drawing.Size(255, 30);
             cboinput.TabIndex = 2;
             // 
             // shadi_Round_Button1
@@ -1853,7 +1856,6 @@ namespace Melrero
             shadi_Round_Button1.Caption = "";
             shadi_Round_Button1.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
             shadi_Round_Button1.Cursor = System.Windows.Forms.Cursors.Hand;
-            shadi_Round_Button1.Dock = System.Windows.Forms.DockStyle.Right;
             shadi_Round_Button1.Down_Color = System.Drawing.Color.FromArgb(220, 220, 228);
             shadi_Round_Button1.Down_Color2 = System.Drawing.Color.FromArgb(234, 234, 241);
             shadi_Round_Button1.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
@@ -1879,30 +1881,12 @@ namespace Melrero
             shadi_Simple_Group17.Color1 = System.Drawing.Color.FromArgb(197, 197, 247);
             shadi_Simple_Group17.Color2 = System.Drawing.Color.White;
             shadi_Simple_Group17.Controls.Add(btn_date);
-            shadi_Simple_Group17.Controls.Add(dateTimePicker1);
             shadi_Simple_Group17.Controls.Add(txtDate);
+            shadi_Simple_Group17.Controls.Add(dateTimePicker1);
             shadi_Simple_Group17.Location = new System.Drawing.Point(8, 9);
             shadi_Simple_Group17.Name = "shadi_Simple_Group17";
             shadi_Simple_Group17.Size = new System.Drawing.Size(359, 42);
             shadi_Simple_Group17.TabIndex = 73;
-            // 
-            // txtDate
-            // 
-            txtDate.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Center;
-            txtDate.Animation = false;
-            txtDate.BackColor = System.Drawing.Color.Transparent;
-            txtDate.Button_Text = "٠";
-            txtDate.Color_Main = System.Drawing.Color.Black;
-            txtDate.Color_Out = System.Drawing.Color.White;
-            txtDate.FONT = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
-            txtDate.ImageLocation = "";
-            txtDate.Location = new System.Drawing.Point(3, 3);
-            txtDate.Name = "txtDate";
-            txtDate.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            txtDate.Size = new System.Drawing.Size(310, 36);
-            txtDate.TabIndex = 16;
-            txtDate.TabStop = false;
-            txtDate.Click += new System.EventHandler(txtDate_Click);
             // 
             // btn_date
             // 
@@ -1930,6 +1914,24 @@ namespace Melrero
             btn_date.Up_Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
             btn_date.Click += new System.EventHandler(btn_date_Click);
             // 
+            // txtDate
+            // 
+            txtDate.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Center;
+            txtDate.Animation = false;
+            txtDate.BackColor = System.Drawing.Color.Transparent;
+            txtDate.Button_Text = "٠";
+            txtDate.Color_Main = System.Drawing.Color.Black;
+            txtDate.Color_Out = System.Drawing.Color.White;
+            txtDate.FONT = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
+            txtDate.ImageLocation = "";
+            txtDate.Location = new System.Drawing.Point(3, 3);
+            txtDate.Name = "txtDate";
+            txtDate.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
+            txtDate.Size = new System.Drawing.Size(310, 36);
+            txtDate.TabIndex = 16;
+            txtDate.TabStop = false;
+            txtDate.Click += new System.EventHandler(txtDate_Click);
+            // 
             // dateTimePicker1
             // 
             dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
@@ -1939,6 +1941,22 @@ namespace Melrero
             dateTimePicker1.Size = new System.Drawing.Size(184, 24);
             dateTimePicker1.TabIndex = 1;
             dateTimePicker1.CloseUp += new System.EventHandler(dateTimePicker1_CloseUp);
+            // 
+            // shadi_Label10
+            // 
+            shadi_Label10.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Right;
+            shadi_Label10.Animation = true;
+            shadi_Label10.BackColor = System.Drawing.Color.Transparent;
+            shadi_Label10.Button_Text = ":التاريخ";
+            shadi_Label10.Color_Main = System.Drawing.Color.DarkSlateBlue;
+            shadi_Label10.Color_Out = System.Drawing.Color.White;
+            shadi_Label10.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            shadi_Label10.Location = new System.Drawing.Point(373, 13);
+            shadi_Label10.Name = "shadi_Label10";
+            shadi_Label10.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
+            shadi_Label10.Size = new System.Drawing.Size(82, 28);
+            shadi_Label10.TabIndex = 72;
+            shadi_Label10.TabStop = false;
             // 
             // imageList1
             // 
@@ -2031,7 +2049,7 @@ namespace Melrero
             shadi_Simple_Group8.Color2 = System.Drawing.Color.White;
             shadi_Simple_Group8.Location = new System.Drawing.Point(17, 109);
             shadi_Simple_Group8.Name = "shadi_Simple_Group8";
-            shadi_Simple_Group8.Size = new System.Drawing.Size(335, 42);
+            shadi_Simple_Group8.Size = new System.Drawing.Size(286, 42);
             shadi_Simple_Group8.TabIndex = 121;
             shadi_Simple_Group8.Controls.Add(cbopriceType);
             // 
@@ -2061,7 +2079,7 @@ namespace Melrero
             cbopriceType.Location = new System.Drawing.Point(8, 6);
             cbopriceType.Name = "cbopriceType";
             cbopriceType.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            cbopriceType.Size = new System.Drawing.Size(319, 30);
+            cbopriceType.Size = new System.Drawing.Size(270, 30);
             cbopriceType.TabIndex = 2;
             // 
             // progressBar1
@@ -2224,10 +2242,11 @@ namespace Melrero
             tabPage2.ResumeLayout(false);
             shadi_Simple_Group6.ResumeLayout(false);
             shadi_Simple_Group17.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(txtDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(shadi_Label10)).EndInit();
             menu_dg_tools.ResumeLayout(false);
             menu_items.ResumeLayout(false);
             shadi_Simple_Group8.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(txtDate)).EndInit();
             shadi_Simple_Group15.ResumeLayout(false);
             shadi_Simple_Group16.ResumeLayout(false);
             simple_checklist.ResumeLayout(false);

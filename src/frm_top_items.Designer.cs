@@ -112,7 +112,7 @@ namespace Melrero
             txtStore.Location = new System.Drawing.Point(4, 9);
             txtStore.Name = "txtStore";
             txtStore.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            txtStore.Size = new System.Drawing.Size(246, 23);
+            txtStore.Size = new System.Drawing.Size(228, 23);
             txtStore.TabIndex = 1;
             txtStore.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             txtStore.KeyDown += new System.Windows.Forms.KeyEventHandler(txtStore_KeyDown);
@@ -312,7 +312,7 @@ namespace Melrero
             shadi_Simple_Group10.Controls.Add(txtStore);
             shadi_Simple_Group10.Location = new System.Drawing.Point(65, 59);
             shadi_Simple_Group10.Name = "shadi_Simple_Group10";
-            shadi_Simple_Group10.Size = new System.Drawing.Size(253, 42);
+            shadi_Simple_Group10.Size = new System.Drawing.Size(235, 42);
             shadi_Simple_Group10.TabIndex = 72;
             // 
             // shadi_Label4
@@ -325,10 +325,10 @@ namespace Melrero
             shadi_Label4.Color_Main = System.Drawing.Color.DarkSlateBlue;
             shadi_Label4.Color_Out = System.Drawing.Color.White;
             shadi_Label4.FONT = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
-            shadi_Label4.Location = new System.Drawing.Point(324, 63);
+            shadi_Label4.Location = new System.Drawing.Point(306, 63);
             shadi_Label4.Name = "shadi_Label4";
             shadi_Label4.numbers_type = ShadiControlLibrary.Shadi_Label.Numbers_Types.Arabic;
-            shadi_Label4.Size = new System.Drawing.Size(82, 28);
+            shadi_Label4.Size = new System.Drawing.Size(100, 28);
             shadi_Label4.TabIndex = 71;
             shadi_Label4.TabStop = false;
             // 
