@@ -1,5 +1,3 @@
-using port_pharmacy;
-using Melrero.frm_salematerial;
 using System;
 using System.Data;
 using System.Drawing.Printing;
@@ -75,9 +73,9 @@ namespace Melrero
         private void check_col18_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col18.Checked)
-                dg_price.Columns[18].Visible = true;
+                dg_price.Columns[17].Visible = true;
             else
-                dg_price.Columns[18].Visible = false;
+                dg_price.Columns[17].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col18.Checked, this.Name, 18);
@@ -86,9 +84,9 @@ namespace Melrero
         private void check_col19_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col19.Checked)
-                dg_price.Columns[19].Visible = true;
+                dg_price.Columns[18].Visible = true;
             else
-                dg_price.Columns[19].Visible = false;
+                dg_price.Columns[18].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col19.Checked, this.Name, 19);
@@ -97,9 +95,9 @@ namespace Melrero
         private void check_col20_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col20.Checked)
-                dg_price.Columns[20].Visible = true;
+                dg_price.Columns[19].Visible = true;
             else
-                dg_price.Columns[20].Visible = false;
+                dg_price.Columns[19].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col20.Checked, this.Name, 20);
@@ -108,9 +106,9 @@ namespace Melrero
         private void check_col21_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col21.Checked)
-                dg_price.Columns[21].Visible = true;
+                dg_price.Columns[20].Visible = true;
             else
-                dg_price.Columns[21].Visible = false;
+                dg_price.Columns[20].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col21.Checked, this.Name, 21);
@@ -119,9 +117,9 @@ namespace Melrero
         private void check_col22_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col22.Checked)
-                dg_price.Columns[22].Visible = true;
+                dg_price.Columns[21].Visible = true;
             else
-                dg_price.Columns[22].Visible = false;
+                dg_price.Columns[21].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col22.Checked, this.Name, 22);
@@ -130,21 +128,12 @@ namespace Melrero
         private void check_col23_CheckedChanged(object sender, EventArgs e)
         {
             if (check_col23.Checked)
-                dg_price.Columns[23].Visible = true;
+                dg_price.Columns[22].Visible = true;
             else
-                dg_price.Columns[23].Visible = false;
+                dg_price.Columns[22].Visible = false;
 
             Col_Form_class cfc = new Col_Form_class();
             cfc.update(check_col23.Checked, this.Name, 23);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }
