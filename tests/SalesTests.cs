@@ -1,0 +1,407 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Melrero;
+using Xunit;
+
+namespace Melrero.Tests
+{
+    /// <summary>
+    /// The sales jobs (jobs.md 3.2) through the bill screens as a user drives them: the tests type
+    /// into the screens' controls and click their buttons; confirmations are answered Yes.
+    /// </summary>
+    public class SalesTests
+    {
+        public SalesTests()
+        {
+            TestCompany.Ensure();
+            Sales.Seed();
+        }
+
+        [Fact]
+        public void SalesBill_SavesReopensEditsPrintsAndDeletes()
+        {
+            Sales.Run(() =>
+            {
+                frm_sell_bills f = Sales.NewBill(1, 1, Sales.Client);
+                double stock = f.get_count_now(Sales.Item1Id, 1, 1, 0);
+                double balance = f.get_ras(Sales.ClientId, 1, 1, 1, DateTime.Now.AddDays(1));
+                Sales.AddLine(f, 0, Sales.Item1, 3);
+                Sales.AddLine(f, 1, Sales.Item2, 1);
+                Ui.Click(f, "btn_save");
+
+                DataRow bill = Sales.LastBill(1);
+                int id = Convert.ToInt32(bill["id"]);
+                Assert.False(Convert.ToBoolean(bill["f_is_cash"]));
+                Assert.Equal(Sales.ClientId, Convert.ToInt32(bill["f_client_id"]));
+                // 3 x 100 + 1 x 50, nothing paid: the whole sum is the client's debt.
+                Assert.Equal(350, Convert.ToDouble(bill["f_bill_safi"]));
+                Assert.Equal(2, Sales.Count("select count(*) from tbl_bills_detail where f_bill_id=" + id));
+                Assert.Equal(1, Sales.Count("select count(*) from tbl_bill_mov where f_mov_type=0 and f_bill_id=" + id));
+                Assert.Equal(stock - 3, f.get_count_now(Sales.Item1Id, 1, 1, 0));
+                Assert.Equal(balance + 350, f.get_ras(Sales.ClientId, 1, 1, 1, DateTime.Now.AddDays(1)));
+                Sales.WaitIdle(f);
+                f.Close();
+
+                // Reopened, edited (the second line raised to 2), printed and deleted.
+                f = new frm_sell_bills(id, 1);
+                f.Show();
+                Assert.Equal(2, Ui.Find<DataGridView>(f, "dg_items").Rows.Count);
+                Ui.Click(f, "btn_update");
+                Sales.SetQuantity(f, 1, 2);
+                Ui.Click(f, "btn_save");
+                Assert.Equal(400, Convert.ToDouble(Sales.Row("select * from tbl_bills where id=" + id)["f_bill_safi"]));
+                Assert.Equal(1, Sales.Count("select count(*) from tbl_bill_mov where f_mov_type=1 and f_bill_id=" + id));
+
+                Sales.WaitIdle(f);
+                Ui.Click(f, "btn_print");
+                Assert.Equal("Melrero.ReportbillssellA4.rdlc", Sales.Printed);
+                Assert.Equal(2, Sales.PrintedRows);
+
+                Ui.Click(f, "btn_delete");
+                Assert.Equal(0, Sales.Count("select count(*) from tbl_bills where id=" + id));
+                Assert.Equal(0, Sales.Count("select count(*) from tbl_bills_detail where f_bill_id=" + id));
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void SalesReturn_ReducesWhatWasSold()
+        {
+            Sales.Run(() =>
+            {
+                frm_sell_bills f = Sales.NewBill(1, 0, "");
+                double stock = f.get_count_now(Sales.Item3Id, 1, 1, 0);
+                Sales.AddLine(f, 0, Sales.Item3, 5);
+                Ui.Click(f, "btn_save");
+                f.Close();
+                Assert.Equal(stock - 5, f.get_count_now(Sales.Item3Id, 1, 1, 0));
+
+                f = Sales.NewBill(4, 0, "");
+                Sales.AddLine(f, 0, Sales.Item3, 2);
+                Ui.Click(f, "btn_save");
+                f.Close();
+                Assert.Equal(20, Convert.ToDouble(Sales.LastBill(4)["f_bill_safi"]));
+                Assert.Equal(stock - 3, f.get_count_now(Sales.Item3Id, 1, 1, 0));
+            });
+        }
+
+        [Fact]
+        public void CashSaleBill_Saves()
+        {
+            Sales.Run(() =>
+            {
+                int before = Sales.Count("select count(*) from tbl_bills where f_bill_type=19");
+                frm_sell_bills f = Sales.NewBill(19, 0, "");
+                Sales.AddLine(f, 0, Sales.Item2, 1);
+                Ui.Click(f, "btn_save");
+                f.Close();
+                Assert.Equal(before + 1, Sales.Count("select count(*) from tbl_bills where f_bill_type=19"));
+                DataRow bill = Sales.LastBill(19);
+                Assert.True(Convert.ToBoolean(bill["f_is_cash"]));
+                Assert.Equal(50, Convert.ToDouble(bill["f_bill_safi"]));
+            });
+        }
+
+        [Fact]
+        public void BillFromSalesOrder_TakesWhatRemainsAndKeepsTheOrder()
+        {
+            Sales.Run(() =>
+            {
+                // An order line of 4 of which 1 is billed already: the bill gets the 3 left.
+                List<Order_detail_class> lines = new List<Order_detail_class>();
+                lines.Add(new Order_detail_class(Sales.Item2Id, Sales.Count("select f_unit_id from tbl_units where f_item_id=" + Sales.Item2Id), 1, 3, 50, 200, 0, 0, 0, 0, 200, 1, 3));
+                List<Order_class> orders = new List<Order_class>();
+                orders.Add(new Order_class(0, 1, 200, 200, false, DateTime.Now, DateTime.Now, "من الطلبية", Sales.ClientId, 1, 1, 1, 0, 0, 1, lines));
+                frm_sell_bills f = new frm_sell_bills(0, 1, 77, orders);
+                f.Show();
+                DataGridView dg = Ui.Find<DataGridView>(f, "dg_items");
+                Assert.Equal(Sales.Item2, dg.Rows[0].Cells["cl_item_name"].Value);
+                Assert.Equal(150, Convert.ToDouble(dg.Rows[0].Cells["cl_safi"].Value));
+                Assert.Equal(Sales.Client, Ui.Find<TextBox>(f, "txtClient").Text);
+                Ui.Click(f, "btn_save");
+                f.Close();
+                DataRow bill = Sales.LastBill(1);
+                Assert.Equal(77, Convert.ToInt32(bill["f_order_id"]));
+                Assert.Equal(150, Convert.ToDouble(bill["f_bill_safi"]));
+            });
+        }
+
+        [Fact]
+        public void BillWithNoItem_IsRefused()
+        {
+            Sales.Run(() =>
+            {
+                int before = Sales.Count("select count(*) from tbl_bills");
+                frm_sell_bills f = Sales.NewBill(1, 0, "");
+                Assert.False(f.check());
+                Ui.Click(f, "btn_save");
+                f.Close();
+                Assert.Equal(before, Sales.Count("select count(*) from tbl_bills"));
+            });
+        }
+
+        [Fact]
+        public void BillSearch_FindsBillByNumber()
+        {
+            Sales.Run(() =>
+            {
+                frm_sell_bills f = Sales.NewBill(1, 1, Sales.Client);
+                Sales.AddLine(f, 0, Sales.Item2, 1);
+                Ui.Click(f, "btn_save");
+                f.Close();
+                DataRow bill = Sales.LastBill(1);
+
+                frm_bill_search s = new frm_bill_search();
+                s.Show();
+                Ui.Find<ComboBox>(s, "cboBillType").SelectedIndex = 1;
+                Ui.Set(s, "txtBillNo", bill["f_bill_number"].ToString());
+                Ui.Click(s, "btn_search");
+                DataGridView dg = Ui.Find<DataGridView>(s, "dg_bills");
+                Assert.Equal(1, dg.Rows.Count);
+                Assert.Equal(Convert.ToInt32(bill["id"]), Convert.ToInt32(dg.Rows[0].Cells["cl_id"].Value));
+                Assert.Equal(Sales.Client, dg.Rows[0].Cells["cl_client"].Value);
+                s.Close();
+            });
+        }
+
+        [Fact]
+        public void BillPayment_IsRecordedAgainstCreditBill()
+        {
+            Sales.Run(() =>
+            {
+                frm_sell_bills f = Sales.NewBill(1, 1, Sales.Client);
+                Sales.AddLine(f, 0, Sales.Item1, 2);
+                Ui.Click(f, "btn_save");
+                f.Close();
+                int id = Convert.ToInt32(Sales.LastBill(1)["id"]);
+
+                frm_bill_payment p = new frm_bill_payment(0, 0, "فاتورة مبيعات", id, 200, 1, Sales.Client);
+                p.Show();
+                Ui.Set(p, "txtPayment", "80");
+                Ui.Click(p, "btn_save");
+                DataRow sand = Sales.Row("select * from tbl_sand where f_bill_id=" + id);
+                Assert.Equal(9, Convert.ToInt32(sand["f_sanad_type"]));
+                Assert.Equal(80, Convert.ToDouble(sand["f_da"]));
+                Assert.Equal(2, Convert.ToInt32(Sales.Row("select * from tbl_bills where id=" + id)["f_tasdeed_type"]));
+                Assert.Equal("120", Ui.Find<ShadiControlLibrary.Shadi_Label>(p, "lblRemain").Button_Text);
+
+                Ui.Set(p, "txtPayment", "120");
+                Ui.Click(p, "btn_save");
+                Assert.Equal(0, Convert.ToInt32(Sales.Row("select * from tbl_bills where id=" + id)["f_tasdeed_type"]));
+                p.Close();
+            });
+        }
+
+        [Fact]
+        public void ClientPriceAndDiscountTier_ApplyOnTheNextBill()
+        {
+            Sales.Run(() =>
+            {
+                customize_client_price_frm c = new customize_client_price_frm();
+                c.Show();
+                Ui.Set(c, "txtClient", Sales.Client2);
+                Ui.Click(c, "btn_client");
+                Ui.Set(c, "txtItem", Sales.Item1);
+                Ui.Click(c, "btn_item");
+                Ui.Set(c, "txtPrice", "90");
+                Ui.Click(c, "btn_save_price");
+                c.Close();
+
+                frm_sell_bills f = Sales.NewBill(1, 1, Sales.Client2);
+                Sales.AddLine(f, 0, Sales.Item1, 1);
+                Assert.Equal(90, Convert.ToDouble(Ui.Find<DataGridView>(f, "dg_items").Rows[0].Cells["cl_price"].Value));
+                f.Close();
+
+                // A client with no balance falls in the 0-1000 tier: 10 % off the list price.
+                customize_range_discount_frm r = new customize_range_discount_frm();
+                r.Show();
+                Ui.Find<CheckBox>(r, "check_active").Checked = true;
+                Ui.Find<DataGridView>(r, "dg_range").Rows.Add(0, 1000, 10);
+                Ui.Click(r, "btn_save");
+                r.Close();
+                try
+                {
+                    f = Sales.NewBill(1, 1, Sales.Client2);
+                    Sales.AddLine(f, 0, Sales.Item2, 1);
+                    DataGridViewRow row = Ui.Find<DataGridView>(f, "dg_items").Rows[0];
+                    Assert.Equal(50, Convert.ToDouble(row.Cells["cl_price"].Value));
+                    Assert.Equal(10, Convert.ToDouble(row.Cells["cl_discount_percent"].Value));
+                    Assert.Equal(45, Convert.ToDouble(row.Cells["cl_safi"].Value));
+                    f.Close();
+                }
+                finally
+                {
+                    new database().noneResult("update tbl_customize_range set is_active='False'");
+                }
+            });
+        }
+    }
+
+    /// <summary>
+    /// Three items and two clients in the test company, and what the sales tests do on the bill
+    /// screens.
+    /// </summary>
+    static class Sales
+    {
+        public const string Client = "زبون المبيعات";
+        public const string Client2 = "زبون الأسعار";
+        public const string Item1 = "دفتر";
+        public const string Item2 = "قلم";
+        public const string Item3 = "ممحاة";
+        public static int ClientId, Item1Id, Item2Id, Item3Id;
+        public static string Printed;
+        public static int PrintedRows;
+
+        public static void Seed()
+        {
+            if (ClientId > 0)
+                return;
+            Item1Id = AddItem("A1", Item1, 100);
+            Item2Id = AddItem("A2", Item2, 50);
+            Item3Id = AddItem("A3", Item3, 10);
+            database db = new database();
+            foreach (string name in new[] { Client, Client2 })
+                db.noneResult("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'False',1,N'سعر المبيع')", "@a", name);
+            ClientId = Count("select id from tbl_client where client_name=N'" + Client + "'");
+        }
+
+        /// <summary>
+        /// An item with one unit (rate 1, the default sales unit), as the item card stores it.
+        /// </summary>
+        static int AddItem(string symbol, string name, double price)
+        {
+            database db = new database();
+            db.noneResult("insert into tbl_items(f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style,"
+                + "f_has_serial,f_has_expire,f_is_service,f_bouns1,f_bouns2,f_points,f_points_value,f_is_frozen,f_currency_id,f_group_id,f_company_id,f_is_tas)"
+                + " values(0,N'',N'" + symbol + "',@a,N'',N'',N'',N'',N'','False','False','False',0,0,0,0,'False',1,0,0,'False')", "@a", name);
+            int id = Count("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
+            db.noneResult("insert into tbl_units(f_unit_name,f_unit_rate,f_sell_price,f_ngmla_price,f_gmla_price,f_export_price,f_moaz_price,f_buy_price,f_barcode,f_default,f_item_id)"
+                + " values(N'قطعة',1," + price + "," + price + "," + price + "," + price + "," + price + "," + price / 2 + ",N'',N'مبيع_شراء'," + id + ")");
+            return id;
+        }
+
+        public static DataRow Row(string sql)
+        {
+            DataTable t = new database().pSelect(sql);
+            Assert.True(t.Rows.Count > 0, "no row: " + sql);
+            return t.Rows[0];
+        }
+
+        public static int Count(string sql)
+        {
+            DataTable t = new database().pSelect(sql);
+            return t.Rows.Count == 0 || t.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt32(t.Rows[0][0]);
+        }
+
+        public static DataRow LastBill(int type)
+        {
+            return Row("select * from tbl_bills where id=(select max(id) from tbl_bills where f_bill_type=" + type + ")");
+        }
+
+        /// <summary>
+        /// A new bill of this type, payment 0 cash / 1 credit, for the client.
+        /// </summary>
+        public static frm_sell_bills NewBill(int type, int payment, string client)
+        {
+            frm_sell_bills f = new frm_sell_bills(-1, type);
+            f.Show();
+            Ui.Find<ComboBox>(f, "cboTypePayment").SelectedIndex = payment;
+            Ui.Set(f, "txtClient", client);
+            return f;
+        }
+
+        /// <summary>
+        /// Types the item in the name cell of the row, then its quantity.
+        /// </summary>
+        public static void AddLine(frm_sell_bills f, int row, string item, double quantity)
+        {
+            Type(f, row, "cl_item_name", item);
+            SetQuantity(f, row, quantity);
+        }
+
+        /// <summary>
+        /// The grid weighs: the net quantity is the gross weight less 2 a box, so no boxes and
+        /// the quantity as the weight.
+        /// </summary>
+        public static void SetQuantity(frm_sell_bills f, int row, double quantity)
+        {
+            Type(f, row, "cl_count", "0");
+            Type(f, row, "cl_w_ka", quantity.ToString());
+        }
+
+        /// <summary>
+        /// Edits a cell as the grid does when a user types in it: the begin-edit event, the new
+        /// value, the end-edit event.
+        /// </summary>
+        static void Type(frm_sell_bills f, int row, string column, string text)
+        {
+            DataGridView dg = Ui.Find<DataGridView>(f, "dg_items");
+            int col = dg.Columns[column].Index;
+            dg.CurrentCell = dg[col, row];
+            Handler(f, "dg_items_CellBeginEdit", dg, new DataGridViewCellCancelEventArgs(col, row));
+            dg.CurrentCell.Value = text;
+            Handler(f, "dg_items_CellEndEdit", dg, new DataGridViewCellEventArgs(col, row));
+        }
+
+        static void Handler(Form f, string name, params object[] args)
+        {
+            try
+            {
+                f.GetType().GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, args);
+            }
+            catch (System.Reflection.TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+
+        /// <summary>
+        /// Waits for the bill screen's background recalculation after a save, which refuses the
+        /// next delete while it runs.
+        /// </summary>
+        public static void WaitIdle(frm_sell_bills f)
+        {
+            System.ComponentModel.BackgroundWorker w = (System.ComponentModel.BackgroundWorker)typeof(frm_sell_bills)
+                .GetField("backgroundWorker1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
+            Ui.Pump(() => !w.IsBusy);
+        }
+
+        /// <summary>
+        /// Runs the body on the UI thread with every modal dialog answered as it opens: questions
+        /// Yes, notices OK; what reaches the report viewer is recorded.
+        /// </summary>
+        public static void Run(Action body)
+        {
+            Ui.Run(() =>
+            {
+                Timer answer = new Timer { Interval = 50 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList())
+                    {
+                        reportviewerbills r = f as reportviewerbills;
+                        if (r != null)
+                        {
+                            Printed = r.reportViewer1.LocalReport.ReportEmbeddedResource;
+                            PrintedRows = ((DataTable)r.DataTable1BindingSource.DataSource).Rows.Count;
+                        }
+                        f.DialogResult = f is MyDialogResult_frm ? DialogResult.Yes : DialogResult.OK;
+                    }
+                };
+                answer.Start();
+                try
+                {
+                    body();
+                }
+                finally
+                {
+                    answer.Stop();
+                    answer.Dispose();
+                }
+            });
+        }
+    }
+}
