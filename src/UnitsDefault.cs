@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BLL;
-using DAL;
 
 namespace Melrero
 {
