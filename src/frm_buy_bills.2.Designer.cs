@@ -144,9 +144,12 @@ namespace Melrero
             #endregion                   
             Bill_class b = new Bill_class(billno, f_bill_type, pensum, billdis, billexe, value, stay, dt, txtBian.Text, txtIso.Text, customer, mcur, exch, store, store, p, r, mand, branch_id, 0, mandobPercent, 0, 0, visa, 0, li, li_mov);
             b.db = db;
+            b.f_order_id = order_id;
             if (id == 0)
             {
                 b.add();
+                // Only the first bill saved from an order is tied to it.
+                order_id = 0;
                 backgroundWorker1.RunWorkerAsync(dateTimePicker1.Value);
                 MessageBox.Show(this, "تم حفظ الفاتورة", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 btn_cancel_Click(null, null);

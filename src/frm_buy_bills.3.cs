@@ -878,20 +878,17 @@ namespace Melrero
         /// </summary>
         private void selectmulti()
         {
-            bf state = new bf {
-                bwf = this,
-                curr_value_to = 1.0
-            };
+            double curr_value_to = 1.0;
             try
             {
-                state.curr_value_to = Convert.ToDouble(this.db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, false).Rows[0][0].ToString());
+                curr_value_to = Convert.ToDouble(this.db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, false).Rows[0][0].ToString());
             }
             catch (Exception)
             {
                 return;
             }
             Bill_class bill_c = new Bill_class { db = this.db };
-            state.list = new List<string> {
+            List<string> list = new List<string> {
                 "مبيع_شراء",
                 "مبيع",
                 "شراء"
@@ -905,32 +902,93 @@ namespace Melrero
                 Currency_Class currency_c = new Currency_Class {
                     db = this.db
                 };
-                bg loader = new bg {
-                    bwg = state
-                };
                 int storeId = store_c.getStoretId(this.txtStore.Text);
                 string name = this.txtBranch.Text;
                 int branchID = string.IsNullOrEmpty(name) ? frm_login.branch_id : new Branch_Class { db = this.db }.getbranchtId(name);
                 // rowIndex, storeId, branchID and the other helper objects declared here are
                 // computed but not passed to the loader.
                 int rowIndex = this.dg_items.CurrentCell.RowIndex;
-                loader.items_c = new Items_class {
+                Items_class items_c = new Items_class {
                     db = this.db
                 };
-                loader.unit_c = new Units_class {
+                Units_class unit_c = new Units_class {
                     db = this.db
                 };
-                loader.listitems = new List<SelectItems>();
-                loader.unit_name = "";
-                loader.listitems = loader.items_c.get_items_multi(Convert.ToString(this.dg_items.CurrentCell.Value), this.f_bill_type, false, ref loader.unit_name);
-                loader.t = new System.Windows.Forms.Timer {
+                List<SelectItems> listitems = new List<SelectItems>();
+                string unit_name = "";
+                listitems = items_c.get_items_multi(Convert.ToString(this.dg_items.CurrentCell.Value), this.f_bill_type, false, ref unit_name);
+                System.Windows.Forms.Timer t = new System.Windows.Forms.Timer {
                     Interval = 100
                 };
-                loader.frm = new frm_load_items();
-                loader.frm.BringToFront();
-                loader.frm.Show();
-                loader.t.Tick += new EventHandler(loader.bwh);
-                loader.t.Start();
+                frm_load_items frm = new frm_load_items();
+                frm.BringToFront();
+                frm.Show();
+                t.Tick += (s, ee) =>
+                {
+                    t.Stop();
+                    // The price column is picked by lblIndexPrice, as on Enter in the item cell.
+                    int index_price = Convert.ToInt32(lblIndexPrice.Button_Text);
+                    string[] price_columns = { "f_avg_price", "f_sell_price", "f_buy_price", "f_ngmla_price", "f_gmla_price", "f_export_price", "f_moaz_price", "f_last_price_buy", "f_last_price_buy_safi", "f_max_price_buy", "f_min_price_buy", "f_last_price_sell", "f_last_price_sell_safi", "f_max_price_sell", "f_min_price_sell" };
+                    for (int i = 0; i < listitems.Count; i++)
+                    {
+                        // Each selected item goes into the current last row, and insertRow then
+                        // appends a fresh empty row for the next item.
+                        int row = dg_items.Rows.Count - 1;
+                        string item_symbel = listitems[i].item_symbol;
+                        string item_name = listitems[i].item_name;
+                        int item_id = 0;
+                        try
+                        {
+                            item_id = items_c.getItemtId(item_name);
+                        }
+                        catch (Exception) { }
+                        string name2 = "";
+                        // unit_name comes from one multi-select lookup, so a unit chosen there
+                        // applies to every selected item.
+                        if (string.IsNullOrEmpty(unit_name))
+                        {
+                            try
+                            {
+                                name2 = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id
+                                + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[2] + "')").Rows[0][0].ToString();
+                            }
+                            catch (Exception)
+                            {
+                                name2 = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id
+                                 + " and f_unit_rate=1").Rows[0][0].ToString();
+                            }
+                        }
+                        else
+                            name2 = unit_name;
+
+                        double price = 0;
+                        double unit_rate = unit_c.get_unit_Rate(name2, item_id);
+                        try
+                        {
+                            if (index_price >= 0 && index_price < price_columns.Length)
+                                price = unit_c.get_one_prices(name2, item_id, curr_value_to, price_columns[index_price], unit_rate);
+                        }
+                        catch (Exception) { }
+
+                        dg_items.Rows[row].Cells["cl_item_name"].Value = item_name;
+                        dg_items.Rows[row].Cells["cl_item_unit"].Value = name2;
+                        dg_items.Rows[row].Cells["cl_item_symbol"].Value = item_symbel;
+                        dg_items.Rows[row].Cells["cl_price"].Value = price;
+                        dg_items.Rows[row].Cells["cl_w_safi"].Value = 1;
+                        dg_items.Rows[row].Cells["cl_w_ka"].Value = 1;
+                        dg_items.Rows[row].Cells["cl_count"].Value = 1;
+                        dg_items.Rows[row].Cells["cl_total"].Value = price;
+                        dg_items.Rows[row].Cells["cl_safi"].Value = price;
+                        dg_items.Rows[row].Cells["cl_safi_price"].Value = price;
+                        dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
+                        insertRow();
+                    }
+                    numeric_rows();
+                    calculate();
+                    Fill_safi_price();
+                    frm.Close();
+                };
+                t.Start();
             }
         }
     }

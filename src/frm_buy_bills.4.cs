@@ -11,11 +11,6 @@ namespace Melrero
 {
     public partial class frm_buy_bills : Form
     {
-        database db = null;
-        public int id { get; set; }
-        List<string> items = null;
-        public int f_bill_type { get; set; }
-
         /// <summary>
         /// Enter in the item grid resolves the current cell and moves to the next one. Item-name
         /// cells are looked up and filled with unit, symbol and price, and unit cells get their

@@ -243,6 +243,45 @@ namespace Melrero
             load2();
         }
 
+        /// <summary>
+        /// The order a new bill is made from (tbl_bills.f_order_id); 0 for none.
+        /// </summary>
+        int order_id = 0;
+
+        /// <summary>
+        /// Opens bill id as the two-argument form does. A purchase order passes its id and itself
+        /// in orders, and the new bill is then filled from orders[0] with what remains of each
+        /// line; the bills list passes 0 and an empty list.
+        /// </summary>
+        public frm_buy_bills(int id, int f_bill_type, int order_id, List<Order_class> orders) : this(id, f_bill_type)
+        {
+            this.order_id = order_id;
+            if (orders == null || orders.Count == 0 || this.id != 0)
+                return;
+            Order_class o = orders[0];
+            List<Bill_detail_class> list = new List<Bill_detail_class>();
+            foreach (Order_detail_class d in o.order_detail)
+            {
+                // The caller has put the quantity still to bill in f_item_value, so the line
+                // amounts are worked out again from it.
+                double total = Math.Round(d.f_item_value * d.f_item_price, 3);
+                double discount = Math.Round(total * d.f_discount_percent / 100, 3);
+                double extra = Math.Round(total * d.f_extra_percent / 100, 3);
+                list.Add(new Bill_detail_class(d.f_item_id, d.f_item_unit_id, d.f_unit_rate, d.f_item_value, d.f_item_value, d.f_item_value, d.f_item_price, total, 0,
+                    d.f_discount_percent, discount, d.f_extra_percent, extra, total - discount + extra, 0, 0, 0, 0, 0));
+            }
+            txtClient.Text = new Client_class { db = db }.getClientName(o.f_client_id);
+            cboCurrency.Text = new Currency_Class { db = db }.getCurrencyname(o.f_curr_id);
+            txtCurValue.Text = o.f_curr_value.ToString();
+            txtStore.Text = new Store_Class { db = db }.getStoretName(o.f_store_id);
+            txtBranch.Text = new Branch_Class { db = db }.getbranchtName(o.f_branch_id);
+            cboTypePayment.SelectedIndex = o.f_is_cash ? 0 : 1;
+            txtBian.Text = o.f_order_bian;
+            fill_dg(list);
+            dg_items.Rows.Add();
+            numeric_rows();
+        }
+
         private void shadi_Simple_Group1_Paint(object sender, PaintEventArgs e)
         {
         }

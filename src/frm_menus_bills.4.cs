@@ -1,6 +1,3 @@
-using AccountingApp;
-using All_Classes;
-using All_Classes.PredefinedClasses;
 using Microsoft.PointOfService;
 using Melrero;
 using ShadiControlLibrary;

@@ -738,7 +738,7 @@ namespace Melrero
             // An empty grid fails before any row is checked.
             if (is_datagrid_empty(dg_items))
             {
-                toolTipmessage.Show("الجدول فارغ", melletix_Simple_Group1, 5000);
+                toolTipmessage.Show("الجدول فارغ", shadi_Simple_Group1, 5000);
                 dg_items.Focus();
                 return false;
             }

@@ -414,9 +414,12 @@ namespace Melrero
              f_bill_store_id, f_bill_store_id,
                f_cash,f_reminant, f_mandob_id, f_branch_id,0,mandobpercent,0,0,payment_type,0, ls, ls_m );
             b.db = db;
+            b.f_order_id = order_id;
             if (this.id == 0)
             {
                 b.add();
+                // Only the first bill saved from an order is tied to it.
+                order_id = 0;
                 if (isUpdateCostItemDb)
                     backgroundWorker1.RunWorkerAsync(this.dateTimePicker1.Value);
                 MessageBox.Show(this, "تم حفظ الفاتورة", "", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -935,8 +935,8 @@ namespace Melrero
             string txt_branch;
             Branch_Class branch_class;
             int id_branch = 0;
-            // Prices are divided by this rate. A missing currency row or a failed read ends the
-            // method without adding anything.
+            // Prices are converted with this rate. A missing currency row or a failed read ends
+            // the method without adding anything.
             double curr_value_to = 1;
             try
             {
@@ -957,9 +957,8 @@ namespace Melrero
             currency.db = db;
             Client_class client_c = new Client_class();
             client_c.db = db;
-            // The order of this list fixes the switch cases below: f_price "مبيع_شراء" is 0,
-            // "مبيع" is 1 and "شراء" is 2. Any other value matches no case and leaves the price at
-            // 0.
+            // Unit-default labels of tbl_units.f_default; index 0 and 1 pick an item's sales unit
+            // when the lookup gives none.
             list.Add("مبيع_شراء");
             list.Add("مبيع");
             list.Add("شراء");
@@ -989,8 +988,11 @@ namespace Melrero
             List<SelectItems> listitems = new List<SelectItems>();
             string unit_name = "";
             listitems = items_c.get_items_multi(Convert.ToString(dg_items.CurrentCell.Value), f_bill_type, false, ref unit_name);
-            // The 100 ms timer lets the loading form appear before the modal selection dialog
-            // blocks. The timer is stopped first, so the handler runs only once.
+            // The customer and the currency price the lines as on Enter in the item cell.
+            int client_id = client_c.getClienttId(txtClient.Text);
+            int curr_id_to = currency.getCurrencyId(cboCurrency.Text);
+            // The 100 ms timer lets the loading form appear before the rows are filled. The timer
+            // is stopped first, so the handler runs only once.
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
             t.Interval = 100;
 
@@ -1000,110 +1002,73 @@ namespace Melrero
             t.Tick += (se, ev) =>
             {
                 t.Stop();
-                frm.Close();
-                frm_multi_select_items frm1 = new frm_multi_select_items(listitems, unit_name);
-                frm1.ShowDialog();
-
-
-
-
-                // is_save 0 means the dialog was closed without confirming, and no rows are added.
-                if (frm1.is_save == 0) return;
-
-                // -------------------------- حفظ المواد
-                List<ItemForMulti> listitemselect = frm1.listitems;
-
-
-                for (int i = 0; i < listitemselect.Count; i++)
+                int index_price = Convert.ToInt32(lblIndexPrice.Button_Text);
+                string[] price_columns = { "f_avg_price", "f_sell_price", "f_buy_price", "f_ngmla_price", "f_gmla_price", "f_export_price", "f_moaz_price", "f_last_price_buy", "f_last_price_buy_safi", "f_max_price_buy", "f_min_price_buy", "f_last_price_sell", "f_last_price_sell_safi", "f_max_price_sell", "f_min_price_sell" };
+                string type_name = index_price >= 0 && index_price < price_columns.Length ? price_columns[index_price] : "";
+                bool bill_setting = false;
+                bool is_point = false;
+                try
                 {
-                    string symbol = listitemselect[i].barcode;
-                    string item_name = listitemselect[i].item_name;
-                    double count = listitemselect[i].count;
-                    string unit = listitemselect[i].unit;
-                    // List prices are converted into the bill currency, for example 500 with a
-                    // rate of 250 gives 2.
-                    double price = listitemselect[i].price / curr_value_to;
-
-                    // Only a zero price is looked up again, and only when the bill carries prices.
-                    if (is_no_price_item == false && price == 0)
+                    bill_setting = Convert.ToBoolean(db.pSelect("select is_active from tbl_customize_range").Rows[0][0]);
+                }
+                catch (Exception) { }
+                try
+                {
+                    is_point = Convert.ToBoolean(db.pSelect("select is_point from tbl_customize_range").Rows[0][0]);
+                }
+                catch (Exception) { }
+                double discount_percent = 0;
+                if (bill_setting)
+                {
+                    discount_percent = bills.get_ras(is_point, client_id, id_branch, curr_id_to, curr_value_to);
+                }
+                for (int i = 0; i < listitems.Count; i++)
+                {
+                    // Always the current last row; insertRow then appends the next empty row.
+                    int row = dg_items.Rows.Count - 1;
+                    string symbol = listitems[i].item_symbol;
+                    string name = listitems[i].item_name;
+                    int item_id = 0;
+                    try
                     {
-
-                        Price_Class price_c = new Price_Class();
-                        price_c.db = db;
-
-                        if (Program.password == "adm1")
-                        {
-                            if (MessageBox.Show("اضغط Yes لتعديل علي سعر مادة من [" + item_name + "] وUnit [" + unit + "] والاستمرار في الفاتورة ", "انتباه", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information) == DialogResult.Yes)
-                            {
-                                frm_edit_all_price fr = new frm_edit_all_price(item_name, unit, cboCurrency.Text);
-                                fr.ShowDialog();
-                            }
-                        }
-
-                        string item_namE = item_name;
-                        string symbolE = symbol;
-
-                        // The price lookup keys on "symbol-name". From here item_name keeps that
-                        // combined form, and it is the value written to the grid row.
-                        item_name = symbolE + "-" + item_namE;
-
-
-                        switch (list.IndexOf(f_price))
-                        {
-                            case 0:
-                                price = price_c.getPricebySymbol(item_name, unit, countUnit, f_price_doc, txt_bill_no.Text, dateTimePicker1.Value, false, txtCurValue.Text, cboCurrency.Text);
-                                // The looked-up price is converted with the same rate as the list
-                                // price above.
-                                price = (double)price / curr_value_to;
-                                break;
-                            case 1:
-                                price = price_c.getPricebySymbol(item_name, unit, countUnit, f_price_doc, txt_bill_no.Text, dateTimePicker1.Value, false, txtCurValue.Text, cboCurrency.Text);
-                                price = (double)price / curr_value_to;
-                                break;
-                            case 2:
-                                price = price_c.getAvgPricebySymbol(item_name, unit, countUnit, id_store, id_branch, dateTimePicker1.Value, false, txtCurValue.Text, cboCurrency.Text);
-                                price = (double)price / curr_value_to;
-                                break;
-
-                        }
-
+                        item_id = items_c.getItemtId(name);
                     }
-                    double price_doc = 0;
-                    // price_doc stays 0 when the bill carries no prices or when the password check
-                    // matches, so the row total and net price are then 0 as well.
-                    if (is_no_price_item == false && Program.password != "adm1")
+                    catch (Exception) { }
+                    string unit_to_fill = "";
+                    if (string.IsNullOrEmpty(unit_name))
                     {
-                        price_doc = price;
-                    }
-                    double safiprice = 0;
-                    // A zero count gives a net price of 0 instead of dividing by zero. For
-                    // example, price_doc 10 with count 4 gives 2.5.
-                    if (count != 0)
-                    {
-                        safiprice = price_doc / count;
+                        try
+                        {
+                            unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[1] + "')").Rows[0][0].ToString();
+                        }
+                        catch (Exception)
+                        {
+                            unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1").Rows[0][0].ToString();
+                        }
                     }
                     else
-                        safiprice = 0;
-
-
-
-
-
-
-
-
-
-
-
-
-                    dg_items.ClearSelection();
-                    // The first value is only a placeholder order, because numeric_rows renumbers
-                    // every row afterwards. The totals cell is count * price_doc, for example 3 *
-                    // 2.5 = 7.5.
-                    dg_items.Rows.Add(i + current_row, symbol, item_name, count, price_doc, count * price_doc, discount, extra, safiprice, 0, unit);
-
-
-                }// for 
+                        unit_to_fill = unit_name;
+                    int unit_id = unit_c.get_unit_id(unit_to_fill, item_id);
+                    double price = 0;
+                    double discount_percent1 = 0;
+                    bills.get_discount(discount_percent, item_id, client_id, frm_login.user_id, unit_id, curr_value_to, bill_setting, type_name, ref price, ref discount_percent1);
+                    dg_items.Rows[row].Cells["cl_item_name"].Value = name;
+                    dg_items.Rows[row].Cells["cl_item_unit"].Value = unit_to_fill;
+                    dg_items.Rows[row].Cells["cl_item_symbol"].Value = symbol;
+                    dg_items.Rows[row].Cells["cl_price"].Value = price;
+                    dg_items.Rows[row].Cells["cl_w_safi"].Value = 1;
+                    dg_items.Rows[row].Cells["cl_w_ka"].Value = 1;
+                    dg_items.Rows[row].Cells["cl_count"].Value = 1;
+                    dg_items.Rows[row].Cells["cl_total"].Value = price;
+                    dg_items.Rows[row].Cells["cl_safi_price"].Value = price;
+                    dg_items.Rows[row].Cells["cl_discount_percent"].Value = discount_percent1;
+                    dg_items.Rows[row].Cells["cl_discount"].Value = Math.Round(price * discount_percent1 / 100, 3);
+                    dg_items.Rows[row].Cells["cl_safi"].Value = Math.Round(price - Math.Round(price * discount_percent1 / 100, 3), 3);
+                    dg_items.Rows[row].Cells["cl_prize"].Value = 0;
+                    dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
+                    insertRow();
+                }
+                frm.Close();
 
                 // The order matters: rows are renumbered and resized, then the totals are
                 // calculated, then net prices are filled.
@@ -1116,10 +1081,6 @@ namespace Melrero
                 dg_items.ClearSelection();
             };
             t.Start();
-
-
-
-
         }
         private void المجاميعحتىالسطرالمحددToolStripMenuItem_Click(object sender, EventArgs e)
         {

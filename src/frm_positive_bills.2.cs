@@ -203,22 +203,22 @@ namespace Melrero
 			this.txt_mandob.Clear();
 			this.txtMandobPercent.Text = "0";
 			this.txtIso.Clear();
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtCreatedBy).Button_Text = "";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtDateCreated).Button_Text = "";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtBillDiscount).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtBillExtra).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtPenDiscount).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtPenExtra).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtPenSum).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtBillSum).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtPayment).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtRemailn).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.txtCurrArabic).Button_Text = "صفر ";
+			((ShadiControlLibrary.Shadi_Label)this.txtCreatedBy).Button_Text = "";
+			((ShadiControlLibrary.Shadi_Label)this.txtDateCreated).Button_Text = "";
+			((ShadiControlLibrary.Shadi_Label)this.txtBillDiscount).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.txtBillExtra).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.txtPenDiscount).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.txtPenExtra).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.txtPenSum).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.txtBillSum).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.txtPayment).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.txtRemailn).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.txtCurrArabic).Button_Text = "صفر ";
 			this.txt_search.Text = "بحث عن مادة";
-			((ShadiControlLibrary.Shadi_Round_Button)this.lblnumpen).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.lblsumvalue).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Round_Button)this.lblPriceType).Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
-			((ShadiControlLibrary.Shadi_Round_Button)this.lblIndexPrice).Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
+			((ShadiControlLibrary.Shadi_Label)this.lblnumpen).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.lblsumvalue).Button_Text = "0";
+			((ShadiControlLibrary.Shadi_Label)this.lblPriceType).Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
+			((ShadiControlLibrary.Shadi_Label)this.lblIndexPrice).Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
 			clearDataGridView(dg_items);
 		}
 		public void clearDataGridView(DataGridView dg)
@@ -339,7 +339,7 @@ namespace Melrero
 			catch (Exception)
 			{
 			}
-			((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text = Convert.ToString(num2 + 1);
+			((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text = Convert.ToString(num2 + 1);
 			int tarkeem_bian_bill_number = 0;
 			try
 			{
@@ -348,7 +348,7 @@ namespace Melrero
 			catch (Exception)
 			{
 			}
-			((ShadiControlLibrary.Shadi_Round_Button)this.txt_bill_no).Button_Text = Convert.ToString(tarkeem_bian_bill_number + 1);
+			((ShadiControlLibrary.Shadi_Label)this.txt_bill_no).Button_Text = Convert.ToString(tarkeem_bian_bill_number + 1);
 			// clearText must run before the read-only and permission steps. It resets the store
 			// and branch boxes, and the branch number above was read from the previous contents.
 			clearText();
@@ -381,7 +381,7 @@ namespace Melrero
 		{
 			// Picking a currency loads its value and recalculates the totals. A name missing from
 			// tbl_curr throws on Rows[0].
-			DataTable dataTable = db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, full_date_mode: false);
+			DataTable dataTable = db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, LikeEnable: false);
 			((TextBox)this.txtCurValue).Text = dataTable.Rows[0][0].ToString();
 			calculate();
 		}
@@ -395,12 +395,12 @@ namespace Melrero
 				message.ShowDialog();
 				return;
 			}
-			string button_Text = ((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text;
+			string button_Text = ((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text;
 			// Editing needs a loaded bill. An empty id label or an id of zero does nothing. A
 			// non-numeric label throws.
 			if (!string.IsNullOrEmpty(button_Text) && Convert.ToInt32(button_Text) != 0)
 			{
-				id = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text);
+				id = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text);
 				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_new)).Enabled = false;
 				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete)).Enabled = false;
 				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_update)).Enabled = false;
@@ -474,18 +474,18 @@ namespace Melrero
 				// id. The computed numbers are only used to clear the labels when nothing is left.
 				if (id == 0)
 				{
-					num = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text) - 1;
-					tarkeem_bian_bill_number = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_bill_no).Button_Text) - 1;
+					num = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text) - 1;
+					tarkeem_bian_bill_number = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_bill_no).Button_Text) - 1;
 				}
 				else if (id > 0)
 				{
-					num = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text);
-					tarkeem_bian_bill_number = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.txt_bill_no).Button_Text);
+					num = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text);
+					tarkeem_bian_bill_number = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_bill_no).Button_Text);
 				}
 				if (num == 0)
 				{
-					((ShadiControlLibrary.Shadi_Round_Button)this.txt_id).Button_Text = "";
-					((ShadiControlLibrary.Shadi_Round_Button)this.txt_bill_no).Button_Text = "";
+					((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text = "";
+					((ShadiControlLibrary.Shadi_Label)this.txt_bill_no).Button_Text = "";
 				}
 				string text = "";
 				int num2 = frm_login.branch_id;
@@ -531,7 +531,7 @@ namespace Melrero
 			if (string.IsNullOrEmpty(this.txt_search.Text))
 			{
 				clear_selection();
-				((ShadiControlLibrary.Shadi_Round_Button)this.lbl_match_num).Button_Text = "";
+				((ShadiControlLibrary.Shadi_Label)this.lbl_match_num).Button_Text = "";
 				((Control)((ShadiControlLibrary.Shadi_Simple_Group)this.shadi_Simple_Group5)).Visible = false;
 				((Control)this.pic_erase).Visible = false;
 				((Control)this.pic_next).Visible = false;
@@ -560,7 +560,7 @@ namespace Melrero
 			if (this.txt_search.Text.Equals("بحث عن مادة"))
 			{
 				this.txt_search.Clear();
-				((ShadiControlLibrary.Shadi_Round_Button)this.lbl_match_num).Button_Text = "";
+				((ShadiControlLibrary.Shadi_Label)this.lbl_match_num).Button_Text = "";
 			}
 		}
 		/// <summary>
@@ -777,7 +777,7 @@ namespace Melrero
 			f_branch_id = ((!string.IsNullOrEmpty(text)) ? Branch_Class.getbranchtId(text) : frm_login.branch_id);
 			// This filter limits the expanded view to the chosen store and branch.
 			string text2 = "where   f_store_id=" + $"{f_store_id}" + " and f_branch_id=" + $"{f_branch_id}";
-			int index_price = Convert.ToInt32(((ShadiControlLibrary.Shadi_Round_Button)this.lblIndexPrice).Button_Text);
+			int index_price = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.lblIndexPrice).Button_Text);
 			string text3 = this.txtStore.Text;
 			string text4 = "";
 			text4 = ((!string.IsNullOrEmpty(this.txtBranch.Text)) ? this.txtBranch.Text : frm_login.branch_name);

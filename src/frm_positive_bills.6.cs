@@ -145,10 +145,13 @@ namespace Melrero
                f_storeid,f_storeid, safi,safigil ,f_mandobid,f_baranchid, 0, f_mandob_percent, 0,0,is_safi, 0,
               list_detail, list_move);
             att.db = db;
+            att.f_order_id = order_id;
 
             if (id == 0)
             {
                att.add();
+                // Only the first bill saved from an order is tied to it.
+                order_id = 0;
                 // The worker gets the bill date so that it can refresh the bills dated after it.
                 // It runs after add or update has returned, so it sees the saved bill.
                 backgroundWorker1.RunWorkerAsync(dateTimePicker1.Value);

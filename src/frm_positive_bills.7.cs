@@ -612,8 +612,8 @@ namespace Melrero
             {
                 return;
             }
-            // Price-type choices offered to the user in frm_price_type; their order matters there,
-            // because fr.type is read back as 1 or 2 below.
+            // Unit-default labels of tbl_units.f_default; index 0 and 2 pick an item's purchase
+            // unit when the lookup gives none.
             List<String> list = new List<string>();
             list.Add("مبيع_شراء");
             list.Add("مبيع");
@@ -631,234 +631,74 @@ namespace Melrero
                 currency_c.db = db;
                 List<SelectItems> listitems = new List<SelectItems>();
                 string unit_name = "";
-                // unit_name is filled through ref by the loader and passed to frm_price_type. The
-                // result list may still be filling after this returns, so it is only read once
-                // is_finish_load is set.
+                // unit_name is filled through ref by the lookup, so a unit chosen there applies to
+                // every selected item.
                 listitems = items_c.get_items_multi(Convert.ToString(dg_items.CurrentCell.Value), f_bill_type, false, ref unit_name);
-                // A WinForms timer ticks on the UI thread, so the grid can be written from the
-                // tick handler without Invoke. It polls every 100 ms until loading has finished.
+                // A 100 ms one-shot timer on the UI thread lets the loading form paint before the
+                // grid is filled.
                 System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
                 t.Interval = 100;
                 frm_load_items frm = new frm_load_items();
                 frm.BringToFront();
                 frm.Show();
-                t.Tick += delegate (object obj, EventArgs ea)
+                t.Tick += (s, ee) =>
                 {
-                    // Stopped first so a slow pass cannot overlap the next tick. The timer is
-                    // started again at the bottom only when loading is still going on.
                     t.Stop();
-                    if (items_c.is_finish_load)
+                    // The price column is picked by lblIndexPrice, as on Enter in the item cell.
+                    int index_price = Convert.ToInt32(lblIndexPrice.Button_Text);
+                    string[] price_columns = { "f_avg_price", "f_sell_price", "f_buy_price", "f_ngmla_price", "f_gmla_price", "f_export_price", "f_moaz_price", "f_last_price_buy", "f_last_price_buy_safi", "f_max_price_buy", "f_min_price_buy", "f_last_price_sell", "f_last_price_sell_safi", "f_max_price_sell", "f_min_price_sell" };
+                    for (int i = 0; i < listitems.Count; i++)
                     {
-                        // An empty result with text typed in the cell opens the item form so the
-                        // item can be created. With an empty cell, only the loading form closes.
-                        if (listitems.Count <= 0)
+                        // Each item goes into the current last row; insertRow then adds the next
+                        // empty row.
+                        int row = dg_items.Rows.Count - 1;
+                        string f_item_symbol = listitems[i].item_symbol;
+                        string f_item_name = listitems[i].item_name;
+                        int f_item_id = 0;
+                        try
                         {
-                            if (Convert.ToString(dg_items.CurrentCell.Value) != "")
-                            {
-                                frm_item f2 = new frm_item();
-                                f2.ShowDialog();
-                            }
-                            frm.Close();
-                            return;
+                            f_item_id = items_c.getItemtId(f_item_name);
                         }
-                        frm.Close();
-                        frm_price_type fr = new frm_price_type(unit_name, list);
-                        fr.ShowDialog();
-                        // An empty price type means the dialog was dismissed, and no rows are
-                        // written. The timer is stopped but not disposed on this path.
-                        if (fr.price_type.Trim() == "")
-                            return;
-                        int type = fr.type;
-                        // Each item fills the current row and then moves down one row, so the
-                        // items land in consecutive rows from the starting cell.
-                        listitems.ForEach(item =>
+                        catch (Exception) { }
+                        string output = "";
+                        if (string.IsNullOrEmpty(unit_name))
                         {
-                            unit_c.find(item.unit_id);
-                            string unit_info = unit_c.name;
-                            int unit_parent = 0;
-                            double factor = 1;
-                            // The unit's parent and factor default to 0 and 1 when the unit row is
-                            // missing or its columns are NULL. A factor of 1 leaves the quantities
-                            // and amounts below unchanged.
-                            db.GetSpsilectParams("select unit_parent,factor,stop_cal,isnull(operate,'+') from units where unit_name = @unit_name",
-                                "@unit_name", unit_info);
-                            if (db.getResultSet().Rows.Count > 0)
+                            try
                             {
-                                database.ColumnValue cv = (database.ColumnValue)db.getResultSet().Rows[0]["unit_parent"];
-                                if (cv.Value != DBNull.Value)
-                                    unit_parent = Convert.ToInt32(cv.Value);
-                                cv = (database.ColumnValue)db.getResultSet().Rows[0]["factor"];
-                                if (cv.Value != DBNull.Value)
-                                    factor = Convert.ToDouble(cv.Value);
-
+                                output = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + f_item_id + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[2] + "')").Rows[0][0].ToString();
                             }
-                            // Each return inside this lambda skips only the current item, not the
-                            // whole batch, because it leaves the ForEach delegate. A zero price
-                            // from find_price therefore drops that item and its row move.
-                            if (type == 1)
+                            catch (Exception)
                             {
-                                main_buy = find_price("f_buy", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if ((main_buy == 0))
-                                    return;
-                                main_sell = find_price("f_sell", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if (main_sell == 0)
-                                    return;
+                                output = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + f_item_id + " and f_unit_rate=1").Rows[0][0].ToString();
                             }
-                            else if (type == 2)
-                            {
-                                main_sell1 = find_price("f_sell", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if ((main_sell1 == 0))
-                                    return;
-                                main_sell2 = find_price("f_gmla", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if ((main_sell2 == 0))
-                                    return;
-                                main_sell3 = find_price("f_tagzia", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if (main_sell3 == 0)
-                                    return;
-                                main_sell4 = find_price("f_mozaa", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if ((main_sell4 == 0))
-                                    return;
-                                main_sell5 = find_price("f_ngmla", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if ((main_sell5 == 0))
-                                    return;
-                                main_sell6 = find_price("f_export", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if ((main_sell6 == 0))
-                                    return;
-                                main_sell7 = find_price("f_moaz", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if ((main_sell7 == 0))
-                                    return;
-                                main_buy = find_price("f_buy", item.item_name, unit_name_now, type, ref one_unit, ref unit_c);
-                                if ((main_buy == 0))
-                                    return;
-                            }
-                            total_for_discount = gettotal_for_discount();
+                        }
+                        else output = unit_name;
 
-                            currency_value = curr_value(cboCurrency.Text);
-                            // These are converted from the item's currency to the bill's currency.
-                            // For example, a main price of 1000 at rate 1 with a bill rate of 1500
-                            // gives 1,500,000. Most are overwritten from the items table below.
-                            f_sell_price = (main_sell / currency_value) * curr_value_to;
-                            f_ngmla_price = (main_sell2 / currency_value) * curr_value_to;
-                            f_tagzia_price = (main_sell3 / currency_value) * curr_value_to;
-                            f_mozaa_price = (main_sell4 / currency_value) * curr_value_to;
-                            f_gmla_price = (main_sell5 / currency_value) * curr_value_to;
-                            f_export_price = (main_sell6 / currency_value) * curr_value_to;
-                            f_moaz_price = (main_sell7 / currency_value) * curr_value_to;
-                            f_buy_price = (main_buy / currency_value) * curr_value_to;
-                            db.GetSpsilectParams("select f_avg_price,f_last_price_buy,f_last_price_sell,f_last_price_buy_safi,f_last_price_sell_safi," +
-                                " f_buy,f_sell,f_ngmla,f_tagzia,f_mozaa,f_gmla,f_export,f_moaz,f_max_price_buy,f_max_price_sell,f_min_price_buy,f_min_price_sell" +
-                                 " from items where f_name = @f_name", "@f_name", item.item_name);
-                            // The from-rate is the one curr_value returned for the same
-                            // cboCurrency text as curr_value_to.
-                            double curr_value_from = currency_value;
-                            DataTable dt = db.getResultSet();
-                            // The index passed to get_from_dt is the column position in the select
-                            // above, so changing the column list or its order shifts every price.
-                            f_avg_price = get_from_dt(0, dt, curr_value_from, curr_value_to);
-                            f_last_price_buy = get_from_dt(1, dt, curr_value_from, curr_value_to);
-                            f_last_price_sell = get_from_dt(2, dt, curr_value_from, curr_value_to);
-                            f_last_price_buy_safi = get_from_dt(3, dt, curr_value_from, curr_value_to);
-                            f_last_price_sell_safi = get_from_dt(4, dt, curr_value_from, curr_value_to);
-                            f_buy_price = get_from_dt(5, dt, curr_value_from, curr_value_to);
-                            f_sell_price = get_from_dt(6, dt, curr_value_from, curr_value_to);
-                            f_ngmla_price = get_from_dt(7, dt, curr_value_from, curr_value_to);
-                            f_tagzia_price = get_from_dt(8, dt, curr_value_from, curr_value_to);
-                            f_mozaa_price = get_from_dt(9, dt, curr_value_from, curr_value_to);
-                            f_gmla_price = get_from_dt(10, dt, curr_value_from, curr_value_to);
-                            f_export_price = get_from_dt(11, dt, curr_value_from, curr_value_to);
-                            f_moaz_price = get_from_dt(12, dt, curr_value_from, curr_value_to);
-                            f_max_price_buy = get_from_dt(13, dt, curr_value_from, curr_value_to);
-                            f_max_price_sell = get_from_dt(14, dt, curr_value_from, curr_value_to);
-                            f_min_price_buy = get_from_dt(15, dt, curr_value_from, curr_value_to);
-                            f_min_price_sell = get_from_dt(16, dt, curr_value_from, curr_value_to);
-                            prices_spot();
+                        double price = 0;
+                        double rate = unit_c.get_unit_Rate(output, f_item_id);
+                        try
+                        {
+                            if (index_price >= 0 && index_price < price_columns.Length)
+                                price = unit_c.get_one_prices(output, f_item_id, curr_value_to, price_columns[index_price], rate);
+                        }
+                        catch (Exception) { }
 
-                            dg_items.CurrentCell.Value = item.item_name;
-                            dg_items.CurrentRow.Cells["cl_item_unit"].Value = item.unit_name;
-                            dg_items.CurrentRow.Cells["cl_item_symbol"].Value = item.item_symbol;
-                            dg_items.CurrentRow.Cells["cl_item_clss"].Value = item.item_class;
-                            dg_items.CurrentRow.Cells["cl_item_unit"].Tag = item.tag;
-                            // index_change is turned off around some writes, probably to keep the
-                            // grid's change handlers from recalculating while the row is half
-                            // filled. Each off is paired with a later on, except the last, which
-                            // stays off until after the loop.
-                            index_change = false;
-                            dg_items.CurrentRow.Cells["cl_item_unit_2"].Value = unit_info;
-                            index_change = true;
-                            dg_items.CurrentRow.Cells["cl_units_multi"].Value = item.units_multi;
-                            double q = 1;
-                            // A "منشئة" price-list entry for this item and unit scales the
-                            // quantity. Without one, q stays 1.
-                            if (db.check_db("select * from price_list_by_type where item_name =@f_name AND edit_type =@f_type And unit_name=@unit_name",
-                                "@f_name", item.item_name, "@f_type", "منشئة", "@unit_name", unit_info))
-                            {
-                                q = Convert.ToDouble(db.getResultSet().Rows[0]["quantity"]);
-                            }
-                            // Quantity and the per-row amounts are divided by the unit factor. For
-                            // example, 24 pieces with factor 12 gives 2.
-                            dg_items.CurrentRow.Cells["cl_quantity"].Value = (item.quantity / factor) * q;
-                            dg_items.CurrentRow.Cells["cl_item_qarar"].Value = "قطعة";
-                            index_change = false;
-                            dg_items.CurrentRow.Cells["cl_discount_percent"].Value = (item.discount_p / factor);
-                            index_change = true;
-                            dg_items.CurrentRow.Cells["cl_discount"].Value = (item.discount_v / factor);
-                            index_change = false;
-                            dg_items.CurrentRow.Cells["cl_extra_percent"].Value = (item.extra_p / factor);
-                            index_change = true;
-                            dg_items.CurrentRow.Cells["cl_extra"].Value = (item.extra_v / factor);
-                            dg_items.CurrentRow.Cells["cl_total"].Value = (item.total / factor);
-                            index_change = false;
-                            dg_items.CurrentRow.Cells["cl_cost"].Value = (item.cost / factor);
-                            dg_items.CurrentRow.Cells["cl_store"].Value = item.store_name;
-
-                            dg_items.CurrentRow.Cells["cl_note"].Value = item.note;
-                            dg_items.CurrentRow.Cells["cl_bill_type"].Value = item.tybill;
-                            // Net price per unit: (total − discount + extra) plus VAT, divided by
-                            // the item's factor. For example, 100 − 10 + 5 = 95, 15% VAT gives
-                            // 109.25, and a null factor counts as 1.
-                            double i11 = item.total - item.discount_v + item.extra_v;
-                            double x2 = (i11) * (item.numvat / 100);
-                            double x = (double)(i11 + x2) / (item.factor ?? 1);
-                            dg_items.CurrentRow.Cells["cl_safi_price"].Value = x;
-
-                            double x3 = x * (item.quantity / factor);
-                            // The line total is rounded down to 4 decimal places, so 12.345678
-                            // becomes 12.3456.
-                            x3 = Functions.makefloor(x3 * 10000) / 10000;
-                            dg_items.CurrentRow.Cells["cl_safi"].Value = x3;
-                            // Rows whose item has type set are shown in yellow.
-                            if (item.type)
-                            {
-                                dg_items.CurrentRow.DefaultCellStyle.BackColor = Color.Yellow;
-                            }
-                            var index = dg_items.CurrentRow.Index;
-                            // A new row is added when the next one does not exist, so the move to
-                            // index + 1 never runs past the end.
-                            if (index+1 >= dg_items.Rows.Count)
-                            {
-                                dg_items.Rows.Add();
-                            }
-                            dg_items.CurrentCell = dg_items.Rows[index + 1].Cells[0];
-
-                        });
-                        revenues();
-                        jard();
-                        // After the loop, the current row is the one below the last item. Its unit
-                        // list is cleared and its text is reset and restored, so that cell's
-                        // value-changed handling fires again.
-                        dg_items.CurrentRow.Cells["cl_units_multi"].Value = null;
-                        unit_name_now_changed = true;
-                        string temp = dg_items.CurrentCell.Value.ToString();
-                        dg_items.CurrentCell.Value = "";
-                        dg_items.CurrentCell.Value = temp;
-                        dg_items.Focus();
-                        // Deletes item rows with an empty name. It runs after every successful
-                        // batch.
-                        db.pInsert("delete from items where f_name = @f_name", "@f_name", "");
-                        t.Dispose();
-                        return;
+                        dg_items.Rows[row].Cells["cl_item_name"].Value = f_item_name;
+                        dg_items.Rows[row].Cells["cl_item_unit"].Value = output;
+                        dg_items.Rows[row].Cells["cl_item_symbol"].Value = f_item_symbol;
+                        dg_items.Rows[row].Cells["cl_price"].Value = price;
+                        dg_items.Rows[row].Cells["cl_w_safi"].Value = 1;
+                        dg_items.Rows[row].Cells["cl_w_ka"].Value = 1;
+                        dg_items.Rows[row].Cells["cl_count"].Value = 1;
+                        dg_items.Rows[row].Cells["cl_total"].Value = price;
+                        dg_items.Rows[row].Cells["cl_safi"].Value = price;
+                        dg_items.Rows[row].Cells["cl_safi_price"].Value = price;
+                        insertRow();
                     }
-                    t.Start();
+                    numeric_rows();
+                    calculate();
+                    Fill_safi_price();
+                    frm.Close();
                 };
                 t.Start();
             }
