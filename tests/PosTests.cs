@@ -18,7 +18,7 @@ namespace Melrero.Tests
     public class PosTests
     {
         const string Group = "مشروبات البيع";
-        const string Tea = "شاي", Coffee = "قهوة";
+        const string Tea = "ليمون", Coffee = "نعناع";
         const string TeaBarcode = "6291000000011", CoffeeBarcode = "6291000000028";
         const double TeaPrice = 5, CoffeePrice = 12;
         static int groupId, teaId, coffeeId;
@@ -34,9 +34,9 @@ namespace Melrero.Tests
             {
                 if (ready)
                     return;
-                groupId = Id("insert into tbl_groups (g_name, g_parent_id, g_symbol, is_sell_group) OUTPUT Inserted.g_id values (@n, 0, N'9', 'True')", "@n", Group);
-                teaId = Item(Tea, "91", TeaPrice, TeaBarcode);
-                coffeeId = Item(Coffee, "92", CoffeePrice, CoffeeBarcode);
+                groupId = Id("insert into tbl_groups (g_name, g_parent_id, g_symbol, is_sell_group) OUTPUT Inserted.g_id values (@n, 0, N'8', 'True')", "@n", Group);
+                teaId = Item(Tea, "81", TeaPrice, TeaBarcode);
+                coffeeId = Item(Coffee, "82", CoffeePrice, CoffeeBarcode);
                 ready = true;
             }
         }

@@ -28,6 +28,14 @@ namespace Melrero.Tests
                     var ready = new ManualResetEventSlim();
                     var thread = new Thread(() =>
                     {
+                        // An exception that no handler of the program catches is written out, as mono does
+                        // without a handler, but the forms stay open (mono would also close them all); the
+                        // abort that ends this thread at the end of the run is let through.
+                        Application.ThreadException += (s, e) =>
+                        {
+                            if (!(e.Exception is ThreadAbortException))
+                                Console.Error.WriteLine(e.Exception);
+                        };
                         marshal = new Control();
                         IntPtr handle = marshal.Handle;
                         ready.Set();

@@ -324,7 +324,7 @@ namespace Melrero.Tests
                     Ui.Click(d, "btn_save");
                 });
                 Ui.Click(m, "btn_pay");
-                DataRow receipt = Money.Row("select * from tbl_sand where f_tak_detail_id=" + due);
+                DataRow receipt = Money.Last("select * from tbl_sand where f_tak_detail_id=" + due);
                 Assert.Equal(9, Convert.ToInt32(receipt["f_sanad_type"]));
                 Assert.Equal(100, Convert.ToDouble(receipt["f_da"]));
                 Assert.DoesNotContain(dg.Rows.Cast<DataGridViewRow>(), r => Convert.ToInt32(r.Cells["cl_id"].Value) == due);
