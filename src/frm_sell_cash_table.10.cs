@@ -15,12 +15,9 @@ namespace Melrero
 {
     public partial class frm_sell_cash_table : Form
     {
-        public database db = new database(conn.cs);
 
         #region Check
         //****************** Check *******************************
-        private List<string> items;
-        private int row;
         /// <summary>
         /// Validates the invoice before saving and returns false at the first failure, after
         /// showing a message and selecting the offending cell where it is visible. Header checks

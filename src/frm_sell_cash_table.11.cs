@@ -16,7 +16,6 @@ using System.Web;
 using System.Deployment.Application;
 
 using System.Security.Cryptography.X509Certificates;
-using PosPrintService;
 
 namespace Melrero
 {
@@ -27,7 +26,7 @@ namespace Melrero
         /// rounded to 2 places. Incoming bill types are 2, 3, 4 and 7. Outgoing types are 1, 5, 6,
         /// 8 and 19. Example: 10 units at rate 12 in and 30 base units out gives 120 - 30 = 90.
         /// </summary>
-        public double get_count_now(int f_item_id, int f_store_id, int f_branch_id, int f_mandob_id)
+        public double get_count_now(int f_item_id, int f_store_id, int f_branch_id, int f_mandob_id = 0)
         {
             double result = 0d;
             double incoming = 0d;
@@ -61,7 +60,7 @@ namespace Melrero
         /// <summary>
         /// Same calculation as get_count_now, limited to one serial.
         /// </summary>
-        public double get_count_by_serial_now(int f_item_id, int f_store_id, string serial, int f_branch_id, int f_mandob_id)
+        public double get_count_by_serial_now(int f_item_id, int f_store_id, string serial, int f_branch_id, int f_mandob_id = 0)
         {
             double result = 0d;
             double incoming = 0d;
@@ -90,7 +89,7 @@ namespace Melrero
         /// <summary>
         /// Same calculation as get_count_now, limited to one expiry date matched exactly.
         /// </summary>
-        public double get_count_by_expire_now(int f_item_id, int f_store_id, DateTime expire, int f_branch_id, int f_mandob_id)
+        public double get_count_by_expire_now(int f_item_id, int f_store_id, DateTime expire, int f_branch_id, int f_mandob_id = 0)
         {
             double result = 0d;
             double incoming = 0d;
@@ -119,7 +118,7 @@ namespace Melrero
         /// <summary>
         /// Same calculation as get_count_now, limited to both serial and expiry.
         /// </summary>
-        public double get_count_by_serial_expire_now(int f_item_id, int f_store_id, string serial, DateTime expire, int f_branch_id, int f_mandob_id)
+        public double get_count_by_serial_expire_now(int f_item_id, int f_store_id, string serial, DateTime expire, int f_branch_id, int f_mandob_id = 0)
         {
             double result = 0d;
             double incoming = 0d;

@@ -10,51 +10,6 @@ namespace Melrero
 {
     public partial class frm_sell_cash_table : Form
     {
-        public database db;
-        private ShadiControlLibrary.Shadi_Label txtBillExtra;
-        private ShadiControlLibrary.Shadi_Label txtBillDiscount;
-        private ShadiControlLibrary.Shadi_Label txtPenDiscount;
-        private ShadiControlLibrary.Shadi_Label txtPenSum;
-        private ShadiControlLibrary.Shadi_Label txtBillSum;
-        private DataGridView dg_point;
-        /// <summary>
-        /// Count of rows added to dg_point. The quantity handler adds 1 for each row it inserts.
-        /// </summary>
-        private int row;
-        private ShadiControlLibrary.Shadi_Label txtPenExtra;
-        private ShadiControlLibrary.Shadi_Label txtClient;
-        private ShadiControlLibrary.Shadi_Label txtBranch;
-        private ShadiControlLibrary.Shadi_Label txtUser;
-        private ShadiControlLibrary.Shadi_Label lbl_price_type;
-        private ShadiControlLibrary.Shadi_Label txtCurrency;
-        private ShadiControlLibrary.Shadi_Label txtStore;
-        private ShadiControlLibrary.Shadi_Label txtPoinNum;
-        private ShadiControlLibrary.Shadi_Label lblHole;
-        private ShadiControlLibrary.Shadi_Label lblTable;
-        private ShadiControlLibrary.Shadi_Label txtBillNo;
-        private DataGridViewTextBoxColumn cl_item_name;
-        private DataGridViewTextBoxColumn cl_item_symbol;
-        private DataGridViewTextBoxColumn cl_item_unit;
-        private DataGridViewTextBoxColumn cl_item_value;
-        private DataGridViewTextBoxColumn cl_price;
-        private DataGridViewTextBoxColumn cl_total;
-        private DataGridViewTextBoxColumn cl_discount_percent;
-        private DataGridViewTextBoxColumn cl_discount;
-        private DataGridViewTextBoxColumn cl_extra_percent;
-        private DataGridViewTextBoxColumn cl_extra;
-        private DataGridViewTextBoxColumn cl_safi;
-        private DataGridViewTextBoxColumn cl_prize;
-        private DataGridViewTextBoxColumn cl_expire;
-        private DataGridViewTextBoxColumn cl_serial;
-        private DataGridViewTextBoxColumn cl_raf;
-        private DataGridViewTextBoxColumn cl_item_weight;
-        private DataGridViewTextBoxColumn cl_item_degree;
-        private DataGridViewTextBoxColumn cl_item_tarkeeb;
-        private DataGridViewTextBoxColumn cl_item_style;
-        /// <summary>
-        /// Holds the step added to a row's quantity. Empty means 1.
-        /// </summary>
-        private TextBox txtKey;
         private void shadi_Round_Button22_Click(object sender, EventArgs e)
         {
             Users_class users = new Users_class();
