@@ -1,4 +1,3 @@
-using AlmufidHR;
 using System;
 using System.Linq;
 using System.Data;

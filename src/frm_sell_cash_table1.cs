@@ -479,8 +479,194 @@ namespace Melrero
         }
         #endregion
 
+        /// <summary>
+        /// Prints the table's bill as frm_table_order.print does: through ReportViewer to the
+        /// printer set for the bill's hall.
+        /// </summary>
         private void print(int f_bill_id)
         {
+            Users_class s = new Users_class(); s.db = db;
+            DataTable dt = new DataTable();
+            dt.Columns.Add("item");
+            dt.Columns.Add("symbol");
+            dt.Columns.Add("unit");
+            dt.Columns.Add("value");
+            dt.Columns.Add("price");
+            dt.Columns.Add("total");
+            dt.Columns.Add("discount");
+            dt.Columns.Add("extra");
+            dt.Columns.Add("safi");
+            dt.Columns.Add("prize");
+            DataTable dtmain = db.pSelect("select f_item_name,f_item_symbol,f_unit_name,f_item_value,f_item_price,f_total,f_discount,f_extra,f_prize,f_safi from bills_view where f_item_merge_id=0  and  f_bill_id=" + f_bill_id);
+            for (int i = 0; i < dtmain.Rows.Count; i++)
+            {
+                dt.Rows.Add(Convert.ToString(dtmain.Rows[i][0]), Convert.ToString(dtmain.Rows[i][1]),
+                                                Convert.ToString(dtmain.Rows[i][2]), Convert.ToString(dtmain.Rows[i][3]),
+                                                Convert.ToString(dtmain.Rows[i][4]), Convert.ToString(dtmain.Rows[i][5]),
+                                                Convert.ToString(dtmain.Rows[i][6]), Convert.ToString(dtmain.Rows[i][7]),
+                                                Convert.ToString(dtmain.Rows[i][8]), Convert.ToString(dtmain.Rows[i][9]));
+
+            }
+
+            if (dt.Rows.Count == 0)
+                return;
+            DataTable dtprint = db.pSelect("select * from tbl_print_setting");
+            byte[] logoByte = dtprint.Rows[0]["logo"] as byte[];
+            string logo = Convert.ToBase64String(logoByte);
+            string company = Convert.ToString(dtprint.Rows[0]["company"]);
+            string phone1 = Convert.ToString(dtprint.Rows[0]["phone1"]);
+            string phone2 = Convert.ToString(dtprint.Rows[0]["phone2"]);
+            string mobile1 = Convert.ToString(dtprint.Rows[0]["mobile1"]);
+            string mobile2 = Convert.ToString(dtprint.Rows[0]["mobile2"]);
+            string fax = Convert.ToString(dtprint.Rows[0]["fax"]);
+            string address = Convert.ToString(dtprint.Rows[0]["address"]);
+            string notice = Convert.ToString(dtprint.Rows[0]["notice"]);
+            string segelt = Convert.ToString(dtprint.Rows[0]["segelt"]);
+            string segels = Convert.ToString(dtprint.Rows[0]["segels"]);
+            string phone = "";
+            int size = Convert.ToInt32(dtprint.Rows[0]["billsize"]);
+            // The two numbers are joined with "-" only when both are present. Otherwise whichever
+            // one exists, or an empty string, is used.
+            if (!String.IsNullOrEmpty(phone1) && !String.IsNullOrEmpty(phone2))
+            {
+                phone = phone1 + "-" + phone2;
+            }
+            else
+            {
+                phone = phone1 + phone2;
+            }
+            string mobile = "";
+            if (!String.IsNullOrEmpty(mobile1) && !String.IsNullOrEmpty(mobile2))
+            {
+                mobile = mobile1 + "-" + mobile2;
+            }
+            else
+            {
+                mobile = mobile1 + mobile2;
+            }
+            if (!String.IsNullOrEmpty(segelt))
+            {
+                segelt = "س.ت:" + segelt;
+            }
+            if (!String.IsNullOrEmpty(segels))
+            {
+                segels = "س.ص:" + segels;
+            }
+            string info = "";
+            // Layout 2 shows only the first non-empty phone and mobile and leaves out segels and
+            // segelt.
+            if (size != 2)
+            {
+                info = address;
+                if (!String.IsNullOrEmpty(address))
+                {
+                    info += Environment.NewLine;
+                }
+                if (!String.IsNullOrEmpty(phone)) info += "Tel:" + phone;
+                if (!String.IsNullOrEmpty(mobile)) info += "   Mob:" + mobile;
+                if (!String.IsNullOrEmpty(segels)) info += Environment.NewLine + segels;
+                if (!String.IsNullOrEmpty(segelt)) info += "   " + segelt;
+            }
+            else
+            {
+                info = address;
+                if (!String.IsNullOrEmpty(address))
+                {
+                    info += Environment.NewLine;
+                }
+                if (!String.IsNullOrEmpty(phone1)) info += "Tel:" + phone1;
+                else if (!String.IsNullOrEmpty(phone2)) info += "Tel:" + phone2;
+                if (!String.IsNullOrEmpty(mobile1)) info += "   Mob:" + mobile1;
+                else if (!String.IsNullOrEmpty(mobile2)) info += "   Mob:" + mobile2;
+            }
+            int f_client_id = Convert.ToInt32(db.pSelect("select f_client_id from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            int f_table_id = Convert.ToInt32(db.pSelect("select f_table_id from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            int f_hole_id = Convert.ToInt32(db.pSelect("select f_hole_id from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            Client_class s1 = new Client_class(); s1.db = db;
+            Table_class s2 = new Table_class(); s2.db = db;
+            string table_name = s2.getTableName(f_table_id);
+            string client_name = s1.getClientName(f_client_id);
+
+            // All 17 names must exist as parameters in each of the three rdlc reports that can be
+            // chosen below.
+            ReportParameter[] par = new ReportParameter[17];
+            string title = "فاتورة الطاولة " + table_name;
+            string billno = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            DateTime billdate = Convert.ToDateTime(db.pSelect("select f_bill_date from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            double billdiscount = Convert.ToDouble(db.pSelect("select f_bill_discount from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            double billextra = Convert.ToDouble(db.pSelect("select f_bill_extra from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            double billsafi = Convert.ToDouble(db.pSelect("select f_bill_safi from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            double pendiscount = Convert.ToDouble(db.pSelect("select sum(f_discount) from tbl_bills_detail where f_bill_id=" + f_bill_id).Rows[0][0]);
+            double penextra = Convert.ToDouble(db.pSelect("select sum(f_extra) from tbl_bills_detail where f_bill_id=" + f_bill_id).Rows[0][0]);
+            double billtotal = Convert.ToDouble(db.pSelect("select f_bill_total from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            int f_curr_id = Convert.ToInt32(db.pSelect("select f_curr_id from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            Currency_Class s3 = new Currency_Class();
+            s3.db = db;
+            string currencyname = s3.getCurrencyname(f_curr_id);
+            int currencyindex = s3.getCurrencyindex(currencyname);
+            // getCurrencyindex returns an index into this list, so the order of these entries must
+            // match it. An index out of range, or any failure in ToWord, leaves the amount in
+            // words empty.
+            List<CurrencyInfo> ci = new List<CurrencyInfo>();
+            string strarabic = "";
+            ci.Add(new CurrencyInfo(CurrencyInfo.Currencies.Iraq));
+            ci.Add(new CurrencyInfo(CurrencyInfo.Currencies.USA));
+            ci.Add(new CurrencyInfo(CurrencyInfo.Currencies.Europe));
+            ci.Add(new CurrencyInfo(CurrencyInfo.Currencies.UAE));
+            ci.Add(new CurrencyInfo(CurrencyInfo.Currencies.SaudiArabia));
+            try
+            {
+                ToWord toword = new ToWord(Convert.ToDecimal(billsafi), ci[currencyindex]);
+                strarabic = toword.ConvertToArabic();
+            }
+            catch (Exception)
+            {
+                strarabic = string.Empty;
+            }
+            par[0] = new ReportParameter("title", title);
+            par[1] = new ReportParameter("company", company);
+            par[2] = new ReportParameter("info", info);
+            par[3] = new ReportParameter("notice", notice);
+            par[4] = new ReportParameter("billno", "رقم الفاتورة : " + billno);
+            par[5] = new ReportParameter("billdate", "تاريخ الفاتورة : " + billdate.ToShortDateString());
+            par[6] = new ReportParameter("pendiscount", "خصم الأقلام : " + pendiscount.ToString());
+            par[7] = new ReportParameter("penextra", "إضافي الأقلام : " + penextra.ToString());
+            par[8] = new ReportParameter("billdiscount", "خصم الفاتورة : " + billdiscount.ToString());
+            par[9] = new ReportParameter("billextra", "إضافي الفاتورة: " + billextra.ToString());
+            par[10] = new ReportParameter("billvalue", billsafi.ToString());
+            par[11] = new ReportParameter("arabic", strarabic);
+            par[12] = new ReportParameter("logo", logo);
+            par[13] = new ReportParameter("user", "المستخدم : " + frm_login.user_name);
+            double totaldiscount = pendiscount + billdiscount;
+            par[14] = new ReportParameter("totaldiscount", totaldiscount.ToString());
+            double totalentra = penextra + billextra;
+            par[15] = new ReportParameter("totalextra", totalentra.ToString());
+            par[16] = new ReportParameter("totalbill", billtotal.ToString());
+
+
+            reportviewerbills ss = new reportviewerbills(dt);
+            // billsize 0 selects the A4 report and 1 the A5 report. Any other value selects
+            // Reportbills8.
+            if (size == 0)
+            {
+                ss.reportViewer1.LocalReport.ReportEmbeddedResource = "Melrero.ReportbillsA4.rdlc";
+            }
+            else if (size == 1)
+            {
+                ss.reportViewer1.LocalReport.ReportEmbeddedResource = "Melrero.ReportbillsA5.rdlc";
+            }
+            else
+            {
+                ss.reportViewer1.LocalReport.ReportEmbeddedResource = "Melrero.Reportbills8.rdlc";
+            }
+            ss.reportViewer1.LocalReport.SetParameters(par);
+            ss.DataTable1BindingSource.DataSource = dt;
+            DataTable dt1 = db.pSelect("select * from tbl_hole where id =" + f_hole_id);
+            // The printer comes from the hall stored on the bill, not from the hall tab currently
+            // selected.
+            string printname = Convert.ToString(dt1.Rows[0]["default_printer"]);
+            
+            AutoPrint.Print(ss.reportViewer1.LocalReport, printname);          
         }
 
 

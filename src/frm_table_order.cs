@@ -987,7 +987,7 @@ namespace Melrero
         {
             Users_class s = new Users_class(); s.db = db;
             message m;
-            if (!s.is_active("frm_table_order\u001F_btn_bill", frm_login.user_id))
+            if (!s.is_active("frm_table_order_btn_bill", frm_login.user_id))
             {
                 m = new message("ليس لديك صلاحية الوصول ");
                 m.ShowDialog();
