@@ -250,8 +250,6 @@ namespace Melrero
             this.btn_new.ForeColor = System.Drawing.Color.DarkSlateBlue;
             this.btn_new.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
             this.btn_new.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
-            this.btn_new.Image = global::Melrero.Properties.Resources.add48;
-            this.btn_new.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
             this.btn_new.Location = new System.Drawing.Point(326, 390);
             this.btn_new.Name = "btn_new";
             this.btn_new.Size = new System.Drawing.Size(104, 44);
@@ -272,8 +270,6 @@ namespace Melrero
             this.btn_save.ForeColor = System.Drawing.Color.DarkSlateBlue;
             this.btn_save.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
             this.btn_save.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
-            this.btn_save.Image = global::Melrero.Properties.Resources.Save_icon;
-            this.btn_save.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
             this.btn_save.Location = new System.Drawing.Point(216, 390);
             this.btn_save.Name = "btn_save";
             this.btn_save.Size = new System.Drawing.Size(104, 44);
@@ -294,8 +290,6 @@ namespace Melrero
             this.btn_delete.ForeColor = System.Drawing.Color.DarkSlateBlue;
             this.btn_delete.Hover_Color = System.Drawing.Color.FromArgb(237, 237, 248);
             this.btn_delete.Hover_Color2 = System.Drawing.Color.FromArgb(189, 189, 236);
-            this.btn_delete.Image = global::Melrero.Properties.Resources.erase;
-            this.btn_delete.Image_Location = ShadiControlLibrary.Shadi_Round_Button.enum_img_location.Left;
             this.btn_delete.Location = new System.Drawing.Point(106, 390);
             this.btn_delete.Name = "btn_delete";
             this.btn_delete.Size = new System.Drawing.Size(104, 44);
