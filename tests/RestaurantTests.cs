@@ -17,44 +17,67 @@ namespace Melrero.Tests
     /// screen, reservations, taxes and the two reports. The test company is made a restaurant
     /// the way the program does it, through its company card (frm_create_company with id -1).
     /// </summary>
-    public class RestaurantTests
+    public class RestaurantTests : IClassFixture<RestaurantTests.Restaurant>
     {
+        /// <summary>
+        /// The company made a restaurant through its card, a main window opened for it (the
+        /// restaurant menu shows for this company type), and two items of a sell group priced
+        /// per glass (the items card is another screen's).
+        /// </summary>
+        public sealed class Restaurant : IDisposable
+        {
+            public frm_main main;
+            public int group, tea, coffee;
+
+            public Restaurant()
+            {
+                TestCompany.Ensure();
+                database db = new database();
+                Ui.Run(() =>
+                {
+                    frm_create_company company = new frm_create_company(-1, false);
+                    company.Show();
+                    Ui.Find<ComboBox>(company, "cbo_company_type").Text = "مطاعم ومقاهي";
+                    Ui.Click(company, "btn_save");
+                    company.Dispose();
+                    main = new frm_main();
+                    main.Show();
+                    Application.DoEvents();
+                });
+                group = Convert.ToInt32(db.pSelect("insert into tbl_groups (g_name, g_symbol, g_parent_id, is_sell_group) OUTPUT Inserted.g_id values (N'مشروبات', N'9', 0, 'True')").Rows[0][0]);
+                tea = item(db, "شاي", "91", 1000);
+                coffee = item(db, "قهوة", "92", 2500);
+            }
+
+            int item(database db, string name, string symbol, double price)
+            {
+                int id = Convert.ToInt32(db.pSelect("insert into tbl_items (f_item_no, f_item_symbol, f_item_name, f_has_serial, f_has_expire, f_is_service, f_bouns1, f_bouns2, f_points, f_points_value, f_is_frozen, f_currency_id, f_group_id, f_company_id, f_is_tas)"
+                    + " OUTPUT Inserted.f_item_id values (0, @s, @n, 'False', 'False', 'False', 0, 0, 0, 0, 'False', 1, @g, 0, 'False')",
+                    new object[] { "@n", name, "@s", symbol, "@g", group }).Rows[0][0]);
+                db.pSelect("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate, f_sell_price, f_ngmla_price, f_gmla_price, f_export_price, f_moaz_price, f_buy_price, f_default)"
+                    + " values (@i, N'كأس', 1, @p, @p, @p, @p, @p, 0, N'مبيع')", new object[] { "@i", id, "@p", price });
+                return id;
+            }
+
+            public void Dispose()
+            {
+                // Dispose, not Close: closing asks whether to end the program.
+                Ui.Run(() => main.Dispose());
+            }
+        }
+
         static frm_main main;
         static int group, tea, coffee;
         static int serial;
         readonly database db;
 
-        public RestaurantTests()
+        public RestaurantTests(Restaurant restaurant)
         {
-            TestCompany.Ensure();
             db = new database();
-            if (main != null)
-                return;
-            Ui.Run(() =>
-            {
-                frm_create_company company = new frm_create_company(-1, false);
-                company.Show();
-                Ui.Find<ComboBox>(company, "cbo_company_type").Text = "مطاعم ومقاهي";
-                Ui.Click(company, "btn_save");
-                company.Dispose();
-                main = new frm_main();
-                main.Show();
-                Application.DoEvents();
-            });
-            // Two items of a sell group, priced per glass (the items card belongs to another screen).
-            group = Convert.ToInt32(db.pSelect("insert into tbl_groups (g_name, g_symbol, g_parent_id, is_sell_group) OUTPUT Inserted.g_id values (N'مشروبات', N'9', 0, 'True')").Rows[0][0]);
-            tea = item("شاي", "91", 1000);
-            coffee = item("قهوة", "92", 2500);
-        }
-
-        int item(string name, string symbol, double price)
-        {
-            int id = Convert.ToInt32(db.pSelect("insert into tbl_items (f_item_no, f_item_symbol, f_item_name, f_has_serial, f_has_expire, f_is_service, f_bouns1, f_bouns2, f_points, f_points_value, f_is_frozen, f_currency_id, f_group_id, f_company_id, f_is_tas)"
-                + " OUTPUT Inserted.f_item_id values (0, @s, @n, 'False', 'False', 'False', 0, 0, 0, 0, 'False', 1, @g, 0, 'False')",
-                new object[] { "@n", name, "@s", symbol, "@g", group }).Rows[0][0]);
-            db.pSelect("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate, f_sell_price, f_ngmla_price, f_gmla_price, f_export_price, f_moaz_price, f_buy_price, f_default)"
-                + " values (@i, N'كأس', 1, @p, @p, @p, @p, @p, 0, N'مبيع')", new object[] { "@i", id, "@p", price });
-            return id;
+            main = restaurant.main;
+            group = restaurant.group;
+            tea = restaurant.tea;
+            coffee = restaurant.coffee;
         }
 
         /// <summary>A hall of its own with the given tables, through Hole_class and Table_class.</summary>
