@@ -28,18 +28,16 @@ namespace Melrero.Tests
         {
             public frm_main main;
             public int group, tea, coffee;
+            readonly string before;
 
             public Restaurant()
             {
                 TestCompany.Ensure();
                 database db = new database();
+                before = select_company_file.company_type;
                 Ui.Run(() =>
                 {
-                    frm_create_company company = new frm_create_company(-1, false);
-                    company.Show();
-                    Ui.Find<ComboBox>(company, "cbo_company_type").Text = "مطاعم ومقاهي";
-                    Ui.Click(company, "btn_save");
-                    company.Dispose();
+                    Type("مطاعم ومقاهي");
                     main = new frm_main();
                     main.Show();
                     Application.DoEvents();
@@ -47,6 +45,15 @@ namespace Melrero.Tests
                 group = Convert.ToInt32(db.pSelect("insert into tbl_groups (g_name, g_symbol, g_parent_id, is_sell_group) OUTPUT Inserted.g_id values (N'مشروبات', N'9', 0, 'True')").Rows[0][0]);
                 tea = item(db, "شاي", "91", 1000);
                 coffee = item(db, "قهوة", "92", 2500);
+            }
+
+            static void Type(string type)
+            {
+                frm_create_company company = new frm_create_company(-1, false);
+                company.Show();
+                Ui.Find<ComboBox>(company, "cbo_company_type").Text = type;
+                Ui.Click(company, "btn_save");
+                company.Dispose();
             }
 
             int item(database db, string name, string symbol, double price)
@@ -61,8 +68,9 @@ namespace Melrero.Tests
 
             public void Dispose()
             {
-                // Dispose, not Close: closing asks whether to end the program.
-                Ui.Run(() => main.Dispose());
+                // Dispose, not Close: closing asks whether to end the program. The company gets
+                // its type back for the test classes that follow.
+                Ui.Run(() => { main.Dispose(); Type(before); });
             }
         }
 
