@@ -15,6 +15,7 @@ namespace Melrero.Tests
         [Fact]
         public void MainWindowOpensAfterLoginAndShowsTheCompanyName()
         {
+            TestCompany.Ensure();
             DataTable companies = new database2().pSelect("select * from tbl_company order by company_number");
             Assert.True(companies.Rows.Count > 0, "no company in tbl_company");
             select_company_file.set_company(companies.Rows[0]);
@@ -29,18 +30,23 @@ namespace Melrero.Tests
             {
                 Assert.Equal(string.Empty, frm_login.login(db, name, "1", 1, "الفرع الرئيسي"));
 
-                frm_main f = new frm_main();
-                f.Show();
-                Application.DoEvents();
-                Shadi_Label lbl_company = (Shadi_Label)f.Controls.Find("lbl_company", true)[0];
-                Assert.True(f.Visible);
-                Assert.Contains(select_company_file.company_name, lbl_company.Button_Text);
-                // Dispose, not Close: closing asks whether to end the program.
-                f.Dispose();
+                Ui.Run(() =>
+                {
+                    frm_main f = new frm_main();
+                    f.Show();
+                    Application.DoEvents();
+                    Shadi_Label lbl_company = (Shadi_Label)f.Controls.Find("lbl_company", true)[0];
+                    Assert.True(f.Visible);
+                    Assert.Contains(select_company_file.company_name, lbl_company.Button_Text);
+                    // Dispose, not Close: closing asks whether to end the program.
+                    f.Dispose();
+                });
             }
             finally
             {
                 db.noneResult("delete from tbl_users where user_name=@a", "@a", name);
+                // The test classes that follow work as the company's own user again.
+                frm_login.login(db, TestCompany.User, TestCompany.Password, 1, "الفرع الرئيسي");
             }
         }
     }

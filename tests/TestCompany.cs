@@ -14,7 +14,10 @@ namespace Melrero.Tests
         public const string User = "المدير";
         public const string Password = "123";
         public static string FirstForm;
-        public static frm_main Main;
+        /// <summary>
+        /// The main window open now: logging in again (a change of user) replaces it.
+        /// </summary>
+        public static frm_main Main => Ui.Open<frm_main>();
 
         public static void Ensure()
         {
@@ -30,7 +33,6 @@ namespace Melrero.Tests
                 Ui.Set(create, "txt_company_name", Name);
                 Ui.Click(create, "btn_save");
                 LogIn(Ui.Open<select_company_file>(), User, Password);
-                Main = Ui.Open<frm_main>();
             });
         }
 
