@@ -26,10 +26,11 @@ namespace Melrero
             dateTimePicker1.Value = DateTime.Now;
             txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
             // The currency list must be bound before SelectedIndex is set, or the index has no
-            // items to select.
+            // items to select. The display member comes first: binding selects the first row, and
+            // the currency handler looks the rate up by the name shown.
             DataTable cur = curr.Result;
-            cboCurrency.DataSource = cur;
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = cur;
             DataTable currins = currr.Result;
             // curr_index is used as a position in the full tbl_curr list, so the row order here
             // must match it. This needs a tbl_bills_set row for f_bill_type; if none exists,

@@ -19,8 +19,8 @@ namespace Melrero
             // Each Result read blocks until its query finishes, so the three queries run in
             // parallel while the date is set.
             DataTable dt_curr = task1.Result;
-            cboCurrency.DataSource = dt_curr;
             cboCurrency.DisplayMember = ("curr_name");
+            cboCurrency.DataSource = dt_curr;
             DataTable dt_curr_set = task3.Result;
             // The combo position comes from the stored curr_index, not the currency id; no
             // settings row for this bill type throws here.

@@ -29,8 +29,8 @@ namespace Melrero
             // so the three reads are what hold up the screen.
             var dt = t.Result;
 
-            cboCurrency.DataSource = dt;
             cboCurrency.DisplayMember = ($"curr_name");
+            cboCurrency.DataSource = dt;
 
             dt = t3.Result;
             // The default currency is picked by position through curr_index, so it must match that

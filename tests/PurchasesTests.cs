@@ -1,0 +1,359 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Melrero;
+using ShadiControlLibrary;
+using Xunit;
+
+namespace Melrero.Tests
+{
+    /// <summary>
+    /// Purchase, purchase-return, opening-stock, store-output and store-input bills, opened from
+    /// the main window's menu items (F2, F4, F1, F6, F7) and filled the way a user fills them:
+    /// supplier and store boxes, then the item grid cell by cell.
+    /// </summary>
+    public class PurchasesTests : IDisposable
+    {
+        const string Store = "المستودع الرئيسي";
+        readonly database db;
+        readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        // An exception that escapes a handler of the screen fails the test (and no error dialog
+        // is left waiting).
+        readonly System.Collections.Generic.List<Exception> errors = new System.Collections.Generic.List<Exception>();
+        readonly System.Threading.ThreadExceptionEventHandler onError;
+
+        public PurchasesTests()
+        {
+            TestCompany.Ensure();
+            db = new database();
+            onError = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += onError;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= onError;
+            Assert.Empty(errors);
+        }
+
+        /// <summary>An item with one base unit bought at the given price.</summary>
+        string Item(string name, double buyPrice)
+        {
+            name = name + " " + tag;
+            int item = Convert.ToInt32(db.pSelect("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_currency_id, f_bouns1, f_bouns2, f_is_tas, f_is_service, f_is_frozen, f_has_expire, f_has_serial) OUTPUT Inserted.f_item_id values (@a, @a, 1, 1, 0, 0, 'False', 'False', 'False', 'False', 'False')",
+                new object[] { "@a", name }).Rows[0][0]);
+            db.pSelect("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate, f_buy_price, f_sell_price, f_default) OUTPUT Inserted.f_unit_id values (" + item + ", N'كغ', 1, @p, @p, N'مبيع_شراء')",
+                new object[] { "@p", buyPrice });
+            return name;
+        }
+
+        string Supplier()
+        {
+            string name = "مورد " + tag;
+            db.pSelect("insert into tbl_client (client_name, is_tajer, index_price, client_discount, client_max_deen, is_stop) OUTPUT Inserted.id values (@a, 'True', 2, 0, 0, 'False')", new object[] { "@a", name });
+            return name;
+        }
+
+        int ItemId(string name)
+        {
+            return Convert.ToInt32(db.pSelect("select f_item_id from tbl_items where f_item_name=@a", "@a", name, false).Rows[0][0]);
+        }
+
+        /// <summary>What the store holds, as the stock figures count it: bought and entered less
+        /// sold and taken out, net weight plus prize, in base units.</summary>
+        double Stock(string item)
+        {
+            DataTable t = db.pSelect("select f_bill_type, (f_w_safi+f_prize)*f_unit_rate as q from bills_view where f_store_id=1 and f_item_id=" + ItemId(item));
+            return t.Rows.Cast<DataRow>().Sum(r => new[] { 2, 3, 4, 7 }.Contains(Convert.ToInt32(r["f_bill_type"])) ? Convert.ToDouble(r["q"]) : -Convert.ToDouble(r["q"]));
+        }
+
+        DataTable LastBill(int type)
+        {
+            return db.pSelect("select * from tbl_bills where id=(select max(id) from tbl_bills where f_bill_type=" + type + ")");
+        }
+
+        /// <summary>Opens a bill screen through the main window's menu item. While the main
+        /// window is out of the build (a dev build's placeholder has no menu), the screen is
+        /// opened as the item's handler opens it.</summary>
+        static T FromMain<T>(string menuItem, Func<T> asTheHandlerDoes) where T : Form
+        {
+            Assert.NotNull(TestCompany.Main);
+            ToolStripMenuItem item = All(TestCompany.Main).OfType<ToolStrip>()
+                .SelectMany(m => Items(m.Items)).FirstOrDefault(i => i.Name == menuItem);
+            if (item != null)
+                item.PerformClick();
+            else if (typeof(frm_main).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic) == null)
+                asTheHandlerDoes().Show(TestCompany.Main);
+            Ui.Pump(() => Ui.Open<T>() != null && Ui.Open<T>().Visible);
+            return Ui.Open<T>();
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        static System.Collections.Generic.IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
+        {
+            return items.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Items(i.DropDownItems)));
+        }
+
+        /// <summary>Types into a grid cell and leaves it, as the keyboard does.</summary>
+        static void Type(DataGridView g, int row, string column, string text)
+        {
+            g.CurrentCell = g[column, row];
+            g.BeginEdit(true);
+            g.EditingControl.Text = text;
+            g.EndEdit();
+            Application.DoEvents();
+        }
+
+        /// <summary>Answers each form matching as it shows, until the returned timer is stopped.</summary>
+        static Timer Answer(Func<Form, bool> match, Action<Form> act)
+        {
+            var answered = new System.Collections.Generic.HashSet<Form>();
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && match(x) && !answered.Contains(x));
+                if (f == null)
+                    return;
+                answered.Add(f);
+                act(f);
+            };
+            t.Start();
+            return t;
+        }
+
+        static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+        }
+
+        static bool IsMessageBox(Form f)
+        {
+            return f.GetType().Name.Contains("MessageBox");
+        }
+
+        static void WaitForWorker(Form f)
+        {
+            var w = (System.ComponentModel.BackgroundWorker)f.GetType().GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+            Ui.Pump(() => !w.IsBusy, 60000);
+        }
+
+        /// <summary>Clicks save, says yes to the question and closes the "saved" message; any
+        /// other message fails the test.</summary>
+        static void Save(Form f)
+        {
+            WaitForWorker(f);
+            var messages = new System.Collections.Generic.List<string>();
+            Timer yes = Answer(x => x is MyDialogResult_frm, x => Ui.Click(x, "btn_yes"));
+            Timer ok = Answer(IsMessageBox, x => { messages.Add(MessageText(x)); x.DialogResult = DialogResult.OK; });
+            Ui.Click(f, "btn_save");
+            yes.Stop();
+            ok.Stop();
+            Assert.Equal(new[] { "تم حفظ الفاتورة" }, messages);
+            WaitForWorker(f);
+        }
+
+        static void Fill(Form f, string client, string store)
+        {
+            Ui.Set(f, "txtClient", client);
+            Ui.Set(f, "txtStore", store);
+            Ui.Find<ComboBox>(f, "cboTypePayment").SelectedIndex = 0;
+        }
+
+        [Fact]
+        public void PurchaseBillRaisesTheStockAndReopensEditsPrintsAndDeletes()
+        {
+            string supplier = Supplier(), rice = Item("رز", 3), sugar = Item("سكر", 4);
+            int id = 0;
+            Ui.Run(() =>
+            {
+                var f = FromMain<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem", () => new frm_buy_bills(-1, 2));
+                Assert.Equal("المشتريات", f.Text);
+                Fill(f, supplier, Store);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                // Gross weight less 2 a piece: 12 gives 10 net, 7 gives 5.
+                Type(g, 0, "cl_item_name", rice);
+                Type(g, 0, "cl_w_ka", "12");
+                Type(g, 1, "cl_item_name", sugar);
+                Type(g, 1, "cl_w_ka", "7");
+                Assert.Equal("50", Ui.Find<Shadi_Label>(f, "txtBillSum").Button_Text);
+                Save(f);
+                f.Dispose();
+            });
+            DataTable bill = LastBill(2);
+            id = Convert.ToInt32(bill.Rows[0]["id"]);
+            Assert.Equal(50, Convert.ToDouble(bill.Rows[0]["f_bill_safi"]));
+            Assert.Equal(supplier, new Client_class { db = db }.getClientName(Convert.ToInt32(bill.Rows[0]["f_client_id"])));
+            Assert.Equal(10, Stock(rice));
+            Assert.Equal(5, Stock(sugar));
+
+            Ui.Run(() =>
+            {
+                // Reopened as the reports open a bill.
+                var f = new frm_buy_bills(id, 2);
+                f.Show();
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Assert.Equal(rice, g["cl_item_name", 0].Value);
+                Assert.Equal(supplier, Ui.Find<TextBox>(f, "txtClient").Text);
+
+                Ui.Click(f, "btn_update");
+                Type(g, 0, "cl_w_ka", "22");
+                Save(f);
+                Assert.Equal(20, Stock(rice));
+
+                DataTable printed = null;
+                Timer shown = Answer(x => x is reportviewerbills, x =>
+                {
+                    printed = (DataTable)((BindingSource)x.GetType().GetField("DataTable1BindingSource", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(x)).DataSource;
+                    x.Close();
+                });
+                Ui.Click(f, "btn_print");
+                shown.Stop();
+                Assert.Equal(new[] { rice, sugar }, printed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["item"])).Where(n => n != "").ToArray());
+
+                WaitForWorker(f);
+                var messages = new System.Collections.Generic.List<string>();
+                Timer yes = Answer(x => x is MyDialogResult_frm, x => Ui.Click(x, "btn_yes"));
+                Timer ok = Answer(IsMessageBox, x => { messages.Add(MessageText(x)); x.DialogResult = DialogResult.OK; });
+                Ui.Click(f, "btn_delete");
+                yes.Stop();
+                ok.Stop();
+                Assert.Empty(messages);
+                WaitForWorker(f);
+                f.Dispose();
+            });
+            Assert.Equal(0, db.pSelect("select * from tbl_bills where id=" + id).Rows.Count);
+            Assert.Equal(0, Stock(rice));
+        }
+
+        [Fact]
+        public void PurchaseReturnTakesTheGoodsOutOfTheStore()
+        {
+            string supplier = Supplier(), oil = Item("زيت", 9);
+            Ui.Run(() =>
+            {
+                var f = FromMain<frm_buy_bills>("فاتورةمرتجعمشترياتToolStripMenuItem", () => new frm_buy_bills(-1, 5));
+                Assert.Equal("مرتجع مشتريات", f.Text);
+                Fill(f, supplier, Store);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Type(g, 0, "cl_item_name", oil);
+                Type(g, 0, "cl_w_ka", "6");
+                Save(f);
+                f.Dispose();
+            });
+            Assert.Equal(36, Convert.ToDouble(LastBill(5).Rows[0]["f_bill_safi"]));
+            Assert.Equal(-4, Stock(oil));
+        }
+
+        [Fact]
+        public void OpeningStockBillPutsTheGoodsInTheStore()
+        {
+            string tea = Item("شاي", 20);
+            Ui.Run(() =>
+            {
+                var f = FromMain<frm_buy_bills>("فاتورةبضاعةأولالمدةToolStripMenuItem", () => new frm_buy_bills(-1, 3));
+                Assert.Equal("بضاعة أول المدة", f.Text);
+                Fill(f, "", Store);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Type(g, 0, "cl_item_name", tea);
+                Type(g, 0, "cl_w_ka", "102");
+                Save(f);
+                f.Dispose();
+            });
+            Assert.Equal(2000, Convert.ToDouble(LastBill(3).Rows[0]["f_bill_safi"]));
+            Assert.Equal(100, Stock(tea));
+        }
+
+        [Fact]
+        public void StoreInputAndStoreOutputChangeTheStoreStock()
+        {
+            string salt = Item("ملح", 2);
+            Ui.Run(() =>
+            {
+                var f = FromMain<frm_positive_bills>("فاتورةادخالمستودعToolStripMenuItem", () => new frm_positive_bills(-1, 7));
+                Fill(f, "", Store);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Type(g, 0, "cl_item_name", salt);
+                Type(g, 0, "cl_w_ka", "32");
+                // Priced at the average purchase price, which an item never bought has not got.
+                Type(g, 0, "cl_price", "2");
+                Assert.Equal("60", Ui.Find<Shadi_Label>(f, "txtBillSum").Button_Text);
+                Save(f);
+                f.Dispose();
+            });
+            Assert.Equal(30, Stock(salt));
+
+            Ui.Run(() =>
+            {
+                var f = FromMain<frm_menus_bills>("فاتورةاخراجمستودعToolStripMenuItem", () => new frm_menus_bills(-1, 6));
+                Fill(f, "", Store);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Type(g, 0, "cl_item_name", salt);
+                Type(g, 0, "cl_w_ka", "14");
+                Type(g, 0, "cl_price", "2");
+                Save(f);
+                f.Dispose();
+            });
+            Assert.Equal(18, Stock(salt));
+        }
+
+        [Fact]
+        public void StoreOutputOfMoreThanTheStockIsWarnedAndNotSavedWhenTheUserSaysNo()
+        {
+            string flour = Item("طحين", 5);
+            int before = db.pSelect("select * from tbl_bills where f_bill_type=6").Rows.Count;
+            string warning = null;
+            Ui.Run(() =>
+            {
+                var f = FromMain<frm_menus_bills>("فاتورةاخراجمستودعToolStripMenuItem", () => new frm_menus_bills(-1, 6));
+                Fill(f, "", Store);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Type(g, 0, "cl_item_name", flour);
+                Type(g, 0, "cl_w_ka", "7");
+                Timer yes = Answer(x => x is MyDialogResult_frm, x => Ui.Click(x, "btn_yes"));
+                Timer no = Answer(IsMessageBox, x =>
+                {
+                    warning = MessageText(x);
+                    x.DialogResult = DialogResult.No;
+                });
+                Ui.Click(f, "btn_save");
+                yes.Stop();
+                no.Stop();
+                f.Dispose();
+            });
+            Assert.Contains("غير متوفرة", warning);
+            Assert.Equal(before, db.pSelect("select * from tbl_bills where f_bill_type=6").Rows.Count);
+        }
+
+        [Fact]
+        public void APurchaseBillWithNoStoreIsRefused()
+        {
+            string supplier = Supplier(), beans = Item("فول", 6);
+            int before = db.pSelect("select * from tbl_bills where f_bill_type=2").Rows.Count;
+            string shown = null;
+            Ui.Run(() =>
+            {
+                var f = FromMain<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem", () => new frm_buy_bills(-1, 2));
+                Fill(f, supplier, "");
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Type(g, 0, "cl_item_name", beans);
+                Type(g, 0, "cl_w_ka", "3");
+                Timer yes = Answer(x => x is MyDialogResult_frm, x => Ui.Click(x, "btn_yes"));
+                Ui.Click(f, "btn_save");
+                yes.Stop();
+                ToolTip tip = (ToolTip)f.GetType().GetField("toolTipmessage", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                Control window = (Control)typeof(ToolTip).GetField("tooltip_window", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tip);
+                shown = window.Text;
+                f.Dispose();
+            });
+            Assert.Equal("الرجاء اختر مستودع", shown);
+            Assert.Equal(before, db.pSelect("select * from tbl_bills where f_bill_type=2").Rows.Count);
+        }
+    }
+}
