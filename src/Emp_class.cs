@@ -568,7 +568,7 @@ namespace Melrero
             // This query keeps only active employees whose name equals the key exactly; a single
             // exact match is returned without asking the user.
             string query = "select * from tbl_emp where is_stop='false' and emp_name =@a";
-            string query2 = "select * from tbl_client where is_stop='false' and emp_name LIKE @a";
+            string query2 = "select * from tbl_emp where is_stop='false' and emp_name LIKE @a";
 
             // Both queries always run, even when the exact match alone would decide the result.
             DataTable dt1 = db.pSelect(query2, "@a", key, true);

@@ -14,34 +14,34 @@ namespace Melrero
     {
         public database db;
 
-        private ShadiControlLibrary.Shadi_Label melletix_Label18;
+        private ShadiControlLibrary.Shadi_Label shadi_Label18;
         private System.Windows.Forms.TextBox txtMother;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group25;
-        private ShadiControlLibrary.Shadi_Label melletix_Label29;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group25;
+        private ShadiControlLibrary.Shadi_Label shadi_Label29;
         private ShadiControlLibrary.Shadi_Simple_Group panel_personal;
         private ShadiControlLibrary.Shadi_Simple_Group sg2;
-        private ShadiControlLibrary.Shadi_Label melletix_Label11;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group13;
+        private ShadiControlLibrary.Shadi_Label shadi_Label11;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group13;
         private System.Windows.Forms.TextBox txtEmail;
-        private ShadiControlLibrary.Shadi_Label melletix_Label10;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group12;
-        private ShadiControlLibrary.Shadi_Label melletix_Label9;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group11;
+        private ShadiControlLibrary.Shadi_Label shadi_Label10;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group12;
+        private ShadiControlLibrary.Shadi_Label shadi_Label9;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group11;
         private System.Windows.Forms.TextBox txtMobile;
-        private ShadiControlLibrary.Shadi_Label melletix_Label8;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group10;
+        private ShadiControlLibrary.Shadi_Label shadi_Label8;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group10;
         private System.Windows.Forms.TextBox txtPhone;
-        private ShadiControlLibrary.Shadi_Label melletix_Label7;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group9;
+        private ShadiControlLibrary.Shadi_Label shadi_Label7;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group9;
         private System.Windows.Forms.TextBox txtFather;
-        private ShadiControlLibrary.Shadi_Label melletix_Label6;
-        private ShadiControlLibrary.Shadi_Label melletix_Label5;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group7;
-        private ShadiControlLibrary.Shadi_Label melletix_Label14;
+        private ShadiControlLibrary.Shadi_Label shadi_Label6;
+        private ShadiControlLibrary.Shadi_Label shadi_Label5;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group7;
+        private ShadiControlLibrary.Shadi_Label shadi_Label14;
         private ShadiControlLibrary.Shadi_Simple_Group sg4;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private ShadiControlLibrary.Shadi_Simple_Group sg_main_label;
-        private ShadiControlLibrary.Shadi_Label melletix_Label3;
+        private ShadiControlLibrary.Shadi_Label shadi_Label3;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Panel panel1;
         private ShadiControlLibrary.Shadi_Round_Button btn_close;
@@ -50,92 +50,92 @@ namespace Melrero
         private ShadiControlLibrary.Shadi_Round_Button btn_save;
         private ShadiControlLibrary.Shadi_Round_Button btn_update;
         private ShadiControlLibrary.Shadi_Round_Button btn_new;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group3;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group3;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private ShadiControlLibrary.Shadi_Simple_Group sg1;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group6;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group6;
         private System.Windows.Forms.TextBox txtEmpName;
-        private ShadiControlLibrary.Shadi_Label melletix_Label4;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group4;
+        private ShadiControlLibrary.Shadi_Label shadi_Label4;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group4;
         private System.Windows.Forms.TextBox txtempNo;
-        private ShadiControlLibrary.Shadi_Label melletix_Label2;
+        private ShadiControlLibrary.Shadi_Label shadi_Label2;
         private System.Windows.Forms.Panel panel_items;
         private ShadiControlLibrary.Shadi_Simple_Group panel_q;
         private System.Windows.Forms.Panel panel2;
         private ShadiControlLibrary.Shadi_Simple_Group simple_groups;
-        private ShadiControlLibrary.Shadi_Label melletix_Label1;
+        private ShadiControlLibrary.Shadi_Label shadi_Label1;
         private ShadiControlLibrary.Shadi_Round_Button btn_find;
         private System.Windows.Forms.Panel panel5;
-        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button6;
-        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button5;
-        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button3;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group26;
+        private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button6;
+        private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button5;
+        private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button3;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group26;
         private ShadiControlLibrary.Shadi_Label txt_id;
         private System.Windows.Forms.Panel panel3;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group2;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group2;
         private System.Windows.Forms.TextBox txt_search;
         private ShadiControlLibrary.Shadi_Round_Button btn_search;
-        private ShadiControlLibrary.Shadi_RxButton melletix_RxButton5;
-        private ShadiControlLibrary.Shadi_RxButton melletix_RxButton2;
-        private ShadiControlLibrary.Shadi_RxButton melletix_RxButton1;
-        private ShadiControlLibrary.Shadi_Label melletix_Label12;
-        private ShadiControlLibrary.Shadi_Round_Button melletix_Round_Button4;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group29;
+        private ShadiControlLibrary.Shadi_RxButton shadi_RxButton5;
+        private ShadiControlLibrary.Shadi_RxButton shadi_RxButton2;
+        private ShadiControlLibrary.Shadi_RxButton shadi_RxButton1;
+        private ShadiControlLibrary.Shadi_Label shadi_Label12;
+        private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button4;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group29;
         private System.Windows.Forms.TextBox txtBranch;
-        private ShadiControlLibrary.Shadi_Label melletix_Label17;
+        private ShadiControlLibrary.Shadi_Label shadi_Label17;
         private ShadiControlLibrary.Shadi_Simple_Group dd;
         private System.Windows.Forms.TextBox txtPersonalNotice;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group19;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group19;
         private ShadiControlLibrary.Shadi_Round_Button btn_date;
         private ShadiControlLibrary.Shadi_Label txtDate;
         private System.Windows.Forms.DateTimePicker dateTimePicker1;
         private System.Windows.Forms.ComboBox cboBlod;
         private System.Windows.Forms.ComboBox cboGender;
-        private ShadiControlLibrary.Shadi_Label melletix_Label20;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group18;
+        private ShadiControlLibrary.Shadi_Label shadi_Label20;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group18;
         private System.Windows.Forms.TextBox txtQNotice;
-        private ShadiControlLibrary.Shadi_Label melletix_Label27;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group31;
+        private ShadiControlLibrary.Shadi_Label shadi_Label27;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group31;
         private System.Windows.Forms.TextBox txtDepartment;
-        private ShadiControlLibrary.Shadi_Label melletix_Label31;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group32;
+        private ShadiControlLibrary.Shadi_Label shadi_Label31;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group32;
         private System.Windows.Forms.ComboBox cboDegree;
         private ShadiControlLibrary.Shadi_Simple_Group panel_job;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group8;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group8;
         private System.Windows.Forms.ComboBox cboCurrency;
-        private ShadiControlLibrary.Shadi_Label melletix_Label19;
-        private ShadiControlLibrary.Shadi_Label melletix_Label21;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group22;
+        private ShadiControlLibrary.Shadi_Label shadi_Label19;
+        private ShadiControlLibrary.Shadi_Label shadi_Label21;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group22;
         private System.Windows.Forms.TextBox txtDwamNotice;
-        private ShadiControlLibrary.Shadi_Label melletix_Label22;
-        private ShadiControlLibrary.Shadi_Label melletix_Label23;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group24;
+        private ShadiControlLibrary.Shadi_Label shadi_Label22;
+        private ShadiControlLibrary.Shadi_Label shadi_Label23;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group24;
         private System.Windows.Forms.TextBox txtHourSalary;
-        private ShadiControlLibrary.Shadi_Label melletix_Label24;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group27;
+        private ShadiControlLibrary.Shadi_Label shadi_Label24;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group27;
         private System.Windows.Forms.TextBox txtDaySalary;
-        private ShadiControlLibrary.Shadi_Label melletix_Label25;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group28;
+        private ShadiControlLibrary.Shadi_Label shadi_Label25;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group28;
         private System.Windows.Forms.TextBox txtnumDwam;
-        private ShadiControlLibrary.Shadi_Label melletix_Label26;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group30;
+        private ShadiControlLibrary.Shadi_Label shadi_Label26;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group30;
         private System.Windows.Forms.TextBox txtSalary;
-        private ShadiControlLibrary.Shadi_Label melletix_Label32;
+        private ShadiControlLibrary.Shadi_Label shadi_Label32;
         private ShadiControlLibrary.Shadi_Simple_Group sg3;
-        private ShadiControlLibrary.Shadi_Label melletix_Label13;
-        private ShadiControlLibrary.Shadi_Label melletix_Label15;
-        private ShadiControlLibrary.Shadi_Simple_Group melletix_Simple_Group17;
+        private ShadiControlLibrary.Shadi_Label shadi_Label13;
+        private ShadiControlLibrary.Shadi_Label shadi_Label15;
+        private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group17;
         private System.Windows.Forms.TextBox txtAddress;
         private ShadiControlLibrary.Shadi_Simple_Group sg5;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.Button button4;
-        private ShadiControlLibrary.Shadi_Label melletix_Label16;
+        private ShadiControlLibrary.Shadi_Label shadi_Label16;
         private System.Windows.Forms.TextBox txth2;
         private System.Windows.Forms.TextBox txtm2;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.Button button1;
-        private ShadiControlLibrary.Shadi_Label melletix_Label30;
+        private ShadiControlLibrary.Shadi_Label shadi_Label30;
         private System.Windows.Forms.TextBox txth1;
         private System.Windows.Forms.TextBox txtm1;
         private System.Windows.Forms.DateTimePicker dateTimeStart;
@@ -161,7 +161,7 @@ namespace Melrero
         /// </summary>
         int is_new = 0;
         private System.ComponentModel.IContainer components = null;
-        private void melletix_Label6_Click(object sender, EventArgs e)
+        private void shadi_Label6_Click(object sender, EventArgs e)
         {
 
         }
@@ -444,24 +444,24 @@ namespace Melrero
         #endregion
         
         #region RxButton
-        private void melletix_RxButton1_Click(object sender, EventArgs e)
+        private void shadi_RxButton1_Click(object sender, EventArgs e)
         {
-            melletix_RxButton1.Is_Down = true;
-            getRxButton(false, "melletix_RxButton1");
+            shadi_RxButton1.Is_Down = true;
+            getRxButton(false, "shadi_RxButton1");
             getSimpleGroup("panel_personal");
             
         }
-        private void melletix_RxButton2_Click(object sender, EventArgs e)
+        private void shadi_RxButton2_Click(object sender, EventArgs e)
         {
-            melletix_RxButton2.Is_Down = true;
-            this.getRxButton(false, "melletix_RxButton2");
+            shadi_RxButton2.Is_Down = true;
+            this.getRxButton(false, "shadi_RxButton2");
             getSimpleGroup("panel_q");
             
         }
-        private void melletix_RxButton5_Click(object sender, EventArgs e)
+        private void shadi_RxButton5_Click(object sender, EventArgs e)
         {
-            melletix_RxButton5.Is_Down = true;
-            this.getRxButton(false, "melletix_RxButton5");
+            shadi_RxButton5.Is_Down = true;
+            this.getRxButton(false, "shadi_RxButton5");
             getSimpleGroup("panel_job");
         }
         #endregion     
@@ -497,13 +497,13 @@ namespace Melrero
                 txtBranch.Text = branch_name;
                 // After a branch is picked, the personal page is shown again and focus moves on to
                 // gender, for keyboard entry.
-                melletix_RxButton1_Click(null, null);
+                shadi_RxButton1_Click(null, null);
                 cboGender.Focus();
                 cboGender.SelectAll();
             }
         }
         #endregion
-        private void melletix_Round_Button4_Click(object sender, EventArgs e)
+        private void shadi_Round_Button4_Click(object sender, EventArgs e)
         {
             select_branch_frm ss = new select_branch_frm(this.txtBranch.Text);
             ss.ShowDialog();
@@ -720,7 +720,7 @@ namespace Melrero
                 return;
             }
             is_new = 1;
-            melletix_RxButton1_Click(null, null);
+            shadi_RxButton1_Click(null, null);
 
             btn_new.Enabled = false;
             btn_delete.Enabled = false;
