@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using MyInterface;
 namespace Melrero
 {
     public partial class frm_round_step1 : Form
@@ -69,12 +68,10 @@ namespace Melrero
                     else if (t == 9)
                         rep = true;
                     else if (t == 10)
-                        acc = true;
-                    else if (t == 11)
                         partn = true;
-                    else if (t == 12)
+                    else if (t == 11)
                         cur = true;
-                    else if (t == 13)
+                    else if (t == 12)
                         sett = true;
                 }
                 // The flags must follow the constructor's parameter order.
