@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 namespace Melrero
 {
     /// <summary>
@@ -32,6 +34,32 @@ namespace Melrero
             this.order_value = order_value;
             this.is_complete = is_complete;
             this.bian = bian;
+        }
+
+        /// <summary>
+        /// The orders of tbl_order that the where clause res_con picks, with their values in the
+        /// currency of rate curr_value_to. res_con is built as frm_main's due-orders check builds
+        /// it (client, branch, order type, completeness, number) and may use @first_date and
+        /// @end_date for the order date.
+        /// </summary>
+        public static List<OrderSearch> find(database db, string res_con, DateTime first_date, DateTime end_date, double curr_value_to)
+        {
+            Client_class cl = new Client_class();
+            cl.db = db;
+            Currency_Class curr = new Currency_Class();
+            curr.db = db;
+            List<OrderSearch> list = new List<OrderSearch>();
+            DataTable dt = db.pSelect("select * from tbl_order " + res_con + " order by f_order_date", "@first_date", first_date, "@end_date", end_date);
+            foreach (DataRow r in dt.Rows)
+            {
+                list.Add(new OrderSearch(Convert.ToString(r["id"]), Convert.ToString(r["f_order_number"]),
+                    Convert.ToInt32(r["f_order_type"]) == 0 ? "طلبية شراء" : "طلبية مبيع",
+                    Convert.ToDateTime(r["f_order_date"]), Convert.ToDateTime(r["f_order_tas"]),
+                    cl.getClientName(Convert.ToInt32(r["f_client_id"])),
+                    curr.convertCurrency(Convert.ToDouble(r["f_order_safi"]), Convert.ToDouble(r["f_curr_value"]), curr_value_to),
+                    Convert.ToBoolean(r["f_is_complete"]), Convert.ToString(r["f_order_bian"])));
+            }
+            return list;
         }
     }
 }

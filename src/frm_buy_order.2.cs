@@ -712,8 +712,8 @@ namespace Melrero
             user.db = db;
             if (!user.is_active(this.Name + "_" + btn_delete.Name, frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             // An empty or zero id means no saved order is loaded, so there is nothing to delete.
@@ -904,8 +904,8 @@ namespace Melrero
             user.db = db;
             if (!user.is_active("Frm_Items", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             string item_name = Convert.ToString(dg_items.CurrentRow.Cells["cl_item_name"].Value);
@@ -923,8 +923,8 @@ namespace Melrero
             user.db = db;
             if (!user.is_active("frm_move_items", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             string item_name = Convert.ToString(dg_items.CurrentRow.Cells["cl_item_name"].Value);
@@ -957,8 +957,8 @@ namespace Melrero
             user.db = db;
             if (!user.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class it = new Items_class();

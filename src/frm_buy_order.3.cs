@@ -332,8 +332,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -355,8 +355,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -375,8 +375,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -395,8 +395,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -415,8 +415,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -435,8 +435,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -455,8 +455,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -475,8 +475,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -495,8 +495,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -515,8 +515,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))               
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -535,8 +535,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -555,8 +555,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -575,8 +575,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };
@@ -600,8 +600,8 @@ namespace Melrero
             Users_class u = new Users_class() { db = db };
             if (!u.is_active("frm_price_list", frm_login.user_id))
             {
-                message frm = new message("ليس لديك صلاحية الوصول ");
-                frm.ShowDialog();
+                message m = new message("ليس لديك صلاحية الوصول ");
+                m.ShowDialog();
                 return;
             }
             Items_class items = new Items_class { db = db };

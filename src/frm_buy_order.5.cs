@@ -91,8 +91,10 @@ namespace Melrero
             DataTable dt_curr = task1.Result;
 
 
-            cboCurrency.DataSource = dt_curr;
+            // The name column is set before the list is bound: binding raises
+            // SelectedIndexChanged, whose handler looks the rate up by the shown name.
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = dt_curr;
             // The selected currency comes from the curr_index stored on the bill settings row, so
             // it must be a valid position in the full currency list; an empty result throws here.
             cboCurrency.SelectedIndex = Convert.ToInt32(dt_curr_simple.Rows[0]["curr_index"]);

@@ -25,8 +25,10 @@ namespace Melrero
             dateTimePicker1.Value = DateTime.Now;
             txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
             var currencyTable = getCurrencyTask.Result;
-            cboCurrency.DataSource = currencyTable;
+            // The name column is set before the list is bound: binding raises
+            // SelectedIndexChanged, whose handler looks the rate up by the shown name.
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = currencyTable;
             var currencyValueTable = getCurrencyValue.Result;
             // The default currency row stores the list position to select, so the combo order must
             // match the rows of tbl_curr.
