@@ -77,6 +77,7 @@ namespace Melrero
             toolStripMenuItem1 = new ToolStripMenuItem();
             shadi_Label7 = new Shadi_Label();
             pictureBox2 = new PictureBox();
+            pic_tools = new PictureBox();
             btn_close = new Shadi_Round_Button(components);
             btn_preview = new Shadi_Round_Button(components);
             shadi_Label2 = new Shadi_Label();
@@ -127,6 +128,7 @@ namespace Melrero
             menu_items.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(shadi_Label7)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(pic_tools)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(shadi_Label2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(shadi_Label4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(shadi_Label16)).BeginInit();
@@ -446,6 +448,7 @@ namespace Melrero
             shadi_Simple_Group1.Color1 = Color.FromArgb(197, 197, 247);
             shadi_Simple_Group1.Color2 = Color.White;
             shadi_Simple_Group1.Controls.Add(progressBar1);
+            shadi_Simple_Group1.Controls.Add(pic_tools);
             shadi_Simple_Group1.Controls.Add(dg_price);
             shadi_Simple_Group1.Location = new Point(3, 314);
             shadi_Simple_Group1.Name = "shadi_Simple_Group1";
@@ -463,6 +466,19 @@ namespace Melrero
             progressBar1.Step = 1;
             progressBar1.TabIndex = 39;
             progressBar1.Visible = false;
+            // 
+            // pic_tools
+            // 
+            pic_tools.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            pic_tools.Cursor = Cursors.Hand;
+            pic_tools.Image = global::Melrero.Properties.Resources.setting_y;
+            pic_tools.Location = new Point(1314, 18);
+            pic_tools.Name = "pic_tools";
+            pic_tools.Size = new Size(40, 42);
+            pic_tools.SizeMode = PictureBoxSizeMode.Zoom;
+            pic_tools.TabStop = false;
+            toolTip1.SetToolTip(pic_tools, "الاعدادات الافتراضية");
+            pic_tools.Click += new System.EventHandler(pic_tools_Click);
             // 
             // dg_price
             // 
@@ -520,7 +536,7 @@ namespace Melrero
             dg_price.RowHeadersWidth = 51;
             dg_price.RowTemplate.Height = 26;
             dg_price.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            dg_price.Size = new Size(1345, 386);
+            dg_price.Size = new Size(1305, 386);
             dg_price.TabIndex = 2;
             dg_price.CellDoubleClick += new DataGridViewCellEventHandler(dg_price_CellDoubleClick);
             dg_price.CellFormatting += new DataGridViewCellFormattingEventHandler(dg_price_CellFormatting);
@@ -1289,6 +1305,7 @@ namespace Melrero
             menu_items.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(shadi_Label7)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(pic_tools)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(shadi_Label2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(shadi_Label4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(shadi_Label16)).EndInit();
@@ -1330,6 +1347,7 @@ namespace Melrero
         private Shadi_Simple_Group shadi_Simple_Group12;
         private Shadi_Label shadi_Label7;
         private PictureBox pictureBox2;
+        private PictureBox pic_tools;
         private Shadi_Simple_Group shadi_Simple_Group3;
         private TabPage tabPage1;
         private Shadi_Simple_Group shadi_Simple_Group8;

@@ -285,8 +285,11 @@ namespace Melrero
                 {
                     // Each voucher line is multiplied by its own rate, so the sum is in base
                     // units. That is why it is converted from a rate of 1.
-                    double f_moosad_value_today = curr_obj.convertCurrency(Convert.ToDouble(db.pSelect("select sum(f_mad*f_curr_value) from tbl_sand where f_bill_id=" + f_bill_id).Rows[0][0]),1 , curr_value_to);
-                    double f_moosad_value_notoday = Convert.ToDouble(db.pSelect("select sum(f_da*f_curr_value) from tbl_sand where f_bill_id=" + f_bill_id).Rows[0][0]);
+                    // A bill with no voucher yet sums to NULL, which counts as nothing paid.
+                    object sum_mad = db.pSelect("select sum(f_mad*f_curr_value) from tbl_sand where f_bill_id=" + f_bill_id).Rows[0][0];
+                    object sum_da = db.pSelect("select sum(f_da*f_curr_value) from tbl_sand where f_bill_id=" + f_bill_id).Rows[0][0];
+                    double f_moosad_value_today = curr_obj.convertCurrency(sum_mad is DBNull ? 0 : Convert.ToDouble(sum_mad),1 , curr_value_to);
+                    double f_moosad_value_notoday = sum_da is DBNull ? 0 : Convert.ToDouble(sum_da);
                     f_mosdad_value = f_value;
                     // Example in one currency: a bill of 1000 with f_payment 200 and voucher sums
                     // of 300 and 0 gives 500 here, and 1000 - 500 = 500 as the difference passed

@@ -164,7 +164,7 @@ namespace Melrero
             this.shadi_Round_Button4 = new Shadi_Round_Button(this.components);
             this.sg_main_label.SuspendLayout();
             this.shadi_Label1.BeginInit();
-            this.pictureBox1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
             this.shadi_Simple_Group2.SuspendLayout();
             this.shadi_Label2.BeginInit();
             this.shadi_Label19.BeginInit();
@@ -604,7 +604,7 @@ namespace Melrero
             base.Load += new EventHandler(this.frm_tasdeed_state_tools_Load);
             this.sg_main_label.ResumeLayout(false);
             this.shadi_Label1.EndInit();
-            this.pictureBox1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
             this.shadi_Simple_Group2.ResumeLayout(false);
             this.shadi_Label2.EndInit();
             this.shadi_Label19.EndInit();
