@@ -14,5 +14,5 @@ export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then
   mono src/bin/Debug/net48/Melrero.exe
 else
-  xvfb-run -a -s "-screen 0 1366x768x24" mono src/bin/Debug/net48/Melrero.exe
+  xvfb-run -a -s "-screen 0 1920x1080x24" mono src/bin/Debug/net48/Melrero.exe
 fi
