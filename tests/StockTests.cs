@@ -28,7 +28,7 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_jard>("جردالمستودعاتToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_jard>("جردالمستودعاتToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_input", "cl_output", "cl_ras_now");
                 // Sugar: 10 and 5 bought, 4 sold; rice: 2 opening stock and 3 bought.
@@ -69,7 +69,7 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_first_items>("بضاعةآخرالمدةToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_first_items>("بضاعةآخرالمدةToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_value", "cl_price", "cl_total");
                 // Sugar's average cost after the second purchase: (10 x 10 + 5 x 12) / 15 = 10.67,
@@ -86,7 +86,7 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_first_items2>("toolStripMenuItem3");
+                Form f = Ui.FromMenu<frm_first_items2>("toolStripMenuItem3");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_value");
                 Assert.Equal(new[] { new[] { Stock.Rice, "5" } }, rows.ToArray());
@@ -99,7 +99,7 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_move_items>("حركةمادةToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_move_items>("حركةمادةToolStripMenuItem");
                 Ui.Set(f, "txtItemName", Stock.SugarSymbol + "-" + Stock.Sugar);
                 List<string[]> rows = Stock.Preview(f, 7, "cl_bill_type", "cl_input_value", "cl_output_value", "cl_raseed", "cl_client");
                 Assert.Equal(new[] {
@@ -118,7 +118,7 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_move_groups>("حركةصنفToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_move_groups>("حركةصنفToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_bill_type", "cl_input_value", "cl_output_value");
                 Assert.Equal(6, rows.Count);
@@ -133,7 +133,7 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_move_groups>("حركةصنفToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_move_groups>("حركةصنفToolStripMenuItem");
                 DataGridView dg = Ui.Find<DataGridView>(f, "dg_price");
                 CheckBox branch = Ui.Find<CheckBox>(f, "check_col23");
                 Assert.Equal("الفرع", branch.Text);
@@ -151,7 +151,7 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_items_win>("أرباحالموادToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_items_win>("أرباحالموادToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_total_sell", "cl_count_sell", "cl_total_coast", "cl_win");
                 // 4 sold at 15 = 60; cost 4 x 11 = 44; profit 16.
@@ -169,12 +169,12 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_top_items>("الموادالأكثرحركةToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_top_items>("الموادالأكثرحركةToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_input_bills", "cl_output_bills");
                 Assert.Equal(new[] { Stock.Sugar, "2", "1" }, rows[0]);
                 f.Close();
-                f = Stock.FromMenu<frm_top_items>("الموادالأقلحركةToolStripMenuItem");
+                f = Ui.FromMenu<frm_top_items>("الموادالأقلحركةToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 rows = Stock.Preview(f, 7, "cl_item_name", "cl_input_bills", "cl_output_bills");
                 Assert.Equal(new[] { Stock.Sugar, "2", "1" }, rows.Last());
@@ -187,11 +187,11 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_min_list>("لائحةالنواقصToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_min_list>("لائحةالنواقصToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 Assert.Equal(new[] { new[] { Stock.Sugar, "11", "20", "9" } }, Stock.Preview(f, -1, "cl_item_name", "cl_ras", "cl_min", "cl_min_value").ToArray());
                 f.Close();
-                f = Stock.FromMenu<frm_max_list>("لائحةالToolStripMenuItem");
+                f = Ui.FromMenu<frm_max_list>("لائحةالToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 Assert.Equal(new[] { new[] { Stock.Rice, "5", "3", "2" } }, Stock.Preview(f, -1, "cl_item_name", "cl_ras", "cl_min", "cl_min_value").ToArray());
                 f.Close();
@@ -203,7 +203,7 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_price_change>("طريقة1ToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_price_change>("طريقة1ToolStripMenuItem");
                 Ui.Set(f, "txtItemName", Stock.PepperSymbol + "-" + Stock.Pepper);
                 Ui.Click(f, "btn_preview");
                 DataGridView dg = Ui.Find<DataGridView>(f, "dg_price");
@@ -214,7 +214,7 @@ namespace Melrero.Tests
                 Assert.Equal("45", Stock.Price());
 
                 // Method 2: the selling price from the buying price (30) plus 100%.
-                f = Stock.FromMenu<frm_price_change_method2>("طريقة2ToolStripMenuItem");
+                f = Ui.FromMenu<frm_price_change_method2>("طريقة2ToolStripMenuItem");
                 Ui.Set(f, "txtItemName", Stock.PepperSymbol + "-" + Stock.Pepper);
                 Ui.Set(f, "txtPercent", "100");
                 Ui.Click(f, "btn_preview");
@@ -236,12 +236,12 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_price_list>("أسعارالموادToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_price_list>("أسعارالموادToolStripMenuItem");
                 Ui.Set(f, "txtItemName", Stock.SugarSymbol + "-" + Stock.Sugar);
                 Assert.Equal(new[] { new[] { Stock.Sugar, "15", "10", "12", "15", "11" } },
                     Stock.Preview(f, -1, "cl_item_name", "cl_price_sell", "cl_price_buy", "cl_price_last_buy", "cl_price_last_sell", "cl_ave").ToArray());
                 f.Close();
-                f = Stock.FromMenu<frm_items_date>("تاريخأسعارالموادToolStripMenuItem");
+                f = Ui.FromMenu<frm_items_date>("تاريخأسعارالموادToolStripMenuItem");
                 Ui.Set(f, "txtItemName", Stock.SugarSymbol + "-" + Stock.Sugar);
                 Assert.Equal(new[] { new[] { "مشتريات", "10" }, new[] { "مشتريات", "12" }, new[] { "مبيعات", "15" } },
                     Stock.Preview(f, 7, "cl_bill_type", "cl_price").ToArray());
@@ -270,7 +270,7 @@ namespace Melrero.Tests
         {
             Stock.Run(() =>
             {
-                Form f = Stock.FromMenu<frm_item_client>("موردبضاعةToolStripMenuItem");
+                Form f = Ui.FromMenu<frm_item_client>("موردبضاعةToolStripMenuItem");
                 Ui.Set(f, "txtClient", Stock.Supplier);
                 Ui.Set(f, "txtGroup", Stock.Group);
                 // From the supplier: 10 sugar of the 15 bought, and the milk.
@@ -279,7 +279,7 @@ namespace Melrero.Tests
                 Assert.Contains(new[] { Stock.Sugar, "10", "4", "60", "16" }, rows);
                 Assert.Contains(new[] { Stock.Milk, "6", "0", "0", "0" }, rows);
                 f.Close();
-                f = Stock.FromMenu<frm_item_company>("شركةمصنعةبضاعةToolStripMenuItem");
+                f = Ui.FromMenu<frm_item_company>("شركةمصنعةبضاعةToolStripMenuItem");
                 Ui.Set(f, "txt_company", Stock.Factory);
                 Ui.Set(f, "txtGroup", Stock.Group);
                 Assert.Equal(new[] { new[] { Stock.Sugar, "15", "4", "60", "16" } },
@@ -382,19 +382,6 @@ namespace Melrero.Tests
         public static string Price()
         {
             return Convert.ToDouble(new database().pSelect("select f_sell_price from tbl_units where f_item_id=" + PepperId).Rows[0][0]).ToString();
-        }
-
-        /// <summary>
-        /// Clicks the main window's menu item and returns the window it opened.
-        /// </summary>
-        public static T FromMenu<T>(string item) where T : Form
-        {
-            ToolStripMenuItem menu = (ToolStripMenuItem)typeof(frm_main).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(TestCompany.Main);
-            T before = Ui.Open<T>();
-            menu.PerformClick();
-            T f = Ui.Open<T>();
-            Assert.True(f != null && f != before, item + " opened no " + typeof(T).Name);
-            return f;
         }
 
         /// <summary>

@@ -75,6 +75,19 @@ namespace Melrero.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Clicks the main window's menu item and returns the window it opened.
+        /// </summary>
+        public static T FromMenu<T>(string item) where T : Form
+        {
+            ToolStripMenuItem menu = (ToolStripMenuItem)typeof(frm_main).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(TestCompany.Main);
+            T before = Ui.Open<T>();
+            menu.PerformClick();
+            T f = Ui.Open<T>();
+            Assert.True(f != null && f != before, item + " opened no " + typeof(T).Name);
+            return f;
+        }
+
         public static T Open<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();
