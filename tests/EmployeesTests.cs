@@ -59,6 +59,18 @@ namespace Melrero.Tests
             return (int)scalar("select id from tbl_emp_discount_detail where id_emp_discount=@id", "@id", id);
         }
 
+        /// <summary>
+        /// The salaries window from the main menu (it opens on the current month), turned to the month.
+        /// </summary>
+        static frm_salary salaries(int month, int year)
+        {
+            frm_salary f = Ui.FromMenu<frm_salary>("الرواتبToolStripMenuItem1");
+            Ui.Find<ComboBox>(f, "cboMonth").SelectedIndex = month - 1;
+            Ui.Set(f, "txtYear", year.ToString());
+            Ui.Click(f, "btn_show");
+            return f;
+        }
+
         static void key(Control c, Keys k)
         {
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(k) });
@@ -133,8 +145,7 @@ namespace Melrero.Tests
             {
                 using (Dialogs dialogs = new Dialogs())
                 {
-                    frm_employee f = frm_employee.GetInstance();
-                    f.Show();
+                    frm_employee f = Ui.FromMenu<frm_employee>("بطاقةموظفToolStripMenuItem");
                     Ui.Click(f, "btn_new");
                     Ui.Set(f, "txtEmpName", name);
                     Ui.Find<ComboBox>(f, "cboGender").SelectedIndex = 1;
@@ -186,8 +197,7 @@ namespace Melrero.Tests
             {
                 using (Dialogs dialogs = new Dialogs())
                 {
-                    frm_emp_discount f = new frm_emp_discount(-1);
-                    f.Show();
+                    frm_emp_discount f = Ui.FromMenu<frm_emp_discount>("العملياتعلىالرواتبToolStripMenuItem");
                     // A deduction of 200 in one payment.
                     Ui.Click(f, "btn_new");
                     Ui.Set(f, "txtEmp", name);
@@ -238,8 +248,7 @@ namespace Melrero.Tests
             {
                 using (Dialogs dialogs = new Dialogs())
                 {
-                    frm_salary f = new frm_salary(1, 2031);
-                    f.Show();
+                    frm_salary f = salaries(1, 2031);
                     dialogs.On<frm_calc_salary>(c =>
                     {
                         DataGridViewRow r = Ui.Find<DataGridView>(c, "dg_salary").Rows.Cast<DataGridViewRow>().FirstOrDefault(x => Convert.ToString(x.Cells["cl_emp_name"].Value) == name);
@@ -297,8 +306,7 @@ namespace Melrero.Tests
             {
                 using (Dialogs dialogs = new Dialogs())
                 {
-                    frm_salary f = new frm_salary(3, 2031);
-                    f.Show();
+                    frm_salary f = salaries(3, 2031);
                     DataGridView grid = Ui.Find<DataGridView>(f, "dg_salary");
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["cl_emp"].Value) == name).Cells["cl_emp"];
                     dialogs.On<add_sanad_salary_frm>(a => Ui.Click(a, "btn_save"));
@@ -311,8 +319,7 @@ namespace Melrero.Tests
                     f.Dispose();
 
                     // The refund: the employee found from part of the name through the picker.
-                    frm_sanad_salary s = new frm_sanad_salary(-1, 17);
-                    s.Show();
+                    frm_sanad_salary s = Ui.FromMenu<frm_sanad_salary>("مبالغمستردةToolStripMenuItem");
                     dialogs.On<add_sanad_salary_frm>(a =>
                     {
                         dialogs.On<select_emp_frm>(p =>
@@ -359,8 +366,7 @@ namespace Melrero.Tests
             {
                 using (Dialogs dialogs = new Dialogs())
                 {
-                    frm_emp_bian f = new frm_emp_bian();
-                    f.Show();
+                    frm_emp_bian f = Ui.FromMenu<frm_emp_bian>("كشفراتبموظفToolStripMenuItem");
                     Ui.Set(f, "txtEmp", name);
                     Ui.Find<ComboBox>(f, "cbomonth").SelectedItem = "نيسان - 2031";
                     DataGridView grid = Ui.Find<DataGridView>(f, "dg_price");
