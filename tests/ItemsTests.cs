@@ -11,7 +11,7 @@ namespace Melrero.Tests
 {
     /// <summary>
     /// Items, groups, stores, branches, manufacturers and the store transfer (jobs 34-36 and 38),
-    /// through the forms as the main window opens them.
+    /// each opened from its item of the main window's menu.
     /// </summary>
     public class ItemsTests
     {
@@ -73,8 +73,7 @@ namespace Melrero.Tests
             {
                 using (Answers answers = new Answers())
                 {
-                    Frm_Items f = Frm_Items.GetInstance(-1);
-                    f.Show();
+                    Frm_Items f = Ui.FromMenu<Frm_Items>("بطاقةمادةToolStripMenuItem");
                     Ui.Click(f, "btn_new");
                     Ui.Set(f, "txtItemName", "عصير" + tag);
                     Ui.Set(f, "txt_group", "G" + tag + "-مشروبات" + tag);
@@ -152,8 +151,7 @@ namespace Melrero.Tests
             int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id) OUTPUT Inserted.f_item_id values (@n, @s, @g)", "@n", "حليب" + tag, "@s", "H" + tag, "@g", g);
             Ui.Run(() =>
             {
-                tree_items_frm f = tree_items_frm.GetInstance();
-                f.Show();
+                tree_items_frm f = Ui.FromMenu<tree_items_frm>("شجرةالأصنافوالموادToolStripMenuItem");
                 TreeView tree = Ui.Find<TreeView>(f, "tv_items");
                 TreeNode group = tree.Nodes.Find("g" + g, true).Single();
                 Assert.Equal("L" + tag + "-ألبان" + tag, group.Text);
@@ -167,8 +165,7 @@ namespace Melrero.Tests
         {
             Ui.Run(() =>
             {
-                frm_store f = frm_store.GetInstance(-1);
-                f.Show();
+                frm_store f = Ui.FromMenu<frm_store>("بطاقةمستودعToolStripMenuItem");
                 Ui.Click(f, "btn_new");
                 Ui.Set(f, "txt_name", "مستودع" + tag);
                 Ui.Set(f, "txt_owner", "سامر");
@@ -190,8 +187,7 @@ namespace Melrero.Tests
         {
             Ui.Run(() =>
             {
-                frm_branches f = frm_branches.GetInstance(-1);
-                f.Show();
+                frm_branches f = Ui.FromMenu<frm_branches>("بطاقةفرعToolStripMenuItem");
                 Ui.Click(f, "btn_new");
                 Ui.Set(f, "txt_name", "فرع" + tag);
                 DataGridView stores = Ui.Find<DataGridView>(f, "dg_stores");
@@ -215,8 +211,7 @@ namespace Melrero.Tests
         {
             Ui.Run(() =>
             {
-                frm_company f = frm_company.GetInstance(-1);
-                f.Show();
+                frm_company f = Ui.FromMenu<frm_company>("الشركاتالمصنعةToolStripMenuItem");
                 Ui.Click(f, "btn_new");
                 Ui.Set(f, "txt_name", "شركة" + tag);
                 Ui.Set(f, "txt_city", "حلب");
@@ -245,8 +240,7 @@ namespace Melrero.Tests
             {
                 using (Answers answers = new Answers())
                 {
-                    frm_monakala f = new frm_monakala(-1, 8);
-                    f.Show();
+                    frm_monakala f = Ui.FromMenu<frm_monakala>("مناقلةToolStripMenuItem");
                     Ui.Set(f, "txtStore", store1);
                     Ui.Set(f, "txtStore2", "مستودع المناقلة" + tag);
                     DataGridViewRow row = Ui.Find<DataGridView>(f, "dg_items").Rows[0];
