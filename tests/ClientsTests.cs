@@ -10,8 +10,8 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// Clients and suppliers, agents, partners and workers (jobs 53-60): each screen opened the
-    /// way the main window opens it, filled and clicked, then checked against the company
+    /// Clients and suppliers, agents, partners and workers (jobs 53-60): each screen opened from
+    /// the main window's menu, filled and clicked, then checked against the company
     /// database and what the screen shows. Every test works with names of its own.
     /// </summary>
     public class ClientsTests
@@ -44,10 +44,18 @@ namespace Melrero.Tests
             Ui.Click(root, name);
         }
 
+        /// <summary>
+        /// The client card from the main window's menu (one shared card: one left open is closed first).
+        /// </summary>
+        static client_frm Card()
+        {
+            Ui.Open<client_frm>()?.Dispose();
+            return Ui.FromMenu<client_frm>("بطاقةعميلToolStripMenuItem");
+        }
+
         int AddClient(string name, bool supplier)
         {
-            client_frm card = client_frm.GetInstance(-1, "");
-            card.Show();
+            client_frm card = Ui.Open<client_frm>() ?? Card();
             Ui.Click(card, "btn_new");
             Ui.Set(card, "txtName", name);
             Ui.Find<CheckBox>(card, "check_tajer").Checked = supplier;
@@ -78,6 +86,7 @@ namespace Melrero.Tests
         {
             Ui.Run(() =>
             {
+                client_frm card = Card();
                 int client = AddClient("زبون البطاقة", false);
                 int supplier = AddClient("مورد البطاقة", true);
                 Assert.True(client > 0 && supplier > 0);
@@ -85,7 +94,6 @@ namespace Melrero.Tests
                 Assert.False(Convert.ToBoolean(rows.Rows[0]["is_tajer"]));
                 Assert.True(Convert.ToBoolean(rows.Rows[1]["is_tajer"]));
 
-                client_frm card = client_frm.GetInstance(-1, "");
                 Ui.Set(card, "txt_search", "زبون البطاقة");
                 Key(card, "txt_search", Keys.Return);
                 Assert.Equal(client.ToString(), Label(card, "txt_id"));
@@ -106,11 +114,11 @@ namespace Melrero.Tests
             Ui.Run(() =>
             {
                 int item = Item("مادة الحذف");
+                client_frm card = Card();
                 int with_bill = AddClient("زبون له فاتورة", false);
                 Bill(1, false, DateTime.Today, with_bill, 80, 0, item);
                 int without = AddClient("زبون بلا حركة", false);
 
-                client_frm card = client_frm.GetInstance(-1, "");
                 card.current_client(with_bill);
                 Ui.OnDialog<message>(m => Ui.Click(m, "btn_yes"));
                 Ui.Click(card, "btn_delete");
@@ -168,8 +176,10 @@ namespace Melrero.Tests
                 Bill(1, false, DateTime.Today.AddDays(-3), client, 100, 30, item);
                 new Sanad(DateTime.Today.AddDays(-1), 1, 1, 0, 50, client, "دفعة", 9, 1, "") { db = db }.add();
 
-                frm_client_history f = new frm_client_history("زبون الكشف", "", 0, 0);
-                f.Show();
+                frm_client_history f = Ui.FromMenu<frm_client_history>("كشفحسابعميلToolStripMenuItem");
+                Ui.Set(f, "txtClient", "زبون الكشف");
+                Ui.Find<ComboBox>(f, "cboPeriod").SelectedIndex = 7;
+                Ui.Click(f, "btn_preview");
                 DataGridView grid = Ui.Find<DataGridView>(f, "dg_price");
                 Ui.Pump(() => grid.Rows.Count == 3);
                 Assert.Equal("100", grid.Rows[0].Cells["cl_mad"].Value);
@@ -198,8 +208,7 @@ namespace Melrero.Tests
                 Bill(19, true, DateTime.Today, client, 40, 40, item);
                 Bill(4, false, DateTime.Today, client, 50, 0, item);
 
-                frm_deon_list deon = new frm_deon_list();
-                deon.Show();
+                frm_deon_list deon = Ui.FromMenu<frm_deon_list>("قائمةالديونToolStripMenuItem");
                 Ui.Find<ComboBox>(deon, "cboClientType").SelectedIndex = 1;
                 Ui.Click(deon, "btn_preview");
                 DataGridView grid = Ui.Find<DataGridView>(deon, "dg_price");
@@ -210,8 +219,7 @@ namespace Melrero.Tests
                 Assert.Equal(150.0, row.Cells["cl_ras"].Value);
                 deon.Dispose();
 
-                frm_Client_points points = new frm_Client_points();
-                points.Show();
+                frm_Client_points points = Ui.FromMenu<frm_Client_points>("نقاطورصيدالعميلToolStripMenuItem");
                 Ui.Set(points, "txtClient", "زبون الديون");
                 Ui.Click(points, "btn_preview");
                 DataGridView pgrid = Ui.Find<DataGridView>(points, "dg_price");
@@ -220,8 +228,7 @@ namespace Melrero.Tests
                 Assert.Equal(40.0, pgrid.Rows[0].Cells["cl_ras"].Value);
                 points.Dispose();
 
-                frm_client_compare compare = new frm_client_compare();
-                compare.Show();
+                frm_client_compare compare = Ui.FromMenu<frm_client_compare>("مقارنةالعملاءToolStripMenuItem");
                 Ui.Set(compare, "txtClient", "زبون الديون");
                 Ui.Click(compare, "btn_preview");
                 Assert.Equal(3, Ui.Find<DataGridView>(compare, "dg_price").Rows.Count);
@@ -244,8 +251,7 @@ namespace Melrero.Tests
         {
             Ui.Run(() =>
             {
-                mandob_frm card = mandob_frm.GetInstance(-1);
-                card.Show();
+                mandob_frm card = Ui.FromMenu<mandob_frm>("بطاقةمندوبToolStripMenuItem");
                 Ui.Click(card, "btn_new");
                 Ui.Set(card, "txtName", "مندوب الاختبار");
                 Ui.Set(card, "txtPercent", "5");
@@ -258,8 +264,7 @@ namespace Melrero.Tests
                 int client = AddClient("زبون المندوب", false);
                 Bill(1, true, DateTime.Today, client, 200, 200, item, mandob, 5);
 
-                frm_mandob_history f = new frm_mandob_history();
-                f.Show();
+                frm_mandob_history f = Ui.FromMenu<frm_mandob_history>("كشفحسابمندوبToolStripMenuItem");
                 Ui.Set(f, "txt_mandob", "مندوب الاختبار");
                 Ui.Find<ComboBox>(f, "cboPeriod").SelectedIndex = 7;
                 Ui.Click(f, "btn_preview");
@@ -280,8 +285,7 @@ namespace Melrero.Tests
                 Assert.Equal("0", Label(f, "txtRas"));
                 f.Dispose();
 
-                frm_mandob_payment payments = new frm_mandob_payment(-1);
-                payments.Show();
+                frm_mandob_payment payments = Ui.FromMenu<frm_mandob_payment>("دفعاتالمندوبينToolStripMenuItem");
                 // Activated, as when the window comes to the front, shows the newest payment.
                 typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(payments, new object[] { EventArgs.Empty });
                 Assert.Equal("مندوب الاختبار", Label(payments, "lbl_client"));
@@ -295,8 +299,7 @@ namespace Melrero.Tests
         {
             Ui.Run(() =>
             {
-                partner_frm card = partner_frm.GetInstance(-1);
-                card.Show();
+                partner_frm card = Ui.FromMenu<partner_frm>("بطاقةشريكToolStripMenuItem");
                 Ui.Click(card, "btn_new");
                 Ui.Set(card, "txtName", "شريك الاختبار");
                 Ui.Click(card, "btn_save");
@@ -304,8 +307,7 @@ namespace Melrero.Tests
 
                 foreach (int type in new[] { 13, 14 })
                 {
-                    frm_sanad_dept vouchers = new frm_sanad_dept(-1, type);
-                    vouchers.Show();
+                    frm_sanad_dept vouchers = Ui.FromMenu<frm_sanad_dept>(type == 13 ? "سندايداعToolStripMenuItem1" : "سندسحبToolStripMenuItem1");
                     Ui.OnDialog<add_sanad_dept_frm>(a =>
                     {
                         Ui.Set(a, "txtTajer", "شريك الاختبار");
@@ -320,8 +322,7 @@ namespace Melrero.Tests
                 Assert.Equal(500, Convert.ToDouble(sand.Rows[0]["f_da"]));
                 Assert.Equal(200, Convert.ToDouble(sand.Rows[1]["f_mad"]));
 
-                frm_move_partner move = new frm_move_partner();
-                move.Show();
+                frm_move_partner move = Ui.FromMenu<frm_move_partner>("حركةشريكToolStripMenuItem");
                 Ui.Set(move, "txtPartner", "شريك الاختبار");
                 Ui.Click(move, "btn_preview");
                 Assert.Equal(2, Ui.Find<DataGridView>(move, "dg_price").Rows.Count);
@@ -335,16 +336,14 @@ namespace Melrero.Tests
         {
             Ui.Run(() =>
             {
-                worker_frm card = new worker_frm(-1);
-                card.Show();
+                worker_frm card = Ui.FromMenu<worker_frm>("بطاقةعاملToolStripMenuItem");
                 Ui.Click(card, "btn_new");
                 Ui.Set(card, "txtName", "عامل الاختبار");
                 Ui.Click(card, "btn_save");
                 card.Dispose();
                 Item("مادة العامل");
 
-                frm_worker_bills bill = new frm_worker_bills(0);
-                bill.Show();
+                frm_worker_bills bill = Ui.FromMenu<frm_worker_bills>("فاتورةعمالToolStripMenuItem");
                 DataGridView lines = Ui.Find<DataGridView>(bill, "dg_items");
                 lines.Rows.Add("مادة العامل", "عامل الاختبار", 3, 20);
                 ClickConfirmed(bill, "btn_save");
@@ -353,8 +352,7 @@ namespace Melrero.Tests
                 Assert.Equal(60, Convert.ToDouble(db.pSelect("select f_bill_total from tbl_worker_bill where id=" + id).Rows[0][0]));
                 bill.Dispose();
 
-                frm_worker_bill_info unpaid = new frm_worker_bill_info();
-                unpaid.Show();
+                frm_worker_bill_info unpaid = Ui.FromMenu<frm_worker_bill_info>("فواتيرالعمالغيرالمسددToolStripMenuItem");
                 Ui.Click(unpaid, "btn_preview");
                 DataGridView grid = Ui.Find<DataGridView>(unpaid, "dg_items");
                 Ui.Pump(() => FindRow(grid, "cl_id", id) != null);
