@@ -12,7 +12,7 @@ namespace Melrero.Tests
 {
     /// <summary>
     /// Vouchers, cash box, reports of money, currencies and instalments (jobs.md 3.8 and job 22),
-    /// through the screens the main window opens, with the constructors its menu handlers use.
+    /// through the screens opened from the main window's menu items and side panel buttons.
     /// Confirmations are answered Yes and notices OK; what reaches a report viewer is recorded.
     /// </summary>
     public class VouchersTests
@@ -31,8 +31,7 @@ namespace Melrero.Tests
                 foreach (int type in new[] { 9, 10 })
                 {
                     string amount_column = type == 9 ? "f_da" : "f_mad";
-                    frm_sanad f = new frm_sanad(-1, type);
-                    f.Show();
+                    frm_sanad f = Ui.FromMenu<frm_sanad>(type == 9 ? "سندقبضToolStripMenuItem" : "سنددفعToolStripMenuItem");
                     Ui.OnDialog<add_sanad_frm>(d =>
                     {
                         Ui.Set(d, "txtTajer", Money.Client);
@@ -71,8 +70,7 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                frm_sanad_den f = new frm_sanad_den(-1, 11);
-                f.Show();
+                frm_sanad_den f = Ui.FromMenu<frm_sanad_den>("ديونافتتاحيةToolStripMenuItem");
                 Ui.OnDialog<add_sanad_den_frm>(d =>
                 {
                     Ui.Set(d, "txtTajer", Money.Client);
@@ -86,8 +84,7 @@ namespace Melrero.Tests
                 Assert.Equal(0, Convert.ToDouble(opening["f_da"]));
 
                 // A bad debt written off is a loss, on the credit side.
-                f = new frm_sanad_den(-1, 12);
-                f.Show();
+                f = Ui.FromMenu<frm_sanad_den>("ديونمعدومةToolStripMenuItem");
                 Ui.OnDialog<add_sanad_den_frm>(d =>
                 {
                     Ui.Set(d, "txtTajer", Money.Client);
@@ -110,8 +107,7 @@ namespace Melrero.Tests
             Money.Run(() =>
             {
                 string name = "كهرباء " + Money.Stamp;
-                frm_mas f = new frm_mas(-1, 15);
-                f.Show();
+                frm_mas f = Ui.FromMenu<frm_mas>("مدفوعاتومقبوضاتToolStripMenuItem");
                 Ui.OnDialog<add_mas_frm>(d =>
                 {
                     Assert.Equal(0, Ui.Find<ComboBox>(d, "cboType").SelectedIndex);
@@ -139,8 +135,7 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                frm_box box = new frm_box(true);
-                box.Show();
+                frm_box box = Money.FromPanel<frm_box>("button21");
                 Money.WaitWorker(box);
                 double input = Money.Number(box, "txtInput"), output = Money.Number(box, "txtOutput");
 
@@ -165,18 +160,15 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                frm_daily_report daily = new frm_daily_report();
-                daily.Show();
+                frm_daily_report daily = Ui.FromMenu<frm_daily_report>("التقريراليوميToolStripMenuItem");
                 Ui.Find<ComboBox>(daily, "cboPeriod").SelectedIndex = 0;
                 Ui.Click(daily, "btn_preview");
                 Money.WaitWorker(daily);
                 double d_in = Money.Number(daily, "txtInput"), d_out = Money.Number(daily, "txtOutput");
-                frm_safi_win win = new frm_safi_win(true);
-                win.Show();
+                frm_safi_win win = Money.FromPanel<frm_safi_win>("button19");
                 Money.WaitWorker(win);
                 double w_win = Money.Number(win, "txtWin"), w_lose = Money.Number(win, "txtLose");
-                frm_money_move money = new frm_money_move(true);
-                money.Show();
+                frm_money_move money = Money.FromPanel<frm_money_move>("button18");
                 Money.WaitWorker(money);
                 DataGridView lines = Ui.Find<DataGridView>(money, "dg_price");
                 double profit = Money.Line(lines, 0), stock = Money.Line(lines, 3);
@@ -225,8 +217,7 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                frm_safi_win win = new frm_safi_win(true);
-                win.Show();
+                frm_safi_win win = Money.FromPanel<frm_safi_win>("button19");
                 Money.WaitWorker(win);
                 double[] before = Money.Movements(win);
 
@@ -249,8 +240,7 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                currency_frm c = new currency_frm();
-                c.Show();
+                currency_frm c = Ui.FromMenu<currency_frm>("بطاقةعملةToolStripMenuItem");
                 DataGridView grid = Ui.Find<DataGridView>(c, "dg_currency");
                 ComboBox names = Ui.Find<ComboBox>(c, "cboCurrency");
                 int index = -1;
@@ -293,8 +283,7 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                frm_tak t = new frm_tak(-1);
-                t.Show();
+                frm_tak t = Ui.FromMenu<frm_tak>("تقسيطالمبالغToolStripMenuItem");
                 Ui.Set(t, "txtClient", Money.Client);
                 Ui.Set(t, "txtTotal", "300");
                 Ui.Set(t, "txtFirstPayment", "0");
@@ -312,8 +301,7 @@ namespace Melrero.Tests
                 int due = Convert.ToInt32(details.Rows[0]["id"]);
 
                 // Today's instalment is due; paying it makes a receipt linked to it.
-                frm_tak_mos m = new frm_tak_mos(false);
-                m.Show();
+                frm_tak_mos m = Ui.FromMenu<frm_tak_mos>("الأقساطالمستحقةToolStripMenuItem");
                 DataGridView dg = Ui.Find<DataGridView>(m, "dg_tak");
                 DataGridViewRow row = dg.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["cl_id"].Value) == due);
                 row.Selected = true;
@@ -487,8 +475,7 @@ namespace Melrero.Tests
             WaitWorker(bad);
             double lost = Number(bad, "txtlose");
             bad.Close();
-            frm_move_den_ef opening = new frm_move_den_ef(false, "", false, 0, 0, 4);
-            opening.Show();
+            frm_move_den_ef opening = Ui.FromMenu<frm_move_den_ef>("حركةالديونالافتتاحيةToolStripMenuItem");
             Ui.Find<ComboBox>(opening, "cboPeriod").SelectedIndex = 0;
             Ui.Click(opening, "btn_preview");
             WaitWorker(opening);
@@ -503,8 +490,7 @@ namespace Melrero.Tests
         /// </summary>
         public static frm_sell_bills NewSale(string currency)
         {
-            frm_sell_bills f = new frm_sell_bills(-1, 1);
-            f.Show();
+            frm_sell_bills f = Ui.FromMenu<frm_sell_bills>("فاتورةمبيعاتToolStripMenuItem");
             Ui.Find<ComboBox>(f, "cboTypePayment").SelectedIndex = 0;
             Ui.Set(f, "txtClient", Client);
             if (currency != null)
@@ -533,6 +519,18 @@ namespace Melrero.Tests
         {
             Ui.Pump(() => !((System.ComponentModel.BackgroundWorker)typeof(frm_sell_bills)
                 .GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).IsBusy);
+        }
+
+        /// <summary>
+        /// Clicks a button of the main window's side panels and returns the window it opened.
+        /// </summary>
+        public static T FromPanel<T>(string button) where T : Form
+        {
+            T before = Ui.Open<T>();
+            Ui.Click(TestCompany.Main, button);
+            T f = Ui.Open<T>();
+            Assert.True(f != null && f != before, button + " opened no " + typeof(T).Name);
+            return f;
         }
 
         /// <summary>
