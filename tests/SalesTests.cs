@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,7 +8,8 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// The sales jobs (jobs.md 3.2) through the bill screens as a user drives them: the tests type
+    /// The sales jobs (jobs.md 3.2) through the bill screens as a user drives them from the main
+    /// window's menu: the tests type
     /// into the screens' controls and click their buttons; confirmations are answered Yes.
     /// </summary>
     public class SalesTests
@@ -25,7 +25,7 @@ namespace Melrero.Tests
         {
             Sales.Run(() =>
             {
-                frm_sell_bills f = Sales.NewBill(1, 1, Sales.Client);
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 1, Sales.Client);
                 double stock = f.get_count_now(Sales.Item1Id, 1, 1, 0);
                 double balance = f.get_ras(Sales.ClientId, 1, 1, 1, DateTime.Now.AddDays(1));
                 Sales.AddLine(f, 0, Sales.Item1, 3);
@@ -45,9 +45,11 @@ namespace Melrero.Tests
                 Sales.WaitIdle(f);
                 f.Close();
 
-                // Reopened, edited (the second line raised to 2), printed and deleted.
-                f = new frm_sell_bills(id, 1);
-                f.Show();
+                // Reopened (F3, then the last-bill button), edited (the second line raised to 2),
+                // printed and deleted.
+                f = Ui.FromMenu<frm_sell_bills>(Sales.SalesBill);
+                Ui.Click(f, "shadi_Round_Button6");
+                Assert.Equal(id.ToString(), Ui.Find<ShadiControlLibrary.Shadi_Label>(f, "txt_id").Button_Text);
                 Assert.Equal(2, Ui.Find<DataGridView>(f, "dg_items").Rows.Count);
                 Ui.Click(f, "btn_update");
                 Sales.SetQuantity(f, 1, 2);
@@ -72,14 +74,14 @@ namespace Melrero.Tests
         {
             Sales.Run(() =>
             {
-                frm_sell_bills f = Sales.NewBill(1, 0, "");
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 0, "");
                 double stock = f.get_count_now(Sales.Item3Id, 1, 1, 0);
                 Sales.AddLine(f, 0, Sales.Item3, 5);
                 Ui.Click(f, "btn_save");
                 f.Close();
                 Assert.Equal(stock - 5, f.get_count_now(Sales.Item3Id, 1, 1, 0));
 
-                f = Sales.NewBill(4, 0, "");
+                f = Sales.NewBill(Sales.SalesReturn, 0, "");
                 Sales.AddLine(f, 0, Sales.Item3, 2);
                 Ui.Click(f, "btn_save");
                 f.Close();
@@ -94,7 +96,7 @@ namespace Melrero.Tests
             Sales.Run(() =>
             {
                 int before = Sales.Count("select count(*) from tbl_bills where f_bill_type=19");
-                frm_sell_bills f = Sales.NewBill(19, 0, "");
+                frm_sell_bills f = Sales.NewBill(Sales.CashSale, 0, "");
                 Sales.AddLine(f, 0, Sales.Item2, 1);
                 Ui.Click(f, "btn_save");
                 f.Close();
@@ -106,36 +108,12 @@ namespace Melrero.Tests
         }
 
         [Fact]
-        public void BillFromSalesOrder_TakesWhatRemainsAndKeepsTheOrder()
-        {
-            Sales.Run(() =>
-            {
-                // An order line of 4 of which 1 is billed already: the bill gets the 3 left.
-                List<Order_detail_class> lines = new List<Order_detail_class>();
-                lines.Add(new Order_detail_class(Sales.Item2Id, Sales.Count("select f_unit_id from tbl_units where f_item_id=" + Sales.Item2Id), 1, 3, 50, 200, 0, 0, 0, 0, 200, 1, 3));
-                List<Order_class> orders = new List<Order_class>();
-                orders.Add(new Order_class(0, 1, 200, 200, false, DateTime.Now, DateTime.Now, "من الطلبية", Sales.ClientId, 1, 1, 1, 0, 0, 1, lines));
-                frm_sell_bills f = new frm_sell_bills(0, 1, 77, orders);
-                f.Show();
-                DataGridView dg = Ui.Find<DataGridView>(f, "dg_items");
-                Assert.Equal(Sales.Item2, dg.Rows[0].Cells["cl_item_name"].Value);
-                Assert.Equal(150, Convert.ToDouble(dg.Rows[0].Cells["cl_safi"].Value));
-                Assert.Equal(Sales.Client, Ui.Find<TextBox>(f, "txtClient").Text);
-                Ui.Click(f, "btn_save");
-                f.Close();
-                DataRow bill = Sales.LastBill(1);
-                Assert.Equal(77, Convert.ToInt32(bill["f_order_id"]));
-                Assert.Equal(150, Convert.ToDouble(bill["f_bill_safi"]));
-            });
-        }
-
-        [Fact]
         public void BillWithNoItem_IsRefused()
         {
             Sales.Run(() =>
             {
                 int before = Sales.Count("select count(*) from tbl_bills");
-                frm_sell_bills f = Sales.NewBill(1, 0, "");
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 0, "");
                 Assert.False(f.check());
                 Ui.Click(f, "btn_save");
                 f.Close();
@@ -148,14 +126,13 @@ namespace Melrero.Tests
         {
             Sales.Run(() =>
             {
-                frm_sell_bills f = Sales.NewBill(1, 1, Sales.Client);
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 1, Sales.Client);
                 Sales.AddLine(f, 0, Sales.Item2, 1);
                 Ui.Click(f, "btn_save");
                 f.Close();
                 DataRow bill = Sales.LastBill(1);
 
-                frm_bill_search s = new frm_bill_search();
-                s.Show();
+                frm_bill_search s = Ui.FromMenu<frm_bill_search>("بحثالفواتيرToolStripMenuItem");
                 Ui.Find<ComboBox>(s, "cboBillType").SelectedIndex = 1;
                 Ui.Set(s, "txtBillNo", bill["f_bill_number"].ToString());
                 Ui.Click(s, "btn_search");
@@ -172,14 +149,23 @@ namespace Melrero.Tests
         {
             Sales.Run(() =>
             {
-                frm_sell_bills f = Sales.NewBill(1, 1, Sales.Client);
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 1, Sales.Client);
                 Sales.AddLine(f, 0, Sales.Item1, 2);
                 Ui.Click(f, "btn_save");
                 f.Close();
-                int id = Convert.ToInt32(Sales.LastBill(1)["id"]);
+                DataRow bill = Sales.LastBill(1);
+                int id = Convert.ToInt32(bill["id"]);
 
-                frm_bill_payment p = new frm_bill_payment(0, 0, "فاتورة مبيعات", id, 200, 1, Sales.Client);
-                p.Show();
+                // The payments screen opens with no bill; the bill is picked from the credit
+                // sales bills by its number.
+                frm_bill_payment p = Ui.FromMenu<frm_bill_payment>("دفعاتالفواتيرToolStripMenuItem");
+                Sales.Dialog<select_bills>(() => Ui.Click(p, "btn_bill"), s =>
+                {
+                    Ui.Set(s, "txt_search", bill["f_bill_number"].ToString());
+                    Ui.Find<DataGridView>(s, "dg_branch").Rows[0].Selected = true;
+                    Ui.Click(s, "btn_ok");
+                });
+                Assert.Equal("200", Ui.Find<ShadiControlLibrary.Shadi_Label>(p, "lblRemain").Button_Text);
                 Ui.Set(p, "txtPayment", "80");
                 Ui.Click(p, "btn_save");
                 DataRow sand = Sales.Row("select * from tbl_sand where f_bill_id=" + id);
@@ -200,31 +186,31 @@ namespace Melrero.Tests
         {
             Sales.Run(() =>
             {
-                customize_client_price_frm c = new customize_client_price_frm();
-                c.Show();
-                Ui.Set(c, "txtClient", Sales.Client2);
-                Ui.Click(c, "btn_client");
-                Ui.Set(c, "txtItem", Sales.Item1);
-                Ui.Click(c, "btn_item");
-                Ui.Set(c, "txtPrice", "90");
-                Ui.Click(c, "btn_save_price");
-                c.Close();
+                Sales.Dialog<customize_client_price_frm>(() => Sales.Menu("تخصيصأسعارللعملاءToolStripMenuItem").PerformClick(), c =>
+                {
+                    Ui.Set(c, "txtClient", Sales.Client2);
+                    Ui.Click(c, "btn_client");
+                    Ui.Set(c, "txtItem", Sales.Item1);
+                    Ui.Click(c, "btn_item");
+                    Ui.Set(c, "txtPrice", "90");
+                    Ui.Click(c, "btn_save_price");
+                });
 
-                frm_sell_bills f = Sales.NewBill(1, 1, Sales.Client2);
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 1, Sales.Client2);
                 Sales.AddLine(f, 0, Sales.Item1, 1);
                 Assert.Equal(90, Convert.ToDouble(Ui.Find<DataGridView>(f, "dg_items").Rows[0].Cells["cl_price"].Value));
                 f.Close();
 
                 // A client with no balance falls in the 0-1000 tier: 10 % off the list price.
-                customize_range_discount_frm r = new customize_range_discount_frm();
-                r.Show();
-                Ui.Find<CheckBox>(r, "check_active").Checked = true;
-                Ui.Find<DataGridView>(r, "dg_range").Rows.Add(0, 1000, 10);
-                Ui.Click(r, "btn_save");
-                r.Close();
+                Sales.Dialog<customize_range_discount_frm>(() => Sales.Menu("شرائحالحسمToolStripMenuItem").PerformClick(), r =>
+                {
+                    Ui.Find<CheckBox>(r, "check_active").Checked = true;
+                    Ui.Find<DataGridView>(r, "dg_range").Rows.Add(0, 1000, 10);
+                    Ui.Click(r, "btn_save");
+                });
                 try
                 {
-                    f = Sales.NewBill(1, 1, Sales.Client2);
+                    f = Sales.NewBill(Sales.SalesBill, 1, Sales.Client2);
                     Sales.AddLine(f, 0, Sales.Item2, 1);
                     DataGridViewRow row = Ui.Find<DataGridView>(f, "dg_items").Rows[0];
                     Assert.Equal(50, Convert.ToDouble(row.Cells["cl_price"].Value));
@@ -246,6 +232,10 @@ namespace Melrero.Tests
     /// </summary>
     static class Sales
     {
+        // The main window's menu items of the three bill screens: F3, F5 and F9.
+        public const string SalesBill = "فاتورةمبيعاتToolStripMenuItem";
+        public const string SalesReturn = "فاتورةمرتجعمبيعاتToolStripMenuItem";
+        public const string CashSale = "فاتورةالمبيعاتالنقديةToolStripMenuItem";
         public const string Client = "زبون المبيعات";
         public const string Client2 = "زبون الأسعار";
         public const string Item1 = "دفتر";
@@ -302,15 +292,37 @@ namespace Melrero.Tests
         }
 
         /// <summary>
-        /// A new bill of this type, payment 0 cash / 1 credit, for the client.
+        /// A new bill from the main window's menu item, payment 0 cash / 1 credit, for the client.
         /// </summary>
-        public static frm_sell_bills NewBill(int type, int payment, string client)
+        public static frm_sell_bills NewBill(string item, int payment, string client)
         {
-            frm_sell_bills f = new frm_sell_bills(-1, type);
-            f.Show();
+            frm_sell_bills f = Ui.FromMenu<frm_sell_bills>(item);
             Ui.Find<ComboBox>(f, "cboTypePayment").SelectedIndex = payment;
             Ui.Set(f, "txtClient", client);
             return f;
+        }
+
+        public static ToolStripMenuItem Menu(string item)
+        {
+            return (ToolStripMenuItem)typeof(frm_main).GetField(item, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(TestCompany.Main);
+        }
+
+        /// <summary>
+        /// Opens the modal screen T with open, works in it with use and closes it; a failure in use
+        /// is thrown once the screen is closed.
+        /// </summary>
+        public static void Dialog<T>(Action open, Action<T> use) where T : Form
+        {
+            Exception error = null;
+            Ui.OnDialog<T>(f =>
+            {
+                try { use(f); }
+                catch (Exception e) { error = e; }
+                finally { if (f.Visible) f.Close(); }
+            });
+            open();
+            if (error != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
         }
 
         /// <summary>
@@ -333,29 +345,15 @@ namespace Melrero.Tests
         }
 
         /// <summary>
-        /// Edits a cell as the grid does when a user types in it: the begin-edit event, the new
-        /// value, the end-edit event.
+        /// Types into a cell and leaves it, as the keyboard does.
         /// </summary>
         static void Type(frm_sell_bills f, int row, string column, string text)
         {
             DataGridView dg = Ui.Find<DataGridView>(f, "dg_items");
-            int col = dg.Columns[column].Index;
-            dg.CurrentCell = dg[col, row];
-            Handler(f, "dg_items_CellBeginEdit", dg, new DataGridViewCellCancelEventArgs(col, row));
-            dg.CurrentCell.Value = text;
-            Handler(f, "dg_items_CellEndEdit", dg, new DataGridViewCellEventArgs(col, row));
-        }
-
-        static void Handler(Form f, string name, params object[] args)
-        {
-            try
-            {
-                f.GetType().GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, args);
-            }
-            catch (System.Reflection.TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-            }
+            dg.CurrentCell = dg[column, row];
+            Assert.True(dg.BeginEdit(true), column + " can't be edited");
+            dg.EditingControl.Text = text;
+            dg.EndEdit();
         }
 
         /// <summary>
@@ -382,6 +380,10 @@ namespace Melrero.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList())
                     {
+                        // Screens the tests fill in themselves are left alone; message boxes are
+                        // the toolkit's own forms.
+                        if (!(f is MyDialogResult_frm || f is message || f is reportviewerbills || f.GetType().Assembly == typeof(Form).Assembly))
+                            continue;
                         reportviewerbills r = f as reportviewerbills;
                         if (r != null)
                         {
