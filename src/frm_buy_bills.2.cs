@@ -912,6 +912,7 @@ namespace Melrero
                 dg_items.Rows[i].Cells["cl_count"].Value =list[i].f_count  ;
                 dg_items.Rows[i].Cells["cl_w_ka"].Value = list[i].f_w_ka;
                 dg_items.Rows[i].Cells["cl_w_safi"].Value =list[i].f_w_safi  ;
+                dg_items.Rows[i].Cells["cl_w_discount"].Value = list[i].f_w_discount;
                 
                 dg_items.Rows[i].Cells["cl_price"].Value = list[i].f_item_price;
                 dg_items.Rows[i].Cells["cl_total"].Value =list[i].f_total  ;
