@@ -20,7 +20,7 @@ namespace Melrero.Tests
         {
             TestCompany.Ensure();
             db = new database();
-            item = Convert.ToInt32(db.pSelect("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_has_expire, f_has_serial) OUTPUT Inserted.f_item_id values (N'دواء', N'1', 1, 'True', 'True')").Rows[0][0]);
+            item = Convert.ToInt32(db.pSelect("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_has_expire, f_has_serial, f_is_service, f_is_frozen, f_is_tas) OUTPUT Inserted.f_item_id values (N'دواء', N'1', 1, 'True', 'True', 'False', 'False', 'False')").Rows[0][0]);
             unit = Convert.ToInt32(db.pSelect("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) OUTPUT Inserted.f_unit_id values (" + item + ", N'قطعة', 1)").Rows[0][0]);
         }
 

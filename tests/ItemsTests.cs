@@ -148,7 +148,7 @@ namespace Melrero.Tests
         public void ItemTreeShowsGroupsWithTheirItems()
         {
             int g = new_group("ألبان" + tag, "L" + tag);
-            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id) OUTPUT Inserted.f_item_id values (@n, @s, @g)", "@n", "حليب" + tag, "@s", "H" + tag, "@g", g);
+            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_has_expire, f_has_serial, f_is_service, f_is_frozen, f_is_tas) OUTPUT Inserted.f_item_id values (@n, @s, @g, 'False', 'False', 'False', 'False', 'False')", "@n", "حليب" + tag, "@s", "H" + tag, "@g", g);
             Ui.Run(() =>
             {
                 tree_items_frm f = Ui.FromMenu<tree_items_frm>("شجرةالأصنافوالموادToolStripMenuItem");
