@@ -20,8 +20,9 @@ namespace Melrero.Tests
         {
             TestCompany.Ensure();
             db = new database();
-            item = Convert.ToInt32(db.pSelect("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_has_expire, f_has_serial, f_is_service, f_is_frozen, f_is_tas) OUTPUT Inserted.f_item_id values (N'دواء', N'1', 1, 'True', 'True', 'False', 'False', 'False')").Rows[0][0]);
+            item = Convert.ToInt32(db.pSelect("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_has_expire, f_has_serial, f_is_service, f_is_frozen, f_is_tas, f_item_no, f_currency_id, f_company_id, f_bouns1, f_bouns2, f_points, f_points_value) OUTPUT Inserted.f_item_id values (N'دواء', N'1', 1, 'True', 'True', 'False', 'False', 'False', 0, 1, 0, 0, 0, 0, 0)").Rows[0][0]);
             unit = Convert.ToInt32(db.pSelect("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) OUTPUT Inserted.f_unit_id values (" + item + ", N'قطعة', 1)").Rows[0][0]);
+            db.noneResult("insert into tbl_items_max_min (f_item_id, f_store_id, f_max, f_min) values (" + item + ", 1, 0, 0)");
         }
 
         Bill_detail_class line(double count, double prize, DateTime expire, string serial)

@@ -148,7 +148,7 @@ namespace Melrero.Tests
         public void ItemTreeShowsGroupsWithTheirItems()
         {
             int g = new_group("ألبان" + tag, "L" + tag);
-            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_has_expire, f_has_serial, f_is_service, f_is_frozen, f_is_tas) OUTPUT Inserted.f_item_id values (@n, @s, @g, 'False', 'False', 'False', 'False', 'False')", "@n", "حليب" + tag, "@s", "H" + tag, "@g", g);
+            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_has_expire, f_has_serial, f_is_service, f_is_frozen, f_is_tas, f_item_no, f_currency_id, f_company_id) OUTPUT Inserted.f_item_id values (@n, @s, @g, 'False', 'False', 'False', 'False', 'False', 0, 1, 0)", "@n", "حليب" + tag, "@s", "H" + tag, "@g", g);
             Ui.Run(() =>
             {
                 tree_items_frm f = Ui.FromMenu<tree_items_frm>("شجرةالأصنافوالموادToolStripMenuItem");
@@ -231,7 +231,7 @@ namespace Melrero.Tests
         public void StoreTransferMovesStockFromOneStoreToAnother()
         {
             int g = new_group("حبوب" + tag, "R" + tag);
-            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_is_service, f_is_frozen) OUTPUT Inserted.f_item_id values (@n, @s, @g, 'False', 'False')", "@n", "أرز" + tag, "@s", "A" + tag, "@g", g);
+            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_is_service, f_is_frozen, f_has_expire, f_has_serial, f_is_tas, f_item_no, f_currency_id, f_company_id) OUTPUT Inserted.f_item_id values (@n, @s, @g, 'False', 'False', 'False', 'False', 'False', 0, 1, 0)", "@n", "أرز" + tag, "@s", "A" + tag, "@g", g);
             int unit = scalar("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) OUTPUT Inserted.f_unit_id values (@id, N'كيلو', 1)", "@id", item);
             new Store_Class("مستودع المناقلة" + tag, "", "", "", "", 0, "") { db = db }.add();
             int store2 = new Store_Class() { db = db }.getStoretId("مستودع المناقلة" + tag);

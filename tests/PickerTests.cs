@@ -115,7 +115,7 @@ namespace Melrero.Tests
         [Fact]
         public void TheSerialPickerOffersSerialsInStockLessThoseOnTheBill()
         {
-            int item = Convert.ToInt32(db.pSelect("insert into tbl_items(f_item_name,f_has_serial,f_has_expire,f_is_service,f_is_frozen,f_is_tas) values(@a,'True','False','False','False','False');select SCOPE_IDENTITY()", "@a", Unique("مادة"), false).Rows[0][0]);
+            int item = Convert.ToInt32(db.pSelect("insert into tbl_items(f_item_name,f_item_symbol,f_group_id,f_has_serial,f_has_expire,f_is_service,f_is_frozen,f_is_tas,f_item_no,f_currency_id,f_company_id) values(@a,@a,1,'True','False','False','False','False',0,1,0);select SCOPE_IDENTITY()", "@a", Unique("مادة"), false).Rows[0][0]);
             int unit = Convert.ToInt32(db.pSelect("insert into tbl_units(f_unit_name) values(@a);select SCOPE_IDENTITY()", "@a", Unique("قطعة"), false).Rows[0][0]);
             Func<int, int> bill = type => Convert.ToInt32(db.pSelect("insert into tbl_bills(f_bill_type,f_store_id,f_branch_id,f_bill_date) values(" + type + ",1,1,@d);select SCOPE_IDENTITY()", "@d", DateTime.Now).Rows[0][0]);
             Action<int, string, double> line = (b, serial, qty) => db.pSelect(

@@ -1,15 +1,37 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("Melrero.Tests.ByName", "Melrero.Tests")]
+[assembly: TestCaseOrderer("Melrero.Tests.ByName", "Melrero.Tests")]
 
 namespace Melrero.Tests
 {
+    /// <summary>
+    /// The test classes share one company, so they run in one order wherever the run is: by name
+    /// (xunit's own order follows the test assembly's path).
+    /// </summary>
+    public class ByName : ITestCollectionOrderer, ITestCaseOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections)
+        {
+            return collections.OrderBy(c => c.DisplayName, StringComparer.Ordinal);
+        }
+
+        public IEnumerable<TTestCase> OrderTestCases<TTestCase>(IEnumerable<TTestCase> testCases) where TTestCase : ITestCase
+        {
+            return testCases.OrderBy(t => t.TestMethod.Method.Name, StringComparer.Ordinal);
+        }
+    }
+
     /// <summary>
     /// Drives the program's forms as a user would: every test body runs on one UI thread with a
     /// message loop; controls are found by their designer names, clicked, and modal dialogs are

@@ -417,10 +417,11 @@ namespace Melrero.Tests
             database db = new database();
             db.noneResult("insert into tbl_items(f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style,"
                 + "f_has_serial,f_has_expire,f_is_service,f_bouns1,f_bouns2,f_points,f_points_value,f_is_frozen,f_currency_id,f_group_id,f_company_id,f_is_tas)"
-                + " values(0,N'',N'" + symbol + "',@a,N'',N'',N'',N'',N'','False','False','False',0,0,0,0,'False',1,0,0,'False')", "@a", "مادة " + symbol);
+                + " values(0,N'',N'" + symbol + "',@a,N'',N'',N'',N'',N'','False','False','False',0,0,0,0,'False',1,1,0,'False')", "@a", "مادة " + symbol);
             int id = Count("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
             db.noneResult("insert into tbl_units(f_unit_name,f_unit_rate,f_sell_price,f_ngmla_price,f_gmla_price,f_export_price,f_moaz_price,f_buy_price,f_barcode,f_default,f_item_id)"
                 + " values(N'قطعة',1," + price + "," + price + "," + price + "," + price + "," + price + "," + price / 2 + ",N'',N'مبيع_شراء'," + id + ")");
+            db.noneResult("insert into tbl_items_max_min (f_item_id, f_store_id, f_max, f_min) values (" + id + ", 1, 0, 0)");
             return id;
         }
 
