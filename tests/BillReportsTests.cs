@@ -150,7 +150,7 @@ namespace Melrero.Tests
                 reload.Invoke(main, null);
                 System.ComponentModel.BackgroundWorker worker = (System.ComponentModel.BackgroundWorker)typeof(frm_main).GetField("backgroundWorker1", flags).GetValue(main);
                 Ui.Pump(() => !worker.IsBusy, 60000);
-                Money.Handler(main, "احصائياتعامةToolStripMenuItem_Click", null, EventArgs.Empty);
+                Ui.Handler(main, "احصائياتعامةToolStripMenuItem_Click", null, EventArgs.Empty);
                 frm_general_report f = Ui.Open<frm_general_report>();
                 Ui.Pump(() => f.Visible);
                 Dictionary<string, string> counts = Ui.Find<DataGridView>(f, "dg_general").Rows.Cast<DataGridViewRow>()

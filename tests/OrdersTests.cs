@@ -287,24 +287,7 @@ namespace Melrero.Tests
         /// </summary>
         public static void Type(Form f, int row, string column, string text)
         {
-            DataGridView dg = Ui.Find<DataGridView>(f, "dg_items");
-            int col = dg.Columns[column].Index;
-            dg.CurrentCell = dg[col, row];
-            Handler(f, "dg_items_CellBeginEdit", dg, new DataGridViewCellCancelEventArgs(col, row));
-            dg.CurrentCell.Value = text;
-            Handler(f, "dg_items_CellEndEdit", dg, new DataGridViewCellEventArgs(col, row));
-        }
-
-        static void Handler(Form f, string name, params object[] args)
-        {
-            try
-            {
-                f.GetType().GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, args);
-            }
-            catch (System.Reflection.TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-            }
+            Ui.EditCell(f, row, column, text);
         }
 
         /// <summary>

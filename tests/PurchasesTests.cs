@@ -75,32 +75,6 @@ namespace Melrero.Tests
             return db.pSelect("select * from tbl_bills where id=(select max(id) from tbl_bills where f_bill_type=" + type + ")");
         }
 
-        /// <summary>Opens a bill screen through the main window's menu item. While the main
-        /// window is out of the build (a dev build's placeholder has no menu), the screen is
-        /// opened as the item's handler opens it.</summary>
-        static T FromMain<T>(string menuItem, Func<T> asTheHandlerDoes) where T : Form
-        {
-            Assert.NotNull(TestCompany.Main);
-            ToolStripMenuItem item = All(TestCompany.Main).OfType<ToolStrip>()
-                .SelectMany(m => Items(m.Items)).FirstOrDefault(i => i.Name == menuItem);
-            if (item != null)
-                item.PerformClick();
-            else if (typeof(frm_main).GetField(menuItem, BindingFlags.Instance | BindingFlags.NonPublic) == null)
-                asTheHandlerDoes().Show(TestCompany.Main);
-            Ui.Pump(() => Ui.Open<T>() != null && Ui.Open<T>().Visible);
-            return Ui.Open<T>();
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> All(Control root)
-        {
-            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        static System.Collections.Generic.IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
-        {
-            return items.OfType<ToolStripMenuItem>().SelectMany(i => new[] { i }.Concat(Items(i.DropDownItems)));
-        }
-
         /// <summary>Types into a grid cell and leaves it, as the keyboard does.</summary>
         static void Type(DataGridView g, int row, string column, string text)
         {
@@ -173,7 +147,7 @@ namespace Melrero.Tests
             int id = 0;
             Ui.Run(() =>
             {
-                var f = FromMain<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem", () => new frm_buy_bills(-1, 2));
+                var f = Ui.FromMenu<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem");
                 Assert.Equal("المشتريات", f.Text);
                 Fill(f, supplier, Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
@@ -238,7 +212,7 @@ namespace Melrero.Tests
             string supplier = Supplier(), oil = Item("زيت", 9);
             Ui.Run(() =>
             {
-                var f = FromMain<frm_buy_bills>("فاتورةمرتجعمشترياتToolStripMenuItem", () => new frm_buy_bills(-1, 5));
+                var f = Ui.FromMenu<frm_buy_bills>("فاتورةمرتجعمشترياتToolStripMenuItem");
                 Assert.Equal("مرتجع مشتريات", f.Text);
                 Fill(f, supplier, Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
@@ -257,7 +231,7 @@ namespace Melrero.Tests
             string tea = Item("شاي", 20);
             Ui.Run(() =>
             {
-                var f = FromMain<frm_buy_bills>("فاتورةبضاعةأولالمدةToolStripMenuItem", () => new frm_buy_bills(-1, 3));
+                var f = Ui.FromMenu<frm_buy_bills>("فاتورةبضاعةأولالمدةToolStripMenuItem");
                 Assert.Equal("بضاعة أول المدة", f.Text);
                 Fill(f, "", Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
@@ -276,7 +250,7 @@ namespace Melrero.Tests
             string salt = Item("ملح", 2);
             Ui.Run(() =>
             {
-                var f = FromMain<frm_positive_bills>("فاتورةادخالمستودعToolStripMenuItem", () => new frm_positive_bills(-1, 7));
+                var f = Ui.FromMenu<frm_positive_bills>("فاتورةادخالمستودعToolStripMenuItem");
                 Fill(f, "", Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
                 Type(g, 0, "cl_item_name", salt);
@@ -291,7 +265,7 @@ namespace Melrero.Tests
 
             Ui.Run(() =>
             {
-                var f = FromMain<frm_menus_bills>("فاتورةاخراجمستودعToolStripMenuItem", () => new frm_menus_bills(-1, 6));
+                var f = Ui.FromMenu<frm_menus_bills>("فاتورةاخراجمستودعToolStripMenuItem");
                 Fill(f, "", Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
                 Type(g, 0, "cl_item_name", salt);
@@ -311,7 +285,7 @@ namespace Melrero.Tests
             string warning = null;
             Ui.Run(() =>
             {
-                var f = FromMain<frm_menus_bills>("فاتورةاخراجمستودعToolStripMenuItem", () => new frm_menus_bills(-1, 6));
+                var f = Ui.FromMenu<frm_menus_bills>("فاتورةاخراجمستودعToolStripMenuItem");
                 Fill(f, "", Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
                 Type(g, 0, "cl_item_name", flour);
@@ -339,7 +313,7 @@ namespace Melrero.Tests
             string shown = null;
             Ui.Run(() =>
             {
-                var f = FromMain<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem", () => new frm_buy_bills(-1, 2));
+                var f = Ui.FromMenu<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem");
                 Fill(f, supplier, "");
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
                 Type(g, 0, "cl_item_name", beans);

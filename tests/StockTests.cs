@@ -440,24 +440,7 @@ namespace Melrero.Tests
         /// </summary>
         public static void Type(Form f, string column, string text)
         {
-            DataGridView dg = Ui.Find<DataGridView>(f, "dg_items");
-            int col = dg.Columns[column].Index;
-            dg.CurrentCell = dg[col, 0];
-            Handler(f, "dg_items_CellBeginEdit", dg, new DataGridViewCellCancelEventArgs(col, 0));
-            dg.CurrentCell.Value = text;
-            Handler(f, "dg_items_CellEndEdit", dg, new DataGridViewCellEventArgs(col, 0));
-        }
-
-        static void Handler(Form f, string name, params object[] args)
-        {
-            try
-            {
-                f.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, args);
-            }
-            catch (TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-            }
+            Ui.EditCell(f, 0, column, text);
         }
 
         /// <summary>

@@ -110,6 +110,35 @@ namespace Melrero.Tests
             return f;
         }
 
+        /// <summary>
+        /// Calls a private handler of a form as its control's event would.
+        /// </summary>
+        public static void Handler(Form f, string name, params object[] args)
+        {
+            try
+            {
+                f.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+
+        /// <summary>
+        /// Types into a cell of the form's item grid dg_items through the form's own begin- and
+        /// end-edit handlers.
+        /// </summary>
+        public static void EditCell(Form f, int row, string column, string text)
+        {
+            DataGridView dg = Find<DataGridView>(f, "dg_items");
+            int col = dg.Columns[column].Index;
+            dg.CurrentCell = dg[col, row];
+            Handler(f, "dg_items_CellBeginEdit", dg, new DataGridViewCellCancelEventArgs(col, row));
+            dg.CurrentCell.Value = text;
+            Handler(f, "dg_items_CellEndEdit", dg, new DataGridViewCellEventArgs(col, row));
+        }
+
         public static T Open<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();

@@ -115,7 +115,7 @@ namespace Melrero.Tests
                     txtMas.Text = name;
                     // The unknown name is offered for adding (Yes), and the name card is saved.
                     Ui.OnDialog<add_mad_mak_type_frm>(a => Ui.Click(a, "btn_save"));
-                    Money.Handler(d, "txtMas_KeyDown", txtMas, new KeyEventArgs(Keys.Return));
+                    Ui.Handler(d, "txtMas_KeyDown", txtMas, new KeyEventArgs(Keys.Return));
                     Assert.Equal(name, txtMas.Text);
                     Ui.Set(d, "txtPayment", "75");
                     Ui.Click(d, "btn_save");
@@ -466,12 +466,12 @@ namespace Melrero.Tests
         public static double[] Movements(frm_safi_win win)
         {
             DataGridView lines = Ui.Find<DataGridView>(win, "dg_price");
-            Handler(win, "dg_price_CellDoubleClick", lines, new DataGridViewCellEventArgs(1, 2));
+            Ui.Handler(win, "dg_price_CellDoubleClick", lines, new DataGridViewCellEventArgs(1, 2));
             frm_move_mad_mak payments = Ui.Open<frm_move_mad_mak>();
             WaitWorker(payments);
             double paid = Number(payments, "txtmad");
             payments.Close();
-            Handler(win, "dg_price_CellDoubleClick", lines, new DataGridViewCellEventArgs(1, 3));
+            Ui.Handler(win, "dg_price_CellDoubleClick", lines, new DataGridViewCellEventArgs(1, 3));
             frm_move_den bad = Ui.Open<frm_move_den>();
             WaitWorker(bad);
             double lost = Number(bad, "txtlose");
@@ -508,12 +508,7 @@ namespace Melrero.Tests
 
         static void Type(frm_sell_bills f, int row, string column, string text)
         {
-            DataGridView dg = Ui.Find<DataGridView>(f, "dg_items");
-            int col = dg.Columns[column].Index;
-            dg.CurrentCell = dg[col, row];
-            Handler(f, "dg_items_CellBeginEdit", dg, new DataGridViewCellCancelEventArgs(col, row));
-            dg.CurrentCell.Value = text;
-            Handler(f, "dg_items_CellEndEdit", dg, new DataGridViewCellEventArgs(col, row));
+            Ui.EditCell(f, row, column, text);
         }
 
         static void WaitIdle(frm_sell_bills f)
@@ -532,21 +527,6 @@ namespace Melrero.Tests
             T f = Ui.Open<T>();
             Assert.True(f != null && f != before, button + " opened no " + typeof(T).Name);
             return f;
-        }
-
-        /// <summary>
-        /// Calls a private handler of a form as its control's event would.
-        /// </summary>
-        public static void Handler(Form f, string name, params object[] args)
-        {
-            try
-            {
-                f.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, args);
-            }
-            catch (TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-            }
         }
 
         /// <summary>
