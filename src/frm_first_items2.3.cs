@@ -11,16 +11,16 @@ namespace Melrero
 {
     /// <summary>
     /// The report logic of frm_first_items (its .2 and .3 parts) on the opening-stock form: its
-    /// own get_jard reads the opening-stock bills; the rest runs as in frm_first_items, with
-    /// the permissions of frm_first_items that frm_main opens it with.
+    /// own get_jard and get_count_now read the opening-stock bills; the rest runs as in
+    /// frm_first_items, with the permissions of frm_first_items that frm_main opens it with.
     /// </summary>
     public partial class frm_first_items2 : Form
     {
         /// <summary>
-        /// Stock for one item, store and branch over the period from first_date to end_date. Bill
-        /// types 2, 3, 4 and 7 add to stock, and types 1, 5, 6, 8 and 19 subtract from it. Each sum
-        /// that fails is left at 0, so when a group has no rows and the SQL sum returns null, that
-        /// side counts as 0.
+        /// Opening stock for one item, store and branch over the period from first_date to
+        /// end_date: the quantity on its opening-stock bills (type 3), the bills get_jard lists.
+        /// A sum that fails is left at 0, so when there are no rows and the SQL sum returns null,
+        /// it counts as 0.
         /// </summary>
         public double get_count_now(int f_item_id, int f_store_id, int f_branch_id, int f_mandob_id, ref double countbox)
         {
@@ -29,10 +29,10 @@ namespace Melrero
             string mand_con = "";
             // If the rep id is 0 or below, the rep condition is not narrowed to one rep.
             if (f_mandob_id > 0)
-                mand_con = "  f_mandob_id=" + f_mandob_id;
+                mand_con = "  f_mandob_id=@mandob";
             else
                 mand_con = " f_mandob_id<>-1";
-            //حساب الكمية المبيعات 
+            object[] values = { "@item", f_item_id, "@store", f_store_id, "@branch", f_branch_id, "@mandob", f_mandob_id, "@firstdate", first_date, "@enddate", end_date };
             double count_buy_count = 0;
 
 
@@ -40,17 +40,7 @@ namespace Melrero
             {
                 // BETWEEN includes both ends. end_date is set to the day after the last shown day,
                 // so a bill dated exactly at midnight on that next day is also counted.
-                count_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
-
-            }
-            catch (Exception er)
-            {
-
-            }
-            double count_sell_count = 0;
-            try
-            {
-                count_sell_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                count_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where f_bill_type=3 and f_item_id=@item and f_store_id=@store and f_branch_id=@branch and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", values).Rows[0][0].ToString());
 
             }
             catch (Exception er)
@@ -59,39 +49,22 @@ namespace Melrero
             }
 
 
-            // countbox is the raw line count difference, with no unit rate applied. It fills the
-            // f_value column of the result.
-            countbox = count_buy_count - count_sell_count;
+            // countbox is the raw line count, with no unit rate applied. It fills the f_count
+            // column of the result.
+            countbox = count_buy_count;
 
-            double count_buy_unit = 0;
             try
             {
                 // Each line's net quantity plus its bonus quantity is multiplied by that line's
                 // unit rate, so lines entered in different units add up in one base unit. For
                 // example, 2 boxes at rate 12 plus 3 pieces at rate 1 gives 27.
-                count_buy_unit = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                count_now = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where f_bill_type=3 and f_item_id=@item and f_store_id=@store and f_branch_id=@branch and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", values).Rows[0][0].ToString());
 
             }
             catch (Exception er)
             {
 
             }
-
-
-            double count_sell_unit = 0;
-            try
-            {
-                count_sell_unit = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
-
-            }
-            catch (Exception er)
-            {
-
-            }
-
-            count_now = count_buy_unit - count_sell_unit;
-
-
 
             return count_now;
         }
@@ -104,8 +77,7 @@ namespace Melrero
         /// </summary>
         private void PopulateTreeView(int parentId)
         {
-            string s = "select * from tbl_groups where g_parent_id=" + parentId;
-            DataTable dt = db.pSelect(s);
+            DataTable dt = db.pSelect("select * from tbl_groups where g_parent_id=@parent", new object[] { "@parent", parentId });
             int id;
             foreach (DataRow row in dt.Rows)
             {
@@ -1110,7 +1082,7 @@ namespace Melrero
         {
             // The settings rows are chosen by this form's Name, and the same name is used as the
             // key when a choice is saved.
-            DataTable dt = db.pSelect("select * from tbl_form_setting where type_name='" + this.Name+"'");
+            DataTable dt = db.pSelect("select * from tbl_form_setting where type_name=@a", "@a", this.Name, false);
             
             List<Col_Form_class> col = new List<Col_Form_class>();
             for (int i = 0; i < dt.Rows.Count; i++)

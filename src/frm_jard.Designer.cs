@@ -541,10 +541,10 @@ namespace Melrero
             cl_group,
             cl_item_unit,
             cl_store,
-            cl_prev_ras,
             cl_input,
             cl_output,
             cl_ras_now,
+            cl_prev_ras,
             cl_total});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
@@ -1664,9 +1664,9 @@ namespace Melrero
             check_col8.Location = new System.Drawing.Point(7, 106);
             check_col8.Name = "check_col8";
             check_col8.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            check_col8.Size = new System.Drawing.Size(77, 27);
+            check_col8.Size = new System.Drawing.Size(105, 27);
             check_col8.TabIndex = 83;
-            check_col8.Text = "الخارج";
+            check_col8.Text = "رصيد حالي";
             check_col8.UseVisualStyleBackColor = true;
             check_col8.CheckedChanged += new System.EventHandler(check_col8_CheckedChanged);
             // 
@@ -1676,9 +1676,9 @@ namespace Melrero
             check_col7.Location = new System.Drawing.Point(7, 77);
             check_col7.Name = "check_col7";
             check_col7.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            check_col7.Size = new System.Drawing.Size(71, 27);
+            check_col7.Size = new System.Drawing.Size(77, 27);
             check_col7.TabIndex = 84;
-            check_col7.Text = "الداخل";
+            check_col7.Text = "الخارج";
             check_col7.UseVisualStyleBackColor = true;
             check_col7.CheckedChanged += new System.EventHandler(check_col7_CheckedChanged);
             // 
@@ -1688,9 +1688,9 @@ namespace Melrero
             check_col9.Location = new System.Drawing.Point(7, 135);
             check_col9.Name = "check_col9";
             check_col9.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            check_col9.Size = new System.Drawing.Size(105, 27);
+            check_col9.Size = new System.Drawing.Size(107, 27);
             check_col9.TabIndex = 94;
-            check_col9.Text = "رصيد حالي";
+            check_col9.Text = "رصيد سابق";
             check_col9.UseVisualStyleBackColor = true;
             check_col9.CheckedChanged += new System.EventHandler(check_col9_CheckedChanged);
             // 
@@ -1700,9 +1700,9 @@ namespace Melrero
             check_col6.Location = new System.Drawing.Point(7, 48);
             check_col6.Name = "check_col6";
             check_col6.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            check_col6.Size = new System.Drawing.Size(107, 27);
+            check_col6.Size = new System.Drawing.Size(71, 27);
             check_col6.TabIndex = 94;
-            check_col6.Text = "رصيد سابق";
+            check_col6.Text = "الداخل";
             check_col6.UseVisualStyleBackColor = true;
             check_col6.CheckedChanged += new System.EventHandler(check_col6_CheckedChanged);
             // 

@@ -23,6 +23,7 @@ namespace Melrero
         DateTime first_date;
         DateTime end_date;
         List<Move_items_Class> listresult = new List<Move_items_Class>();
+        object[] con_values;
         database db;
 
         public frm_move_groups(String f_group_name, String f_branch_name, String f_store_name)
@@ -269,6 +270,7 @@ namespace Melrero
                     s.Add("f_bill_type=" + types[i]);
             string t_con = s.Count == 0 ? "f_bill_type=-111" : string.Join(" or ", s);
 
+            List<object> values = new List<object> { "@first_date", first_date, "@end_date", end_date };
             string g_name = txtGroup.Text;
             if (g_name.Contains('-'))
                 g_name = g_name.Split('-')[1];
@@ -277,36 +279,42 @@ namespace Melrero
             {
                 Groups_class grc = new Groups_class();
                 grc.db = db;
-                g_con = " f_group_id=" + grc.getGrouptId(g_name);
+                g_con = " f_group_id=@group";
+                values.AddRange(new object[] { "@group", grc.getGrouptId(g_name) });
             }
             string s_con = " f_store_id<>-1";
             if (!string.IsNullOrEmpty(txtStore.Text))
             {
                 Store_Class g = new Store_Class();
                 g.db = db;
-                s_con = " f_store_id=" + g.getStoretId(txtStore.Text);
+                s_con = " f_store_id=@store";
+                values.AddRange(new object[] { "@store", g.getStoretId(txtStore.Text) });
             }
             string c_con = " f_client_id<>-1";
             if (!string.IsNullOrEmpty(txtClient.Text))
             {
                 Client_class cl = new Client_class();
                 cl.db = db;
-                c_con = " f_client_id=" + cl.getClienttId(txtClient.Text);
+                c_con = " f_client_id=@client";
+                values.AddRange(new object[] { "@client", cl.getClienttId(txtClient.Text) });
             }
             string m_con = " f_mandob_id<>-1";
             if (!string.IsNullOrEmpty(txtMandob.Text))
             {
                 Mandob_class mandobc = new Mandob_class();
                 mandobc.db = db;
-                m_con = " f_mandob_id=" + mandobc.getmandobtId(txtMandob.Text);
+                m_con = " f_mandob_id=@mandob";
+                values.AddRange(new object[] { "@mandob", mandobc.getmandobtId(txtMandob.Text) });
             }
             string b_con = " f_branch_id=1";
             if (!string.IsNullOrEmpty(txtBranch.Text))
             {
                 Branch_Class branch_class = new Branch_Class();
                 branch_class.db = db;
-                b_con = " f_branch_id=" + branch_class.getbranchtId(txtBranch.Text);
+                b_con = " f_branch_id=@branch";
+                values.AddRange(new object[] { "@branch", branch_class.getbranchtId(txtBranch.Text) });
             }
+            con_values = values.ToArray();
             string res_con = "where (" + t_con + " ) and " + g_con + " and " + s_con + " and " + c_con + " and " + b_con + " and " + m_con + " and f_bill_date between @first_date and @end_date";
             double curr_value_to = Convert.ToDouble(txtCurValue.Text);
             List<Myclass> myclass = new List<Myclass>();
@@ -325,8 +333,8 @@ namespace Melrero
         }
 
         /// <summary>
-        /// One row per bill line of bills_view, in date order, with the running balance in the
-        /// chosen unit, as frm_move_items.get_move builds them.
+        /// One row per bill line of bills_view, in date order, with each item's running balance
+        /// in the chosen unit, as frm_move_items.get_move builds them for its one item.
         /// </summary>
         private List<Move_items_Class> get_move(int index_cbo, string res_con, double curr_value_to)
         {
@@ -347,8 +355,8 @@ namespace Melrero
             Branch_Class cb = new Branch_Class();
             cb.db = db;
 
-            DataTable dt = db.pSelect("select * from bills_view  " + res_con + " order by f_bill_date ASC", "@first_date", first_date, "@end_date", end_date);
-            double raseed = 0;
+            DataTable dt = db.pSelect("select * from bills_view  " + res_con + " order by f_bill_date ASC", con_values);
+            Dictionary<int, double> raseeds = new Dictionary<int, double>();
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 backgroundWorker1.ReportProgress((i + 1) * 100 / dt.Rows.Count);
@@ -356,16 +364,16 @@ namespace Melrero
                 int unit_id;
                 if (index_cbo <= 2)
                 {
-                    DataTable tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=" + nn + " and f_default=@default", "@default", ls[index_cbo], false);
+                    DataTable tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_default=@default", new object[] { "@item", nn, "@default", ls[index_cbo] });
                     if (tu.Rows.Count == 0)
-                        tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=" + nn + " and f_default=@default", "@default", ls[0], false);
+                        tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_default=@default", new object[] { "@item", nn, "@default", ls[0] });
                     if (tu.Rows.Count == 0)
-                        tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=" + nn + " and f_unit_rate=1");
+                        tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_unit_rate=1", new object[] { "@item", nn });
                     unit_id = Convert.ToInt32(tu.Rows[0][0]);
                 }
                 else
                 {
-                    DataTable units = db.pSelect("select f_unit_id from tbl_units where f_item_id=" + nn + " order by f_unit_id ASC");
+                    DataTable units = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item order by f_unit_id ASC", new object[] { "@item", nn });
                     unit_id = Convert.ToInt32(units.Rows[Math.Min(index_cbo - 2, units.Rows.Count) - 1]["f_unit_id"]);
                 }
                 string unit_name = cu.get_unit_name(unit_id);
@@ -411,7 +419,10 @@ namespace Melrero
                     case 8: btn = "مناقلة"; sell_bill = w_safi; un_sell_bill = item_price; break;
                     case 19: btn = "مبيعات نقدية"; sell_bill = w_safi; un_sell_bill = item_price; break;
                 }
+                double raseed;
+                raseeds.TryGetValue(nn, out raseed);
                 raseed += buy_bill - sell_bill;
+                raseeds[nn] = raseed;
                 li.Add(new Move_items_Class(Convert.ToInt32(dt.Rows[i]["bill_id"]), dt.Rows[i]["f_bill_number"].ToString(), btn, Convert.ToDateTime(dt.Rows[i]["f_bill_date"]),
                     dt.Rows[i]["f_item_name"].ToString(), dt.Rows[i]["f_item_symbol"].ToString(), unit_name, cg.getGrouptName(Convert.ToInt32(dt.Rows[i]["f_group_id"])),
                     cs.getStoretName(Convert.ToInt32(dt.Rows[i]["f_store_id"])), prize, count, value_btn, buy_bill, sell_bill, raseed, un_buy_bill, un_sell_bill, price,

@@ -1149,7 +1149,7 @@ namespace Melrero
             shadi_Label7.Align_Text = ShadiControlLibrary.Shadi_Label.AlignText.Center;
             shadi_Label7.Animation = true;
             shadi_Label7.BackColor = Color.Transparent;
-            shadi_Label7.Button_Text = "حركة صنف";
+            shadi_Label7.Button_Text = "حركة مادة";
             shadi_Label7.Color_Main = Color.Maroon;
             shadi_Label7.Color_Out = Color.White;
             shadi_Label7.Dock = DockStyle.Fill;
@@ -1397,6 +1397,7 @@ namespace Melrero
             shadi_Simple_Group22.BackColor = Color.Transparent;
             shadi_Simple_Group22.Color1 = Color.FromArgb(197, 197, 247);
             shadi_Simple_Group22.Color2 = Color.White;
+            shadi_Simple_Group22.Controls.Add(txtvalue);
             shadi_Simple_Group22.Location = new Point(217, 12);
             shadi_Simple_Group22.Name = "shadi_Simple_Group22";
             shadi_Simple_Group22.Size = new Size(202, 42);

@@ -35,6 +35,7 @@ namespace Melrero.Tests
                 Assert.Contains(new[] { Stock.Sugar, "15", "4", "11" }, rows);
                 Assert.Contains(new[] { Stock.Rice, "5", "0", "5" }, rows);
                 Assert.Equal("Melrero.ReportjardA4.rdlc", Stock.Print(f));
+                Assert.Equal(new[] { "15", "4", "11", "0" }, Stock.PrintedRow("f_item_name='" + Stock.Sugar + "'", "f_input", "f_output", "f_ras_now", "f_prev_ras"));
                 f.Close();
             });
         }
@@ -82,14 +83,17 @@ namespace Melrero.Tests
         }
 
         [Fact]
-        public void OpeningStock_ListsTheItemsOfTheOpeningStockBills()
+        public void OpeningStock_ListsTheItemsOfTheOpeningStockBillsAtTheirOpeningQuantity_AndPrints()
         {
             Stock.Run(() =>
             {
                 Form f = Ui.FromMenu<frm_first_items2>("toolStripMenuItem3");
                 Ui.Set(f, "txtGroup", Stock.Group);
-                List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_value");
-                Assert.Equal(new[] { new[] { Stock.Rice, "5" } }, rows.ToArray());
+                List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_value", "cl_total");
+                // Rice: 2 at 20 on the opening-stock bill, not the 5 in stock after the purchase.
+                Assert.Equal(new[] { new[] { Stock.Rice, "2", "40" } }, rows.ToArray());
+                Assert.Equal("Melrero.ReportlastA4.rdlc", Stock.Print(f));
+                Assert.Equal(new[] { "2", "40" }, Stock.PrintedRow("f_item_name='" + Stock.Rice + "'", "f_value", "f_total"));
                 f.Close();
             });
         }
@@ -107,6 +111,10 @@ namespace Melrero.Tests
                     new[] { "مشتريات", "5", "0", "15", "" },
                     new[] { "مبيعات", "0", "4", "11", "" } }, rows.ToArray());
                 Assert.Equal("11", Ui.Find<Shadi_Label>(f, "txtraseed").Button_Text);
+                // The last balance at the sale's average cost, (160 + 60) / 19 rounded: 11 x 12.
+                Assert.Equal("132", Ui.Find<Shadi_Label>(f, "txtvalue").Button_Text);
+                // The heading names the screen as the main window's menu item does.
+                Assert.Equal("حركة مادة", Ui.Find<Shadi_Label>(f, "shadi_Label7").Button_Text);
                 Assert.Equal("Melrero.ReportmoveitemA4.rdlc", Stock.Print(f));
                 Assert.Empty(Stock.Preview(f, 0, "cl_bill_type"));
                 f.Close();
@@ -114,16 +122,21 @@ namespace Melrero.Tests
         }
 
         [Fact]
-        public void GroupMovement_ListsTheBillsOfAllTheGroupsItems()
+        public void GroupMovement_ListsTheBillsOfAllTheGroupsItemsWithEachItemsBalanceAndValue_AndPrints()
         {
             Stock.Run(() =>
             {
                 Form f = Ui.FromMenu<frm_move_groups>("حركةصنفToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
-                List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_bill_type", "cl_input_value", "cl_output_value");
+                List<string[]> rows = Stock.Preview(f, 7, "cl_item_name", "cl_bill_type", "cl_input_value", "cl_output_value", "cl_raseed", "cl_value");
                 Assert.Equal(6, rows.Count);
-                Assert.Contains(new[] { Stock.Rice, "بضاعة أول المدة", "2", "0" }, rows);
-                Assert.Contains(new[] { Stock.Sugar, "مبيعات", "0", "4" }, rows);
+                // Each item's own balance at its cost: rice 2 opening then 3 bought at 20, whatever
+                // sugar and milk hold; sugar 11 left at 12 after the sale, as on the item movement.
+                Assert.Contains(new[] { Stock.Rice, "بضاعة أول المدة", "2", "0", "2", "40" }, rows);
+                Assert.Contains(new[] { Stock.Rice, "مشتريات", "3", "0", "5", "100" }, rows);
+                Assert.Contains(new[] { Stock.Sugar, "مبيعات", "0", "4", "11", "132" }, rows);
+                Assert.Equal("Melrero.ReportmoveitemA4.rdlc", Stock.Print(f));
+                Assert.Equal(new[] { "5", "100" }, Stock.PrintedRow("item_name='" + Stock.Rice + "' and bill_type='مشتريات'", "raseed", "value"));
                 f.Close();
             });
         }
@@ -305,6 +318,7 @@ namespace Melrero.Tests
         public const string Salt = "ملح الجرد", Flour = "طحين الجرد";
         public static int SugarId, SaltId, FlourId, PepperId;
         public static string Printed;
+        public static DataTable PrintedRows;
 
         public static void Seed()
         {
@@ -422,6 +436,15 @@ namespace Melrero.Tests
         }
 
         /// <summary>
+        /// The cells of the printed row the filter (a DataTable.Select expression) picks.
+        /// </summary>
+        public static string[] PrintedRow(string filter, params string[] columns)
+        {
+            DataRow row = PrintedRows.Select(filter).Single();
+            return columns.Select(c => Convert.ToString(row[c])).ToArray();
+        }
+
+        /// <summary>
         /// Types the counted quantity of an item in the stock adjustment grid.
         /// </summary>
         public static void Count(frm_tas_jard f, string item, double counted)
@@ -445,7 +468,8 @@ namespace Melrero.Tests
 
         /// <summary>
         /// Runs the body on the UI thread with every modal dialog answered as it opens: questions
-        /// Yes, notices OK; the layout a report viewer opens with is recorded.
+        /// Yes, notices OK; the layout a report viewer opens with and the rows handed to it are
+        /// recorded.
         /// </summary>
         public static void Run(Action body)
         {
@@ -458,7 +482,11 @@ namespace Melrero.Tests
                     {
                         FieldInfo viewer = f.GetType().GetField("reportViewer1");
                         if (viewer != null)
-                            Printed = ((Microsoft.Reporting.WinForms.ReportViewer)viewer.GetValue(f)).LocalReport.ReportEmbeddedResource;
+                        {
+                            Microsoft.Reporting.WinForms.LocalReport report = ((Microsoft.Reporting.WinForms.ReportViewer)viewer.GetValue(f)).LocalReport;
+                            Printed = report.ReportEmbeddedResource;
+                            PrintedRows = (DataTable)report.DataSources[0].Value;
+                        }
                         f.DialogResult = f is MyDialogResult_frm ? DialogResult.Yes : DialogResult.OK;
                     }
                 };
