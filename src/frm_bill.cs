@@ -120,17 +120,17 @@ namespace Melrero
             Currency_Class cc = new Currency_Class();
             cc.db = db;
             double sum_mad = 0, sum_da = 0;
-            DataTable sand = db.pSelect("select * from tbl_sand where (f_sanad_type=9 or f_sanad_type=10 or f_sanad_type=11 or f_sanad_type=12) and f_client_id=" + f_client_id + " and f_branch_id=" + f_branch_id);
+            DataTable sand = db.pSelect("select * from tbl_sand where (f_sanad_type=9 or f_sanad_type=10 or f_sanad_type=11 or f_sanad_type=12) and f_client_id=@f_client_id and f_branch_id=@f_branch_id", new object[] { "@f_client_id", f_client_id, "@f_branch_id", f_branch_id });
             foreach (DataRow r in sand.Rows)
             {
-                double v = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + r["f_curr_id"]).Rows[0][0]);
+                double v = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=@curr_id", new object[] { "@curr_id", r["f_curr_id"] }).Rows[0][0]);
                 sum_mad += cc.convertCurrency(Convert.ToDouble(r["f_mad"]), v, f_curr_value_to);
                 sum_da += cc.convertCurrency(Convert.ToDouble(r["f_da"]), v, f_curr_value_to);
             }
-            DataTable bills = db.pSelect("select * from tbl_bills where f_client_id=" + f_client_id + " and f_branch_id=" + f_branch_id + " and f_is_cash='false'");
+            DataTable bills = db.pSelect("select * from tbl_bills where f_client_id=@f_client_id and f_branch_id=@f_branch_id and f_is_cash='false'", new object[] { "@f_client_id", f_client_id, "@f_branch_id", f_branch_id });
             foreach (DataRow r in bills.Rows)
             {
-                double v = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + r["f_curr_id"]).Rows[0][0]);
+                double v = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=@curr_id", new object[] { "@curr_id", r["f_curr_id"] }).Rows[0][0]);
                 double bill_safi = cc.convertCurrency(Convert.ToDouble(r["f_bill_safi"]), v, f_curr_value_to);
                 double bill_paid = cc.convertCurrency(Convert.ToDouble(r["f_payment"]), v, f_curr_value_to);
                 int type = Convert.ToInt32(r["f_bill_type"]);

@@ -210,8 +210,8 @@ namespace Melrero
             Order_class order = new Order_class();
             order.db = db;
 
-            DataTable tbl_order = db.pSelect("select * from tbl_order where id=" + id + " and f_order_type=" + f_order_type);
-            DataTable tbl_order_detail = db.pSelect("select * from tbl_order_detail where f_order_id=" + id + " order by id asc");
+            DataTable tbl_order = db.pSelect("select * from tbl_order where id=@id and f_order_type=@f_order_type", new object[] { "@id", id, "@f_order_type", f_order_type });
+            DataTable tbl_order_detail = db.pSelect("select * from tbl_order_detail where f_order_id=@id order by id asc", new object[] { "@id", id });
             // An id that is no order of this type leaves the screen as it was.
             if (tbl_order.Rows.Count == 0)
                 return;
@@ -393,7 +393,7 @@ namespace Melrero
         /// </summary>
         private void clearText()
         {
-            DataTable dt_curr = db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=" + f_bill_type + ")");
+            DataTable dt_curr = db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=@f_bill_type)", new object[] { "@f_bill_type", f_bill_type });
             cboCurrency.SelectedIndex = Convert.ToInt32(dt_curr.Rows[0]["curr_index"]);
             cboTypePayment.SelectedIndex = 0;
             dateTimePicker1.Value = DateTime.Now;
@@ -415,8 +415,8 @@ namespace Melrero
             lblsumvalue.Button_Text = "0";
             txtCurrArabic.Button_Text = "صفر ";
             txt_search.Text = "بحث عن مادة";
-            lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
-            lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
+            lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=@f_bill_type", new object[] { "@f_bill_type", f_bill_type }).Rows[0][0]);
+            lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=@f_bill_type", new object[] { "@f_bill_type", f_bill_type }).Rows[0][0]);
             dg_items.CommitEdit(new DataGridViewDataErrorContexts());
             dg_items.Rows.Clear();
         }
@@ -427,19 +427,20 @@ namespace Melrero
         /// </summary>
         private void order_number()
         {
-            string where = " where f_order_type=" + f_order_type;
+            string where = " where f_order_type=@f_order_type";
+            int brnch_id = 0;
             bool is_branch_tarkeem = Convert.ToBoolean(db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
             if (is_branch_tarkeem)
             {
                 Branch_Class b = new Branch_Class();
                 b.db = db;
-                int brnch_id = string.IsNullOrEmpty(txtBranch.Text) ? frm_login.branch_id : b.getbranchtId(txtBranch.Text);
-                where += " and f_branch_id=" + brnch_id;
+                brnch_id = string.IsNullOrEmpty(txtBranch.Text) ? frm_login.branch_id : b.getbranchtId(txtBranch.Text);
+                where += " and f_branch_id=@branch_id";
             }
             int number = 0;
             try
             {
-                number = Convert.ToInt32(db.pSelect("select max(f_order_number) from tbl_order" + where).Rows[0][0].ToString());
+                number = Convert.ToInt32(db.pSelect("select max(f_order_number) from tbl_order" + where, new object[] { "@f_order_type", f_order_type, "@branch_id", brnch_id }).Rows[0][0].ToString());
             }
             catch (Exception) { }
             txt_bill_no.Button_Text = Convert.ToString(number + 1);
@@ -637,14 +638,14 @@ namespace Melrero
         /// </summary>
         string order_scope()
         {
-            return " f_order_type=" + f_order_type + (frm_login.branch_id > 1 ? " and f_branch_id=" + frm_login.branch_id : " and f_branch_id>=1");
+            return " f_order_type=@f_order_type" + (frm_login.branch_id > 1 ? " and f_branch_id=@branch_id" : " and f_branch_id>=1");
         }
 
         int next_id(int current_id)
         {
             try
             {
-                return Convert.ToInt32(db.pSelect("select min(id) from tbl_order where id>" + current_id + " and" + order_scope()).Rows[0][0]);
+                return Convert.ToInt32(db.pSelect("select min(id) from tbl_order where id>@id and" + order_scope(), new object[] { "@id", current_id, "@f_order_type", f_order_type, "@branch_id", frm_login.branch_id }).Rows[0][0]);
             }
             catch (Exception)
             {
@@ -656,7 +657,7 @@ namespace Melrero
         {
             try
             {
-                return Convert.ToInt32(db.pSelect("select max(id) from tbl_order where id<" + current_id + " and" + order_scope()).Rows[0][0]);
+                return Convert.ToInt32(db.pSelect("select max(id) from tbl_order where id<@id and" + order_scope(), new object[] { "@id", current_id, "@f_order_type", f_order_type, "@branch_id", frm_login.branch_id }).Rows[0][0]);
             }
             catch (Exception)
             {
@@ -668,7 +669,7 @@ namespace Melrero
         {
             try
             {
-                return Convert.ToInt32(db.pSelect("select max(id) from tbl_order where" + order_scope()).Rows[0][0]);
+                return Convert.ToInt32(db.pSelect("select max(id) from tbl_order where" + order_scope(), new object[] { "@f_order_type", f_order_type, "@branch_id", frm_login.branch_id }).Rows[0][0]);
             }
             catch (Exception)
             {
@@ -680,7 +681,7 @@ namespace Melrero
         {
             try
             {
-                return Convert.ToInt32(db.pSelect("select min(id) from tbl_order where" + order_scope()).Rows[0][0]);
+                return Convert.ToInt32(db.pSelect("select min(id) from tbl_order where" + order_scope(), new object[] { "@f_order_type", f_order_type, "@branch_id", frm_login.branch_id }).Rows[0][0]);
             }
             catch (Exception)
             {

@@ -48,7 +48,7 @@ namespace Melrero
         {
             DataTable dt = db.pSelect("select * from tbl_daily_tools");
             int curr_id = Convert.ToInt32(dt.Rows[0]["curr_id"]);
-            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
+            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=@curr_id", new object[] { "@curr_id", curr_id }).Rows[0][0]);
             cboCurrencyType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_ta"]);
             cboBillType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_bill_type"]);
             checkBox1.Checked = Convert.ToBoolean(dt.Rows[0]["is_all_branch"]);
@@ -69,7 +69,7 @@ namespace Melrero
             progressBar1.Value = 0;
             progressBar1.Visible = true;
             frm_safi_win.Myclass m = new frm_safi_win.Myclass();
-            m.branch_con = frm_safi_win.report_branch_con(checkBox1.Checked, txtBranch.Text, db);
+            m.branch_con = frm_safi_win.report_branch_con(checkBox1.Checked, txtBranch.Text, db, out m.branch_id);
             m.cash_con = cboBillType.SelectedIndex == 1 ? "(f_is_cash='true')" : "(f_is_cash='true' or f_is_cash='false')";
             DataTable dt = db.pSelect("select curr_id,curr_value from tbl_curr where curr_name=@a", "@a", cboCurrency.Text, false);
             m.f_curr_id_to = Convert.ToInt32(dt.Rows[0][0]);
@@ -96,7 +96,7 @@ namespace Melrero
         private double rate(frm_safi_win.Myclass m, int f_curr_id, object stored)
         {
             if (m.index_ta == 0)
-                return Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + f_curr_id).Rows[0][0]);
+                return Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=@curr_id", new object[] { "@curr_id", f_curr_id }).Rows[0][0]);
             return Convert.ToDouble(stored);
         }
 
@@ -150,7 +150,7 @@ namespace Melrero
             Branch_Class br = new Branch_Class();
             br.db = db;
             DataTable dt = db.pSelect("select * from tbl_bills where " + m.cash_con + " and " + m.branch_con + " and f_is_still_open='false' and f_bill_date between @first_date and @end_date order by f_bill_date",
-                "@first_date", first_date, "@end_date", end_date);
+                new object[] { "@branch_id", m.branch_id, "@first_date", first_date, "@end_date", end_date });
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 int f_bill_type = Convert.ToInt32(dt.Rows[i]["f_bill_type"]);
@@ -178,7 +178,7 @@ namespace Melrero
             Branch_Class br = new Branch_Class();
             br.db = db;
             DataTable dt = db.pSelect("select * from tbl_sand where " + m.branch_con + " and f_sanad_date between @first_date and @end_date order by f_sanad_date",
-                "@first_date", first_date, "@end_date", end_date);
+                new object[] { "@branch_id", m.branch_id, "@first_date", first_date, "@end_date", end_date });
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 int f_curr_id = Convert.ToInt32(dt.Rows[i]["f_curr_id"]);
@@ -214,7 +214,7 @@ namespace Melrero
             DataTable dt = db.pSelect("select f_item_name,f_item_symbol,f_store_id,f_unit_name,f_branch_id," +
                 " sum(case when f_bill_type=4 then -(f_w_safi+f_prize) else f_w_safi+f_prize end) as f_total from bills_view where (f_bill_type=1 or f_bill_type=4 or f_bill_type=19) and " +
                 m.cash_con + " and " + m.branch_con + " and f_is_still_open='false' and f_bill_date between @first_date and @end_date" +
-                " group by f_item_name,f_item_symbol,f_store_id,f_unit_name,f_branch_id", "@first_date", first_date, "@end_date", end_date);
+                " group by f_item_name,f_item_symbol,f_store_id,f_unit_name,f_branch_id", new object[] { "@branch_id", m.branch_id, "@first_date", first_date, "@end_date", end_date });
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 list.Add(new DailyReportItems(Convert.ToString(dt.Rows[i]["f_item_name"]), Convert.ToString(dt.Rows[i]["f_item_symbol"]),

@@ -64,7 +64,7 @@ namespace Melrero
         {
             DataTable dt = db.pSelect("select * from tbl_money_tools");
             int curr_id = Convert.ToInt32(dt.Rows[0]["curr_id"]);
-            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
+            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=@curr_id", new object[] { "@curr_id", curr_id }).Rows[0][0]);
             cboCurrencyType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_ta"]);
             cboPayType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_bill_type"]);
             cbopriceType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_coast"]);
@@ -93,7 +93,7 @@ namespace Melrero
             progressBar1.Visible = true;
 
             frm_safi_win.Myclass m = new frm_safi_win.Myclass();
-            m.branch_con = frm_safi_win.report_branch_con(checkBox1.Checked, txtBranch.Text, db);
+            m.branch_con = frm_safi_win.report_branch_con(checkBox1.Checked, txtBranch.Text, db, out m.branch_id);
             if (cboPayType.SelectedIndex == 1)
                 m.cash_con = "(f_is_cash='true')";
             else if (cboPayType.SelectedIndex == 2)
@@ -150,7 +150,7 @@ namespace Melrero
             double jard = 0;
             DataTable dt = db.pSelect("select f_item_id,f_store_id,f_branch_id," +
                 " sum(case when f_bill_type in (2,3,4,7) then (f_w_safi+f_prize)*f_unit_rate else 0 end)-sum(case when f_bill_type in (1,5,6,19) then (f_w_safi+f_prize)*f_unit_rate else 0 end) as f_count" +
-                " from bills_view where " + m.branch_con + " and f_is_still_open='false' and f_bill_date<@date group by f_item_id,f_store_id,f_branch_id", "@date", end_date);
+                " from bills_view where " + m.branch_con + " and f_is_still_open='false' and f_bill_date<@date group by f_item_id,f_store_id,f_branch_id", new object[] { "@branch_id", m.branch_id, "@date", end_date });
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 double count = Math.Round(Convert.ToDouble(dt.Rows[i]["f_count"]), 3);
@@ -159,11 +159,11 @@ namespace Melrero
                 if (ignore_negative && count < 0)
                     continue;
                 int item_id = Convert.ToInt32(dt.Rows[i]["f_item_id"]);
-                DataTable unit = db.pSelect("select f_unit_id from tbl_units where f_item_id=" + item_id + " and f_unit_rate=1");
+                DataTable unit = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item_id and f_unit_rate=1", new object[] { "@item_id", item_id });
                 if (unit.Rows.Count == 0)
                     continue;
                 string unit_name = uc.get_unit_name(Convert.ToInt32(unit.Rows[0][0]));
-                bool is_service = Convert.ToBoolean(db.pSelect("select f_is_service from tbl_items where f_item_id=" + item_id).Rows[0][0]);
+                bool is_service = Convert.ToBoolean(db.pSelect("select f_is_service from tbl_items where f_item_id=@item_id", new object[] { "@item_id", item_id }).Rows[0][0]);
                 double cost = frm_safi_win.item_cost(m.index_price, is_service, unit_name, item_id, 1, end_date, m.f_curr_value_to, db, uc, cc);
                 jard += count * cost;
             }

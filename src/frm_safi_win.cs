@@ -92,7 +92,7 @@ namespace Melrero
         {
             DataTable dt = db.pSelect("select * from tbl_safi_win_tools");
             int curr_id = Convert.ToInt32(dt.Rows[0]["curr_id"]);
-            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
+            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=@curr_id", new object[] { "@curr_id", curr_id }).Rows[0][0]);
             cboCurrencyType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_ta"]);
             cboPayType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_bill_type"]);
             cbopriceType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_coast"]);
@@ -113,6 +113,7 @@ namespace Melrero
         public class Myclass
         {
             public string branch_con;
+            public int branch_id;
             public string cash_con;
             public int f_curr_id_to;
             public double f_curr_value_to;
@@ -129,7 +130,7 @@ namespace Melrero
             progressBar1.Visible = true;
 
             Myclass m = new Myclass();
-            m.branch_con = report_branch_con(checkBox1.Checked, txtBranch.Text, db);
+            m.branch_con = report_branch_con(checkBox1.Checked, txtBranch.Text, db, out m.branch_id);
             if (cboPayType.SelectedIndex == 1)
                 m.cash_con = "(f_is_cash='true')";
             else if (cboPayType.SelectedIndex == 2)
@@ -146,17 +147,19 @@ namespace Melrero
 
         /// <summary>
         /// The branch condition of the report: every branch, the branch named, or the login branch
-        /// when none is named.
+        /// when none is named. The branch id goes in as @branch_id.
         /// </summary>
-        public static string report_branch_con(bool all_branch, string branch_name, database db)
+        public static string report_branch_con(bool all_branch, string branch_name, database db, out int branch_id)
         {
+            branch_id = frm_login.branch_id;
             if (all_branch)
                 return " f_branch_id<>-111";
             if (string.IsNullOrEmpty(branch_name))
-                return " f_branch_id=" + frm_login.branch_id;
+                return " f_branch_id=@branch_id";
             Branch_Class br = new Branch_Class();
             br.db = db;
-            return " f_branch_id=" + br.getbranchtId(branch_name);
+            branch_id = br.getbranchtId(branch_name);
+            return " f_branch_id=@branch_id";
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
@@ -198,13 +201,13 @@ namespace Melrero
             Currency_Class cuc = new Currency_Class();
             cuc.db = db;
             DataTable dt = db.pSelect("select * from tbl_sand where f_sanad_type in (12,13,14,15,16,17,18) and " + m.branch_con + " and f_sanad_date between @first_date and @end_date",
-                "@first_date", first_date, "@end_date", end_date);
+                new object[] { "@branch_id", m.branch_id, "@first_date", first_date, "@end_date", end_date });
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 int f_sanad_type = Convert.ToInt32(dt.Rows[i]["f_sanad_type"]);
                 int f_curr_id = Convert.ToInt32(dt.Rows[i]["f_curr_id"]);
                 double value = m.index_ta == 0
-                    ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + f_curr_id).Rows[0][0])
+                    ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=@curr_id", new object[] { "@curr_id", f_curr_id }).Rows[0][0])
                     : Convert.ToDouble(dt.Rows[i]["f_curr_value"]);
                 double mad = Convert.ToDouble(dt.Rows[i]["f_mad"]);
                 double da = Convert.ToDouble(dt.Rows[i]["f_da"]);
@@ -238,7 +241,7 @@ namespace Melrero
             Currency_Class ccc = new Currency_Class();
             ccc.db = db;
             DataTable dt = db.pSelect("select * from tbl_bills where " + m.cash_con + " and (" + m.branch_con + ") and f_bill_type in (1,4,6,19) and f_is_still_open='false' and f_bill_date between @first_date and @end_date",
-                "@first_date", first_date, "@end_date", end_date);
+                new object[] { "@branch_id", m.branch_id, "@first_date", first_date, "@end_date", end_date });
             double win = 0;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -247,10 +250,10 @@ namespace Melrero
                 int f_bill_id = Convert.ToInt32(dt.Rows[i]["id"]);
                 int f_curr_id = Convert.ToInt32(dt.Rows[i]["f_curr_id"]);
                 double curr_value_bill = m.index_ta == 0
-                    ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + f_curr_id).Rows[0][0])
+                    ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=@curr_id", new object[] { "@curr_id", f_curr_id }).Rows[0][0])
                     : Convert.ToDouble(dt.Rows[i]["f_curr_value"]);
                 int f_bill_type = Convert.ToInt32(dt.Rows[i]["f_bill_type"]);
-                DataTable dt1 = db.pSelect("select * from bills_view where f_bill_id=" + f_bill_id);
+                DataTable dt1 = db.pSelect("select * from bills_view where f_bill_id=@f_bill_id", new object[] { "@f_bill_id", f_bill_id });
                 for (int j = 0; j < dt1.Rows.Count; j++)
                 {
                     int item_id = Convert.ToInt32(dt1.Rows[j]["f_item_id"]);
@@ -280,7 +283,7 @@ namespace Melrero
                 return uc.get_one_prices(unit_name, item_id, curr_value_to, fields[index_price], unit_rate);
             if (is_service)
                 return uc.get_average_buy_prices_for_mixed(unit_name, date, item_id, curr_value_to, unit_rate);
-            DataTable dt_ave = db.pSelect("select f_ave_price,f_curr_value from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and f_item_id=" + item_id + " and f_bill_date=(select max(f_bill_date) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and f_bill_date<@date and f_item_id=" + item_id + ")", "@date", date);
+            DataTable dt_ave = db.pSelect("select f_ave_price,f_curr_value from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and f_item_id=@item_id and f_bill_date=(select max(f_bill_date) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and f_bill_date<@date and f_item_id=@item_id)", new object[] { "@item_id", item_id, "@date", date });
             if (dt_ave.Rows.Count == 0 || dt_ave.Rows[0][0] == DBNull.Value)
                 return 0;
             return ccc.convertCurrency(Convert.ToDouble(dt_ave.Rows[0][0]), Convert.ToDouble(dt_ave.Rows[0][1]), curr_value_to) * unit_rate;

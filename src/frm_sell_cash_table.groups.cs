@@ -93,7 +93,7 @@ namespace Melrero
                     int id_row = Convert.ToInt32(dg_point.Rows[i].Cells["cl_id_row"].Value);
                     // Item attributes are copied onto every line this row produces, including the
                     // part lines of a bundle.
-                    DataTable dt_temp = db.pSelect("select * from tbl_items where f_item_id=" + item_id);
+                    DataTable dt_temp = db.pSelect("select * from tbl_items where f_item_id=@item_id", new object[] { "@item_id", item_id });
                     string size = Convert.ToString( dt_temp.Rows[0]["f_item_raf"]);
                     string weight = Convert.ToString(dt_temp.Rows[0]["f_item_weight"]);
                     string degree = Convert.ToString(dt_temp.Rows[0]["f_item_degree"]);
@@ -104,7 +104,7 @@ namespace Melrero
                     // cost, and its parts from tbl_merge follow it as separate lines.
                     if (is_service)
                     {
-                        DataTable dt = db.pSelect("select * from tbl_merge where f_item_id="+item_id );
+                        DataTable dt = db.pSelect("select * from tbl_merge where f_item_id=@item_id", new object[] { "@item_id", item_id });
 
                         // The last three arguments are cost, parent item id and a trailing zero.
                         // The bundle line has cost 0 and no parent.
@@ -127,7 +127,7 @@ namespace Melrero
                                 // Last average cost comes from the latest purchase-type bill dated
                                 // before now. If no such bill exists, Rows[0] throws and the part
                                 // keeps cost 0.
-                                DataTable dt1 = db.pSelect("select f_ave_price,f_curr_value from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_item_id=" + item_id1.ToString() + " and   f_bill_date= (select max(f_bill_date) from  bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_bill_date<@date and f_item_id=" + item_id1 + ")", "@date", DateTime.Now);
+                                DataTable dt1 = db.pSelect("select f_ave_price,f_curr_value from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_item_id=@item_id and   f_bill_date= (select max(f_bill_date) from  bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_bill_date<@date and f_item_id=@item_id)", new object[] { "@item_id", item_id1, "@date", DateTime.Now });
                                 ave_price = Convert.ToDouble(dt1.Rows[0][0].ToString());
                                 currency_value = Convert.ToDouble(dt1.Rows[0]["f_curr_value"].ToString());
                                 // Converts from the currency rate stored on that bill to the
@@ -148,7 +148,7 @@ namespace Melrero
 
                            // Throws, and so drops the whole row, if the part item is missing from
                            // tbl_items.
-                           bool has_expire = Convert.ToBoolean(db.pSelect("select f_has_expire from tbl_items where f_item_id="+item_id1.ToString()).Rows[0][0]);
+                           bool has_expire = Convert.ToBoolean(db.pSelect("select f_has_expire from tbl_items where f_item_id=@item_id", new object[] { "@item_id", item_id1 }).Rows[0][0]);
                            if (has_expire)
                            {
                                #region حالة وجود انتهاء صلاحي
@@ -214,7 +214,7 @@ namespace Melrero
 
                             // Same cost lookup as for bundle parts, but for a plain item. The cost
                             // stays 0 when it has no earlier purchase-type bill.
-                            DataTable dt2 = db.pSelect("select f_ave_price,f_curr_value from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_item_id=" + item_id.ToString() + " and   f_bill_date= (select max(f_bill_date) from  bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_bill_date<@date and f_item_id=" + item_id + ")", "@date", DateTime.Now);
+                            DataTable dt2 = db.pSelect("select f_ave_price,f_curr_value from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_item_id=@item_id and   f_bill_date= (select max(f_bill_date) from  bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_bill_date<@date and f_item_id=@item_id)", new object[] { "@item_id", item_id, "@date", DateTime.Now });
                             ave_price = Convert.ToDouble(dt2.Rows[0][0].ToString());
                             currency_value = Convert.ToDouble(dt2.Rows[0]["f_curr_value"].ToString());
                             ave_local_cuur_value = c_Currency.convertCurrency(ave_price, currency_value, curr_value);
@@ -311,7 +311,7 @@ namespace Melrero
             int width = Convert.ToInt32(dt_setting.Rows[0]["i_w"]);
             int height = Convert.ToInt32(dt_setting.Rows[0]["i_h"]);
             int size = Convert.ToInt32(dt_setting.Rows[0]["i_size"]);
-            DataTable items_table = db.pSelect("select * from tbl_items where f_group_id=" + g_id.ToString());
+            DataTable items_table = db.pSelect("select * from tbl_items where f_group_id=@g_id", new object[] { "@g_id", g_id });
             for (int i = 0; i < items_table.Rows.Count; i++)
             {
                 backgrounditems.ReportProgress((i + 1) * 100 / items_table.Rows.Count);

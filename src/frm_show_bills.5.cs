@@ -63,8 +63,8 @@ namespace Melrero
             Units_class u = new Units_class();
             u.db = db;
 
-            DataTable tbl_show = db.pSelect("select * from tbl_show where id=" + id);
-            DataTable tbl_show_detail = db.pSelect("select * from tbl_show_detail where f_show_id=" + id + " order by id asc");
+            DataTable tbl_show = db.pSelect("select * from tbl_show where id=@id", new object[] { "@id", id });
+            DataTable tbl_show_detail = db.pSelect("select * from tbl_show_detail where f_show_id=@id order by id asc", new object[] { "@id", id });
             // An id with no quotation leaves the screen as it was.
             if (tbl_show.Rows.Count == 0)
                 return;
@@ -177,7 +177,7 @@ namespace Melrero
         /// </summary>
         private void clearText()
         {
-            DataTable dt_curr = db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=" + f_bill_type + ")");
+            DataTable dt_curr = db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=@f_bill_type)", new object[] { "@f_bill_type", f_bill_type });
             cboCurrency.SelectedIndex = Convert.ToInt32(dt_curr.Rows[0]["curr_index"]);
             dateTimePicker1.Value = DateTime.Now;
             txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
@@ -192,8 +192,8 @@ namespace Melrero
             txtBillSum.Button_Text = "0";
             txtCurrArabic.Button_Text = "صفر ";
             txt_search.Text = "بحث عن مادة";
-            lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
-            lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
+            lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=@f_bill_type", new object[] { "@f_bill_type", f_bill_type }).Rows[0][0]);
+            lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=@f_bill_type", new object[] { "@f_bill_type", f_bill_type }).Rows[0][0]);
             dg_items.CommitEdit(new DataGridViewDataErrorContexts());
             dg_items.Rows.Clear();
         }
@@ -211,7 +211,7 @@ namespace Melrero
                 Branch_Class b = new Branch_Class();
                 b.db = db;
                 int brnch_id = string.IsNullOrEmpty(txtBranch.Text) ? frm_login.branch_id : b.getbranchtId(txtBranch.Text);
-                dt = db.pSelect("select max(f_show_number) from tbl_show where f_branch_id=" + brnch_id);
+                dt = db.pSelect("select max(f_show_number) from tbl_show where f_branch_id=@branch_id", new object[] { "@branch_id", brnch_id });
             }
             int number = 0;
             try
@@ -580,7 +580,7 @@ namespace Melrero
         /// </summary>
         List<Col_tools_class> col_visible()
         {
-            DataTable dt = db.pSelect("select * from tbl_col_tools where f_bill_type=" + f_bill_type);
+            DataTable dt = db.pSelect("select * from tbl_col_tools where f_bill_type=@f_bill_type", new object[] { "@f_bill_type", f_bill_type });
             List<Col_tools_class> l = new List<Col_tools_class>();
             for (int x = 0; x < dt.Rows.Count; x++)
                 l.Add(new Col_tools_class(dt.Rows[x]["col_name"].ToString(), Convert.ToBoolean(dt.Rows[x]["is_visible"]), -1));
@@ -906,11 +906,11 @@ namespace Melrero
             {
                 try
                 {
-                    unit_name = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and( f_default=N'مبيع_شراء' or f_default=N'مبيع')").Rows[0][0].ToString();
+                    unit_name = db.pSelect("select f_unit_name from tbl_units where  f_item_id=@item_id and( f_default=N'مبيع_شراء' or f_default=N'مبيع')", new object[] { "@item_id", item_id }).Rows[0][0].ToString();
                 }
                 catch (Exception)
                 {
-                    unit_name = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1").Rows[0][0].ToString();
+                    unit_name = db.pSelect("select f_unit_name from tbl_units where  f_item_id=@item_id and f_unit_rate=1", new object[] { "@item_id", item_id }).Rows[0][0].ToString();
                 }
             }
             double unit_rate = unit_class.get_unit_Rate(unit_name, item_id);
@@ -993,14 +993,14 @@ namespace Melrero
         /// </summary>
         string branch_scope()
         {
-            return frm_login.branch_id > 1 ? " f_branch_id=" + frm_login.branch_id : " f_branch_id>=1";
+            return frm_login.branch_id > 1 ? " f_branch_id=@branch_id" : " f_branch_id>=1";
         }
 
         int next_id(int current_id)
         {
             try
             {
-                return Convert.ToInt32(db.pSelect("select min(id) from tbl_show where id>" + current_id + " and" + branch_scope()).Rows[0][0]);
+                return Convert.ToInt32(db.pSelect("select min(id) from tbl_show where id>@id and" + branch_scope(), new object[] { "@id", current_id, "@branch_id", frm_login.branch_id }).Rows[0][0]);
             }
             catch (Exception)
             {
@@ -1012,7 +1012,7 @@ namespace Melrero
         {
             try
             {
-                return Convert.ToInt32(db.pSelect("select max(id) from tbl_show where id<" + current_id + " and" + branch_scope()).Rows[0][0]);
+                return Convert.ToInt32(db.pSelect("select max(id) from tbl_show where id<@id and" + branch_scope(), new object[] { "@id", current_id, "@branch_id", frm_login.branch_id }).Rows[0][0]);
             }
             catch (Exception)
             {
@@ -1024,7 +1024,7 @@ namespace Melrero
         {
             try
             {
-                return Convert.ToInt32(db.pSelect("select max(id) from tbl_show where" + branch_scope()).Rows[0][0]);
+                return Convert.ToInt32(db.pSelect("select max(id) from tbl_show where" + branch_scope(), new object[] { "@branch_id", frm_login.branch_id }).Rows[0][0]);
             }
             catch (Exception)
             {
@@ -1036,7 +1036,7 @@ namespace Melrero
         {
             try
             {
-                return Convert.ToInt32(db.pSelect("select min(id) from tbl_show where" + branch_scope()).Rows[0][0]);
+                return Convert.ToInt32(db.pSelect("select min(id) from tbl_show where" + branch_scope(), new object[] { "@branch_id", frm_login.branch_id }).Rows[0][0]);
             }
             catch (Exception)
             {

@@ -42,49 +42,51 @@ namespace Melrero
             if (backgroundWorker1.IsBusy)
                 return;
             string item_con = " and f_item_id<>0";
+            List<object> args = new List<object> { "@branch_id", branch_id() };
             string group_name = txtGroup.Text.Contains('-') ? txtGroup.Text.Split('-')[1] : txtGroup.Text;
             if (!string.IsNullOrEmpty(group_name))
             {
                 Groups_class groups = new Groups_class();
                 groups.db = db;
-                item_con += " and f_group_id=" + groups.getGrouptId(group_name);
+                item_con += " and f_group_id=@group_id";
+                args.AddRange(new object[] { "@group_id", groups.getGrouptId(group_name) });
             }
-            string bill_con = " and f_branch_id=" + branch_id();
+            string bill_con = " and f_branch_id=@branch_id";
             if (!string.IsNullOrEmpty(txtStore.Text))
             {
                 Store_Class store = new Store_Class();
                 store.db = db;
-                bill_con += " and f_store_id=" + store.getStoretId(txtStore.Text);
+                bill_con += " and f_store_id=@store_id";
+                args.AddRange(new object[] { "@store_id", store.getStoretId(txtStore.Text) });
             }
             progressBar1.Value = 0;
             progressBar1.Visible = true;
-            backgroundWorker1.RunWorkerAsync(new string[] { item_con, bill_con });
+            backgroundWorker1.RunWorkerAsync(new object[] { item_con, bill_con, args });
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            string[] arg = (string[])e.Argument;
-            listresult = get_top(arg[0], arg[1]);
+            object[] arg = (object[])e.Argument;
+            listresult = get_top((string)arg[0], (string)arg[1], (List<object>)arg[2]);
         }
 
-        List<TopItems> get_top(string item_con, string bill_con)
+        List<TopItems> get_top(string item_con, string bill_con, List<object> args)
         {
             List<TopItems> list = new List<TopItems>();
             Groups_class groups = new Groups_class();
             groups.db = db;
-            DataTable items = db.pSelect("select f_item_id,f_item_name,f_item_symbol,f_group_id from tbl_items where f_is_service='False'" + item_con);
+            DataTable items = db.pSelect("select f_item_id,f_item_name,f_item_symbol,f_group_id from tbl_items where f_is_service='False'" + item_con, args.ToArray());
             for (int i = 0; i < items.Rows.Count; i++)
             {
                 backgroundWorker1.ReportProgress((i + 1) * 100 / items.Rows.Count);
-                string where = " and f_item_id=" + items.Rows[i]["f_item_id"] + bill_con + " and f_bill_date between @first_date and @end_date";
+                string where = " and f_item_id=@item_id" + bill_con + " and f_bill_date between @first_date and @end_date";
+                object[] p = args.Concat(new object[] { "@item_id", items.Rows[i]["f_item_id"], "@first_date", first_date, "@end_date", end_date }).ToArray();
                 TopItems t = new TopItems();
                 t.item_name = items.Rows[i]["f_item_name"].ToString();
                 t.symbol = items.Rows[i]["f_item_symbol"].ToString();
                 t.group = groups.getGrouptName(Convert.ToInt32(items.Rows[i]["f_group_id"]));
-                t.bill_in = Convert.ToDouble(db.pSelect("select count(distinct bill_id) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)" + where,
-                    "@first_date", first_date, "@end_date", end_date).Rows[0][0]);
-                t.bill_out = Convert.ToDouble(db.pSelect("select count(distinct bill_id) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19)" + where,
-                    "@first_date", first_date, "@end_date", end_date).Rows[0][0]);
+                t.bill_in = Convert.ToDouble(db.pSelect("select count(distinct bill_id) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)" + where, p).Rows[0][0]);
+                t.bill_out = Convert.ToDouble(db.pSelect("select count(distinct bill_id) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19)" + where, p).Rows[0][0]);
                 list.Add(t);
             }
             if (is_top)
