@@ -656,7 +656,7 @@ namespace Melrero
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.White;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             dg_items.DefaultCellStyle = dataGridViewCellStyle2;
-            dg_items.Location = new System.Drawing.Point(-116, 60);
+            dg_items.Location = new System.Drawing.Point(8, 60);
             dg_items.MultiSelect = false;
             dg_items.Name = "dg_items";
             dg_items.ReadOnly = true;
@@ -673,7 +673,7 @@ namespace Melrero
             dg_items.RowHeadersWidth = 51;
             dg_items.RowTemplate.Height = 26;
             dg_items.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
-            dg_items.Size = new System.Drawing.Size(1464, 307);
+            dg_items.Size = new System.Drawing.Size(1343, 307);
             dg_items.TabIndex = 2;
             dg_items.CellBeginEdit += dg_items_CellBeginEdit;
             dg_items.CellClick += dg_items_CellClick;

@@ -43,6 +43,9 @@ namespace Melrero
 
             // The payment combo must already hold at least three items.
             cboTypePayment.SelectedIndex = 2;
+            DataTable dt = store.Result;
+            if (dt.Rows.Count > 0)
+                txtStore.Text = dt.Rows[0]["f_store_name"].ToString();
             var d = frm_login.branch_name;
             txtBranch.Text = d;
             Users_class user_c = new Users_class();

@@ -679,6 +679,7 @@ namespace Melrero
                 double pen_discount = double.Parse(txtPenDiscount.Button_Text);
                 double pen_extra = double.Parse(txtPenExtra.Button_Text);
                 double pen_sum = double.Parse(txtPenSum.Button_Text);
+                Fill_safi_price();
             }
 
 

@@ -613,7 +613,6 @@ namespace Melrero
             cl_id.HeaderText = "id";
             cl_id.MinimumWidth = 6;
             cl_id.Name = "cl_id";
-            cl_id.ReadOnly = true;
             cl_id.Visible = false;
             cl_id.Width = 125;
             // 
@@ -622,7 +621,6 @@ namespace Melrero
             cl_n.HeaderText = "م";
             cl_n.MinimumWidth = 6;
             cl_n.Name = "cl_n";
-            cl_n.ReadOnly = true;
             cl_n.Width = 50;
             // 
             // cl_item_name
@@ -630,7 +628,6 @@ namespace Melrero
             cl_item_name.HeaderText = "المادة";
             cl_item_name.MinimumWidth = 6;
             cl_item_name.Name = "cl_item_name";
-            cl_item_name.ReadOnly = true;
             cl_item_name.Width = 200;
             // 
             // cl_item_symbol
@@ -638,7 +635,6 @@ namespace Melrero
             cl_item_symbol.HeaderText = "الرمز";
             cl_item_symbol.MinimumWidth = 6;
             cl_item_symbol.Name = "cl_item_symbol";
-            cl_item_symbol.ReadOnly = true;
             cl_item_symbol.Width = 125;
             // 
             // cl_item_unit
@@ -646,7 +642,6 @@ namespace Melrero
             cl_item_unit.HeaderText = "الواحدة";
             cl_item_unit.MinimumWidth = 6;
             cl_item_unit.Name = "cl_item_unit";
-            cl_item_unit.ReadOnly = true;
             cl_item_unit.Width = 150;
             // 
             // cl_count
@@ -654,7 +649,6 @@ namespace Melrero
             cl_count.HeaderText = "العدد";
             cl_count.MinimumWidth = 6;
             cl_count.Name = "cl_count";
-            cl_count.ReadOnly = true;
             cl_count.Width = 125;
             // 
             // cl_w_ka
@@ -662,7 +656,6 @@ namespace Melrero
             cl_w_ka.HeaderText = "الوزن القائم";
             cl_w_ka.MinimumWidth = 6;
             cl_w_ka.Name = "cl_w_ka";
-            cl_w_ka.ReadOnly = true;
             cl_w_ka.Width = 125;
             // 
             // cl_w_safi
@@ -670,7 +663,6 @@ namespace Melrero
             cl_w_safi.HeaderText = "الوزن الصافي";
             cl_w_safi.MinimumWidth = 6;
             cl_w_safi.Name = "cl_w_safi";
-            cl_w_safi.ReadOnly = true;
             cl_w_safi.Width = 125;
             // 
             // cl_price
@@ -678,7 +670,6 @@ namespace Melrero
             cl_price.HeaderText = "الافرادي";
             cl_price.MinimumWidth = 6;
             cl_price.Name = "cl_price";
-            cl_price.ReadOnly = true;
             cl_price.Width = 125;
             // 
             // cl_total
@@ -686,7 +677,6 @@ namespace Melrero
             cl_total.HeaderText = "الاجمالي";
             cl_total.MinimumWidth = 6;
             cl_total.Name = "cl_total";
-            cl_total.ReadOnly = true;
             cl_total.Width = 150;
             // 
             // cl_w_discount
@@ -694,7 +684,6 @@ namespace Melrero
             cl_w_discount.HeaderText = "حسم % وزن";
             cl_w_discount.MinimumWidth = 6;
             cl_w_discount.Name = "cl_w_discount";
-            cl_w_discount.ReadOnly = true;
             cl_w_discount.Width = 125;
             // 
             // cl_discount_percent
@@ -702,7 +691,6 @@ namespace Melrero
             cl_discount_percent.HeaderText = "حسم%";
             cl_discount_percent.MinimumWidth = 6;
             cl_discount_percent.Name = "cl_discount_percent";
-            cl_discount_percent.ReadOnly = true;
             cl_discount_percent.Width = 125;
             // 
             // cl_discount
@@ -710,7 +698,6 @@ namespace Melrero
             cl_discount.HeaderText = "حسم";
             cl_discount.MinimumWidth = 6;
             cl_discount.Name = "cl_discount";
-            cl_discount.ReadOnly = true;
             cl_discount.Width = 125;
             // 
             // cl_extra_percent
@@ -718,7 +705,6 @@ namespace Melrero
             cl_extra_percent.HeaderText = "إضافي%";
             cl_extra_percent.MinimumWidth = 6;
             cl_extra_percent.Name = "cl_extra_percent";
-            cl_extra_percent.ReadOnly = true;
             cl_extra_percent.Width = 125;
             // 
             // cl_extra
@@ -726,7 +712,6 @@ namespace Melrero
             cl_extra.HeaderText = "إضافي";
             cl_extra.MinimumWidth = 6;
             cl_extra.Name = "cl_extra";
-            cl_extra.ReadOnly = true;
             cl_extra.Width = 125;
             // 
             // cl_safi
@@ -734,7 +719,6 @@ namespace Melrero
             cl_safi.HeaderText = "الصافي";
             cl_safi.MinimumWidth = 6;
             cl_safi.Name = "cl_safi";
-            cl_safi.ReadOnly = true;
             cl_safi.Width = 150;
             // 
             // cl_safi_price
@@ -742,7 +726,6 @@ namespace Melrero
             cl_safi_price.HeaderText = "صافي السعر";
             cl_safi_price.MinimumWidth = 6;
             cl_safi_price.Name = "cl_safi_price";
-            cl_safi_price.ReadOnly = true;
             cl_safi_price.Width = 125;
             // 
             // cl_prize
@@ -750,7 +733,6 @@ namespace Melrero
             cl_prize.HeaderText = "هدايا";
             cl_prize.MinimumWidth = 6;
             cl_prize.Name = "cl_prize";
-            cl_prize.ReadOnly = true;
             cl_prize.Width = 125;
             // 
             // panel1

@@ -138,7 +138,7 @@ namespace Melrero
                         float f_buy_price = float.Parse(dt_units.Rows[i]["f_buy_price"].ToString());
                         string f_barcode = Convert.ToString(dt_units.Rows[i]["f_barcode"]);
                         string f_default = Convert.ToString(dt_units.Rows[i]["f_default"]);
-                        unit_list.Add(new Units_class(f_unit_id, f_unit_name, f_unit_rate, f_sell_price, f_ngmla_price, f_gmla_price, f_export_price, f_moaz_price, f_buy_price, f_barcode, f_default));
+                        unit_list.Add(new Units_class(f_item_id, f_unit_id, f_unit_name, f_unit_rate, f_sell_price, f_ngmla_price, f_gmla_price, f_export_price, f_moaz_price, f_buy_price, f_barcode, f_default));
 
                     }
                     //الدمج

@@ -231,8 +231,10 @@ namespace Melrero.Tests
         public void StoreTransferMovesStockFromOneStoreToAnother()
         {
             int g = new_group("حبوب" + tag, "R" + tag);
-            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_is_service, f_is_frozen, f_has_expire, f_has_serial, f_is_tas, f_item_no, f_currency_id, f_company_id) OUTPUT Inserted.f_item_id values (@n, @s, @g, 'False', 'False', 'False', 'False', 'False', 0, 1, 0)", "@n", "أرز" + tag, "@s", "A" + tag, "@g", g);
-            int unit = scalar("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) OUTPUT Inserted.f_unit_id values (@id, N'كيلو', 1)", "@id", item);
+            string[] names = { "أرز" + tag, "عدس" + tag };
+            int[] items = names.Select(n => scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_is_service, f_is_frozen, f_has_expire, f_has_serial, f_is_tas, f_item_no, f_currency_id, f_company_id, f_bouns1, f_bouns2) OUTPUT Inserted.f_item_id values (@n, @s, @g, 'False', 'False', 'False', 'False', 'False', 0, 1, 0, 0, 0)", "@n", n, "@s", "S" + n, "@g", g)).ToArray();
+            foreach (int item in items)
+                scalar("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) OUTPUT Inserted.f_unit_id values (@id, N'كيلو', 1)", "@id", item);
             new Store_Class("مستودع المناقلة" + tag, "", "", "", "", 0, "") { db = db }.add();
             int store2 = new Store_Class() { db = db }.getStoretId("مستودع المناقلة" + tag);
             string store1 = new Store_Class() { db = db }.getStoretName(1);
@@ -243,27 +245,26 @@ namespace Melrero.Tests
                     frm_monakala f = Ui.FromMenu<frm_monakala>("مناقلةToolStripMenuItem");
                     Ui.Set(f, "txtStore", store1);
                     Ui.Set(f, "txtStore2", "مستودع المناقلة" + tag);
-                    DataGridViewRow row = Ui.Find<DataGridView>(f, "dg_items").Rows[0];
-                    row.Cells["cl_item_name"].Value = "أرز" + tag;
-                    row.Cells["cl_item_symbol"].Value = "A" + tag;
-                    row.Cells["cl_item_unit"].Value = "كيلو";
-                    foreach (var c in new[] { "cl_count", "cl_w_ka", "cl_w_safi" })
-                        row.Cells[c].Value = 40;
-                    foreach (var c in new[] { "cl_w_discount", "cl_discount_percent", "cl_discount", "cl_extra_percent", "cl_extra", "cl_prize" })
-                        row.Cells[c].Value = 0;
-                    row.Cells["cl_price"].Value = 5;
-                    foreach (var c in new[] { "cl_total", "cl_safi" })
-                        row.Cells[c].Value = 200;
-                    row.Cells["cl_safi_price"].Value = 5;
+                    // Two lines typed into the grid as the keyboard does: 5 pieces each, 2 off the
+                    // gross weight a piece, so 25 and 35 gross are 15 and 25 net.
+                    DataGridView grid = Ui.Find<DataGridView>(f, "dg_items");
+                    for (int i = 0; i < 2; i++)
+                        foreach (var c in new[] { new[] { "cl_item_name", names[i] }, new[] { "cl_count", "5" }, new[] { "cl_w_ka", i == 0 ? "25" : "35" } })
+                        {
+                            grid.CurrentCell = grid[c[0], i];
+                            Assert.True(grid.BeginEdit(true), c[0] + " can't be edited");
+                            grid.EditingControl.Text = c[1];
+                            grid.EndEdit();
+                        }
                     Ui.Click(f, "btn_save");
                     Assert.Equal(new[] { "MessageBox" }, answers.Seen);
                     f.Dispose();
                 }
             });
             // The stock report counts types 2, 3, 4, 7 in and 1, 5, 6, 8, 19 out of each store.
-            string stock = "select sum(case when f_bill_type in (2,3,4,7) then f_w_safi else -f_w_safi end) from bills_view where f_item_id=@id and f_store_id=@s";
-            Assert.Equal(-40, scalar(stock, "@id", item, "@s", 1));
-            Assert.Equal(40, scalar(stock, "@id", item, "@s", store2));
+            string stock = "select sum(case when f_bill_type in (2,3,4,7) then f_w_safi else -f_w_safi end) from bills_view where f_item_id in (@a, @b) and f_store_id=@s";
+            Assert.Equal(-40, scalar(stock, "@a", items[0], "@b", items[1], "@s", 1));
+            Assert.Equal(40, scalar(stock, "@a", items[0], "@b", items[1], "@s", store2));
         }
     }
 }

@@ -268,13 +268,18 @@ namespace Melrero.Tests
                 var f = Ui.FromMenu<frm_menus_bills>("فاتورةاخراجمستودعToolStripMenuItem");
                 Fill(f, "", Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
-                Type(g, 0, "cl_item_name", salt);
-                Type(g, 0, "cl_w_ka", "14");
-                Type(g, 0, "cl_price", "2");
+                for (int i = 0; i < 2; i++)
+                {
+                    Type(g, i, "cl_item_name", salt);
+                    Type(g, i, "cl_w_ka", "8");
+                    Type(g, i, "cl_price", "2");
+                }
                 Save(f);
                 f.Dispose();
             });
             Assert.Equal(18, Stock(salt));
+            // Each line's net price: its net 12 over its net weight 6.
+            Assert.Equal(new[] { 2.0, 2.0 }, db.pSelect("select f_safi_price from bills_view where f_bill_type=6 and f_item_id=@i", new object[] { "@i", ItemId(salt) }).Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[0])));
         }
 
         [Fact]
@@ -303,6 +308,20 @@ namespace Melrero.Tests
             });
             Assert.Contains("غير متوفرة", warning);
             Assert.Equal(before, db.pSelect("select * from tbl_bills where f_bill_type=6").Rows.Count);
+        }
+
+        [Fact]
+        public void APurchaseBillOpensOnThePurchaseStoreWithItsGridInsideItsPanel()
+        {
+            Ui.Run(() =>
+            {
+                var f = Ui.FromMenu<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem");
+                // تعريف الفواتير gives the purchase bill the main store.
+                Assert.Equal(Store, Ui.Find<TextBox>(f, "txtStore").Text);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Assert.InRange(g.Left, 0, g.Parent.ClientSize.Width - g.Width);
+                f.Dispose();
+            });
         }
 
         [Fact]
