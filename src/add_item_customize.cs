@@ -112,7 +112,7 @@ namespace Melrero
                 item_group_id = it.getItemtId(fulAsString[1]);
             }
             
-            DataTable dt_test = db.pSelect("select * from tbl_customize_client_discount where is_item='true' and item_group_id=" + item_group_id + " and client_id=" + client_id);
+            DataTable dt_test = db.pSelect("select * from tbl_customize_client_discount where is_item='true' and item_group_id=" + item_group_id + " and client_id=@client_id", new object[] { "@client_id", client_id });
             // The duplicate check applies only to new entries (id == 0). Editing an existing row
             // saves even if the item already has another entry.
             if (dt_test.Rows.Count > 0 && id == 0)

@@ -949,13 +949,13 @@ namespace Melrero
                         {
                             try
                             {
-                                name2 = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id
-                                + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[2] + "')").Rows[0][0].ToString();
+                                name2 = db.pSelect("select f_unit_name from tbl_units where  f_item_id=@id"
+                                + " and( f_default=@d0 or f_default=@d2)", new object[] { "@id", item_id, "@d0", list[0], "@d2", list[2] }).Rows[0][0].ToString();
                             }
                             catch (Exception)
                             {
-                                name2 = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id
-                                 + " and f_unit_rate=1").Rows[0][0].ToString();
+                                name2 = db.pSelect("select f_unit_name from tbl_units where  f_item_id=@id"
+                                 + " and f_unit_rate=1", new object[] { "@id", item_id }).Rows[0][0].ToString();
                             }
                         }
                         else

@@ -722,7 +722,7 @@ namespace Melrero
             checkBox2.Checked = Convert.ToBoolean(dt.Rows[0]["is_from_last_tar"]);
             checkBox3.Checked = Convert.ToBoolean(dt.Rows[0]["is_last_ras"]);
             int curr_id = Convert.ToInt32(dt.Rows[0]["curr_id"]);
-            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
+            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=@id", new object[] { "@id", curr_id }).Rows[0][0]);
             cboCurrencyType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_ta"]);
             cboPeriod.SelectedIndex = Convert.ToInt32(dt.Rows[0]["period_index"]);
         }

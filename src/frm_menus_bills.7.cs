@@ -1039,11 +1039,11 @@ namespace Melrero
                     {
                         try
                         {
-                            unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[1] + "')").Rows[0][0].ToString();
+                            unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=@id and( f_default=@d0 or f_default=@d1)", new object[] { "@id", item_id, "@d0", list[0], "@d1", list[1] }).Rows[0][0].ToString();
                         }
                         catch (Exception)
                         {
-                            unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1").Rows[0][0].ToString();
+                            unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=@id and f_unit_rate=1", new object[] { "@id", item_id }).Rows[0][0].ToString();
                         }
                     }
                     else

@@ -665,11 +665,11 @@ namespace Melrero
                         {
                             try
                             {
-                                output = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + f_item_id + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[2] + "')").Rows[0][0].ToString();
+                                output = db.pSelect("select f_unit_name from tbl_units where  f_item_id=@id and( f_default=@d0 or f_default=@d2)", new object[] { "@id", f_item_id, "@d0", list[0], "@d2", list[2] }).Rows[0][0].ToString();
                             }
                             catch (Exception)
                             {
-                                output = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + f_item_id + " and f_unit_rate=1").Rows[0][0].ToString();
+                                output = db.pSelect("select f_unit_name from tbl_units where  f_item_id=@id and f_unit_rate=1", new object[] { "@id", f_item_id }).Rows[0][0].ToString();
                             }
                         }
                         else output = unit_name;

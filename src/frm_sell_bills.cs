@@ -116,8 +116,8 @@ namespace Melrero
         private void load2()
         {
             var curr = Task.Factory.StartNew(() => db.pSelect("select * from tbl_curr"));
-            var store = Task.Factory.StartNew(() => db.pSelect("select * from tbl_store where id=(select f_store_id from tbl_bills_set where f_bill_type=" + f_bill_type + ")"));
-            var currr = Task.Factory.StartNew(() => db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=" + f_bill_type + ")"));
+            var store = Task.Factory.StartNew(() => db.pSelect("select * from tbl_store where id=(select f_store_id from tbl_bills_set where f_bill_type=@t)", new object[] { "@t", f_bill_type }));
+            var currr = Task.Factory.StartNew(() => db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=@t)", new object[] { "@t", f_bill_type }));
 
             dateTimePicker1.Value = DateTime.Now;
             txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
@@ -128,8 +128,8 @@ namespace Melrero
             cboCurrency.DataSource = curr.Result;
             cboCurrency.SelectedIndex = Convert.ToInt32(currr.Result.Rows[0]["curr_index"]);
 
-            lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
-            lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
+            lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=@t", new object[] { "@t", f_bill_type }).Rows[0][0]);
+            lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=@t", new object[] { "@t", f_bill_type }).Rows[0][0]);
 
             cboTypePayment.SelectedIndex = 2;
 

@@ -497,7 +497,7 @@ namespace Melrero
             dt.Columns.Add("extra");
             dt.Columns.Add("safi");
             dt.Columns.Add("prize");
-            DataTable dtmain = db.pSelect("select f_item_name,f_item_symbol,f_unit_name,f_item_value,f_item_price,f_total,f_discount,f_extra,f_prize,f_safi from bills_view where f_item_merge_id=0  and  f_bill_id=" + f_bill_id);
+            DataTable dtmain = db.pSelect("select f_item_name,f_item_symbol,f_unit_name,f_item_value,f_item_price,f_total,f_discount,f_extra,f_prize,f_safi from bills_view where f_item_merge_id=0  and  f_bill_id=@id", new object[] { "@id", f_bill_id });
             for (int i = 0; i < dtmain.Rows.Count; i++)
             {
                 dt.Rows.Add(Convert.ToString(dtmain.Rows[i][0]), Convert.ToString(dtmain.Rows[i][1]),
@@ -579,9 +579,9 @@ namespace Melrero
                 if (!String.IsNullOrEmpty(mobile1)) info += "   Mob:" + mobile1;
                 else if (!String.IsNullOrEmpty(mobile2)) info += "   Mob:" + mobile2;
             }
-            int f_client_id = Convert.ToInt32(db.pSelect("select f_client_id from tbl_bills where id=" + f_bill_id).Rows[0][0]);
-            int f_table_id = Convert.ToInt32(db.pSelect("select f_table_id from tbl_bills where id=" + f_bill_id).Rows[0][0]);
-            int f_hole_id = Convert.ToInt32(db.pSelect("select f_hole_id from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            int f_client_id = Convert.ToInt32(db.pSelect("select f_client_id from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            int f_table_id = Convert.ToInt32(db.pSelect("select f_table_id from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            int f_hole_id = Convert.ToInt32(db.pSelect("select f_hole_id from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
             Client_class s1 = new Client_class(); s1.db = db;
             Table_class s2 = new Table_class(); s2.db = db;
             string table_name = s2.getTableName(f_table_id);
@@ -591,15 +591,15 @@ namespace Melrero
             // chosen below.
             ReportParameter[] par = new ReportParameter[17];
             string title = "فاتورة الطاولة " + table_name;
-            string billno = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=" + f_bill_id).Rows[0][0]);
-            DateTime billdate = Convert.ToDateTime(db.pSelect("select f_bill_date from tbl_bills where id=" + f_bill_id).Rows[0][0]);
-            double billdiscount = Convert.ToDouble(db.pSelect("select f_bill_discount from tbl_bills where id=" + f_bill_id).Rows[0][0]);
-            double billextra = Convert.ToDouble(db.pSelect("select f_bill_extra from tbl_bills where id=" + f_bill_id).Rows[0][0]);
-            double billsafi = Convert.ToDouble(db.pSelect("select f_bill_safi from tbl_bills where id=" + f_bill_id).Rows[0][0]);
-            double pendiscount = Convert.ToDouble(db.pSelect("select sum(f_discount) from tbl_bills_detail where f_bill_id=" + f_bill_id).Rows[0][0]);
-            double penextra = Convert.ToDouble(db.pSelect("select sum(f_extra) from tbl_bills_detail where f_bill_id=" + f_bill_id).Rows[0][0]);
-            double billtotal = Convert.ToDouble(db.pSelect("select f_bill_total from tbl_bills where id=" + f_bill_id).Rows[0][0]);
-            int f_curr_id = Convert.ToInt32(db.pSelect("select f_curr_id from tbl_bills where id=" + f_bill_id).Rows[0][0]);
+            string billno = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            DateTime billdate = Convert.ToDateTime(db.pSelect("select f_bill_date from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            double billdiscount = Convert.ToDouble(db.pSelect("select f_bill_discount from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            double billextra = Convert.ToDouble(db.pSelect("select f_bill_extra from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            double billsafi = Convert.ToDouble(db.pSelect("select f_bill_safi from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            double pendiscount = Convert.ToDouble(db.pSelect("select sum(f_discount) from tbl_bills_detail where f_bill_id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            double penextra = Convert.ToDouble(db.pSelect("select sum(f_extra) from tbl_bills_detail where f_bill_id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            double billtotal = Convert.ToDouble(db.pSelect("select f_bill_total from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
+            int f_curr_id = Convert.ToInt32(db.pSelect("select f_curr_id from tbl_bills where id=@id", new object[] { "@id", f_bill_id }).Rows[0][0]);
             Currency_Class s3 = new Currency_Class();
             s3.db = db;
             string currencyname = s3.getCurrencyname(f_curr_id);
@@ -661,7 +661,7 @@ namespace Melrero
             }
             ss.reportViewer1.LocalReport.SetParameters(par);
             ss.DataTable1BindingSource.DataSource = dt;
-            DataTable dt1 = db.pSelect("select * from tbl_hole where id =" + f_hole_id);
+            DataTable dt1 = db.pSelect("select * from tbl_hole where id =@id", new object[] { "@id", f_hole_id });
             // The printer comes from the hall stored on the bill, not from the hall tab currently
             // selected.
             string printname = Convert.ToString(dt1.Rows[0]["default_printer"]);

@@ -306,6 +306,29 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void AnItemChosenThroughMultiSelectComesInItsDefaultUnit()
+        {
+            // The sack of 10 is the item's default unit, not its base unit.
+            string corn = Item("ذرة", 3);
+            int id = ItemId(corn);
+            db.noneResult("update tbl_units set f_default=N'' where f_item_id=" + id);
+            db.pSelect("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate, f_buy_price, f_sell_price, f_default) OUTPUT Inserted.f_unit_id values (" + id + ", N'كيس', 10, 30, 30, N'مبيع_شراء')");
+            Ui.Run(() =>
+            {
+                foreach (string menu in new[] { "فاتورةمشترياتToolStripMenuItem", "فاتورةادخالمستودعToolStripMenuItem", "فاتورةاخراجمستودعToolStripMenuItem" })
+                {
+                    Form f = Ui.FromMenu<Form>(menu);
+                    DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                    g["cl_item_name", 0].Value = corn;
+                    ((ToolStripMenuItem)f.GetType().GetField("multiselcet", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+                    Ui.Pump(() => g.Rows.Count > 1);
+                    Assert.Equal("كيس", g["cl_item_unit", 0].Value);
+                    f.Dispose();
+                }
+            });
+        }
+
+        [Fact]
         public void APurchaseBillWithNoStoreIsRefused()
         {
             string supplier = Supplier(), beans = Item("فول", 6);

@@ -296,6 +296,26 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void TheTablesBillIsPrintedFromItsOrderScreen()
+        {
+            int table = hall("1")[0];
+            Ui.Run(() =>
+            {
+                frm_table_order tables = Menu<frm_table_order>("الطاولاتToolStripMenuItem");
+                OpenAndOrder(tables, table, tea, coffee);
+                // The bill goes through AutoPrint to the printer of the bill's hall, which this
+                // machine doesn't have.
+                Exception print = Assert.ThrowsAny<Exception>(() =>
+                {
+                    using (new Answers().On<frm_sell_cash_table>(f => Ui.Click(f, "shadi_Round_Button4")))
+                        Click(Table(tables, table));
+                });
+                Assert.IsType<InvalidPrinterException>(print.InnerException);
+                tables.Dispose();
+            });
+        }
+
+        [Fact]
         public void ATableIsMovedToAFreeOneAndMergedIntoAnOpenOne()
         {
             int[] t = hall("1", "2", "3");

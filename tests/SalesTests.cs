@@ -145,6 +145,27 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void MultiSelect_BringsTheItemInItsDefaultSalesUnit()
+        {
+            Sales.Run(() =>
+            {
+                // The box of 10 is the item's default sales unit, not its base unit.
+                int id = Sales.AddItem("A4", "مبراة", 20);
+                new database().noneResult("update tbl_units set f_default=N'' where f_item_id=" + id);
+                new database().noneResult("insert into tbl_units(f_unit_name,f_unit_rate,f_sell_price,f_ngmla_price,f_gmla_price,f_export_price,f_moaz_price,f_buy_price,f_barcode,f_default,f_item_id)"
+                    + " values(N'علبة',10,200,200,200,200,200,100,N'',N'مبيع'," + id + ")");
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 1, Sales.Client);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                g["cl_item_name", 0].Value = "مبراة";
+                ((ToolStripMenuItem)typeof(frm_sell_bills).GetField("multiselcet", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f)).PerformClick();
+                Ui.Pump(() => g.Rows.Count > 1);
+                Assert.Equal("علبة", g["cl_item_unit", 0].Value);
+                Assert.Equal(200, Convert.ToDouble(g["cl_price", 0].Value));
+                f.Close();
+            });
+        }
+
+        [Fact]
         public void BillPayment_IsRecordedAgainstCreditBill()
         {
             Sales.Run(() =>
@@ -178,6 +199,45 @@ namespace Melrero.Tests
                 Ui.Click(p, "btn_save");
                 Assert.Equal(0, Convert.ToInt32(Sales.Row("select * from tbl_bills where id=" + id)["f_tasdeed_type"]));
                 p.Close();
+            });
+        }
+
+        [Fact]
+        public void ClientItemAndGroupDiscounts_AreRefusedTwiceForOneClientOnly()
+        {
+            Sales.Run(() =>
+            {
+                new database().noneResult("insert into tbl_groups (g_name, g_symbol, g_parent_id, is_sell_group) values (N'قرطاسية', N'8', 0, 'False')");
+                string group = "8-قرطاسية";
+                try
+                {
+                    // The same item and group for a second client are saved; a second time for
+                    // one client is refused.
+                    foreach (string client in new[] { Sales.Client, Sales.Client2, Sales.Client2 })
+                        Sales.Dialog<customize_client_price_frm>(() => Sales.Menu("تخصيصأسعارللعملاءToolStripMenuItem").PerformClick(), c =>
+                        {
+                            Ui.Set(c, "txtClient", client);
+                            Ui.Click(c, "btn_client");
+                            Sales.Dialog<add_item_customize>(() => Ui.Click(c, "btn_item_discount"), d =>
+                            {
+                                Ui.Set(d, "txtItemName", "A3-" + Sales.Item3);
+                                Ui.Set(d, "txtClientDiscount", "5");
+                                Ui.Click(d, "btn_save");
+                            });
+                            Sales.Dialog<add_group_customize>(() => Ui.Click(c, "btn_group_discount"), d =>
+                            {
+                                Ui.Set(d, "txtGroupName", group);
+                                Ui.Set(d, "txtClientDiscount", "5");
+                                Ui.Click(d, "btn_save");
+                            });
+                        });
+                    Assert.Equal(4, Sales.Count("select count(*) from tbl_customize_client_discount"));
+                    Assert.Equal(2, Sales.Count("select count(*) from tbl_customize_client_discount where client_id=" + Sales.ClientId));
+                }
+                finally
+                {
+                    new database().noneResult("delete from tbl_customize_client_discount");
+                }
             });
         }
 
@@ -261,7 +321,7 @@ namespace Melrero.Tests
         /// <summary>
         /// An item with one unit (rate 1, the default sales unit), as the item card stores it.
         /// </summary>
-        static int AddItem(string symbol, string name, double price)
+        public static int AddItem(string symbol, string name, double price)
         {
             database db = new database();
             db.noneResult("insert into tbl_items(f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style,"
