@@ -344,10 +344,11 @@ namespace Melrero
                     break;
             }
       
-            // The form reports Yes to its caller, then returns to browse mode. cancel() sets id to
-            // -1, which OnFormClosing and the keyboard shortcuts read as "nothing unsaved".
-            DialogResult = System.Windows.Forms.DialogResult.Yes;
+            // The form returns to browse mode, then reports Yes to its caller (Mono closes in the
+            // setter). cancel() sets id to -1, which OnFormClosing and the keyboard shortcuts read
+            // as "nothing unsaved".
             cancel();
+            DialogResult = System.Windows.Forms.DialogResult.Yes;
         }
         private void btn_cancel_state()
         {

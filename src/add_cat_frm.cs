@@ -136,9 +136,9 @@ namespace Melrero
                 return;
 
             // Setting DialogResult before saving lets the caller treat Yes as "saved"; is_new = 1
-            // must come before Close so OnFormClosing skips the unsaved-changes prompt.
-            DialogResult = System.Windows.Forms.DialogResult.Yes;
+            // must come before it (Mono closes in the setter) so OnFormClosing skips the prompt.
             is_new=1;
+            DialogResult = System.Windows.Forms.DialogResult.Yes;
 
 
             string id = "";

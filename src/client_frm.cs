@@ -70,7 +70,7 @@ namespace Melrero
         /// </summary>
         public void current_client(int id)
         {
-            DataTable dt = db.pSelect("select * from tbl_client where id=" + id);
+            DataTable dt = db.pSelect("select * from tbl_client where id=@id", new object[] { "@id", id });
             if (dt.Rows.Count == 0) return;
             DataRow r = dt.Rows[0];
             txt_id.Button_Text = id.ToString();
@@ -235,8 +235,8 @@ namespace Melrero
         {
             if (string.IsNullOrEmpty(txt_id.Button_Text)) return;
             int client_id = Convert.ToInt32(txt_id.Button_Text);
-            DataTable dt_bills = db.pSelect("select id from tbl_bills where f_client_id=" + client_id);
-            DataTable dt_sand = db.pSelect("select id from tbl_sand where f_client_id=" + client_id + " and (f_sanad_type=9 or f_sanad_type=10 or f_sanad_type=11 or f_sanad_type=12)");
+            DataTable dt_bills = db.pSelect("select id from tbl_bills where f_client_id=@id", new object[] { "@id", client_id });
+            DataTable dt_sand = db.pSelect("select id from tbl_sand where f_client_id=@id and (f_sanad_type=9 or f_sanad_type=10 or f_sanad_type=11 or f_sanad_type=12)", new object[] { "@id", client_id });
             if (dt_bills.Rows.Count + dt_sand.Rows.Count > 0)
             {
                 message ms = new message("لايمكن حذف هذا العميل لارتباطه بعمليات أخرى ");
@@ -246,7 +246,7 @@ namespace Melrero
             MyDialogResult_frm dlg = new MyDialogResult_frm("تقوم بحذف عميل .هل تريد المتابعة؟");
             if (dlg.ShowDialog() != DialogResult.Yes) return;
             string name = txtName.Text;
-            db.noneResult("delete from tbl_client where id=" + client_id);
+            db.noneResult("delete from tbl_client where id=@id", "@id", client_id.ToString());
             RegisterMove_class m = new RegisterMove_class(frm_login.branch_id, 1, DateTime.Now, "حذف العميل " + name, "بطاقة عميل");
             m.db = db;
             m.add();
@@ -308,14 +308,14 @@ namespace Melrero
         private void btn_next_Click(object sender, EventArgs e)
         {
             if (is_new > 0) return;
-            try { current_client(Convert.ToInt32(db.pSelect("select min(id) from tbl_client where id>" + shown_id()).Rows[0][0])); }
+            try { current_client(Convert.ToInt32(db.pSelect("select min(id) from tbl_client where id>@id", new object[] { "@id", shown_id() }).Rows[0][0])); }
             catch (Exception) { }
         }
 
         private void btn_prev_Click(object sender, EventArgs e)
         {
             if (is_new > 0) return;
-            try { current_client(Convert.ToInt32(db.pSelect("select max(id) from tbl_client where id<" + shown_id()).Rows[0][0])); }
+            try { current_client(Convert.ToInt32(db.pSelect("select max(id) from tbl_client where id<@id", new object[] { "@id", shown_id() }).Rows[0][0])); }
             catch (Exception) { }
         }
         #endregion

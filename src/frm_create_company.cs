@@ -55,11 +55,11 @@ namespace Melrero
                 return;
             }
             string company_database = select_company_file.company_database;
+            int company_number = 0;
             string sql = "update tbl_company set company_name=@name,company_type=@type,company_address=@address,company_mobile=@mobile,company_email=@email where company_database=@database";
             if (id != -1)
             {
                 // The number and the catalog name follow the year-end rollover's rule.
-                int company_number = 0;
                 try
                 {
                     company_number = Convert.ToInt32(db2.pSelect("select max(company_number) from tbl_company").Rows[0][0]);
@@ -72,12 +72,13 @@ namespace Melrero
                     creator.create_Database(frm_welcom.servername, company_database + ".mdf", company_database + "_log.ldf", company_database, "generate_db.sql");
                 Cursor = Cursors.Default;
                 sql = "insert into tbl_company (company_number,company_name,company_database,company_type,company_activity,company_city,company_address,company_phone,company_mobile,company_fax,company_email,company_web,company_owner,company_notice) values("
-                    + company_number + ",@name,@database,@type,'','',@address,'',@mobile,'',@email,'','','')";
+                    + "@number,@name,@database,@type,'','',@address,'',@mobile,'',@email,'','','')";
             }
             SqlConnection con = new SqlConnection(db2.builder.ConnectionString);
             con.Open();
             using (SqlCommand cmd = new SqlCommand(sql, con))
             {
+                cmd.Parameters.AddWithValue("number", company_number);
                 cmd.Parameters.AddWithValue("name", name);
                 cmd.Parameters.AddWithValue("database", company_database);
                 cmd.Parameters.AddWithValue("type", cbo_company_type.Text);
@@ -91,8 +92,8 @@ namespace Melrero
             is_saved = true;
             if (isFirstRun)
             {
-                Hide();
                 new select_company_file(false).Show(Owner);
+                Close();
                 return;
             }
             DialogResult = DialogResult.Yes;

@@ -647,9 +647,9 @@ namespace Melrero
                 }
             }
             // Save always finishes by returning to browsing on the newest booking, including when
-            // the user answers No.
-            DialogResult = System.Windows.Forms.DialogResult.Yes;
+            // the user answers No; before DialogResult, which under Mono closes in its setter.
             btn_cancel_Click(null, null);
+            DialogResult = System.Windows.Forms.DialogResult.Yes;
         }
 
         private void btn_delete_Click(object sender, EventArgs e)

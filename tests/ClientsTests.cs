@@ -55,11 +55,14 @@ namespace Melrero.Tests
 
         int AddClient(string name, bool supplier)
         {
-            client_frm card = Ui.Open<client_frm>() ?? Card();
+            client_frm open = Ui.Open<client_frm>(), card = open ?? Card();
             Ui.Click(card, "btn_new");
             Ui.Set(card, "txtName", name);
             Ui.Find<CheckBox>(card, "check_tajer").Checked = supplier;
             Ui.Click(card, "btn_save");
+            // A card opened here is closed here: an open window refuses the logout.
+            if (open == null)
+                card.Dispose();
             return new Client_class { db = db }.getClienttId(name);
         }
 

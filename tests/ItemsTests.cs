@@ -43,6 +43,7 @@ namespace Melrero.Tests
         sealed class Answers : IDisposable
         {
             public readonly List<string> Seen = new List<string>();
+            public readonly List<string> Asked = new List<string>();
             readonly Timer timer = new Timer { Interval = 50 };
 
             public Answers()
@@ -51,7 +52,7 @@ namespace Melrero.Tests
                 {
                     Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && (x is MyDialogResult_frm || x is message || x.GetType().Name.Contains("MessageBox")));
                     if (f == null) return;
-                    if (f is MyDialogResult_frm) { Ui.Click(f, "btn_yes"); return; }
+                    if (f is MyDialogResult_frm) { Asked.Add(Ui.Find<Label>(f, "l_message").Text); Ui.Click(f, "btn_yes"); return; }
                     Seen.Add(f is message ? Ui.Find<Label>(f, "l_message").Text : "MessageBox");
                     f.Close();
                 };
@@ -157,6 +158,43 @@ namespace Melrero.Tests
                 Assert.Equal("L" + tag + "-ألبان" + tag, group.Text);
                 Assert.Equal("H" + tag + "-حليب" + tag, group.Nodes["i" + item].Text);
                 f.Dispose();
+            });
+        }
+
+        [Fact]
+        public void ItemTreeSavesANewGroupAndAnItemWithoutAskingToCloseUnsaved()
+        {
+            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_has_expire, f_has_serial, f_is_service, f_is_frozen, f_is_tas, f_item_no, f_currency_id, f_company_id, f_bouns1, f_bouns2, f_points, f_points_value) OUTPUT Inserted.f_item_id values (@n, @s, 1, 'False', 'False', 'False', 'False', 'False', 0, 1, 0, 0, 0, 0, 0)", "@n", "فول" + tag, "@s", "F" + tag);
+            db.pSelect("insert into tbl_items_max_min (f_item_id, f_store_id, f_max, f_min) values (@id, 1, 0, 0)", new object[] { "@id", item });
+            db.pSelect("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) values (@id, N'قطعة', 1)", new object[] { "@id", item });
+            Ui.Run(() =>
+            {
+                using (Answers answers = new Answers())
+                {
+                    tree_items_frm f = Ui.FromMenu<tree_items_frm>("شجرةالأصنافوالموادToolStripMenuItem");
+                    Ui.OnDialog<add_cat_frm>(c =>
+                    {
+                        Ui.Set(c, "txtgroupSymbol", "N" + tag);
+                        Ui.Set(c, "txtGroupName", "معلبات" + tag);
+                        Ui.Click(c, "btn_save");
+                    });
+                    Ui.Click(f, "btn_new");
+                    int g = new Groups_class() { db = db }.getGrouptId("معلبات" + tag);
+                    TreeView tree = Ui.Find<TreeView>(f, "tv_items");
+                    Assert.Single(tree.Nodes.Find("g" + g, true));
+
+                    tree.SelectedNode = tree.Nodes.Find("i" + item, true).Single();
+                    Ui.OnDialog<Frm_Items>(c =>
+                    {
+                        Ui.Click(c, "btn_update");
+                        Ui.Set(c, "txtItemName", "فول مدمس" + tag);
+                        Ui.Click(c, "btn_save");
+                    });
+                    Ui.Click(f, "btn_item");
+                    Assert.Equal("F" + tag + "-فول مدمس" + tag, tree.Nodes.Find("i" + item, true).Single().Text);
+                    Assert.Equal(new[] { "تقوم بتعديل مادة .هل تريد المتابعة؟" }, answers.Asked);
+                    f.Dispose();
+                }
             });
         }
 

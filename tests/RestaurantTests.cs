@@ -333,8 +333,12 @@ namespace Melrero.Tests
             {
                 frm_table_order tables = Menu<frm_table_order>("الطاولاتToolStripMenuItem");
                 Ui.Click(tables, "btn_haj");
-                using (new Answers().On<frm_reverse>(f => { Ui.Set(f, "txtName", "سامر"); Ui.Click(f, "btn_save"); }))
+                var asked = new List<string>();
+                using (new Answers().On<frm_reverse>(f => { Ui.Set(f, "txtName", "سامر"); Ui.Click(f, "btn_save"); })
+                    .On<MyDialogResult_frm>(d => { asked.Add(Ui.Find<Label>(d, "l_message").Text); Ui.Click(d, "btn_yes"); }))
                     Click(Table(tables, table));
+                // Saved, the reservation closes without asking whether to close unsaved.
+                Assert.Equal(new[] { "تقوم بإضافة حجز.تريد المتابعة؟" }, asked);
                 Assert.Equal(Color.Silver, Table(tables, table).BackColor);
                 tables.Dispose();
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Melrero;
 using Xunit;
@@ -26,6 +27,61 @@ namespace Melrero.Tests
             Assert.NotNull(TestCompany.Main);
             DataTable moves = new database().pSelect("select * from tbl_register_move where f_move_type=3");
             Assert.True(moves.Rows.Count > 0);
+        }
+
+        /// <summary>
+        /// Clicks an item of the main window's exit options; a refusal (a message) is closed and
+        /// its text returned, any other dialog is answered.
+        /// </summary>
+        static string ExitOption(string item, Action<Form> answer)
+        {
+            string refusal = null;
+            Ui.OnDialog<Form>(f =>
+            {
+                if (f is message) { refusal = Ui.Find<Label>(f, "l_message").Text; f.Close(); }
+                else answer(f);
+            });
+            ((ToolStripMenuItem)typeof(frm_main).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(TestCompany.Main)).PerformClick();
+            return refusal;
+        }
+
+        [Fact]
+        public void LogoutOpensTheLoginAndTheUserLogsInAgain()
+        {
+            Ui.Run(() =>
+            {
+                frm_main main = TestCompany.Main;
+                Assert.Null(ExitOption("تسجيلالخروجToolStripMenuItem", login =>
+                {
+                    Ui.Set(login, "txt_user_name", TestCompany.User);
+                    Ui.Set(login, "txt_pass", TestCompany.Password);
+                    Ui.Click(login, "btn_ok");
+                }));
+                Assert.NotSame(main, TestCompany.Main);
+                Assert.True(TestCompany.Main.Visible);
+                Assert.Equal(TestCompany.User, frm_login.user_name);
+            });
+        }
+
+        [Fact]
+        public void AnotherCompanyListsTheCompanies()
+        {
+            Ui.Run(() =>
+            {
+                object listed = null;
+                Assert.Null(ExitOption("شركةأخرىToolStripMenuItem", confirm =>
+                {
+                    Ui.OnDialog<select_company_file>(files =>
+                    {
+                        DataGridView grid = Ui.Find<DataGridView>(files, "dg_company");
+                        Ui.Pump(() => grid.Rows.Count > 0);
+                        listed = grid.Rows[0].Cells[0].Value;
+                        Ui.Click(files, "btn_close");
+                    });
+                    Ui.Click(confirm, "btn_yes");
+                }));
+                Assert.Equal(TestCompany.Name, listed);
+            });
         }
 
         [Fact]
