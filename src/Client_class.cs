@@ -100,7 +100,7 @@ namespace Melrero
         /// </summary>
         public string getClientName(int id)
         {
-            DataTable dt = db.pSelect("select client_name from tbl_client where id=" + id);
+            DataTable dt = db.pSelect("select client_name from tbl_client where id=@id", new object[] { "@id", id });
             if (dt.Rows.Count == 0)
                 return "";
             return Convert.ToString(dt.Rows[0]["client_name"]);

@@ -96,23 +96,23 @@ namespace Melrero
         }
         public void add()
         {
-            save("insert into tbl_factory_company (company_name,company_city,company_address,company_phone,company_mobile,company_fax,company_email,company_web,company_owner,compnay_notice) values(@a1,@a2,@a3,@a4,@a5,@a6,@a7,@a8,@a9,@a10)", 0, "اضافة الشركة المصنعة ");
+            save("insert into tbl_factory_company (company_name,company_city,company_address,company_phone,company_mobile,company_fax,company_email,company_web,company_owner,compnay_notice) values(@a1,@a2,@a3,@a4,@a5,@a6,@a7,@a8,@a9,@a10)", 0, "اضافة الشركة المصنعة ", 0);
         }
 
         public void update(int id)
         {
-            save("update tbl_factory_company set company_name=@a1,company_city=@a2,company_address=@a3,company_phone=@a4,company_mobile=@a5,company_fax=@a6,company_email=@a7,company_web=@a8,company_owner=@a9,compnay_notice=@a10 where id=" + id, 2, "تعديل بيانات الشركة المصنعة ");
+            save("update tbl_factory_company set company_name=@a1,company_city=@a2,company_address=@a3,company_phone=@a4,company_mobile=@a5,company_fax=@a6,company_email=@a7,company_web=@a8,company_owner=@a9,compnay_notice=@a10 where id=@id", 2, "تعديل بيانات الشركة المصنعة ", id);
         }
 
         public void del(int id)
         {
-            DataTable dt = db.pSelect("select company_name from tbl_factory_company where id=" + id);
+            DataTable dt = db.pSelect("select company_name from tbl_factory_company where id=@id", new object[] { "@id", id });
             string name = dt.Rows.Count == 0 ? "" : Convert.ToString(dt.Rows[0][0]);
-            db.noneResult("delete from tbl_factory_company where id=" + id);
+            db.noneResult("delete from tbl_factory_company where id=@id", "@id", id.ToString());
             new RegisterMove_class(frm_login.branch_id, 1, DateTime.Now, "حذف الشركة المصنعة " + name, "الشركات المصنعة") { db = db }.add();
         }
 
-        void save(string sql, int move_type, string bian)
+        void save(string sql, int move_type, string bian, int id)
         {
             SqlConnection conn = new SqlConnection(db.builder.ConnectionString);
             using (SqlCommand comm = new SqlCommand(sql, conn))
@@ -121,6 +121,7 @@ namespace Melrero
                 string[] values = { company_name, company_city, company_address, company_phone, company_mobile, company_fax, company_email, company_web, company_owner, company_notice };
                 for (int i = 0; i < values.Length; i++)
                     comm.Parameters.AddWithValue("@a" + (i + 1), (object)values[i] ?? DBNull.Value);
+                comm.Parameters.AddWithValue("@id", id);
                 comm.ExecuteNonQuery();
                 conn.Close();
             }

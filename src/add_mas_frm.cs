@@ -95,7 +95,7 @@ namespace Melrero
                 currency_model.db = db;
                 branch_model.db = db;
 
-                DataTable dtSanad = db.pSelect("select * from tbl_sand where id=" + id);
+                DataTable dtSanad = db.pSelect("select * from tbl_sand where id=@id", new object[] { "@id", id });
                 bool f_is_mad = Convert.ToBoolean(dtSanad.Rows[0]["f_is_mad"]);
                 cboType.SelectedIndex = f_is_mad ? 0 : 1;
                 txtMas.Text = Convert.ToString(dtSanad.Rows[0]["f_iso"]);
@@ -160,7 +160,7 @@ namespace Melrero
                 return false;
             }
             // The name must be one of the names of the chosen side.
-            DataTable dt = db.pSelect("select id from tbl_mad_mak_type where f_name=@a and f_is_mad='" + (cboType.SelectedIndex == 0) + "'", "@a", txtMas.Text);
+            DataTable dt = db.pSelect("select id from tbl_mad_mak_type where f_name=@a and f_is_mad=@mad", new object[] { "@a", txtMas.Text, "@mad", cboType.SelectedIndex == 0 });
             if (dt.Rows.Count == 0)
             {
                 toolTipmessage.Show("الاسم غير موجود", txtMas, 0);

@@ -98,7 +98,7 @@ namespace Melrero
                 currency_model.db = db;
                 branch_model.db = db;
 
-                DataTable dtSanad = db.pSelect("select * from tbl_sand where id=" + id);
+                DataTable dtSanad = db.pSelect("select * from tbl_sand where id=@id", new object[] { "@id", id });
                 txtTajer.Text = client_model.getClientName(Convert.ToInt32(dtSanad.Rows[0]["f_client_id"]));
                 txtBranch.Text = branch_model.getbranchtName(Convert.ToInt32(dtSanad.Rows[0]["f_branch_id"]));
                 cboCurrency.Text = currency_model.getCurrencyname(Convert.ToInt32(dtSanad.Rows[0]["f_curr_id"]));

@@ -141,7 +141,7 @@ namespace Melrero
                 currency_model.db = db;
                 branch_model.db = db;
 
-                DataTable dtSanad = db.pSelect("select * from tbl_sand where id=" + id);
+                DataTable dtSanad = db.pSelect("select * from tbl_sand where id=@id", new object[] { "@id", id });
                 double pay = 0;
                 if (f_sanad_type == 9)
                     pay = Convert.ToDouble(dtSanad.Rows[0]["f_da"]);

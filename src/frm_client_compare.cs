@@ -45,15 +45,17 @@ namespace Melrero
             int curr_id_to = Convert.ToInt32(dt_curr.Rows[0]["curr_id"]);
             double curr_value_to = Convert.ToDouble(dt_curr.Rows[0]["curr_value"]);
             string client_con = "";
+            List<object> pairs = new List<object> { "@branch", f_branch_id, "@a", dateTimePicker1.Value.Date, "@b", dateTimePicker2.Value.Date.AddDays(1) };
             if (!string.IsNullOrEmpty(txtClient.Text))
             {
                 Client_class c = new Client_class();
                 c.db = db;
-                client_con = " and b.f_client_id=" + c.getClienttId(txtClient.Text);
+                client_con = " and b.f_client_id=@client";
+                pairs.AddRange(new object[] { "@client", c.getClienttId(txtClient.Text) });
             }
-            DataTable dt = db.pSelect("select b.*, c.client_name, c.is_tajer from tbl_bills b inner join tbl_client c on c.id=b.f_client_id where b.f_branch_id=" + f_branch_id
+            DataTable dt = db.pSelect("select b.*, c.client_name, c.is_tajer from tbl_bills b inner join tbl_client c on c.id=b.f_client_id where b.f_branch_id=@branch"
                 + client_con + " and b.f_bill_date>=@a and b.f_bill_date<@b order by c.client_name, b.f_bill_date, b.id",
-                "@a", dateTimePicker1.Value.Date, "@b", dateTimePicker2.Value.Date.AddDays(1));
+                pairs.ToArray());
             listresult = new List<ClientCompare>();
             dg_price.Rows.Clear();
             string client = null;

@@ -39,7 +39,7 @@ namespace Melrero
         {
             DataTable dt = db.pSelect("select * from tbl_deon_tools");
             int curr_id = Convert.ToInt32(dt.Rows[0]["curr_id"]);
-            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
+            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=@id", new object[] { "@id", curr_id }).Rows[0][0]);
             cboCurrencyType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_ta"]);
             cboClientType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["client_type_index"]);
         }
@@ -81,7 +81,8 @@ namespace Melrero
         public List<DenGrid> get_den(string res_con, int f_curr_id_to, double f_curr_value_to, int index_ta, int f_branch_id)
         {
             List<DenGrid> result = new List<DenGrid>();
-            DataTable dt = db.pSelect("select * from tbl_client" + res_con + " order by client_name");
+            string sql = "select * from tbl_client" + res_con + " order by client_name";
+            DataTable dt = db.pSelect(sql);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 backgroundWorker1.ReportProgress((i + 1) * 100 / dt.Rows.Count);
@@ -109,8 +110,8 @@ namespace Melrero
         {
             Currency_Class cl = new Currency_Class();
             cl.db = db;
-            DataTable dt_sand = db.pSelect("select * from tbl_sand where (f_sanad_type=9 or f_sanad_type=10 or f_sanad_type=11 or f_sanad_type=12) and f_client_id="
-                + f_client_id + " and f_branch_id=" + f_branch_id);
+            DataTable dt_sand = db.pSelect("select * from tbl_sand where (f_sanad_type=9 or f_sanad_type=10 or f_sanad_type=11 or f_sanad_type=12) and f_client_id=@client"
+                + " and f_branch_id=@branch", new object[] { "@client", f_client_id, "@branch", f_branch_id });
             for (int i = 0; i < dt_sand.Rows.Count; i++)
             {
                 int f_curr_id = Convert.ToInt32(dt_sand.Rows[i]["f_curr_id"]);
@@ -118,7 +119,7 @@ namespace Melrero
                 double da = Convert.ToDouble(dt_sand.Rows[i]["f_da"]);
                 if (f_curr_id != f_curr_id_to)
                 {
-                    double value = index_ta == 0 ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + f_curr_id).Rows[0][0])
+                    double value = index_ta == 0 ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=@id", new object[] { "@id", f_curr_id }).Rows[0][0])
                         : Convert.ToDouble(dt_sand.Rows[i]["f_curr_value"]);
                     mad = cl.convertCurrency(mad, value, f_curr_value_to);
                     da = cl.convertCurrency(da, value, f_curr_value_to);
@@ -126,7 +127,7 @@ namespace Melrero
                 sum_mad += mad;
                 sum_da += da;
             }
-            DataTable dt_bill = db.pSelect("select * from tbl_bills where f_client_id=" + f_client_id + " and f_branch_id=" + f_branch_id + " and f_is_cash='false'");
+            DataTable dt_bill = db.pSelect("select * from tbl_bills where f_client_id=@client and f_branch_id=@branch and f_is_cash='false'", new object[] { "@client", f_client_id, "@branch", f_branch_id });
             for (int i = 0; i < dt_bill.Rows.Count; i++)
             {
                 int f_curr_id = Convert.ToInt32(dt_bill.Rows[i]["f_curr_id"]);
@@ -135,7 +136,7 @@ namespace Melrero
                 double payment = Convert.ToDouble(dt_bill.Rows[i]["f_payment"]);
                 if (f_curr_id != f_curr_id_to)
                 {
-                    double value = index_ta == 0 ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + f_curr_id).Rows[0][0])
+                    double value = index_ta == 0 ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=@id", new object[] { "@id", f_curr_id }).Rows[0][0])
                         : Convert.ToDouble(dt_bill.Rows[i]["f_curr_value"]);
                     safi = cl.convertCurrency(safi, value, f_curr_value_to);
                     payment = cl.convertCurrency(payment, value, f_curr_value_to);

@@ -52,9 +52,9 @@ namespace Melrero
             double curr_value_to = Convert.ToDouble(txtCurValue.Text);
             int[] types = { 2, 3, 5, 1, 4, 19 };
             string[] names = { "مشتريات", "بضاعة أول المدة", "مرتجع مشتريات", "مبيعات", "مرتجع مبيعات", "مبيعات نقدية" };
-            DataTable dt = db.pSelect("select * from bills_view where f_item_id=" + items.getItemtId(item_name)
+            DataTable dt = db.pSelect("select * from bills_view where f_item_id=@item"
                 + " and f_bill_type in (1,2,3,4,5,19) and f_bill_date between @first_date and @end_date order by f_bill_date, bill_id",
-                "@first_date", first_date, "@end_date", end_date);
+                new object[] { "@item", items.getItemtId(item_name), "@first_date", first_date, "@end_date", end_date });
             dg_price.Rows.Clear();
             if (dt.Rows.Count == 0)
                 return;

@@ -42,7 +42,7 @@ namespace Melrero
             checkBox1.Checked = Convert.ToBoolean(dt.Rows[0]["is_show_detail"]);
             checkLastRas.Checked = Convert.ToBoolean(dt.Rows[0]["is_last_ras"]);
             int curr_id = Convert.ToInt32(dt.Rows[0]["curr_id"]);
-            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
+            cboCurrency.Text = Convert.ToString(db.pSelect("select curr_name from tbl_curr where curr_id=@id", new object[] { "@id", curr_id }).Rows[0][0]);
             cboCurrencyType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_ta"]);
             cboPayType.SelectedIndex = Convert.ToInt32(dt.Rows[0]["index_bill_type"]);
             cboPeriod.SelectedIndex = Convert.ToInt32(dt.Rows[0]["period_index"]);
@@ -99,14 +99,13 @@ namespace Melrero
             int curr_id_to = Convert.ToInt32(dt_curr.Rows[0]["curr_id"]);
             double curr_value_to = Convert.ToDouble(dt_curr.Rows[0]["curr_value"]);
             string pay_con = cboPayType.SelectedIndex == 1 ? " and f_is_cash='true'" : cboPayType.SelectedIndex == 2 ? " and f_is_cash='false'" : "";
-            string res_con = " f_branch_id=" + f_branch_id;
 
             double due = 0, paid = 0;
             listresult = new List<MandobHistory>();
             if (checkLastRas.Checked)
             {
                 double last_due = 0, last_paid = 0;
-                get_mandob_history(listresult, ref last_due, ref last_paid, mandob_id, res_con, pay_con, curr_id_to, curr_value_to, false, "<@a", null);
+                get_mandob_history(listresult, ref last_due, ref last_paid, mandob_id, f_branch_id, pay_con, curr_id_to, curr_value_to, false, "<@a", null);
                 listresult.Clear();
                 if (last_due != 0 || last_paid != 0)
                     listresult.Add(new MandobHistory("", "", "رصيد سابق", 100, "", DateTimePicker.MinimumDateTime, last_paid.ToString(), "",
@@ -114,7 +113,7 @@ namespace Melrero
                 due += last_due;
                 paid += last_paid;
             }
-            get_mandob_history(listresult, ref due, ref paid, mandob_id, res_con, pay_con, curr_id_to, curr_value_to, checkBox1.Checked, ">=@a", "@b");
+            get_mandob_history(listresult, ref due, ref paid, mandob_id, f_branch_id, pay_con, curr_id_to, curr_value_to, checkBox1.Checked, ">=@a", "@b");
 
             dg_price.Rows.Clear();
             for (int i = 0; i < listresult.Count; i++)
@@ -136,7 +135,7 @@ namespace Melrero
         /// before @b when end is given) to list, in date order, and their commission and payments
         /// onto due and paid. With show_detail each bill is followed by its item lines.
         /// </summary>
-        private void get_mandob_history(List<MandobHistory> list, ref double due, ref double paid, int mandob_id, string res_con, string pay_con,
+        private void get_mandob_history(List<MandobHistory> list, ref double due, ref double paid, int mandob_id, int f_branch_id, string pay_con,
             int curr_id_to, double curr_value_to, bool show_detail, string date_con, string end)
         {
             Currency_Class cc = new Currency_Class();
@@ -146,8 +145,8 @@ namespace Melrero
             List<MandobHistory> rows = new List<MandobHistory>();
             string bill_date_con = " and (f_bill_date" + date_con + (end == null ? ")" : " and f_bill_date<@b)");
             string sanad_date_con = " and (f_sanad_date" + date_con + (end == null ? ")" : " and f_sanad_date<@b)");
-            DataTable dt_bill = select("select * from tbl_bills where f_mandob_id=" + mandob_id + " and " + res_con + pay_con
-                + " and (f_bill_type=1 or f_bill_type=4 or f_bill_type=19)" + bill_date_con, end);
+            DataTable dt_bill = select("select * from tbl_bills where f_mandob_id=@mandob and f_branch_id=@branch" + pay_con
+                + " and (f_bill_type=1 or f_bill_type=4 or f_bill_type=19)" + bill_date_con, end, mandob_id, f_branch_id);
             for (int i = 0; i < dt_bill.Rows.Count; i++)
             {
                 DataRow r = dt_bill.Rows[i];
@@ -164,7 +163,7 @@ namespace Melrero
                     Math.Round(Convert.ToDouble(r["f_bill_total"]) * rate, 3).ToString(), "", Math.Round(Convert.ToDouble(r["f_bill_discount"]) * rate, 3).ToString(),
                     "", Math.Round(Convert.ToDouble(r["f_bill_extra"]) * rate, 3).ToString(), safi.ToString(), "", ""));
             }
-            DataTable dt_sand = select("select * from tbl_sand where f_sanad_type=16 and f_client_id=" + mandob_id + " and " + res_con + sanad_date_con, end);
+            DataTable dt_sand = select("select * from tbl_sand where f_sanad_type=16 and f_client_id=@mandob and f_branch_id=@branch" + sanad_date_con, end, mandob_id, f_branch_id);
             for (int i = 0; i < dt_sand.Rows.Count; i++)
             {
                 DataRow r = dt_sand.Rows[i];
@@ -179,7 +178,7 @@ namespace Melrero
             {
                 list.Add(h);
                 if (!show_detail || h.f_sanad_type == 16) continue;
-                DataTable dt = db.pSelect("select * from bills_view where f_bill_id=" + h.id);
+                DataTable dt = db.pSelect("select * from bills_view where f_bill_id=@id", new object[] { "@id", Convert.ToInt32(h.id) });
                 for (int j = 0; j < dt.Rows.Count; j++)
                 {
                     DataRow r = dt.Rows[j];
@@ -194,10 +193,10 @@ namespace Melrero
             }
         }
 
-        private DataTable select(string sql, string end)
+        private DataTable select(string sql, string end, int mandob_id, int f_branch_id)
         {
-            if (end == null) return db.pSelect(sql, "@a", first_date);
-            return db.pSelect(sql, "@a", first_date, "@b", end_date);
+            if (end == null) return db.pSelect(sql, new object[] { "@a", first_date, "@mandob", mandob_id, "@branch", f_branch_id });
+            return db.pSelect(sql, new object[] { "@a", first_date, "@b", end_date, "@mandob", mandob_id, "@branch", f_branch_id });
         }
 
         /// <summary>
@@ -208,7 +207,7 @@ namespace Melrero
         {
             if (f_curr_id == curr_id_to) return 1;
             double value = cboCurrencyType.SelectedIndex == 0
-                ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + f_curr_id).Rows[0][0]) : f_curr_value;
+                ? Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=@id", new object[] { "@id", f_curr_id }).Rows[0][0]) : f_curr_value;
             return cc.convertCurrency(1, value, curr_value_to);
         }
 

@@ -58,25 +58,29 @@ namespace Melrero
             if (backgroundWorker1.IsBusy)
                 return;
             string res_con = "where f_item_id<>0";
+            List<object> pairs = new List<object>();
             string item_name = txtItemName.Text.Contains('-') ? txtItemName.Text.Split('-')[1] : txtItemName.Text;
             if (!string.IsNullOrEmpty(item_name))
             {
                 Items_class items = new Items_class();
                 items.db = db;
-                res_con += " and f_item_id=" + items.getItemtId(item_name);
+                res_con += " and f_item_id=@item";
+                pairs.AddRange(new object[] { "@item", items.getItemtId(item_name) });
             }
             string group_name = txtGroup.Text.Contains('-') ? txtGroup.Text.Split('-')[1] : txtGroup.Text;
             if (!string.IsNullOrEmpty(group_name))
             {
                 Groups_class groups = new Groups_class();
                 groups.db = db;
-                res_con += " and f_group_id=" + groups.getGrouptId(group_name);
+                res_con += " and f_group_id=@group";
+                pairs.AddRange(new object[] { "@group", groups.getGrouptId(group_name) });
             }
             if (!string.IsNullOrEmpty(txtStore.Text))
             {
                 Store_Class store = new Store_Class();
                 store.db = db;
-                res_con += " and f_store_id=" + store.getStoretId(txtStore.Text);
+                res_con += " and f_store_id=@store";
+                pairs.AddRange(new object[] { "@store", store.getStoretId(txtStore.Text) });
             }
             int branch_id = frm_login.branch_id;
             if (!string.IsNullOrEmpty(txtBranch.Text))
@@ -87,13 +91,14 @@ namespace Melrero
             }
             progressBar1.Value = 0;
             progressBar1.Visible = true;
-            backgroundWorker1.RunWorkerAsync(new object[] { res_con, " f_branch_id=" + branch_id, cboUnits.SelectedIndex });
+            pairs.AddRange(new object[] { "@branch", branch_id });
+            backgroundWorker1.RunWorkerAsync(new object[] { res_con, pairs.ToArray(), branch_id, cboUnits.SelectedIndex });
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             object[] arg = (object[])e.Argument;
-            listresult = get_list((string)arg[0], (string)arg[1], (int)arg[2]);
+            listresult = get_list((string)arg[0], (object[])arg[1], (int)arg[2], (int)arg[3]);
         }
 
         /// <summary>
@@ -102,7 +107,7 @@ namespace Melrero
         /// unit of rate 1. A limit of 0 is no limit, and an item with no stock is left out, as in
         /// frm_main's alarm.
         /// </summary>
-        List<Result> get_list(string res_con, string branch_con, int index_unit)
+        List<Result> get_list(string res_con, object[] pairs, int branch_id, int index_unit)
         {
             List<Result> list = new List<Result>();
             string[] defaults = { "مبيع_شراء", "مبيع", "شراء" };
@@ -112,7 +117,8 @@ namespace Melrero
             groups.db = db;
             Store_Class store = new Store_Class();
             store.db = db;
-            DataTable dt_items = db.pSelect("select * from min_max_view " + res_con + " and f_item_id in(select f_item_id from bills_view where " + branch_con + ")");
+            string sql = "select * from min_max_view " + res_con + " and f_item_id in(select f_item_id from bills_view where f_branch_id=@branch)";
+            DataTable dt_items = db.pSelect(sql, pairs);
             for (int i = 0; i < dt_items.Rows.Count; i++)
             {
                 backgroundWorker1.ReportProgress((i + 1) * 100 / dt_items.Rows.Count);
@@ -121,12 +127,12 @@ namespace Melrero
                 if (limit == 0)
                     continue;
                 int store_id = Convert.ToInt32(dt_items.Rows[i]["f_store_id"]);
-                double count = get_count(f_item_id, store_id, branch_con);
+                double count = get_count(f_item_id, store_id, branch_id);
                 if (count == 0 || (is_max ? count <= limit : count >= limit))
                     continue;
-                DataTable dt_unit = db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " and f_default=@default", "@default", defaults[index_unit], false);
+                DataTable dt_unit = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_default=@default", new object[] { "@item", f_item_id, "@default", defaults[index_unit] });
                 if (dt_unit.Rows.Count == 0)
-                    dt_unit = db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " and f_unit_rate=1");
+                    dt_unit = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_unit_rate=1", new object[] { "@item", f_item_id });
                 string unit_name = units.get_unit_name(Convert.ToInt32(dt_unit.Rows[0][0]));
                 double unit_rate = units.get_unit_Rate(unit_name, f_item_id);
                 Result r = new Result();
@@ -146,11 +152,11 @@ namespace Melrero
         /// Stock of an item in a store over all dates, in units of rate 1: types 2, 3, 4 and 7 in,
         /// types 1, 5, 6, 8 and 19 out (frm_main.get_count).
         /// </summary>
-        double get_count(int f_item_id, int f_store_id, string branch_con)
+        double get_count(int f_item_id, int f_store_id, int branch_id)
         {
-            string where = " and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and " + branch_con;
-            DataTable t_in = db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)" + where);
-            DataTable t_out = db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19)" + where);
+            object[] pairs = { "@item", f_item_id, "@store", f_store_id, "@branch", branch_id };
+            DataTable t_in = db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7) and f_item_id=@item and f_store_id=@store and f_branch_id=@branch", pairs);
+            DataTable t_out = db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=@item and f_store_id=@store and f_branch_id=@branch", pairs);
             double input = t_in.Rows.Count > 0 && t_in.Rows[0][0] != DBNull.Value ? Convert.ToDouble(t_in.Rows[0][0]) : 0;
             double output = t_out.Rows.Count > 0 && t_out.Rows[0][0] != DBNull.Value ? Convert.ToDouble(t_out.Rows[0][0]) : 0;
             return input - output;

@@ -40,8 +40,9 @@ namespace Melrero
             }
             Branch_Class b = new Branch_Class();
             b.db = db;
-            DataTable dt = db.pSelect("select * from tbl_sand where (f_sanad_type=13 or f_sanad_type=14) and f_client_id=" + partner_id
-                + " and f_sanad_date>=@a and f_sanad_date<@b order by f_sanad_date, id", "@a", dateTimePicker1.Value.Date, "@b", dateTimePicker2.Value.Date.AddDays(1));
+            DataTable dt = db.pSelect("select * from tbl_sand where (f_sanad_type=13 or f_sanad_type=14) and f_client_id=@partner"
+                + " and f_sanad_date>=@a and f_sanad_date<@b order by f_sanad_date, id",
+                new object[] { "@partner", partner_id, "@a", dateTimePicker1.Value.Date, "@b", dateTimePicker2.Value.Date.AddDays(1) });
             listresult = new List<PartnerMove>();
             dg_price.Rows.Clear();
             double total_mad = 0, total_da = 0;

@@ -70,7 +70,7 @@ namespace Melrero
             if (cbo_users.SelectedIndex < 0)
                 return;
             prev_user_list.Clear();
-            DataTable dt = db.pSelect("select * from tbl_prev_user where id_user=" + user_id());
+            DataTable dt = db.pSelect("select * from tbl_prev_user where id_user=@id", new object[] { "@id", user_id() });
             foreach (DataRow r in dt.Rows)
                 prev_user_list.Add(new Prev_User_class(Convert.ToInt32(r["id"]), Convert.ToInt32(r["id_prev"]), Convert.ToInt32(r["id_user"]), Convert.ToString(r["is_prev_active"])));
             loading = true;

@@ -46,23 +46,26 @@ namespace Melrero
         private void btn_preview_Click(object sender, EventArgs e)
         {
             string res_con = "where tbl_items.f_item_id<>0";
+            List<object> pairs = new List<object>();
             string item_name = txtItemName.Text.Contains('-') ? txtItemName.Text.Split('-')[1] : txtItemName.Text;
             if (!string.IsNullOrEmpty(item_name))
             {
                 Items_class items = new Items_class();
                 items.db = db;
-                res_con += " and tbl_items.f_item_id=" + items.getItemtId(item_name);
+                res_con += " and tbl_items.f_item_id=@item";
+                pairs.AddRange(new object[] { "@item", items.getItemtId(item_name) });
             }
             string group_name = txtGroup.Text.Contains('-') ? txtGroup.Text.Split('-')[1] : txtGroup.Text;
             if (!string.IsNullOrEmpty(group_name))
             {
                 Groups_class groups = new Groups_class();
                 groups.db = db;
-                res_con += " and tbl_items.f_group_id=" + groups.getGrouptId(group_name);
+                res_con += " and tbl_items.f_group_id=@group";
+                pairs.AddRange(new object[] { "@group", groups.getGrouptId(group_name) });
             }
             listresult = new List<ChangePrice>();
             DataTable dt = db.pSelect("select tbl_units.*,tbl_items.f_item_name,tbl_items.f_item_symbol from tbl_units inner join tbl_items on tbl_units.f_item_id=tbl_items.f_item_id "
-                + res_con + " order by tbl_items.f_item_name,tbl_units.f_unit_rate");
+                + res_con + " order by tbl_items.f_item_name,tbl_units.f_unit_rate", pairs.ToArray());
             foreach (DataRow r in dt.Rows)
                 listresult.Add(new ChangePrice(Convert.ToInt32(r["f_item_id"]), Convert.ToInt32(r["f_unit_id"]), r["f_item_name"].ToString(), r["f_unit_name"].ToString(),
                     r["f_item_symbol"].ToString(), price(r["f_sell_price"]), price(r["f_buy_price"]), price(r["f_ngmla_price"]), price(r["f_gmla_price"]),
@@ -122,7 +125,7 @@ namespace Melrero
         /// </summary>
         double average(ChangePrice c, Units_class units)
         {
-            double curr_value = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=(select f_currency_id from tbl_items where f_item_id=" + c.item_id + ")").Rows[0][0]);
+            double curr_value = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=(select f_currency_id from tbl_items where f_item_id=@item)", new object[] { "@item", c.item_id }).Rows[0][0]);
             return units.get_one_prices(c.unit_name, c.item_id, curr_value, "f_avg_price", units.get_unit_Rate(c.unit_name, c.item_id));
         }
 

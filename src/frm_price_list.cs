@@ -65,45 +65,49 @@ namespace Melrero
             if (backgroundWorker1.IsBusy)
                 return;
             string res_con = "where f_item_id<>0";
+            List<object> pairs = new List<object>();
             string item_name = txtItemName.Text.Contains('-') ? txtItemName.Text.Split('-')[1] : txtItemName.Text;
             if (!string.IsNullOrEmpty(item_name))
             {
                 Items_class items = new Items_class();
                 items.db = db;
-                res_con += " and f_item_id=" + items.getItemtId(item_name);
+                res_con += " and f_item_id=@item";
+                pairs.AddRange(new object[] { "@item", items.getItemtId(item_name) });
             }
             string group_name = txtGroup.Text.Contains('-') ? txtGroup.Text.Split('-')[1] : txtGroup.Text;
             if (!string.IsNullOrEmpty(group_name))
             {
                 Groups_class groups = new Groups_class();
                 groups.db = db;
-                res_con += " and f_group_id=" + groups.getGrouptId(group_name);
+                res_con += " and f_group_id=@group";
+                pairs.AddRange(new object[] { "@group", groups.getGrouptId(group_name) });
             }
             progressBar1.Value = 0;
             progressBar1.Visible = true;
-            backgroundWorker1.RunWorkerAsync(new object[] { res_con, Convert.ToDouble(txtCurValue.Text) });
+            backgroundWorker1.RunWorkerAsync(new object[] { res_con, pairs.ToArray(), Convert.ToDouble(txtCurValue.Text) });
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             object[] arg = (object[])e.Argument;
-            listresult = get_prices((string)arg[0], (double)arg[1]);
+            listresult = get_prices((string)arg[0], (object[])arg[1], (double)arg[2]);
         }
 
-        List<Dictionary<string, string>> get_prices(string res_con, double curr_value_to)
+        List<Dictionary<string, string>> get_prices(string res_con, object[] pairs, double curr_value_to)
         {
             List<Dictionary<string, string>> list = new List<Dictionary<string, string>>();
             Units_class units = new Units_class();
             units.db = db;
             Groups_class groups = new Groups_class();
             groups.db = db;
-            DataTable items = db.pSelect("select f_item_id,f_item_name,f_item_symbol,f_group_id from tbl_items " + res_con + " order by f_item_name");
+            string sql = "select f_item_id,f_item_name,f_item_symbol,f_group_id from tbl_items " + res_con + " order by f_item_name";
+            DataTable items = db.pSelect(sql, pairs);
             for (int i = 0; i < items.Rows.Count; i++)
             {
                 backgroundWorker1.ReportProgress((i + 1) * 100 / items.Rows.Count);
                 int f_item_id = Convert.ToInt32(items.Rows[i]["f_item_id"]);
                 string group_name = groups.getGrouptName(Convert.ToInt32(items.Rows[i]["f_group_id"]));
-                DataTable dt_units = db.pSelect("select f_unit_name,f_unit_rate from tbl_units where f_item_id=" + f_item_id + " order by f_unit_rate");
+                DataTable dt_units = db.pSelect("select f_unit_name,f_unit_rate from tbl_units where f_item_id=@item order by f_unit_rate", new object[] { "@item", f_item_id });
                 foreach (DataRow unit in dt_units.Rows)
                 {
                     Dictionary<string, string> dic = units.get_unit_prices_st(unit["f_unit_name"].ToString(), f_item_id, curr_value_to, Convert.ToDouble(unit["f_unit_rate"]));

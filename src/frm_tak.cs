@@ -67,7 +67,7 @@ namespace Melrero
         public void current_tak(int tak_id)
         {
             if (tak_id <= 0) return;
-            DataTable dt = db.pSelect("select * from tbl_tak where id=" + tak_id);
+            DataTable dt = db.pSelect("select * from tbl_tak where id=@id", new object[] { "@id", tak_id });
             if (dt.Rows.Count == 0) return;
             Client_class client = new Client_class();
             client.db = db;
@@ -87,7 +87,7 @@ namespace Melrero
             txtCurValue.Text = Convert.ToDouble(dt.Rows[0]["f_curr_value"]).ToString();
             txtNotice.Text = Convert.ToString(dt.Rows[0]["notice"]);
             dg_tak.Rows.Clear();
-            DataTable d = db.pSelect("select * from tbl_tak_detail where f_tak_id=" + tak_id + " order by f_date,id");
+            DataTable d = db.pSelect("select * from tbl_tak_detail where f_tak_id=@id order by f_date,id", new object[] { "@id", tak_id });
             for (int i = 0; i < d.Rows.Count; i++)
                 dg_tak.Rows.Add(i + 1, d.Rows[i]["id"], Convert.ToDateTime(d.Rows[i]["f_date"]).ToShortDateString(),
                     Convert.ToDouble(d.Rows[i]["f_payment"]), Convert.ToString(d.Rows[i]["f_bian"]));
@@ -268,7 +268,7 @@ namespace Melrero
 
         private int neighbour(string column)
         {
-            DataTable dt = db.pSelect("select prev_id,next_id from (select lag(id) over (order by id) as prev_id,lead(id) over (order by id) as next_id,id from tbl_tak) as t where id=" + id);
+            DataTable dt = db.pSelect("select prev_id,next_id from (select lag(id) over (order by id) as prev_id,lead(id) over (order by id) as next_id,id from tbl_tak) as t where id=@id", new object[] { "@id", id });
             if (dt.Rows.Count == 0 || dt.Rows[0][column] == DBNull.Value) return 0;
             return Convert.ToInt32(dt.Rows[0][column]);
         }

@@ -59,11 +59,15 @@ namespace Melrero
             Currency_Class curr = new Currency_Class();
             curr.db = db;
             string client_con = "";
+            List<object> pairs = new List<object> { "@end_date", until.Date.AddDays(1) };
             if (!string.IsNullOrEmpty(client_name))
-                client_con = " and f_client_id=" + cl.getClienttId(client_name);
-            DataTable dt = db.pSelect("select * from tak_view where f_date<@end_date" + client_con +
-                " and detail_id not in (select f_tak_detail_id from tbl_sand where (f_sanad_type=9 or f_sanad_type=10) and f_tak_detail_id is not null) order by f_date",
-                "@end_date", until.Date.AddDays(1));
+            {
+                client_con = " and f_client_id=@client";
+                pairs.AddRange(new object[] { "@client", cl.getClienttId(client_name) });
+            }
+            string sql = "select * from tak_view where f_date<@end_date" + client_con +
+                " and detail_id not in (select f_tak_detail_id from tbl_sand where (f_sanad_type=9 or f_sanad_type=10) and f_tak_detail_id is not null) order by f_date";
+            DataTable dt = db.pSelect(sql, pairs.ToArray());
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 int curr_id = Convert.ToInt32(dt.Rows[i]["f_curr_id"]);
@@ -82,7 +86,7 @@ namespace Melrero
             for (int i = 0; i < listresult.Count; i++)
             {
                 TakMos t = listresult[i];
-                string bian = Convert.ToString(db.pSelect("select f_bian from tbl_tak_detail where id=" + t.id).Rows[0][0]);
+                string bian = Convert.ToString(db.pSelect("select f_bian from tbl_tak_detail where id=@id", new object[] { "@id", t.id }).Rows[0][0]);
                 dg_tak.Rows.Add(i + 1, t.id, t.client, t.type, t.date.ToShortDateString(), t.payment, t.curr_name, bian);
                 if (t.date.Date < DateTime.Today)
                     dg_tak.Rows[i].DefaultCellStyle.ForeColor = Color.Maroon;

@@ -51,7 +51,7 @@ namespace Melrero
 
         public void current_bill(int id)
         {
-            DataTable dt = db.pSelect("select * from tbl_worker_bill where id=" + id);
+            DataTable dt = db.pSelect("select * from tbl_worker_bill where id=@id", new object[] { "@id", id });
             if (dt.Rows.Count == 0) return;
             this.id = id;
             Currency_Class cc = new Currency_Class();
@@ -64,7 +64,7 @@ namespace Melrero
             cboCurrency.Text = cc.getCurrencyname(Convert.ToInt32(dt.Rows[0]["f_curr_id"]));
             txtCurValue.Text = Convert.ToDouble(dt.Rows[0]["f_curr_value"]).ToString();
             dg_items.Rows.Clear();
-            DataTable lines = db.pSelect("select d.*, i.f_item_name from tbl_worker_bill_detail d inner join tbl_items i on i.f_item_id=d.f_item_id where d.f_bill_id=" + id + " order by d.id");
+            DataTable lines = db.pSelect("select d.*, i.f_item_name from tbl_worker_bill_detail d inner join tbl_items i on i.f_item_id=d.f_item_id where d.f_bill_id=@id order by d.id", new object[] { "@id", id });
             for (int i = 0; i < lines.Rows.Count; i++)
                 dg_items.Rows.Add(Convert.ToString(lines.Rows[i]["f_item_name"]), w.getWorkerName(Convert.ToInt32(lines.Rows[i]["f_worker_id"])),
                     Convert.ToDouble(lines.Rows[i]["f_item_value"]), Convert.ToDouble(lines.Rows[i]["f_item_price"]), Convert.ToDouble(lines.Rows[i]["f_total"]));

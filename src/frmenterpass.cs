@@ -18,7 +18,7 @@ namespace Melrero
         private void btn_ok_Click(object sender, EventArgs e)
         {
             database db = new database();
-            string pass = Convert.ToString(db.pSelect("select user_pass from tbl_users where id=" + frm_login.user_id).Rows[0][0]);
+            string pass = Convert.ToString(db.pSelect("select user_pass from tbl_users where id=@id", new object[] { "@id", frm_login.user_id }).Rows[0][0]);
             if (pass == StringCipher.Encrypt(txt_pass.Text))
             {
                 DialogResult = DialogResult.Yes;

@@ -45,7 +45,7 @@ namespace Melrero
 
         public void current_mandob(int id)
         {
-            DataTable dt = db.pSelect("select * from tbl_mandob where id=" + id);
+            DataTable dt = db.pSelect("select * from tbl_mandob where id=@id", new object[] { "@id", id });
             if (dt.Rows.Count == 0) return;
             DataRow r = dt.Rows[0];
             txt_id.Button_Text = id.ToString();
@@ -133,8 +133,8 @@ namespace Melrero
         {
             int mandob_id = shown_id();
             if (mandob_id == 0) return;
-            DataTable dt_bills = db.pSelect("select id from tbl_bills where f_mandob_id=" + mandob_id);
-            DataTable dt_sand = db.pSelect("select id from tbl_sand where f_client_id=" + mandob_id + " and f_sanad_type=16");
+            DataTable dt_bills = db.pSelect("select id from tbl_bills where f_mandob_id=@id", new object[] { "@id", mandob_id });
+            DataTable dt_sand = db.pSelect("select id from tbl_sand where f_client_id=@id and f_sanad_type=16", new object[] { "@id", mandob_id });
             if (dt_bills.Rows.Count + dt_sand.Rows.Count > 0)
             {
                 new message("لايمكن حذف هذا المندوب لارتباطه بعمليات أخرى ").ShowDialog();
@@ -199,14 +199,14 @@ namespace Melrero
         private void btn_next_Click(object sender, EventArgs e)
         {
             if (is_new > 0) return;
-            try { current_mandob(Convert.ToInt32(db.pSelect("select min(id) from tbl_mandob where id>" + shown_id()).Rows[0][0])); }
+            try { current_mandob(Convert.ToInt32(db.pSelect("select min(id) from tbl_mandob where id>@id", new object[] { "@id", shown_id() }).Rows[0][0])); }
             catch (Exception) { }
         }
 
         private void btn_prev_Click(object sender, EventArgs e)
         {
             if (is_new > 0) return;
-            try { current_mandob(Convert.ToInt32(db.pSelect("select max(id) from tbl_mandob where id<" + shown_id()).Rows[0][0])); }
+            try { current_mandob(Convert.ToInt32(db.pSelect("select max(id) from tbl_mandob where id<@id", new object[] { "@id", shown_id() }).Rows[0][0])); }
             catch (Exception) { }
         }
         #endregion

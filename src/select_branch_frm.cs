@@ -40,8 +40,10 @@ namespace Melrero
         {
             // The same rows Branch_Class.get_branches searches: a user of a branch above 1 sees
             // only that branch.
-            string shift = frm_login.branch_id > 1 ? " and id=" + frm_login.branch_id : " and id>=1";
-            dg_groups.DataSource = db.pSelect("select id,f_branch_name from tbl_branch where f_branch_name like @a" + shift, "@a", txt_search.Text, true);
+            string shift = frm_login.branch_id > 1 ? " and id=@b" : " and id>=1";
+            string sql = "select id,f_branch_name from tbl_branch where f_branch_name like @a" + shift;
+            object[] args = { "@a", "%" + txt_search.Text + "%", "@b", frm_login.branch_id };
+            dg_groups.DataSource = db.pSelect(sql, args);
         }
 
         private void txt_search_TextChanged(object sender, EventArgs e)

@@ -44,8 +44,10 @@ namespace Melrero
             // the stores linked to it in tbl_store_branch.
             string shift = "";
             if (f_branch_id > 1)
-                shift = " and id in (select f_store_id from tbl_store_branch where f_branch_id=" + f_branch_id + ")";
-            dg_groups.DataSource = db.pSelect("select id,f_store_name from tbl_store where f_store_name like @a" + shift, "@a", txt_search.Text, true);
+                shift = " and id in (select f_store_id from tbl_store_branch where f_branch_id=@b)";
+            string sql = "select id,f_store_name from tbl_store where f_store_name like @a" + shift;
+            object[] args = { "@a", "%" + txt_search.Text + "%", "@b", f_branch_id };
+            dg_groups.DataSource = db.pSelect(sql, args);
         }
 
         private void txt_search_TextChanged(object sender, EventArgs e)

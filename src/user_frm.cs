@@ -174,7 +174,7 @@ namespace Melrero
             else
             {
                 // update() rewrites every column: the sign-in flag is kept as stored.
-                DataTable dt = db.pSelect("select is_login from tbl_users where id=" + user_id);
+                DataTable dt = db.pSelect("select is_login from tbl_users where id=@id", new object[] { "@id", user_id });
                 bool is_login = dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value && Convert.ToBoolean(dt.Rows[0][0]);
                 user = new Users_class(user_id, name, txt_pass.Text, txt_confirm_pass.Text, check_is_admin.Checked, check_non_active.Checked, is_login,
                     txt_father_name.Text, txt_mother_name.Text, txt_mobile.Text, txt_phone.Text, txt_address.Text, max_discount) { db = db };

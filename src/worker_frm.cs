@@ -32,7 +32,7 @@ namespace Melrero
 
         public void current_worker(int id)
         {
-            DataTable dt = db.pSelect("select * from tbl_worker where id=" + id);
+            DataTable dt = db.pSelect("select * from tbl_worker where id=@id", new object[] { "@id", id });
             if (dt.Rows.Count == 0) return;
             DataRow r = dt.Rows[0];
             txt_id.Button_Text = id.ToString();
@@ -108,7 +108,7 @@ namespace Melrero
         {
             int worker_id = shown_id();
             if (worker_id == 0) return;
-            DataTable dt_bills = db.pSelect("select id from tbl_worker_bill_detail where f_worker_id=" + worker_id);
+            DataTable dt_bills = db.pSelect("select id from tbl_worker_bill_detail where f_worker_id=@id", new object[] { "@id", worker_id });
             if (dt_bills.Rows.Count > 0)
             {
                 new message("لايمكن حذف هذا العامل لارتباطه بعمليات أخرى ").ShowDialog();
@@ -173,14 +173,14 @@ namespace Melrero
         private void btn_next_Click(object sender, EventArgs e)
         {
             if (is_new > 0) return;
-            try { current_worker(Convert.ToInt32(db.pSelect("select min(id) from tbl_worker where id>" + shown_id()).Rows[0][0])); }
+            try { current_worker(Convert.ToInt32(db.pSelect("select min(id) from tbl_worker where id>@id", new object[] { "@id", shown_id() }).Rows[0][0])); }
             catch (Exception) { }
         }
 
         private void btn_prev_Click(object sender, EventArgs e)
         {
             if (is_new > 0) return;
-            try { current_worker(Convert.ToInt32(db.pSelect("select max(id) from tbl_worker where id<" + shown_id()).Rows[0][0])); }
+            try { current_worker(Convert.ToInt32(db.pSelect("select max(id) from tbl_worker where id<@id", new object[] { "@id", shown_id() }).Rows[0][0])); }
             catch (Exception) { }
         }
         #endregion

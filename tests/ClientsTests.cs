@@ -82,6 +82,28 @@ namespace Melrero.Tests
                 lines, new List<move_bill_class> { new move_bill_class(frm_login.user_id, 0, DateTime.Now) }) { db = db }.add();
         }
 
+        /// <summary>
+        /// On a card opened on the last record, which other screens use: adds a second record,
+        /// steps back to the first and forth again, refuses to delete the first and deletes the second.
+        /// </summary>
+        void StepAndDelete(Form card, string table, int used, string unused_name)
+        {
+            Ui.Click(card, "btn_new");
+            Ui.Set(card, "txtName", unused_name);
+            Ui.Click(card, "btn_save");
+            string unused = Label(card, "txt_id");
+            Ui.Click(card, "btn_prev");
+            Assert.Equal(used.ToString(), Label(card, "txt_id"));
+            Ui.OnDialog<message>(m => Ui.Click(m, "btn_yes"));
+            Ui.Click(card, "btn_delete");
+            Ui.Click(card, "btn_next");
+            Assert.Equal(unused, Label(card, "txt_id"));
+            ClickConfirmed(card, "btn_delete");
+            Assert.Equal(1, db.pSelect("select id from " + table + " where id=@id", new object[] { "@id", used }).Rows.Count);
+            Assert.Equal(0, db.pSelect("select id from " + table + " where id=@id", new object[] { "@id", Convert.ToInt32(unused) }).Rows.Count);
+            card.Dispose();
+        }
+
         [Fact]
         public void ClientAndSupplierAreAddedEditedAndFound()
         {
@@ -248,7 +270,7 @@ namespace Melrero.Tests
         }
 
         [Fact]
-        public void AgentHisStatementAndAPaymentToHim()
+        public void AgentHisStatementAPaymentToHimAndHisCard()
         {
             Ui.Run(() =>
             {
@@ -272,6 +294,11 @@ namespace Melrero.Tests
                 DataGridView grid = Ui.Find<DataGridView>(f, "dg_price");
                 Assert.Equal("10", grid.Rows[0].Cells["cl_mandob_discount"].Value);
                 Assert.Equal("10", Label(f, "txtRas"));
+                // With the details each bill is followed by its item lines.
+                Ui.Find<CheckBox>(f, "checkBox1").Checked = true;
+                Ui.Click(f, "btn_preview");
+                Assert.Equal("مادة المندوب", grid.Rows[1].Cells["cl_bian"].Value);
+                Ui.Find<CheckBox>(f, "checkBox1").Checked = false;
 
                 Ui.OnDialog<add_mandob_payment_frm>(p =>
                 {
@@ -292,11 +319,13 @@ namespace Melrero.Tests
                 Assert.Equal("مندوب الاختبار", Label(payments, "lbl_client"));
                 Assert.Equal("10", Label(payments, "lbl_payment"));
                 payments.Dispose();
+
+                StepAndDelete(Ui.FromMenu<mandob_frm>("بطاقةمندوبToolStripMenuItem"), "tbl_mandob", mandob, "مندوب بلا حركة");
             });
         }
 
         [Fact]
-        public void PartnerDepositWithdrawalAndHisMovement()
+        public void PartnerDepositWithdrawalHisMovementAndHisCard()
         {
             Ui.Run(() =>
             {
@@ -329,11 +358,13 @@ namespace Melrero.Tests
                 Assert.Equal(2, Ui.Find<DataGridView>(move, "dg_price").Rows.Count);
                 Assert.Equal("300", Label(move, "txtRas"));
                 move.Dispose();
+
+                StepAndDelete(Ui.FromMenu<partner_frm>("بطاقةشريكToolStripMenuItem"), "tbl_partner", partner, "شريك بلا حركة");
             });
         }
 
         [Fact]
-        public void WorkerAWorkerBillAndTheUnpaidWorkerBills()
+        public void WorkerAWorkerBillTheUnpaidWorkerBillsAndHisCard()
         {
             Ui.Run(() =>
             {
@@ -359,6 +390,9 @@ namespace Melrero.Tests
                 Ui.Pump(() => FindRow(grid, "cl_id", id) != null);
                 Assert.Equal(60m, FindRow(grid, "cl_id", id).Cells["cl_value"].Value);
                 unpaid.Dispose();
+
+                int worker = new Worker_class { db = db }.getWorkerId("عامل الاختبار");
+                StepAndDelete(Ui.FromMenu<worker_frm>("بطاقةعاملToolStripMenuItem"), "tbl_worker", worker, "عامل بلا حركة");
             });
         }
     }

@@ -207,7 +207,7 @@ namespace Melrero.Tests
         }
 
         [Fact]
-        public void ManufacturerCardAddsAndEditsACompany()
+        public void ManufacturerCardAddsEditsAndDeletesACompany()
         {
             Ui.Run(() =>
             {
@@ -223,6 +223,10 @@ namespace Melrero.Tests
                 Ui.Set(f, "txt_notice", "مصنع أغذية");
                 Ui.Click(f, "btn_save");
                 Assert.Equal("مصنع أغذية", Convert.ToString(db.pSelect("select compnay_notice from tbl_factory_company where id=@id", new object[] { "@id", company }).Rows[0][0]));
+
+                using (new Answers())
+                    Ui.Click(f, "btn_delete");
+                Assert.Equal(0, scalar("select count(*) from tbl_factory_company where id=@id", "@id", company));
                 f.Dispose();
             });
         }

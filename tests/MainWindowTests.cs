@@ -1,4 +1,5 @@
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using ShadiControlLibrary;
 using Xunit;
@@ -48,6 +49,34 @@ namespace Melrero.Tests
                 // The test classes that follow work as the company's own user again.
                 frm_login.login(db, TestCompany.User, TestCompany.Password, 1, "الفرع الرئيسي");
             }
+        }
+
+        [Fact]
+        public void TheLockScreenClosesOnTheUsersPasswordAlone()
+        {
+            TestCompany.Ensure();
+            string refusal = null;
+            stopscreen locked = null;
+            Ui.Run(() =>
+            {
+                Ui.OnDialog<stopscreen>(s =>
+                {
+                    locked = s;
+                    Ui.OnDialog<frmenterpass>(p =>
+                    {
+                        Ui.OnDialog<message>(m => { refusal = Ui.Find<Label>(m, "l_message").Text; m.Close(); });
+                        Ui.Set(p, "txt_pass", TestCompany.Password + "0");
+                        Ui.Click(p, "btn_ok");
+                        Ui.Set(p, "txt_pass", TestCompany.Password);
+                        Ui.Click(p, "btn_ok");
+                    });
+                    Ui.Handler(s, "stopscreen_KeyUp", s, new KeyEventArgs(Keys.Return));
+                });
+                ((ToolStripMenuItem)typeof(frm_main).GetField("شاشةتوفغToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .GetValue(TestCompany.Main)).PerformClick();
+            });
+            Assert.False(locked.Visible);
+            Assert.Equal("كلمة المرور غير صحيحة", refusal);
         }
     }
 }

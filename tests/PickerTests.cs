@@ -82,6 +82,26 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void PartOfAStoreNameOpensThePickerOnTheBranchsStoresAlone()
+        {
+            string key = Unique("مستودع"), linked = key + " أ", other = key + " ب";
+            int id = Convert.ToInt32(db.pSelect("insert into tbl_store(f_store_name) OUTPUT Inserted.id values(@a)", new object[] { "@a", linked }).Rows[0][0]);
+            db.pSelect("insert into tbl_store(f_store_name) values(@a)", new object[] { "@a", other });
+            db.pSelect("insert into tbl_store_branch(f_branch_id,f_store_id) values(2,@s)", new object[] { "@s", id });
+            var listed = new Dictionary<int, List<string>>();
+            Ui.Run(() =>
+            {
+                foreach (int branch in new[] { 2, 1 })
+                {
+                    Ui.OnDialog<select_store_frm>(f => { listed[branch] = Listed(f, "cl_name"); Choose(f, linked); });
+                    Assert.Equal(linked, new Store_Class().get_stories(key, branch));
+                }
+            });
+            Assert.Equal(new List<string> { linked }, listed[2]);
+            Assert.Equal(new List<string> { linked, other }, listed[1]);
+        }
+
+        [Fact]
         public void AnUnknownStoreIsAddedThroughTheAddDialogAndANameTakenIsRefused()
         {
             string name = Unique("مستودع");

@@ -482,6 +482,34 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void AUserEditedOnTheCardStaysSignedIn()
+        {
+            string name = "محرر" + tag;
+            new Users_class(name, "5", "5", false, false, false, "", "", "", "", "", 0, new List<int>()) { db = db }.add();
+            int id = new Users_class { db = db }.getUserId(name);
+            new Users_class { db = db }.setLogin(true, "PC-" + tag, name);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    user_frm card = user_frm.GetInstance(id);
+                    card.Show();
+                    Ui.Click(card, "btn_update");
+                    Ui.Set(card, "txt_mobile", "0933");
+                    Ui.Click(card, "btn_save");
+                    card.Dispose();
+                });
+                DataRow row = db.pSelect("select mobile, is_login from tbl_users where id=@id", new object[] { "@id", id }).Rows[0];
+                Assert.Equal("0933", row["mobile"]);
+                Assert.True(Convert.ToBoolean(row["is_login"]));
+            }
+            finally
+            {
+                new Users_class { db = db }.setLogin(false, "PC-" + tag, name);
+            }
+        }
+
+        [Fact]
         public void TheActiveUsersListShowsWhoIsSignedIn()
         {
             string name = "متواجد" + tag;

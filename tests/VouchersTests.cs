@@ -97,7 +97,15 @@ namespace Melrero.Tests
                 Assert.Equal(0, Convert.ToDouble(bad["f_mad"]));
                 f.current_sanad(Convert.ToInt32(bad["id"]));
                 Assert.Equal("الحساب خاسر بمبلغ 120", Money.Text(f, "shadi_Label2"));
+                Ui.OnDialog<add_sanad_den_frm>(d =>
+                {
+                    Assert.Equal("120", Ui.Find<TextBox>(d, "txtPayment2").Text);
+                    Ui.Set(d, "txtPayment2", "130");
+                    Ui.Click(d, "btn_save");
+                });
+                Ui.Click(f, "btn_update");
                 f.Close();
+                Assert.Equal(130, Convert.ToDouble(new database().pSelect("select f_da from tbl_sand where id=@id", new object[] { "@id", bad["id"] }).Rows[0][0]));
             });
         }
 
@@ -127,6 +135,18 @@ namespace Melrero.Tests
                 Assert.Equal(name, row["f_iso"]);
                 Assert.True(Convert.ToBoolean(row["f_is_mad"]));
                 Assert.Equal(75, Convert.ToDouble(row["f_mad"]));
+
+                f = Ui.FromMenu<frm_mas>("مدفوعاتومقبوضاتToolStripMenuItem");
+                f.current_sanad(Convert.ToInt32(row["id"]));
+                Ui.OnDialog<add_mas_frm>(d =>
+                {
+                    Assert.Equal(name, Ui.Find<TextBox>(d, "txtMas").Text);
+                    Ui.Set(d, "txtPayment", "80");
+                    Ui.Click(d, "btn_save");
+                });
+                Ui.Click(f, "btn_update");
+                f.Close();
+                Assert.Equal(80, Convert.ToDouble(new database().pSelect("select f_mad from tbl_sand where id=@id", new object[] { "@id", row["id"] }).Rows[0][0]));
             });
         }
 
@@ -294,6 +314,18 @@ namespace Melrero.Tests
                 Ui.Click(t, "btn_save");
                 t.Close();
                 int tak = Money.Count("select max(id) from tbl_tak");
+                // A second plan, then a step back to the first and forth again.
+                t = Ui.FromMenu<frm_tak>("تقسيطالمبالغToolStripMenuItem");
+                Ui.Set(t, "txtClient", Money.Client);
+                Ui.Set(t, "txtTotal", "90");
+                Ui.Set(t, "txtPeriod", "1");
+                Ui.Click(t, "btn_generate");
+                Ui.Click(t, "btn_save");
+                Ui.Click(t, "btn_prev");
+                Assert.Equal("300", Ui.Find<TextBox>(t, "txtTotal").Text);
+                Ui.Click(t, "btn_next");
+                Assert.Equal("90", Ui.Find<TextBox>(t, "txtTotal").Text);
+                t.Close();
                 DataTable details = new database().pSelect("select * from tbl_tak_detail where f_tak_id=" + tak + " order by f_date");
                 Assert.Equal(3, details.Rows.Count);
                 Assert.Equal(100, Convert.ToDouble(details.Rows[0]["f_payment"]));
