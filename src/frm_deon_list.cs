@@ -81,8 +81,7 @@ namespace Melrero
         public List<DenGrid> get_den(string res_con, int f_curr_id_to, double f_curr_value_to, int index_ta, int f_branch_id)
         {
             List<DenGrid> result = new List<DenGrid>();
-            string sql = "select * from tbl_client" + res_con + " order by client_name";
-            DataTable dt = db.pSelect(sql);
+            DataTable dt = db.pSelect("select * from tbl_client" + res_con + " order by client_name");
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 backgroundWorker1.ReportProgress((i + 1) * 100 / dt.Rows.Count);

@@ -46,8 +46,7 @@ namespace Melrero
                 shift = " and is_tajer='False'";
             else if (client_type == 1)
                 shift = " and is_tajer='True'";
-            string sql = "select id,client_name from tbl_client where client_name like @a" + shift;
-            dg_groups.DataSource = db.pSelect(sql, "@a", txt_search.Text, true);
+            dg_groups.DataSource = db.pSelect("select id,client_name from tbl_client where client_name like @a" + shift, "@a", txt_search.Text, true);
         }
 
         private void txt_search_TextChanged(object sender, EventArgs e)
