@@ -292,12 +292,7 @@ namespace Melrero.Tests
                     DataGridView grid = Ui.Find<DataGridView>(f, "dg_items");
                     for (int i = 0; i < 2; i++)
                         foreach (var c in new[] { new[] { "cl_item_name", names[i] }, new[] { "cl_count", "5" }, new[] { "cl_w_ka", i == 0 ? "25" : "35" } })
-                        {
-                            grid.CurrentCell = grid[c[0], i];
-                            Assert.True(grid.BeginEdit(true), c[0] + " can't be edited");
-                            grid.EditingControl.Text = c[1];
-                            grid.EndEdit();
-                        }
+                            Ui.Type(grid, i, c[0], c[1]);
                     Ui.Click(f, "btn_save");
                     Assert.Equal(new[] { "MessageBox" }, answers.Seen);
                     f.Dispose();

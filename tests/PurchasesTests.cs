@@ -75,16 +75,6 @@ namespace Melrero.Tests
             return db.pSelect("select * from tbl_bills where id=(select max(id) from tbl_bills where f_bill_type=" + type + ")");
         }
 
-        /// <summary>Types into a grid cell and leaves it, as the keyboard does.</summary>
-        static void Type(DataGridView g, int row, string column, string text)
-        {
-            g.CurrentCell = g[column, row];
-            g.BeginEdit(true);
-            g.EditingControl.Text = text;
-            g.EndEdit();
-            Application.DoEvents();
-        }
-
         /// <summary>Answers each form matching as it shows, until the returned timer is stopped.</summary>
         static Timer Answer(Func<Form, bool> match, Action<Form> act)
         {
@@ -152,10 +142,10 @@ namespace Melrero.Tests
                 Fill(f, supplier, Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
                 // Gross weight less 2 a piece: 12 gives 10 net, 7 gives 5.
-                Type(g, 0, "cl_item_name", rice);
-                Type(g, 0, "cl_w_ka", "12");
-                Type(g, 1, "cl_item_name", sugar);
-                Type(g, 1, "cl_w_ka", "7");
+                Ui.Type(g, 0, "cl_item_name", rice);
+                Ui.Type(g, 0, "cl_w_ka", "12");
+                Ui.Type(g, 1, "cl_item_name", sugar);
+                Ui.Type(g, 1, "cl_w_ka", "7");
                 Assert.Equal("50", Ui.Find<Shadi_Label>(f, "txtBillSum").Button_Text);
                 Save(f);
                 f.Dispose();
@@ -177,7 +167,7 @@ namespace Melrero.Tests
                 Assert.Equal(supplier, Ui.Find<TextBox>(f, "txtClient").Text);
 
                 Ui.Click(f, "btn_update");
-                Type(g, 0, "cl_w_ka", "22");
+                Ui.Type(g, 0, "cl_w_ka", "22");
                 Save(f);
                 Assert.Equal(20, Stock(rice));
 
@@ -216,8 +206,8 @@ namespace Melrero.Tests
                 Assert.Equal("مرتجع مشتريات", f.Text);
                 Fill(f, supplier, Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
-                Type(g, 0, "cl_item_name", oil);
-                Type(g, 0, "cl_w_ka", "6");
+                Ui.Type(g, 0, "cl_item_name", oil);
+                Ui.Type(g, 0, "cl_w_ka", "6");
                 Save(f);
                 f.Dispose();
             });
@@ -235,8 +225,8 @@ namespace Melrero.Tests
                 Assert.Equal("بضاعة أول المدة", f.Text);
                 Fill(f, "", Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
-                Type(g, 0, "cl_item_name", tea);
-                Type(g, 0, "cl_w_ka", "102");
+                Ui.Type(g, 0, "cl_item_name", tea);
+                Ui.Type(g, 0, "cl_w_ka", "102");
                 Save(f);
                 f.Dispose();
             });
@@ -253,10 +243,10 @@ namespace Melrero.Tests
                 var f = Ui.FromMenu<frm_positive_bills>("فاتورةادخالمستودعToolStripMenuItem");
                 Fill(f, "", Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
-                Type(g, 0, "cl_item_name", salt);
-                Type(g, 0, "cl_w_ka", "32");
+                Ui.Type(g, 0, "cl_item_name", salt);
+                Ui.Type(g, 0, "cl_w_ka", "32");
                 // Priced at the average purchase price, which an item never bought has not got.
-                Type(g, 0, "cl_price", "2");
+                Ui.Type(g, 0, "cl_price", "2");
                 Assert.Equal("60", Ui.Find<Shadi_Label>(f, "txtBillSum").Button_Text);
                 Save(f);
                 f.Dispose();
@@ -270,9 +260,9 @@ namespace Melrero.Tests
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
                 for (int i = 0; i < 2; i++)
                 {
-                    Type(g, i, "cl_item_name", salt);
-                    Type(g, i, "cl_w_ka", "8");
-                    Type(g, i, "cl_price", "2");
+                    Ui.Type(g, i, "cl_item_name", salt);
+                    Ui.Type(g, i, "cl_w_ka", "8");
+                    Ui.Type(g, i, "cl_price", "2");
                 }
                 Save(f);
                 f.Dispose();
@@ -293,8 +283,8 @@ namespace Melrero.Tests
                 var f = Ui.FromMenu<frm_menus_bills>("فاتورةاخراجمستودعToolStripMenuItem");
                 Fill(f, "", Store);
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
-                Type(g, 0, "cl_item_name", flour);
-                Type(g, 0, "cl_w_ka", "7");
+                Ui.Type(g, 0, "cl_item_name", flour);
+                Ui.Type(g, 0, "cl_w_ka", "7");
                 Timer yes = Answer(x => x is MyDialogResult_frm, x => Ui.Click(x, "btn_yes"));
                 Timer no = Answer(IsMessageBox, x =>
                 {
@@ -358,8 +348,8 @@ namespace Melrero.Tests
                 var f = Ui.FromMenu<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem");
                 Fill(f, supplier, "");
                 DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
-                Type(g, 0, "cl_item_name", beans);
-                Type(g, 0, "cl_w_ka", "3");
+                Ui.Type(g, 0, "cl_item_name", beans);
+                Ui.Type(g, 0, "cl_w_ka", "3");
                 Timer yes = Answer(x => x is MyDialogResult_frm, x => Ui.Click(x, "btn_yes"));
                 Ui.Click(f, "btn_save");
                 yes.Stop();

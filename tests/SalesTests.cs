@@ -409,11 +409,7 @@ namespace Melrero.Tests
         /// </summary>
         static void Type(frm_sell_bills f, int row, string column, string text)
         {
-            DataGridView dg = Ui.Find<DataGridView>(f, "dg_items");
-            dg.CurrentCell = dg[column, row];
-            Assert.True(dg.BeginEdit(true), column + " can't be edited");
-            dg.EditingControl.Text = text;
-            dg.EndEdit();
+            Ui.Type(Ui.Find<DataGridView>(f, "dg_items"), row, column, text);
         }
 
         /// <summary>

@@ -139,6 +139,19 @@ namespace Melrero.Tests
             Handler(f, "dg_items_CellEndEdit", dg, new DataGridViewCellEventArgs(col, row));
         }
 
+        /// <summary>
+        /// Types into a grid cell and leaves it, as the keyboard does; a cell the grid won't let
+        /// the user edit fails the test.
+        /// </summary>
+        public static void Type(DataGridView g, int row, string column, string text)
+        {
+            g.CurrentCell = g[column, row];
+            Assert.True(g.BeginEdit(true), column + " can't be edited");
+            g.EditingControl.Text = text;
+            g.EndEdit();
+            Application.DoEvents();
+        }
+
         public static T Open<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().LastOrDefault();
