@@ -425,9 +425,9 @@ public class Sanad
         {
             // When the setting is true, numbering is counted per branch as well as per type and
             // year; otherwise it is counted only per type and year. The year is taken from
-            // DateTime.Now, not from f_sanad_date, so a voucher dated in another year still gets a
-            // number from the current year's sequence.
-            int num1 = flag ? Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + (object) DateTime.Now.Year + " and  f_sanad_type=" + (object) this.f_sanad_type + " and f_branch_id=" + (object) this.f_branch_id).Rows[0][0]) : Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + (object) DateTime.Now.Year + " and  f_sanad_type=" + (object) this.f_sanad_type).Rows[0][0]);
+            // f_sanad_date, so a voucher dated in another year gets a number from that year's
+            // sequence.
+            int num1 = flag ? Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + (object) this.f_sanad_date.Year + " and  f_sanad_type=" + (object) this.f_sanad_type + " and f_branch_id=" + (object) this.f_branch_id).Rows[0][0]) : Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + (object) this.f_sanad_date.Year + " and  f_sanad_type=" + (object) this.f_sanad_type).Rows[0][0]);
             // On the first voucher of a year, max() returns NULL and Convert.ToInt32 throws. The
             // empty catch then leaves num2 at 1, so each sequence starts at 1. For example, if the
             // max is 41, the next number is 42.
@@ -542,12 +542,12 @@ public class Sanad
         int num2 = 1;
         string empty = string.Empty;
         // A voucher moved to another branch under per-branch numbering takes the next number in
-        // the new branch's sequence for the current year. Unlike add, this query has no try/catch,
-        // so if the new branch has no vouchers of this type this year, max() is NULL and the
-        // conversion throws.
+        // the new branch's sequence for the voucher's year. If the new branch has no vouchers of
+        // this type that year, max() is NULL and the voucher is numbered 1.
         if (flag && num1 != this.f_branch_id)
         {
-            num2 = Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + (object) DateTime.Now.Year + " and  f_sanad_type=" + (object) this.f_sanad_type + " and f_branch_id=" + (object) this.f_branch_id).Rows[0][0]) + 1;
+            object maxId = this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + (object) this.f_sanad_date.Year + " and  f_sanad_type=" + (object) this.f_sanad_type + " and f_branch_id=" + (object) this.f_branch_id).Rows[0][0];
+            num2 = (maxId == DBNull.Value ? 0 : Convert.ToInt32(maxId)) + 1;
             // f_sanad_type and f_tak_detail_id are not in either SET list, so an update never
             // changes them.
             empty = "update  tbl_sand set f_sanad_id=" + (object) num2 + ", f_sanad_date=@f_sanad_date,f_curr_id=" + (object) this.f_curr_id + ",f_curr_value=" + (object) this.f_curr_value + ",f_mad=" + (object) this.f_mad + ",f_da=" + (object) this.f_da + ",f_client_id=" + (object) this.f_client_id + ",f_notice=@f_notice,f_branch_id=" + (object) this.f_branch_id + ",f_iso=@f_iso,f_user_id=" + (object) frm_login.user_id + ",f_is_mad='" + (object) this.f_is_mad + "' where id=" + (object) id;
