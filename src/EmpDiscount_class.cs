@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 namespace Melrero
 {
@@ -152,8 +153,8 @@ namespace Melrero
             catch (Exception ex)
             { }
             max++;
-            string s ="insert into tbl_emp_discount( my_id,emp_id,date,total, curr_id,  curr_value, firstpayment, type_discount,notice  )values("+max+","+emp_id+",@date,"+total
-                +","+curr_id+","+ curr_value+","+firstpayment+","+type_discount+",@notice );SELECT SCOPE_IDENTITY() AS [id];";
+            string s ="insert into tbl_emp_discount( my_id,emp_id,date,total, curr_id,  curr_value, firstpayment, type_discount,notice  )values("+max+","+emp_id+",@date,"+total.ToString(CultureInfo.InvariantCulture)
+                +","+curr_id+","+ curr_value.ToString(CultureInfo.InvariantCulture)+","+firstpayment.ToString(CultureInfo.InvariantCulture)+","+type_discount+",@notice );SELECT SCOPE_IDENTITY() AS [id];";
             SqlConnection cn = new SqlConnection(db.builder.ConnectionString);
             cn.Open();
             
@@ -171,7 +172,7 @@ namespace Melrero
                 {
                     //إضافة قيد
                     string query1 ="insert into tbl_emp_discount_detail(id_emp_discount, payment, num_payment,paymentdate,is_calculate,bian)values("+insert+","+
-                        listdetail[i].payment+","+listdetail[i].num_payment+",@date"+(i+1)+",'false',@bian"+(i+1)+")";
+                        listdetail[i].payment.ToString(CultureInfo.InvariantCulture)+","+listdetail[i].num_payment+",@date"+(i+1)+",'false',@bian"+(i+1)+")";
                     // The same command keeps every parameter added so far, so each instalment
                     // needs its own names. They are date1 and bian1 for the first row, date2 and
                     // bian2 for the second, and so on. Counting from i+1 keeps them apart from the
@@ -206,8 +207,8 @@ namespace Melrero
         public void update_with_del(int id)
         {
             string name = Convert.ToString(db.pSelect("select emp_name from tbl_emp where id=" + emp_id).Rows[0][0]);
-            string s ="update tbl_emp_discount  set  emp_id="+emp_id+",date=@date,total="+total+", curr_id="+curr_id+",  curr_value="+curr_value
-                +", firstpayment="+firstpayment+", type_discount="+type_discount+",notice=@notice where id="+id;
+            string s ="update tbl_emp_discount  set  emp_id="+emp_id+",date=@date,total="+total.ToString(CultureInfo.InvariantCulture)+", curr_id="+curr_id+",  curr_value="+curr_value.ToString(CultureInfo.InvariantCulture)
+                +", firstpayment="+firstpayment.ToString(CultureInfo.InvariantCulture)+", type_discount="+type_discount+",notice=@notice where id="+id;
             // update_with_del removes every instalment of the entry and inserts listdetail again.
             // The re-inserted rows get new ids and is_calculate goes back to 'false', even for
             // instalments already settled.
@@ -231,7 +232,7 @@ namespace Melrero
                 {
                     //إضافة قيد
                     string query1 = "insert into tbl_emp_discount_detail(id_emp_discount, payment, num_payment,paymentdate,is_calculate,bian)values(" + id + "," +
-                        listdetail[i].payment + "," + listdetail[i].num_payment + ",@date" + (i + 1) + ",'false',@bian" + (i + 1) + ")";
+                        listdetail[i].payment.ToString(CultureInfo.InvariantCulture) + "," + listdetail[i].num_payment + ",@date" + (i + 1) + ",'false',@bian" + (i + 1) + ")";
                     cmd.Parameters.AddWithValue("date" + (i + 1), listdetail[i].paymentdate);
                     cmd.Parameters.AddWithValue("bian" + (i + 1), listdetail[i].bian);
                     cmd.CommandText = query1;
@@ -256,8 +257,8 @@ namespace Melrero
         public void update_no_del(int id)
         {
             string name = Convert.ToString(db.pSelect("select emp_name from tbl_emp where id=" + emp_id).Rows[0][0]);
-            string s = "update tbl_emp_discount  set  emp_id=" + emp_id + ",date=@date,total=" + total + ", curr_id=" + curr_id + ",  curr_value=" + curr_value
-                + ", firstpayment=" + firstpayment + ", type_discount=" + type_discount + ",notice=@notice where id=" + id;
+            string s = "update tbl_emp_discount  set  emp_id=" + emp_id + ",date=@date,total=" + total.ToString(CultureInfo.InvariantCulture) + ", curr_id=" + curr_id + ",  curr_value=" + curr_value.ToString(CultureInfo.InvariantCulture)
+                + ", firstpayment=" + firstpayment.ToString(CultureInfo.InvariantCulture) + ", type_discount=" + type_discount + ",notice=@notice where id=" + id;
             SqlConnection cn = new SqlConnection(db.builder.ConnectionString);
             cn.Open();
             using (SqlTransaction trans = cn.BeginTransaction())
@@ -271,7 +272,7 @@ namespace Melrero
                 // No row is inserted here, and is_calculate is left as it was.
                 for (int i = 0; i < listdetail.Count; i++)
                 {
-                    string query1 = "update  tbl_emp_discount_detail set id_emp_discount=" + id + ", payment=" + listdetail[i].payment +
+                    string query1 = "update  tbl_emp_discount_detail set id_emp_discount=" + id + ", payment=" + listdetail[i].payment.ToString(CultureInfo.InvariantCulture) +
                         ", num_payment=" + listdetail[i].num_payment + ",paymentdate=@date" + (i + 1) + ",bian=@bian" + (i + 1) + " where id= " + listdetail[i].id;
                     cmd.Parameters.AddWithValue("date" + (i + 1), listdetail[i].paymentdate);
                     cmd.Parameters.AddWithValue("bian" + (i + 1), listdetail[i].bian);
