@@ -348,7 +348,16 @@ namespace Melrero
 
         private void pictureBox8_Click(object sender, EventArgs e)
         {
-            // Unlike the two date buttons, this opens the calendar with no permission check.
+            // Like the two date buttons, this checks the date permission for a saved voucher.
+            Users_class u = new Users_class();
+            u.db = db;
+            if (id > 0)
+                if (u.is_active(this.Name + f_bill_type + "_" + btn_date.Name, frm_login.user_id) == false)
+                {
+                    message error = new message("ليس لديك صلاحية الوصول ");
+                    error.ShowDialog();
+                    return;
+                }
             dateTimePicker1.Select();
             SendKeys.Send("%{DOWN}"); // ALT + down
         }
@@ -604,7 +613,8 @@ namespace Melrero
 
             // All grid rows are added in one call first, so the loop fills rows by index. Row
             // count matches the number of detail rows.
-            dg_items.Rows.Add(result2.Rows.Count);
+            if (result2.Rows.Count > 0)
+                dg_items.Rows.Add(result2.Rows.Count);
 
             for (int count = 0; count < result2.Rows.Count; count++)
             {
