@@ -264,6 +264,10 @@ namespace Melrero
 
 
             List<MaxMin_class> maxminlist = new List<MaxMin_class>();
+            float f_max = 0;
+            float f_min = 0;
+            float.TryParse(txt_max.Text, out f_max);
+            float.TryParse(txt_min.Text, out f_min);
             // When adding (id 0), the same max and min from the text boxes are copied to every
             // store. When editing, only store 1 takes the typed limits, and the other stores keep
             // their saved limits, which are re-read here and passed back.
@@ -274,16 +278,16 @@ namespace Melrero
                 {
 
                     maxminlist.Add(new MaxMin_class(Convert.ToInt32(dt.Rows[i]["id"].ToString()),
-                   float.Parse(txt_max.Text),
-                   float.Parse(txt_min.Text)));
+                   f_max,
+                   f_min));
 
                 }
             }
             else
             {
                 maxminlist.Add(new MaxMin_class(1,
-                  float.Parse(txt_max.Text),
-                  float.Parse(txt_min.Text)));
+                  f_max,
+                  f_min));
                 DataTable dt = db.pSelect(@"select * from tbl_items_max_min where f_item_id=" + id + " and f_store_id<>1");
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
