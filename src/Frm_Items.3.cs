@@ -523,7 +523,8 @@ namespace Melrero
                 }
                 catch (Exception ee)
                 {
-                    dg_maz.Rows.RemoveAt(oneCell.RowIndex);
+                    if (oneCell.RowIndex >= 0)
+                        dg_maz.Rows.RemoveAt(oneCell.RowIndex);
                 }
             }
         }
@@ -544,7 +545,8 @@ namespace Melrero
                 }
                 catch (Exception ee)
                 {
-                    dg_units.Rows.RemoveAt(oneCell.RowIndex);
+                    if (oneCell.RowIndex >= 0)
+                        dg_units.Rows.RemoveAt(oneCell.RowIndex);
                 }
             }
         }
@@ -563,7 +565,8 @@ namespace Melrero
                 }
                 catch (Exception ee)
                 {
-                    dg_barcode.Rows.RemoveAt(oneCell.RowIndex);
+                    if (oneCell.RowIndex >= 0)
+                        dg_barcode.Rows.RemoveAt(oneCell.RowIndex);
                 }
             }
         }
