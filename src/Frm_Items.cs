@@ -399,7 +399,7 @@ namespace Melrero
                     int x = 0;
                     // On an empty tbl_items, MAX returns NULL, the conversion throws, and the
                     // catch leaves the form blank with nothing loaded.
-                    try { x = Convert.ToInt32(d.Rows[0][0].ToString()); current_item(x); }
+                    try { x = Convert.ToInt32(d.Rows[0][0].ToString()); current_item(x); id = -1; }
                     catch (Exception) { }
                 }
             }
@@ -522,9 +522,9 @@ namespace Melrero
                 dg_units.Rows[i].Cells["cl_unit_name"].Value = Convert.ToString(dt.Rows[i]["f_unit_name"]);
                 dg_units.Rows[i].Cells["cl_unit_value"].Value = Convert.ToDouble(dt.Rows[i]["f_unit_rate"]);
             }
-            // The first unit row's rate cannot be edited. This line needs at least one default
-            // unit; an empty settings table makes Rows[0] throw.
-            dg_units.Rows[0].Cells["cl_unit_value"].ReadOnly = true;
+            // The first unit row's rate cannot be edited, when at least one default unit exists.
+            if (dt.Rows.Count > 0)
+                dg_units.Rows[0].Cells["cl_unit_value"].ReadOnly = true;
             txt_points.Text = "0";
             txt_points_value.Text = "0";
             txt_max.Text = "0";
