@@ -251,7 +251,7 @@ namespace Melrero
             DataTable dt = db.pSelect("select * from tbl_print_setting");
             // Only the first row of tbl_print_setting is used, and that row must exist.
             byte[] photo = dt.Rows[0]["logo"] as byte[];
-            string materialss = Convert.ToBase64String(photo);
+            string materialss = Convert.ToBase64String(photo ?? new byte[0]);
             string company = Convert.ToString(dt.Rows[0]["company"]);
             string phone1 = Convert.ToString(dt.Rows[0]["phone1"]);
             string phone2 = Convert.ToString(dt.Rows[0]["phone2"]);
