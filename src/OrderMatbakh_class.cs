@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 
 namespace Melrero
 {
@@ -35,7 +36,7 @@ namespace Melrero
         {
             // Only f_notice is passed as a parameter; the numbers are concatenated as text, and
             // is_process is written as the quoted string 'True' or 'False' from bool.ToString().
-            String add = "insert into tbl_order_matbakh(f_bill_number,f_table_id,f_item_id,f_unit_rate,f_item_value,f_notice,f_id_row,is_process)values(" + f_bill_number.ToString() + "," + f_table_id.ToString() + "," + f_item_id.ToString() + "," + f_unit_rate.ToString() + "," + f_item_value.ToString() + ",@f_notice," + f_id_row.ToString() + ",'" + is_process.ToString() + "')";
+            String add = "insert into tbl_order_matbakh(f_bill_number,f_table_id,f_item_id,f_unit_rate,f_item_value,f_notice,f_id_row,is_process)values(" + f_bill_number.ToString() + "," + f_table_id.ToString() + "," + f_item_id.ToString() + "," + f_unit_rate.ToString(CultureInfo.InvariantCulture) + "," + f_item_value.ToString(CultureInfo.InvariantCulture) + ",@f_notice," + f_id_row.ToString() + ",'" + is_process.ToString() + "')";
             db.noneResult(add, "@f_notice", f_notice);
         }
         public void update(int f_bill_number,int f_table_id)
