@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Globalization;
 
 namespace Melrero
 {
@@ -71,18 +72,18 @@ namespace Melrero
             ")OUTPUT Inserted.id values(" +
             f_order_number.ToString() + "," +
            f_order_type.ToString() + "," +
-           f_order_total.ToString() + "," +
-           f_order_safi.ToString() + "," +
+           f_order_total.ToString(CultureInfo.InvariantCulture) + "," +
+           f_order_safi.ToString(CultureInfo.InvariantCulture) + "," +
              "'" + f_is_cash.ToString() + "'," +
            "@order_date," +
            "@order_tas," +
            "@bian," +
            f_client_id.ToString() + "," +
            f_curr_id.ToString() + "," +
-           f_curr_value.ToString() + "," +
+           f_curr_value.ToString(CultureInfo.InvariantCulture) + "," +
            f_store_id.ToString() + "," +
-           f_payment.ToString() + "," +
-           f_remain.ToString() + "," +
+           f_payment.ToString(CultureInfo.InvariantCulture) + "," +
+           f_remain.ToString(CultureInfo.InvariantCulture) + "," +
            f_branch_id.ToString() + "," +
             "'false'"+
            ")";
@@ -105,24 +106,23 @@ namespace Melrero
                 // since Commit is never reached.
                 for (int i = 0; i < order_detail.Count; i++)
                 {
-                    // Doubles are written with ToString() under the current culture, so a culture
-                    // with a comma decimal separator turns 1.5 into 1,5 and shifts every value by
-                    // one column.
+                    // Numbers are written with the invariant culture, so the decimal separator is
+                    // always a point whatever the current culture.
                     string qry2 = "insert into tbl_order_detail(f_order_id, f_item_id, f_item_unit_id,f_unit_rate, f_item_value, f_item_price, f_total, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi,f_value_mos,f_value_remain)values(" +
                 id.ToString() + "," +
                 order_detail[i].f_item_id.ToString() + "," +
                 order_detail[i].f_item_unit_id.ToString() + "," +
-                order_detail[i].f_unit_rate.ToString() + "," +
-                order_detail[i].f_item_value.ToString() + "," +
-                order_detail[i].f_item_price.ToString() + "," +
-                order_detail[i].f_total.ToString() + "," +
-                order_detail[i].f_discount_percent.ToString() + "," +
-                order_detail[i].f_discount.ToString() + "," +
-                order_detail[i].f_extra_percent.ToString() + "," +
-                order_detail[i].f_extra.ToString() + "," +
-                order_detail[i].f_safi.ToString() + "," +
-                order_detail[i].f_value_mos.ToString() + "," +
-                order_detail[i].f_value_remain.ToString() + ")";
+                order_detail[i].f_unit_rate.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_item_value.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_item_price.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_total.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_discount_percent.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_discount.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_extra_percent.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_extra.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_safi.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_value_mos.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_value_remain.ToString(CultureInfo.InvariantCulture) + ")";
                     com.CommandText = qry2;
                     com.ExecuteNonQuery();
                 }
@@ -200,7 +200,7 @@ namespace Melrero
         public void update_mos_remain(int id,double remain,double mos)
         {
             string qry = "update tbl_order_detail " +
-                " set f_value_mos=" + mos.ToString() + ",f_value_remain=" + remain.ToString() +
+                " set f_value_mos=" + mos.ToString(CultureInfo.InvariantCulture) + ",f_value_remain=" + remain.ToString(CultureInfo.InvariantCulture) +
                 " where id=" + id.ToString();
             db.noneResult(qry);
         }
@@ -226,18 +226,18 @@ namespace Melrero
                 "set" +
                 " f_order_number=" + f_order_number.ToString() +
                 ",f_order_type=" + f_order_type.ToString() +
-                ",f_order_total=" + f_order_total.ToString() +
-                ",  f_order_safi=" + f_order_safi.ToString() +
+                ",f_order_total=" + f_order_total.ToString(CultureInfo.InvariantCulture) +
+                ",  f_order_safi=" + f_order_safi.ToString(CultureInfo.InvariantCulture) +
                 ",f_is_cash='" + f_is_cash.ToString() + "'" +
                 ", f_order_date=@order_date" +
                 ",f_order_tas=@order_tas" +
                  ",f_order_bian=@order_bian" +
                 ",  f_client_id=" + f_client_id.ToString() +
                 ",  f_curr_id=" + f_curr_id.ToString() +
-                ",  f_curr_value=" + f_curr_value.ToString() +
+                ",  f_curr_value=" + f_curr_value.ToString(CultureInfo.InvariantCulture) +
                 ",  f_store_id=" + f_store_id.ToString() +
-                ",f_payment=" + f_payment.ToString() +
-                ",f_remain=" + f_remain.ToString() +
+                ",f_payment=" + f_payment.ToString(CultureInfo.InvariantCulture) +
+                ",f_remain=" + f_remain.ToString(CultureInfo.InvariantCulture) +
                 ",f_branch_id=" + f_branch_id.ToString() +
                 " where id=" + f_order_id.ToString();
             SqlConnection conn = new SqlConnection(db.builder.ConnectionString);
@@ -260,17 +260,17 @@ namespace Melrero
                 f_order_id.ToString() + "," +
                 order_detail[i].f_item_id.ToString() + "," +
                 order_detail[i].f_item_unit_id.ToString() + "," +
-                order_detail[i].f_unit_rate.ToString() + "," +
-                order_detail[i].f_item_value.ToString() + "," +
-                order_detail[i].f_item_price.ToString() + "," +
-                order_detail[i].f_total.ToString() + "," +
-                order_detail[i].f_discount_percent.ToString() + "," +
-                order_detail[i].f_discount.ToString() + "," +
-                order_detail[i].f_extra_percent.ToString() + "," +
-                order_detail[i].f_extra.ToString() + "," +
-                order_detail[i].f_safi.ToString() + "," +
-                order_detail[i].f_value_mos.ToString() + "," +
-                order_detail[i].f_value_remain.ToString() + ")";
+                order_detail[i].f_unit_rate.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_item_value.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_item_price.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_total.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_discount_percent.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_discount.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_extra_percent.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_extra.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_safi.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_value_mos.ToString(CultureInfo.InvariantCulture) + "," +
+                order_detail[i].f_value_remain.ToString(CultureInfo.InvariantCulture) + ")";
                     com.CommandText = qry3;
                     com.ExecuteNonQuery();
                 }
