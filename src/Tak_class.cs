@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -208,16 +209,16 @@ namespace Melrero
             catch (Exception) { }
             id_cal++;
 
-            // Numbers are concatenated using the thread's current culture. A culture with a
-            // decimal comma would turn 12.5 into "12,5", which SQL reads as two values. The bool
+            // Fractional header and instalment values are formatted with the invariant culture, so
+            // 12.5 stays "12.5" and SQL reads it as one value. The bool
             // becomes the string 'True' or 'False' inside quotes.
             string cmd = "insert into tbl_tak("+
                 " f_tak_number,f_is_type_paid,f_total,"+
                 " f_first_date, f_period,  f_period_index,"+
                 " f_first_payment, f_curr_id,f_curr_value,notice,f_client_id"+
                 "  )values(" + id_cal + ",'" +
-                 f_is_type_paid + "'," + f_total + ",@f_first_date," + f_period + "," + f_period_index + "," +
-                 f_first_payment + "," + f_curr_id + "," + f_curr_value + ",@notice," + f_client_id + " );"
+                 f_is_type_paid + "'," + f_total.ToString(CultureInfo.InvariantCulture) + ",@f_first_date," + f_period + "," + f_period_index + "," +
+                 f_first_payment.ToString(CultureInfo.InvariantCulture) + "," + f_curr_id + "," + f_curr_value.ToString(CultureInfo.InvariantCulture) + ",@notice," + f_client_id + " );"
                 + "SELECT SCOPE_IDENTITY() AS [id];";
 
             var conn = new SqlConnection(db.builder.ConnectionString);
@@ -240,7 +241,7 @@ namespace Melrero
                     for (int i = 0; i < list.Count; i++)
                     {
                         string ssss = "insert into tbl_tak_detail(f_tak_id, f_payment, f_date, f_bian)values(" + golden_idxx +
-                                 "," + list[i].payment + ",@f_date" + (i + 1) + ",@bian" + (i + 1) + ")";
+                                 "," + list[i].payment.ToString(CultureInfo.InvariantCulture) + ",@f_date" + (i + 1) + ",@bian" + (i + 1) + ")";
 
                         cmd2.Parameters.AddWithValue("f_date" + (i + 1), list[i].date);
                         cmd2.Parameters.AddWithValue("bian" + (i + 1), list[i].bian);
@@ -270,9 +271,9 @@ namespace Melrero
         public void update_with_del(int f_tak_id)
         {
             string cmd = "update tbl_tak set f_is_type_paid='" +
-                f_is_type_paid + "',f_total=" + f_total + ","+
+                f_is_type_paid + "',f_total=" + f_total.ToString(CultureInfo.InvariantCulture) + ","+
                 " f_first_date=@f_first_date, f_period=" + f_period + ",  f_period_index=" + f_period_index + "," +
-                " f_first_payment=" + f_first_payment + ", f_curr_id=" + f_curr_id + ",f_curr_value=" + f_curr_value + 
+                " f_first_payment=" + f_first_payment.ToString(CultureInfo.InvariantCulture) + ", f_curr_id=" + f_curr_id + ",f_curr_value=" + f_curr_value.ToString(CultureInfo.InvariantCulture) + 
                 ",notice=@notice,f_client_id=" + f_client_id + "  where id=" + f_tak_id;
 
             string del = "delete from tbl_tak_detail where f_tak_id=" + f_tak_id;
@@ -297,7 +298,7 @@ namespace Melrero
                     for (int i = 0; i < list.Count; i++)
                     {
                         string ssss = "insert into tbl_tak_detail(f_tak_id, f_payment, f_date, f_bian)values(" + f_tak_id +
-                                 "," + list[i].payment + ",@f_date" + (i + 1) + ",@bian" + (i + 1) + ")";
+                                 "," + list[i].payment.ToString(CultureInfo.InvariantCulture) + ",@f_date" + (i + 1) + ",@bian" + (i + 1) + ")";
 
                         cmd2.Parameters.AddWithValue("f_date" + (i + 1), list[i].date);
                         cmd2.Parameters.AddWithValue("bian" + (i + 1), list[i].bian);
@@ -321,9 +322,9 @@ namespace Melrero
         public void update_no_del(int f_tak_id)
         {
             string cmd = "update tbl_tak set f_is_type_paid='" +
-                f_is_type_paid + "',f_total=" + f_total + ","+
+                f_is_type_paid + "',f_total=" + f_total.ToString(CultureInfo.InvariantCulture) + ","+
                 " f_first_date=@f_first_date, f_period=" + f_period + ",  f_period_index=" + f_period_index + ","+
-                " f_first_payment=" + f_first_payment + ", f_curr_id=" + f_curr_id + ",f_curr_value=" + f_curr_value +
+                " f_first_payment=" + f_first_payment.ToString(CultureInfo.InvariantCulture) + ", f_curr_id=" + f_curr_id + ",f_curr_value=" + f_curr_value.ToString(CultureInfo.InvariantCulture) +
                 ",notice=@notice,f_client_id=" + f_client_id + "  where id=" + f_tak_id;
 
             var conn = new SqlConnection(db.builder.ConnectionString);
@@ -341,7 +342,7 @@ namespace Melrero
                     for (int i = 0; i < list.Count; i++)
                     {
                         string ssss = "update  tbl_tak_detail set f_tak_id=" + f_tak_id +
-                                ", f_payment=" + list[i].payment + ", f_date=@f_date" + (i + 1) + ", f_bian=@bian" + (i + 1) +
+                                ", f_payment=" + list[i].payment.ToString(CultureInfo.InvariantCulture) + ", f_date=@f_date" + (i + 1) + ", f_bian=@bian" + (i + 1) +
 
                                 " where id=" + list[i].id;
                         cmd2.Parameters.AddWithValue("f_date" + (i + 1), list[i].date);
