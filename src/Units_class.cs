@@ -110,7 +110,9 @@ namespace Melrero
                 double unit_rate_from = Convert.ToDouble(db.pSelect("select f_unit_rate from tbl_units where f_unit_id=" + unit_in_id + "").Rows[0][0]);
                 // Reads the average price from the last bill of type 2, 3 or 5 dated strictly
                 // before f_date, so a bill on that same date is not counted. If there is no such
-                // bill, the exception is swallowed and price and curr keep their current values.
+                // bill, the exception is swallowed and price stays 0 with curr 1.
+                price = 0;
+                curr = 1;
                 try
                 {
                     DataTable dt1 = db.pSelect("select f_ave_price,f_curr_value from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 ) and  f_item_id=" + item_in_id + " and  f_bill_date= (select max(f_bill_date) from  bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 ) and  f_bill_date<@date and f_item_id=" + item_in_id + ")", "@date", f_date);
