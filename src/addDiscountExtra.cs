@@ -45,7 +45,8 @@ namespace Melrero {
         }
 
         private void btn_ok_Click(object sender, EventArgs e) {
-            if (string.IsNullOrEmpty(txtValue.Text)) {
+            double entered;
+            if (string.IsNullOrEmpty(txtValue.Text) || !double.TryParse(txtValue.Text, out entered)) {
                 new message("الرجاء ادخال القيمة.").Show();
             } else {
                 // On a modal dialog, setting DialogResult closes the form once this handler
@@ -65,7 +66,7 @@ namespace Melrero {
                 }
                 // Overwrites the value passed in; the caller reads the converted amount back from
                 // this property.
-                this.value = debt_class.convertCurrency(Convert.ToDouble(txtValue.Text), curr_value, curr_value_to);
+                this.value = debt_class.convertCurrency(entered, curr_value, curr_value_to);
 
             }
         }
