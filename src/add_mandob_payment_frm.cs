@@ -254,9 +254,25 @@ namespace Melrero
 
             // The Sanad is built before the user confirms, but it is only written on Yes: add for
             // a new voucher and update for an edited one.
+            float cur_value;
+            double payment_value;
+            if (!float.TryParse(txtCurValue.Text, out cur_value))
+            {
+                toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 0);
+                toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 5000);
+                txtCurValue.Focus();
+                return;
+            }
+            if (!double.TryParse(txtPayment.Text, out payment_value))
+            {
+                toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 0);
+                toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 5000);
+                txtPayment.Focus();
+                return;
+            }
             Sanad sanad = new Sanad();
                  sanad = new Sanad(dateTimePicker1.Value,
-                cur_id, float.Parse(txtCurValue.Text), Convert.ToDouble(txtPayment.Text), 0, mandob_id, txtNotice.Text, 16 , id_branch , txtIso.Text,0, false , 0);
+                cur_id, cur_value, payment_value, 0, mandob_id, txtNotice.Text, 16 , id_branch , txtIso.Text,0, false , 0);
                 
             if (id == 0)
             {
@@ -347,12 +363,15 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Runs after Load, so the date set here replaces any date that Load put into the picker.
+        /// Runs after Load. Unless an existing voucher is being edited, the picker is set to today.
         /// </summary>
         private void add_sanad_frm_Shown(object sender, EventArgs e)
         {
-            dateTimePicker1.Value = DateTime.Now;
-            txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
+            if (id <= 0)
+            {
+                dateTimePicker1.Value = DateTime.Now;
+                txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
+            }
 
             txt_mandob.Focus();
             txt_mandob.SelectAll();
