@@ -405,6 +405,8 @@ namespace Melrero {
                     }
                     for (int j = 0; j < this.dataGridView1.Rows.Count; j++)
                     {
+                        if (Convert.ToInt32(this.dataGridView1.Rows[j].Cells["cl_type_id2"].Value) != 1)
+                            continue;
                         int id = Convert.ToInt32(this.dataGridView1.Rows[j].Cells["cl_id2"].Value);
                         double remian = Convert.ToDouble(this.dataGridView1.Rows[j].Cells["cl_remain2"].Value);
                         int v_state = 0;
