@@ -245,6 +245,9 @@ namespace Melrero
             partner_model.db = db;
 
 
+            float cur_value;
+            double pay_value;
+
             // Checks run in order and stop at the first failure, which gets the tooltip and the
             // focus. The partner check runs last because it needs a database lookup.
             if (string.IsNullOrEmpty(txtTajer.Text))
@@ -255,7 +258,7 @@ namespace Melrero
                 return false;
 
             }
-            else if (string.IsNullOrEmpty(txtCurValue.Text))
+            else if (string.IsNullOrEmpty(txtCurValue.Text) || !float.TryParse(txtCurValue.Text, out cur_value))
             {
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 0);
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 5000);
@@ -263,7 +266,7 @@ namespace Melrero
                 return false;
 
             }
-            else if (string.IsNullOrEmpty(txtPayment.Text))
+            else if (string.IsNullOrEmpty(txtPayment.Text) || !double.TryParse(txtPayment.Text, out pay_value))
             {
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 0);
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 5000);
