@@ -227,13 +227,20 @@ namespace Melrero
 
         /// <summary>
         /// Builds the record from the entry fields and writes it according to is_new. The rate text
-        /// must parse as a float under the current culture, otherwise float.Parse throws before
-        /// anything is written. The combo's SelectedIndex is passed along, and the grid's hidden
+        /// must parse as a float under the current culture, otherwise focus returns to the rate box
+        /// before anything is written. The combo's SelectedIndex is passed along, and the grid's hidden
         /// column maps it back as curr_index.
         /// </summary>
         private void btn_save_Click(object sender, EventArgs e)
         {
-            Currency_Class cc = new Currency_Class(cboCurrency.Text, txtCurrSymbol.Text, float.Parse(txtCurrValue.Text), cboCurrency.SelectedIndex);
+            float currValue;
+            if (!float.TryParse(txtCurrValue.Text, out currValue))
+            {
+                txtCurrValue.Focus();
+                txtCurrValue.SelectAll();
+                return;
+            }
+            Currency_Class cc = new Currency_Class(cboCurrency.Text, txtCurrSymbol.Text, currValue, cboCurrency.SelectedIndex);
             cc.db = db;
             switch (is_new)
             {
