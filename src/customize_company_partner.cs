@@ -52,6 +52,11 @@ namespace Melrero
             { }
         }
 
+        private void btn_close_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private void dg_all_table_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
@@ -188,8 +193,10 @@ namespace Melrero
                     }
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btn_save_Click(object sender, EventArgs e)
@@ -208,11 +215,14 @@ namespace Melrero
             fc.db = db;
             try
             {
-                // If the lookup throws, partner_id stays 0 and the save still goes ahead with it.
+                // If the lookup throws, the error is shown and nothing is saved.
                 partner_id = p.getpartnertId(txtpartner.Text);
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             for (int i = 0; i < dg_partner_company.Rows.Count; i++)
             {
                 string s_company_name = string.Empty;
@@ -509,6 +519,7 @@ namespace Melrero
             btn_close.TabIndex = 148;
             btn_close.Up_Color = System.Drawing.Color.FromArgb(228, 228, 248);
             btn_close.Up_Color2 = System.Drawing.Color.FromArgb(187, 187, 237);
+            btn_close.Click += new System.EventHandler(btn_close_Click);
             // 
             // btn_right
             // 
