@@ -327,6 +327,8 @@ namespace Melrero
             // 16 cover cl_bill_no through cl_win in the designer's column order. Reordering the
             // columns changes which column each flag hides. Columns 0 and 1 (cl_n and the hidden
             // cl_id) are never touched.
+            if (listcoltools == null || listcoltools.Count == 0)
+                return;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
             dg_price.Columns[4].Visible = listcoltools[0].is_col_visible4;
