@@ -446,10 +446,9 @@ namespace Melrero
             // tbl_print_setting.
             if (dt_bill_win.Rows.Count == 0) return;
             DataTable dt = db.pSelect("select * from tbl_print_setting");
-            // Only the first settings row is used. A missing row or an empty logo makes these
-            // lines throw.
+            // Only the first settings row is used. A missing row makes these lines throw.
             byte[] images = dt.Rows[0]["logo"] as byte[];
-            string imageDataURL = Convert.ToBase64String(images);
+            string imageDataURL = images == null ? string.Empty : Convert.ToBase64String(images);
             String company = Convert.ToString(dt.Rows[0]["company"]);
             String phone1 = Convert.ToString(dt.Rows[0]["phone1"]);
             String phone2 = Convert.ToString(dt.Rows[0]["phone2"]);
