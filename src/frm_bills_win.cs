@@ -482,7 +482,17 @@ namespace Melrero
                 str_bill_number = "f_bill_number>-1";
             }
             else
-                str_bill_number = "f_bill_number=" + Convert.ToInt32(txtBillNo.Text);
+            {
+                int bill_number;
+                if (!int.TryParse(txtBillNo.Text, out bill_number))
+                {
+                    this.progressBar1.Visible = false;
+                    message mm = new message("رقم الفاتورة غير صحيح");
+                    mm.ShowDialog();
+                    return;
+                }
+                str_bill_number = "f_bill_number=" + bill_number;
+            }
 
             // Every filter string is joined with " and ", so each one must be a complete condition
             // on its own. The "always true" forms such as "f_client_id<>-1" and "f_bill_number>-1"
