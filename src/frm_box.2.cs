@@ -64,7 +64,7 @@ namespace Melrero
                 {
                     // Each checked item is turned back into its position in the list, and that
                     // position picks the type code. The codes do not follow the list order
-                    // (position 5 gives 7, position 6 gives 6, position 8 gives 19), so reordering
+                    // (position 5 gives 6, position 6 gives 7, position 8 gives 19), so reordering
                     // the list items changes which bills are selected.
                     int ndx = checkedListBox1.Items.IndexOf(checkedListBox1.CheckedItems[i].ToString());
                     if (ndx == 0)//فاتورة مبيعات
@@ -78,9 +78,9 @@ namespace Melrero
                     if (ndx == 4)//فاتورة مرتجع مشتريات
                         sql_bill_type += "f_bill_type=5 or ";
                     if (ndx == 5)//فاتورة اخراج مستودع
-                        sql_bill_type += "f_bill_type=7 or ";
-                    if (ndx == 6)//فاتورة ادخال مستودع
                         sql_bill_type += "f_bill_type=6 or ";
+                    if (ndx == 6)//فاتورة ادخال مستودع
+                        sql_bill_type += "f_bill_type=7 or ";
                     if (ndx == 7)//مناقلة
                         sql_bill_type += "f_bill_type=8 or ";
                     if (ndx == 8)//فاتورة مبيعات نقدية
@@ -681,6 +681,12 @@ namespace Melrero
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             dg_price.Rows.Clear();
+            if (e.Error != null)
+            {
+                listresult = new List<Box>();
+                progressBar1.Visible = false;
+                return;
+            }
             // On an empty result, only the progress bar is hidden. The totals keep the zeros set
             // when preview was clicked.
             if (listresult.Count == 0)
