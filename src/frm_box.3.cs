@@ -68,7 +68,7 @@ namespace Melrero
             // The logo is read as raw bytes and passed to the report as Base64 text, so the report
             // can draw it from a string parameter.
             Byte[] image = (dt2.Rows[0]["logo"] as byte[]);
-            string logo = Convert.ToBase64String(image);
+            string logo = image != null ? Convert.ToBase64String(image) : "";
 
             string lb_company = Convert.ToString(dt2.Rows[0]["company"]);
             string lb_phone1 = Convert.ToString(dt2.Rows[0]["phone1"]);
