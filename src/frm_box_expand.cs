@@ -392,13 +392,15 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Runs on the UI thread, so it can touch grid columns. It expects at least one settings
-        /// row to exist. The flag numbers map to designer column positions: 2 is cl_sanad_no and 13
+        /// Runs on the UI thread, so it can touch grid columns. With no settings row, or a failed
+        /// query, the designer visibility is kept. The flag numbers map to designer column positions: 2 is cl_sanad_no and 13
         /// is cl_who. Reordering the designer columns changes which column each flag controls.
         /// Columns 0 (cl_n) and 1 (cl_id) keep their designer visibility.
         /// </summary>
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0)
+                return;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
             dg_price.Columns[4].Visible = listcoltools[0].is_col_visible4;
