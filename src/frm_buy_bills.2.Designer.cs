@@ -791,7 +791,7 @@ namespace Melrero
             if (dt3.Rows.Count == 0) return;
             DataTable pr = db.pSelect("select * from tbl_print_setting");
             byte[] picture = pr.Rows[0]["logo"] as byte[];
-            string base64String = Convert.ToBase64String(picture);
+            string base64String = picture == null ? "" : Convert.ToBase64String(picture);
 
 
             string company = Convert.ToString(pr.Rows[0]["company"]);
