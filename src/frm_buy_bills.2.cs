@@ -138,6 +138,8 @@ namespace Melrero
           
             // Field locks apply only to a saved bill (id > 0). They never apply to a new bill (id
             // 0) or when the form is idle (-1).
+            cboCurrency.Enabled = true;
+            cboTypePayment.Enabled = true;
             if (id <= 0 )
                 return;
             Users_class rs = new Users_class();
@@ -320,6 +322,11 @@ namespace Melrero
                         int v = Convert.ToInt32(db.pSelect("select f_branch_id from tbl_bills where id=" + Convert.ToInt32(txt_id.Button_Text)).Rows[0][0]);
                             if (v != branch_id_selected)
                             {   dt1 = db.pSelect("select max(f_bill_number) from tbl_bills where  f_bill_type=" + f_bill_type + " and f_branch_id=" + branch_id_selected);}
+                            else
+                            {
+                                txt_bill_no.Button_Text = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=" + Convert.ToInt32(txt_id.Button_Text)).Rows[0][0]);
+                                return;
+                            }
                     }
 
                 }
