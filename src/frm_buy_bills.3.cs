@@ -287,10 +287,9 @@ namespace Melrero
                         // gives 9, so cl_w_safi is 81.
                         double weightDiscountValue = (netWeight * weightDiscount) / 100.0;
                         this.dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(netWeight - weightDiscountValue);
-                        // The total uses the net weight before the weight discount, not the
-                        // cl_w_safi just written. Example: price 3, net 90 gives a total of 270,
-                        // even though cl_w_safi is 81.
-                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * netWeight));
+                        // The total uses the cl_w_safi just written, after the weight discount.
+                        // Example: price 3, net 90 with cl_w_safi 81 gives a total of 243.
+                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())));
                         // Discount and extra are percentages of the rounded total, and the row net
                         // is total + extra - discount. Example: 270 with 10% discount and 5% extra
                         // gives 27 and 14 (13.5 rounded to even by Math.Round), so the net is 257.
@@ -382,7 +381,7 @@ namespace Melrero
                         }
                         double weightDiscountValue = (netWeight * weightDiscount) / 100.0;
                         this.dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(netWeight - weightDiscountValue);
-                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * netWeight));
+                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())));
                         this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0));
                         this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0));
                         this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())));
