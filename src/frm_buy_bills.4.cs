@@ -191,10 +191,11 @@ namespace Melrero
                                         
                                     }
                                     // Row fields are reset to one unit at the looked-up price only
-                                    // when the typed text differs from the resolved name. Pressing
+                                    // when the typed text differs from the resolved name or the
+                                    // row's symbol differs from the resolved symbol. Pressing
                                     // Enter again on an already resolved name keeps the quantities
                                     // and discounts already entered.
-                                    if (!name.Equals(Convert.ToString(dg_items.CurrentCell.Value)))
+                                    if (!name.Equals(Convert.ToString(dg_items.CurrentCell.Value)) || !symbol.Equals(Convert.ToString(dg_items.CurrentRow.Cells["cl_item_symbol"].Value)))
                                     {
                                         dg_items.CurrentRow.Cells["cl_item_unit"].Value = f_unit_name;
                                         dg_items.CurrentRow.Cells["cl_item_symbol"].Value = symbol;
@@ -253,12 +254,10 @@ namespace Melrero
                                         {
                                             switch (index_price)
                                             {
-                                                // Case 0 here calls the sell-price lookup but throws
-                                                // the result away, so for index 0 the price becomes
-                                                // 0. In the item-name branch, index 0 reads
-                                                // f_avg_price.
+                                                // Case 0 reads f_avg_price, as index 0 does in the
+                                                // item-name branch.
                                                 case 0:
-                                                    f_units.get_one_prices(f_unit_name, f_item_id, curr_value, "f_sell_price", f_unit_rate);
+                                                    f_price = f_units.get_one_prices(f_unit_name, f_item_id, curr_value, "f_avg_price", f_unit_rate);
                                                     break;
                                                 case 1:
                                                     f_price= f_units.get_one_prices(f_unit_name, f_item_id, curr_value, "f_sell_price", f_unit_rate);
@@ -399,12 +398,12 @@ namespace Melrero
                         numeric_rows();
                         calculate();
                         // These parse the bill-level discount and extra fields. A non-numeric
-                        // value throws here, after the grid has already been recalculated.
-                        double billd = double.Parse(txtBillDiscount.Button_Text);
-                        double bille = double.Parse(txtBillExtra.Button_Text);
-                        double pend = double.Parse(txtPenDiscount.Button_Text);
-                        double pene = double.Parse(txtPenExtra.Button_Text);
-                        double pens = double.Parse(txtPenSum.Button_Text);
+                        // value reads as 0 here, after the grid has already been recalculated.
+                        double billd; double.TryParse(txtBillDiscount.Button_Text, out billd);
+                        double bille; double.TryParse(txtBillExtra.Button_Text, out bille);
+                        double pend; double.TryParse(txtPenDiscount.Button_Text, out pend);
+                        double pene; double.TryParse(txtPenExtra.Button_Text, out pene);
+                        double pens; double.TryParse(txtPenSum.Button_Text, out pens);
                         Fill_safi_price();
                     }
                 }
@@ -741,8 +740,8 @@ namespace Melrero
                         else f_mandob_id = 0;
                         foreach (DataGridViewRow dr in dg_items.Rows)
                         {
-                            // Any exception inside a row's checks skips that row, and the loop
-                            // goes on. A non-numeric quantity therefore passes validation.
+                            // Any exception inside a row's checks stops validation with a
+                            // message for that row, so a non-numeric quantity fails validation.
                             try
                             {
                                 if (is_all_cell_empty(dr.Index))
@@ -816,7 +815,9 @@ namespace Melrero
                             }
                             catch (Exception aa)
                             {
-
+                                message MessageForm = new message("قيمة غير صالحة في السطر رقم : " + (dr.Index + 1));
+                                MessageForm.ShowDialog();
+                                return false;
                             }
                         }
                     }
