@@ -326,9 +326,11 @@ namespace Melrero
              -   double.Parse(txtPenDiscount.Button_Text) + double.Parse(txtPenExtra.Button_Text));
             if (cboTypePayment.Text.Equals("آجل"))
             {
+                double payment = 0;
+                double.TryParse(this.txtPayment.Button_Text, out payment);
                 this.txtRemailn.Button_Text =
                     (Convert.ToDouble(this.txtBillSum.Button_Text) -
-                     Convert.ToDouble(this.txtPayment.Button_Text)).ToString();
+                     payment).ToString();
             }
             int index = new Currency_Class(){ db=db }.getCurrencyindex(cboCurrency.Text);
             System.Collections.Generic.List<CurrencyInfo> currencies
@@ -393,13 +395,13 @@ namespace Melrero
                       Convert.ToDouble(
                             VARIABLE.Cells["cl_safi"].Value);
 
-                    double discount_all =
-                       Convert.ToDouble(
-                            txtBillDiscount.Button_Text);
+                    double discount_all = 0;
+                    double.TryParse(
+                            txtBillDiscount.Button_Text, out discount_all);
 
-                    double extra_all =
-                       Convert.ToDouble(
-                            txtBillExtra.Button_Text);
+                    double extra_all = 0;
+                    double.TryParse(
+                            txtBillExtra.Button_Text, out extra_all);
                     double discount_item =
                        Convert.ToDouble(
                             txtPenDiscount.Button_Text);
