@@ -337,10 +337,19 @@ namespace Melrero
         }
 
         /// <summary>
-        /// This opener has no access check, unlike the label and the date button.
+        /// This opener runs the same access check as the label and the date button.
         /// </summary>
         private void pictureBox8_Click(object sender, EventArgs e)
         {
+            Users_class u=new Users_class();
+            u.db = db;
+            if (id > 0)
+                if (u.is_active(this.Name + f_bill_type + "_"+btn_date.Name, frm_login.user_id) == false)
+                {
+                    message msg = new message("ليس لديك صلاحية الوصول ");
+                    msg.ShowDialog();
+                    return;
+                }
             dateTimePicker1.Select(); 
             SendKeys.Send("%{DOWN}");
         }
