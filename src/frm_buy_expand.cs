@@ -1033,11 +1033,10 @@ namespace Melrero
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(net_w - discount_w, 3);
 
 
-                    // Here total is price times net_w before the weight discount, not times
-                    // cl_w_safi. This differs from the price (col 8) and weight discount (col 10)
-                    // branches, which multiply by cl_w_safi.
+                    // Here total is price times the net weight after the weight discount, as in
+                    // the price (col 8) and weight discount (col 10) branches.
                     dg_items.CurrentRow.Cells["cl_total"].Value =
-                        Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * net_w, 3);
+                        Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (net_w - discount_w), 3);
 
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(
                         double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_percent / 100
@@ -1130,7 +1129,7 @@ namespace Melrero
 
 
                     dg_items.CurrentRow.Cells["cl_total"].Value =
-                        Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * net_w, 3);
+                        Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (net_w - discount_w), 3);
 
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(
                         double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_percent / 100
@@ -1532,11 +1531,9 @@ namespace Melrero
             }
 
             numeric_rows();
-            // Fill_safi_price runs on a pool thread, and Wait blocks the UI thread until it
-            // finishes. It reads and writes grid cells from that thread, and any exception inside
-            // it is swallowed by its own catch.
-            var task = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-            task.Wait();
+            // Fill_safi_price runs on the UI thread, since it reads and writes grid cells. Any
+            // exception inside it is swallowed by its own catch.
+            Fill_safi_price(iRow);
         }
         private void dg_items_KeyDown(object sender, KeyEventArgs e)
         {
@@ -1825,10 +1822,9 @@ namespace Melrero
                         else
                             dg_items.CurrentCell = dg_items[2, iRow + 1];
                     }
-                    // Blocking the UI thread until the net price is refreshed makes the value
-                    // visible before the next key is handled.
-                    var task = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-                    task.Wait();
+                    // Refreshing the net price here makes the value visible before the next key
+                    // is handled.
+                    Fill_safi_price(iRow);
 
                 }
         }
@@ -2720,6 +2716,7 @@ namespace Melrero
                                 }
                                 catch (Exception r) { }
 
+                                dg_items.Rows[row].Cells["cl_item_name"].Value = item_name;
                                 dg_items.Rows[row].Cells["cl_item_unit"].Value = name2;
                                 dg_items.Rows[row].Cells["cl_item_symbol"].Value = item_symbel;
                                 dg_items.Rows[row].Cells["cl_price"].Value = price;
@@ -2730,8 +2727,7 @@ namespace Melrero
                                 dg_items.Rows[row].Cells["cl_safi"].Value = price;
                                 dg_items.Rows[row].Cells["cl_safi_price"].Value = price;
                             }
-                            var task = Task.Factory.StartNew(() => Fill_safi_price(row));
-                            task.Wait();
+                            Fill_safi_price(row);
                             insertRow();
                         }
 
