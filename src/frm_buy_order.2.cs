@@ -141,7 +141,11 @@ namespace Melrero
                     }
                 }
                 catch (Exception ex)
-                { }
+                {
+                    message frm = new message(ex.Message);
+                    frm.ShowDialog();
+                    return false;
+                }
             }
             return true;
         }
