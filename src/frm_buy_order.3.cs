@@ -110,11 +110,11 @@ namespace Melrero
             if (dt.Rows.Count == 0)
                 return;
             // From here on, tbl_print_setting must hold at least one row, and only the first row
-            // is used. A null logo makes Convert.ToBase64String throw.
+            // is used. A null logo is passed to the report as an empty string.
             DataTable dtprint = db.pSelect("select * from tbl_print_setting");
             byte[] imagedata = dtprint.Rows[0]["logo"] as byte[];
             // The report takes the logo as a Base64 string parameter, not as raw bytes.
-            string imageData = Convert.ToBase64String(imagedata);
+            string imageData = imagedata == null ? "" : Convert.ToBase64String(imagedata);
             string company = Convert.ToString(dtprint.Rows[0]["company"]);
             string phone1 = Convert.ToString(dtprint.Rows[0]["phone1"]);
             string phone2 = Convert.ToString(dtprint.Rows[0]["phone2"]);
