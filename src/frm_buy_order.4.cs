@@ -72,6 +72,8 @@ namespace Melrero
                 {
                     // The timer is stopped first so the tick body runs only once.
                     t.Stop();
+                    try
+                    {
                     for (int i = 0; i < listitems.Count; i++)
                     {
                         // Each item is written into the grid's current last row. insertRow() is
@@ -108,7 +110,11 @@ namespace Melrero
                                 }
                                 catch (Exception)
                                 {
-                                    unit_selected = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1").Rows[0][0].ToString();
+                                    try
+                                    {
+                                        unit_selected = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1").Rows[0][0].ToString();
+                                    }
+                                    catch (Exception) { }
                                 }
                             }
                             else
@@ -191,7 +197,12 @@ namespace Melrero
                     // Totals are recalculated once, after all rows are added, and only then is the
                     // loading form closed.
                     calculate();
-                    f.Close();
+                    }
+                    finally
+                    {
+                        f.Close();
+                        t.Dispose();
+                    }
                 };
                 t.Start();
             }
