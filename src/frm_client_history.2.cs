@@ -268,7 +268,15 @@ namespace Melrero
             // depends on row order. List.Sort is not stable, so entries with the same date may
             // come out in any order relative to each other.
             detailsList.Sort((c1, c2) => c1.date.CompareTo(c2.date));
-            double balance = 0.0;
+            double lastMad = 0.0;
+            double lastDa = 0.0;
+            if (this.checkBox3.Checked)
+            {
+                // lastMad and lastDa start at zero because get_last_now adds to the values passed
+                // in rather than setting them.
+                this.get_last_now(ref lastMad, ref lastDa, res_con, bill_type_con, sanad_type_con, f_curr_id_to, f_curr_value_to);
+            }
+            double balance = lastMad - lastDa;
             for (int k = 0; k < detailsList.Count; k++)
             {
                 // Progress runs from 1 to 100 percent across the rows. The loop does not run when
@@ -343,17 +351,12 @@ namespace Melrero
             // the top of the statement.
             if (this.checkBox3.Checked)
             {
-                double lastMad = 0.0;
-                double lastDa = 0.0;
-                // lastMad and lastDa start at zero because get_last_now adds to the values passed
-                // in rather than setting them.
-                this.get_last_now(ref lastMad, ref lastDa, res_con, bill_type_con, sanad_type_con, f_curr_id_to, f_curr_value_to);
                 // The prior-balance row is added only when one of the sums is positive. If both
                 // sums are zero or negative, nothing is inserted.
                 if ((lastDa > 0.0) || (lastMad > 0.0))
                 {
-                    // The carried-forward row is inserted after the balance loop has run, so the
-                    // running balances of the rows below it do not include it. Its own balance is
+                    // The carried-forward row is inserted after the balance loop has run; the
+                    // running balances of the rows below it already start from it. Its own balance is
                     // lastMad - lastDa; for example, 500 and 200 give 300.
                     detailsList.Insert(0, new ClientHistory(false, "", "", "", "رصيد سابق", 100, "", DateTimePicker.MinimumDateTime, lastMad.ToString(), lastDa.ToString(), (lastMad - lastDa).ToString(), "", "", "", "", "", "", "", "", "", "", "", ""));
                     itemsList.Insert(0, new ClientHistory(false, "", "", "", "رصيد سابق", 100, "", DateTimePicker.MinimumDateTime, lastMad.ToString(), lastDa.ToString(), (lastMad - lastDa).ToString(), "", "", "", "", "", "", "", "", "", "", "", ""));
