@@ -38,7 +38,7 @@ namespace Melrero
                 int f_client_id = Convert.ToInt32(dt_sand.Rows[i]["f_client_id"]);
                 bool is_tajer = Convert.ToBoolean(db.pSelect("select is_tajer from tbl_client where id=" + f_client_id).Rows[0][0]);
                 int f_curr_id = Convert.ToInt32(dt_sand.Rows[i]["f_curr_id"]);
-                double f_curr_value = Convert.ToInt32(dt_sand.Rows[i]["f_curr_value"]);
+                double f_curr_value = Convert.ToDouble(dt_sand.Rows[i]["f_curr_value"]);
                 int f_sanad_id = Convert.ToInt32(dt_sand.Rows[i]["f_sanad_id"]);
                 int f_sanad_type = Convert.ToInt32(dt_sand.Rows[i]["f_sanad_type"]);
                 string f_iso = Convert.ToString(dt_sand.Rows[i]["f_iso"]);
@@ -91,7 +91,7 @@ namespace Melrero
             for (int i = 0; i < dt_bill.Rows.Count; i++)
             {
                 int f_curr_id = Convert.ToInt32(dt_bill.Rows[i]["f_curr_id"]);
-                double f_curr_value = Convert.ToInt32(dt_bill.Rows[i]["f_curr_value"]);
+                double f_curr_value = Convert.ToDouble(dt_bill.Rows[i]["f_curr_value"]);
 
                 int f_bill_type = Convert.ToInt32(dt_bill.Rows[i]["f_bill_type"]);
                 int f_client_id = Convert.ToInt32(dt_bill.Rows[i]["f_client_id"]);
@@ -267,6 +267,7 @@ namespace Melrero
             // their relative order.
             result.Sort((c1, c2) => c1.date.CompareTo(c2.date));
             double ras = 0.0;
+            HashSet<int> detailed_bills = new HashSet<int>();
             for (int i = 0; i < result.Count; i++)
             {
                 // Progress is the share of rows processed so far. For example, row 3 of 4 gives
@@ -294,7 +295,7 @@ namespace Melrero
                 , mad_text, da_text, ras.ToString(), bian, "", "", "", "", "", "","", "", "", "", ""));
                 // Only invoice rows get their item lines. Each line's id is the invoice id, which
                 // is used to look up bills_view.
-                if (!result[i].is_sand)
+                if (!result[i].is_sand && detailed_bills.Add(id))
                 {
                     DataTable dt = db.pSelect("select * from bills_view where f_bill_id=" + id);
                     for (int j = 0; j < dt.Rows.Count; j++)
@@ -307,7 +308,7 @@ namespace Melrero
                         int f_item_unit_id = Convert.ToInt32(dt.Rows[j]["f_item_unit_id"]);
                         string unit = u_c.get_unit_name(f_item_unit_id);
                         int f_curr_id = Convert.ToInt32(dt.Rows[j]["f_curr_id"]);
-                        double f_curr_value = Convert.ToInt32(dt.Rows[j]["f_curr_value"]);
+                        double f_curr_value = Convert.ToDouble(dt.Rows[j]["f_curr_value"]);
                         double f_item_price = 0,f_total=0,f_discount=0,f_extra=0,f_safi=0;
                         string f_discount_percent = Convert.ToString(dt.Rows[j]["f_discount_percent"]);
                         string f_extra_percent = Convert.ToString(dt.Rows[j]["f_extra_percent"]);
@@ -352,7 +353,13 @@ namespace Melrero
                 if (ras_da > 0 || ras_ma > 0)
                 {
                     // The row is inserted at the top after the running balances are computed. The
-                    // balances already stored in the rows that follow do not include it.
+                    // balances already stored in the rows that follow are shifted by its balance.
+                    double ras_prev = ras_ma - ras_da;
+                    foreach (ClientHistory row in result)
+                        row.ras = (Convert.ToDouble(row.ras) + ras_prev).ToString();
+                    foreach (ClientHistory row in result_show_detail)
+                        if (!String.IsNullOrEmpty(row.ras))
+                            row.ras = (Convert.ToDouble(row.ras) + ras_prev).ToString();
                     result.Insert(0, new ClientHistory(false, "", "", "", "رصيد سابق", 100, "", DateTimePicker.MinimumDateTime, ras_ma.ToString(), ras_da.ToString(), (ras_ma - ras_da).ToString(), "", "", "", "", "", "", "", "", "", "", "", ""));
                     result_show_detail.Insert(0, new ClientHistory(false, "", "", "", "رصيد سابق", 100, "", DateTimePicker.MinimumDateTime, ras_ma.ToString(), ras_da.ToString(), (ras_ma - ras_da).ToString(), "", "", "", "", "", "", "", "", "", "", "", ""));
 
