@@ -646,8 +646,8 @@ namespace Melrero
                 try
                 {
                     // txtClient was already confirmed non-empty above, so in practice only the
-                    // lookup branch runs here. If the lookup throws, the exception is swallowed
-                    // and client_query stays on the not-equal filter rather than one client's id.
+                    // lookup branch runs here. If the lookup throws, client_query is set to a
+                    // filter that matches no client, so no other client's history is loaded.
                     if (string.IsNullOrEmpty(txtClient.Text)) client_query = " f_client_id<>-111";
                     else
                     {
@@ -657,7 +657,7 @@ namespace Melrero
                 }
                 catch (Exception)
                 {
-
+                    client_query = " f_client_id=-111";
                 }
 
 
