@@ -358,6 +358,7 @@ namespace Melrero
             // cl_client_type through cl_safi, in the order of the Columns.AddRange list. Column 0
             // (cl_n) and column 1 (cl_id) are never changed here. Reordering or inserting grid
             // columns shifts which saved flag applies to which column.
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0) return;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
             dg_price.Columns[4].Visible = listcoltools[0].is_col_visible4;
