@@ -94,7 +94,8 @@ namespace Melrero
             else
             {
                 // MultiSelect is false and rows are selected in full, so at most one row is
-                // selected. If nothing is selected, SelectedRows[0] throws.
+                // selected. If nothing is selected, nothing opens.
+                if (dg_price.SelectedRows.Count == 0) return;
                 string client = Convert.ToString(dg_price.SelectedRows[0].Cells["cl_client"].Value);
 
                 // A blank client name stops here without opening a window.
@@ -120,6 +121,7 @@ namespace Melrero
             }
             else
             {
+                if (dg_price.SelectedRows.Count == 0) return;
                 string client = Convert.ToString(dg_price.SelectedRows[0].Cells["cl_client"].Value);
 
                 if (string.IsNullOrEmpty(client)) return;
@@ -177,6 +179,7 @@ namespace Melrero
             }
             else
             {
+                if (dg_price.SelectedRows.Count == 0) return;
                 string client = Convert.ToString(dg_price.SelectedRows[0].Cells["cl_client"].Value);
 
                 if (string.IsNullOrEmpty(client)) return;
