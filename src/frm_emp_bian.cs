@@ -259,6 +259,11 @@ namespace Melrero
             // hyphen.
             string month = cbomonth.Text.Replace(" - ", "-");
             string[] dateds = month.Split('-');
+            if (dateds.Length < 2)
+            {
+                progressBar1.Visible = false;
+                return;
+            }
             // getmontnum returns 0 for text it does not recognise. Keep its names identical to
             // those in getmonth, or the chosen month will never match a stored row.
             int month1=getmontnum(dateds[0]);
@@ -394,6 +399,11 @@ namespace Melrero
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             dg_price.Rows.Clear();
+            if (e.Error != null)
+            {
+                progressBar1.Visible = false;
+                return;
+            }
             // A null list means no stored calculation. An empty list simply leaves the grid empty.
             if (listresult == null)
             {
@@ -484,7 +494,7 @@ namespace Melrero
             // Print settings are read from the first row only. The logo bytes are passed to the
             // report as a Base64 string parameter.
             byte[] image_byte = dt8.Rows[0]["logo"] as byte[];
-            string img_logo = Convert.ToBase64String(image_byte);
+            string img_logo = image_byte == null ? "" : Convert.ToBase64String(image_byte);
             string company = Convert.ToString(dt8.Rows[0]["company"]);
             string phone1 = Convert.ToString(dt8.Rows[0]["phone1"]);
             string phone2 = Convert.ToString(dt8.Rows[0]["phone2"]);
