@@ -23,7 +23,7 @@ namespace Melrero
         bool is_dis_click = false;
         /// <summary>
         /// Detail ids the user removed from the grid. They are passed to EmpDiscount_class on save,
-        /// and the list is never cleared in this form.
+        /// and btn_cancel_state clears the list.
         /// </summary>
         List<int> listdel = new List<int>();
 
@@ -47,6 +47,8 @@ namespace Melrero
             int id;
             foreach (DataGridViewCell item in dg_tak.SelectedCells)
             {
+                if (item.RowIndex < 0)
+                    continue;
                 try
                 {
                     if (item.Selected)
@@ -147,6 +149,7 @@ namespace Melrero
             txtCurrency.Text = currname;
             txtCurrValue.Text = curr_value.ToString();
             txtFirstPayment.Text = firstpayment.ToString();
+            txtNotice.Text = notice;
 
 
             dg_tak.Rows.Clear();
@@ -378,6 +381,7 @@ namespace Melrero
         private void btn_cancel_state()
         {
             is_dis_click = false;
+            listdel.Clear();
             btn_new.Enabled = true;
             btn_delete.Enabled = true;
             btn_update.Enabled = true;
@@ -528,7 +532,7 @@ namespace Melrero
             {
                 int id1 = System.Convert.ToInt32(dg_tak.Rows[i].Cells["cl_id"].Value);
                 System.Data.DataTable dt = db.pSelect(" select * from tbl_emp_discount_detail where id_emp_discount<>0 and " +
-                    " id_emp_discount=" + id1 + " and is_calculate='true'");
+                    " id=" + id1 + " and is_calculate='true'");
                 if (dt.Rows.Count > 0)
                 {
                     if (cboTypeProcess.SelectedIndex == 0)
@@ -678,10 +682,10 @@ namespace Melrero
                 txtFirstPayment.Focus();
                 return false;
             }
-            double total = culclulate_payment();
-            double payment = System.Convert.ToDouble(txtTotal.Text);
-            // The sums are doubles compared exactly, so a tiny rounding difference blocks the save
-            // and shows the absolute gap.
+            decimal total = System.Convert.ToDecimal(culclulate_payment());
+            decimal payment = System.Convert.ToDecimal(System.Convert.ToDouble(txtTotal.Text));
+            // The sums are compared as decimals, so tiny double rounding differences are dropped.
+            // A real difference blocks the save and shows the absolute gap.
             if (total > payment)
             {
                 message messagefrm = new message("مجموع الدفعات أكبر من المبلغ الاجمالي بقيمة " + System.Math.Abs(total - payment));
