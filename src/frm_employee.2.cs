@@ -81,9 +81,9 @@ namespace Melrero
             DataTable dt_sand = db.pSelect("select * from tbl_sand"
                 + " where f_client_id =" + id + " and "
                 + " ( f_sanad_type=17 or f_sanad_type=18 )");
-            // Deletion is refused when the employee has discount rows or vouchers of types 17 or
-            // 18 in tbl_sand. id is set to -1 in that branch so no later step uses the real id.
-            if (dt_discount.Rows.Count + dt_sand.Rows.Count > 0)
+            // Deletion is refused when the employee has discount rows, salary rows or vouchers of
+            // types 17 or 18 in tbl_sand. id is set to -1 in that branch so no later step uses the real id.
+            if (dt_discount.Rows.Count + dt_salary.Rows.Count + dt_sand.Rows.Count > 0)
             {
                 ms = new message("لايمكن حذف هذا الموظف لارتباطه بعمليات أخرى ");
                 ms.ShowDialog();
@@ -207,10 +207,11 @@ namespace Melrero
                     // Hour pay is taken from the already-rounded day pay, not from the raw salary,
                     // so rounding compounds: 115 over an 8-hour shift gives 14.375, shown as 14.
                     hour_salary = System.Math.Round(day_salary / dwamhour);
-                    // Writing the salary back re-raises txtSalary's TextChanged and runs this
-                    // method again. The second pass gets the same numbers, so the text does not
-                    // change and the recursion stops.
-                    txtSalary.Text = total_salary.ToString();
+                    // The salary is written back only while its box is not being typed in. Writing
+                    // it re-raises txtSalary's TextChanged and runs this method again. The second
+                    // pass gets the same numbers, so the text does not change and the recursion stops.
+                    if (!txtSalary.Focused)
+                        txtSalary.Text = total_salary.ToString();
                     txtDaySalary.Text = day_salary.ToString();
                     txtHourSalary.Text = hour_salary.ToString();
 
@@ -322,6 +323,7 @@ namespace Melrero
 
             }
             message ms;
+            double parsed;
             if (string.IsNullOrEmpty(txtempNo.Text))
             {
                 ms = new message("الرجاء ادخال الرقم الذاتي");
@@ -402,7 +404,7 @@ namespace Melrero
                     txtnumDwam.SelectAll();
                     return false;
                 }
-                if (string.IsNullOrEmpty(txtSalary.Text))
+                if (string.IsNullOrEmpty(txtSalary.Text) || !double.TryParse(txtSalary.Text, out parsed))
                 {
                     ms = new message("الرجاء ادخال الراتب");
                     ms.ShowDialog();
@@ -411,7 +413,7 @@ namespace Melrero
                     txtSalary.SelectAll();
                     return false;
                 }
-                if (string.IsNullOrEmpty(txtDaySalary.Text))
+                if (string.IsNullOrEmpty(txtDaySalary.Text) || !double.TryParse(txtDaySalary.Text, out parsed))
                 {
                     ms = new message("الرجاء ادخال أجرة اليوم");
                     ms.ShowDialog();
@@ -420,7 +422,7 @@ namespace Melrero
                     txtDaySalary.SelectAll();
                     return false;
                 }
-                if (string.IsNullOrEmpty(txtHourSalary.Text))
+                if (string.IsNullOrEmpty(txtHourSalary.Text) || !double.TryParse(txtHourSalary.Text, out parsed))
                 {
                     ms = new message("الرجاء ادخال أجرة الساعة");
                     ms.ShowDialog();
