@@ -57,11 +57,6 @@ namespace Melrero
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
-            {
-                pic_find_Click(null, null);
-            }
-
             if (String.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
@@ -235,7 +230,7 @@ namespace Melrero
 
         private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
                 menu_items.Show(Cursor.Position.X, Cursor.Position.Y);
             }
