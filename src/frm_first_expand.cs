@@ -81,16 +81,11 @@ namespace Melrero
         }
 
         /// <summary>
-        /// KeyUp for Return also calls pic_find_Click, so one Enter press moves forward through the
-        /// matches twice: once on KeyDown and once on KeyUp.
+        /// Return is searched on KeyDown only, so one Enter press moves forward through the
+        /// matches once.
         /// </summary>
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                pic_find_Click(null, null);
-            }
-
             if (string.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
@@ -434,10 +429,15 @@ namespace Melrero
         /// <summary>
         /// Runs on the UI thread after col_visible() has filled listcoltools. Columns 1 to 9 map to
         /// is_col_visible1 to 9, and column 0 (the row number) is never hidden. Only the first
-        /// settings row is used. If the query returned no rows, listcoltools[0] throws here.
+        /// settings row is used. If the query failed or returned no rows, the default columns are kept.
         /// </summary>
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0)
+            {
+                set_vis_cell();
+                return;
+            }
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
