@@ -39,9 +39,9 @@ namespace Melrero
             // still gets a row this way, with negative stock. The bill type lists here must stay
             // the same as those in get_count_now.
             s = "select f_item_id ,f_store_id,f_item_name,f_item_symbol,f_group_id,f_branch_id,f_mandob_id from bills_view " + res_con + "  and  (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)";
-            // The not-in subquery does not apply res_con. An item with incoming bills anywhere,
-            // even outside this filter, is therefore left out of the second half.
-            s += "    union select f_item_id ,f_store_id,f_item_name,f_item_symbol,f_group_id,f_branch_id,f_mandob_id from bills_view " + res_con + "   and (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id not in(select f_item_id from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)) group by  f_item_id ,f_store_id,f_item_name,f_item_symbol,f_group_id,f_branch_id,f_mandob_id";
+            // The not-in subquery does not apply res_con. An item with incoming bills in the same
+            // store and branch, even outside this filter, is therefore left out of the second half.
+            s += "    union select f_item_id ,f_store_id,f_item_name,f_item_symbol,f_group_id,f_branch_id,f_mandob_id from bills_view " + res_con + "   and (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id not in(select b2.f_item_id from bills_view b2 where b2.f_store_id=bills_view.f_store_id and b2.f_branch_id=bills_view.f_branch_id and (b2.f_bill_type=2 or b2.f_bill_type=3 or b2.f_bill_type=4 or b2.f_bill_type=7)) group by  f_item_id ,f_store_id,f_item_name,f_item_symbol,f_group_id,f_branch_id,f_mandob_id";
             DataTable boxoftable = db.pSelect(s);
             for (int s1 = 0; s1 < boxoftable.Rows.Count; s1++)
             {
@@ -259,9 +259,9 @@ namespace Melrero
 
             try
             {
-                // BETWEEN includes both ends. end_date is set to the day after the last shown day,
-                // so a bill dated exactly at midnight on that next day is also counted.
-                count_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                // The range includes first_date and excludes end_date. end_date is set to the day
+                // after the last shown day, so bills dated on that next day are not counted.
+                count_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
 
             }
             catch (Exception er)
@@ -271,7 +271,7 @@ namespace Melrero
             double count_sell_count = 0;
             try
             {
-                count_sell_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                count_sell_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
 
             }
             catch (Exception er)
@@ -290,7 +290,7 @@ namespace Melrero
                 // Each line's net quantity plus its bonus quantity is multiplied by that line's
                 // unit rate, so lines entered in different units add up in one base unit. For
                 // example, 2 boxes at rate 12 plus 3 pieces at rate 1 gives 27.
-                count_buy_unit = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                count_buy_unit = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
 
             }
             catch (Exception er)
@@ -302,7 +302,7 @@ namespace Melrero
             double count_sell_unit = 0;
             try
             {
-                count_sell_unit = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                count_sell_unit = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + mand_con + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
 
             }
             catch (Exception er)
@@ -526,9 +526,14 @@ namespace Melrero
 
             int index_price = cbopriceType.SelectedIndex;
             set_vis_cell();
-            // Throws on the UI thread if txtCurValue is empty or not a number. The key filter
-            // below still lets through text like "." or "1.2.3".
-            double curr_value_to = Convert.ToDouble(txtCurValue.Text);
+            // If txtCurValue is empty or not a number, the preview stops and hides the progress
+            // bar. The key filter below still lets through text like "." or "1.2.3".
+            double curr_value_to;
+            if (!double.TryParse(txtCurValue.Text, out curr_value_to))
+            {
+                progressBar1.Visible = false;
+                return;
+            }
             // The worker receives its settings packed into a list of Myclass.
             list.Add(new Myclass(res_con, index_cboUnit, cboPeriod.SelectedIndex, index_price, curr_value_to));
 
@@ -783,8 +788,8 @@ namespace Melrero
 
 
         /// <summary>
-        /// end_date is always set one day past the last day shown, and the dates are then used with
-        /// BETWEEN. The second picker shows end_date minus one day.
+        /// end_date is always set one day past the last day shown, and the range then excludes
+        /// end_date. The second picker shows end_date minus one day.
         /// </summary>
         private void cboPeriod_SelectedIndexChanged(object sender, EventArgs e)
         {
