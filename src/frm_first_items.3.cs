@@ -73,7 +73,7 @@ namespace Melrero
             // The logo bytes go to the report as a Base64 text parameter, since report parameters
             // carry strings.
             byte[] theByte = dt.Rows[0]["logo"] as byte[];
-            string strBase64 = Convert.ToBase64String(theByte);
+            string strBase64 = theByte == null ? "" : Convert.ToBase64String(theByte);
 
             string company = Convert.ToString(dt.Rows[0]["company"]);
             string phone1 = Convert.ToString(dt.Rows[0]["phone1"]);
