@@ -279,7 +279,7 @@ namespace Melrero
 
                 // Net traded quantity valued at the chosen price. For example, (10 - 4) * 2.5
                 // gives 15.
-                var f_buy_price = Math.Round((f_total_buys_back - f_total_sells_back) * f_price, 3);
+                var f_buy_price = Math.Round((f_total_buys_back - f_total_sells_back) / rate * f_price, 3);
 
                 // Net money less the valued quantity. This value is not rounded, unlike the
                 // neighbouring figures.
