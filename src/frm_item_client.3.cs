@@ -315,8 +315,7 @@ namespace Melrero
         public void sum_mad_da_now(ref double sum_mad, ref double sum_da, int f_curr_id_to, double f_curr_value_to, int f_client_id, int f_branch_id)
         {
             Currency_Class cl = new Currency_Class() { db = db };
-            // Only voucher types 9 to 12 count here, while sum_mad_da_date reads every voucher
-            // type for the client.
+            // Only voucher types 9 to 12 count here, as in sum_mad_da_date.
             DataTable dt_sand = db.pSelect("select * from tbl_sand where (f_sanad_type=9 or f_sanad_type=10 or "+
                  "f_sanad_type=11 or f_sanad_type=12) and  f_client_id=" + f_client_id + "and f_branch_id=" + f_branch_id + "  ");
             for (int i = 0; i < dt_sand.Rows.Count; i++)
@@ -392,13 +391,13 @@ namespace Melrero
         public void sum_mad_da_date(ref double sum_mad, ref double sum_da, int f_curr_id_to, double f_curr_value_to, int f_client_id, int f_branch_id)
         {
             Currency_Class cl = new Currency_Class() { db = db };
-            DataTable dt_sand = db.pSelect("select * from tbl_sand where f_client_id=" + f_client_id + "and f_branch_id=" + f_branch_id + " ");
+            DataTable dt_sand = db.pSelect("select * from tbl_sand where (f_sanad_type=9 or f_sanad_type=10 or "+
+                 "f_sanad_type=11 or f_sanad_type=12) and  f_client_id=" + f_client_id + "and f_branch_id=" + f_branch_id + " ");
             for (int i = 0; i < dt_sand.Rows.Count; i++)
             {
                 int f_curr_id = Convert.ToInt32(dt_sand.Rows[i]["f_curr_id"]);
-                // The stored rate passes through Convert.ToInt32, which rounds to a whole number
-                // before conversion; 1.5 becomes 2.
-                double value = Convert.ToInt32(dt_sand.Rows[i]["f_curr_value"]);
+                // The stored rate is read as a double, so fractional rates such as 1.5 are kept.
+                double value = Convert.ToDouble(dt_sand.Rows[i]["f_curr_value"]);
                 if (f_curr_id == f_curr_id_to)
                 {
                     sum_mad += Convert.ToDouble(dt_sand.Rows[i]["f_mad"]);
@@ -422,7 +421,7 @@ namespace Melrero
             {
 
                 int f_curr_id = Convert.ToInt32(dt_bill.Rows[i]["f_curr_id"]);
-                double  value = Convert.ToInt32(dt_bill.Rows[i]["f_curr_value"]);
+                double  value = Convert.ToDouble(dt_bill.Rows[i]["f_curr_value"]);
                 int type = Convert.ToInt32(dt_bill.Rows[i]["f_bill_type"]);
               
                 if (type == 1 || type == 5 || type == 6 || type == 8 || type==19)
