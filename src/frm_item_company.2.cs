@@ -136,8 +136,8 @@ namespace Melrero
                 double sold = 0;
 
                 // get_count_now also fills bought and sold through its ref arguments, as period
-                // totals in the base unit. Those two values go into the row unconverted, while the
-                // opening, period and current quantities are divided by f_unit_rate.
+                // totals in the base unit. Those two values, like the opening, period and current
+                // quantities, are divided by f_unit_rate for the row.
                 f_count_sold = get_count_now(f_item_id, f_store_id, f_branch_id, f_company_id, ref bought, ref sold);
                 f_count_buy = get_last_count_now(f_item_id, f_store_id, f_branch_id, f_company_id);
                 // Example: an opening base quantity of 120 with f_unit_rate 12 gives f_last_ksar
@@ -236,11 +236,11 @@ namespace Melrero
                         break;
                 }
 
-                // Cost of goods sold is the net sold base quantity times f_price. Example: sales
-                // of 50, type 4 of 5, and a price of 2 give (50 - 5) * 2 = 90. f_price is
-                // multiplied by a base-unit quantity here, but by f_count_now in the chosen unit
-                // for valuation.
-                double f_sold_value = Math.Round((f_result1 - f_result3) * f_price, 3);
+                // Cost of goods sold is the net sold quantity, in the chosen unit, times f_price.
+                // Example: with a rate of 1, sales of 50, type 4 of 5, and a price of 2 give
+                // (50 - 5) * 2 = 90. f_price is multiplied by a chosen-unit quantity here, as it
+                // is by f_count_now for valuation.
+                double f_sold_value = Math.Round((f_result1 - f_result3) / f_unit_rate * f_price, 3);
                 // Profit is net sales value minus cost. It is not rounded, unlike the other values
                 // passed to the row.
                 double f_gain_salevalue = (f_result - f_result2) - f_sold_value;
@@ -250,7 +250,7 @@ namespace Melrero
                 // The constructor argument order must match Item_Company_class: names first, then
                 // opening, period, bought, sold, current, price, net sales, cost, profit and
                 // valuation.
-                list.Add(new Item_Company_class(f_item_name, f_item_symbol, f_group_name, f_unit_name, f_store_name, f_last_ksar, f_now_ksar, bought, sold, f_count_now, f_price
+                list.Add(new Item_Company_class(f_item_name, f_item_symbol, f_group_name, f_unit_name, f_store_name, f_last_ksar, f_now_ksar, Math.Round(bought / f_unit_rate, 3), Math.Round(sold / f_unit_rate, 3), f_count_now, f_price
                     , Math.Round(f_result - f_result2, 3), f_sold_value, f_gain_salevalue, Math.Round(f_price * f_count_now, 3)));
               
             }
