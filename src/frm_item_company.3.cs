@@ -330,7 +330,8 @@ namespace Melrero
         {
             if (e.KeyCode == Keys.Return)
             {
-                pic_find_Click(null, null);
+                // The search for Enter already ran on key-down.
+                e.Handled = true;
             }
             // An empty box resets the highlight colours and hides the match count and the
             // navigation buttons.
@@ -565,6 +566,8 @@ namespace Melrero
         {
             // Only the first settings row is used. Flag n controls grid column n; column 0 is not
             // covered by any flag.
+            if (listcoltools.Count == 0)
+                return;
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
@@ -816,7 +819,8 @@ namespace Melrero
             {
                 cboUnits.Items.Add("الواحدة " + i);
             }
-            cboUnits.SelectedIndex = 0;
+            if (cboUnits.Items.Count > 0)
+                cboUnits.SelectedIndex = 0;
             // Index 4 is the default period; its meaning depends on the order of the period
             // combo's items.
             cboPeriod.SelectedIndex = 4;
