@@ -225,8 +225,10 @@ namespace Melrero
 
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Only the first settings row is used, so the query must return at least one row. This
+            // Only the first settings row is used; without one the designer visibility is kept. This
             // handler runs on the UI thread, while DoWork only fills the field.
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0)
+                return;
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
