@@ -292,6 +292,8 @@ namespace Melrero
 
                 // Component rows may have an empty name column, so the component name in
                 // cl_item_in is used instead.
+                if (dg_price.SelectedRows.Count == 0)
+                    return;
                 string item_name = Convert.ToString(dg_price.SelectedRows[0].Cells["cl_item_name"].Value);
                 if (string.IsNullOrEmpty(item_name))
                 {
@@ -324,6 +326,8 @@ namespace Melrero
             else
             {
 
+                if (dg_price.SelectedRows.Count == 0)
+                    return;
                 string item_name = Convert.ToString(dg_price.SelectedRows[0].Cells["cl_item_name"].Value);
                 if (string.IsNullOrEmpty(item_name))
                 {
