@@ -2,6 +2,7 @@ using ShadiControlLibrary;
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Melrero
@@ -91,7 +92,6 @@ namespace Melrero
             {
                 dg_currency.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
-            this.DialogResult = System.Windows.Forms.DialogResult.Yes;
 
             MyDialogResult_frm F1 = new MyDialogResult_frm("تقوم بحفظ التغييرات.تريد المتابعة؟");
             DialogResult result = F1.ShowDialog();
@@ -103,9 +103,10 @@ namespace Melrero
                         int f_id = Convert.ToInt32(dg_currency.Rows[i].Cells["cl_id"].Value);
                         double f_max = Convert.ToDouble(dg_currency.Rows[i].Cells["cl_max"].Value);
                         double f_min = Convert.ToDouble(dg_currency.Rows[i].Cells["cl_min"].Value);
-                        string sql = "update tbl_items_max_min set f_max=" + f_max + ",f_min=" + f_min + " where id=" + f_id;
+                        string sql = "update tbl_items_max_min set f_max=" + f_max.ToString(CultureInfo.InvariantCulture) + ",f_min=" + f_min.ToString(CultureInfo.InvariantCulture) + " where id=" + f_id;
                         db.noneResult(sql);
                     }
+                    this.DialogResult = System.Windows.Forms.DialogResult.Yes;
                     this.Close();
                     break;
 
