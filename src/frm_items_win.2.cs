@@ -429,7 +429,7 @@ namespace Melrero{
             DataTable dt = db.pSelect("select * from tbl_print_setting");
 
             Byte[] by = dt.Rows[0]["logo"] as Byte[];
-            string logo = Convert.ToBase64String(by);
+            string logo = by == null ? string.Empty : Convert.ToBase64String(by);
 
             string company = Convert.ToString(dt.Rows[0]["company"]);
             string phone1 = Convert.ToString(dt.Rows[0]["phone1"]);
