@@ -572,11 +572,11 @@ namespace Melrero
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            // KeyUp also fires for Enter after KeyDown has already searched, so a single Enter
-            // steps through matches twice.
+            // KeyUp also fires for Enter after KeyDown has already searched, so Enter is only
+            // marked handled here and steps through the matches once.
             if (e.KeyCode == Keys.Return)
             {
-                pic_find_Click(null, null);
+                e.Handled = true;
             }
             // An empty box hides the match count and the navigation icons and restores the normal
             // cell colours.
@@ -898,12 +898,12 @@ namespace Melrero
             brancha = txtBranch.Text;
 
 
-            // With no branch typed the report is limited to branch 1, not to the logged-in branch
-            // that the store lookups use.
-            string branch_con = " f_branch_id=1";
+            // With no branch typed the report is limited to the logged-in branch, as the store
+            // lookups use.
+            string branch_con = " f_branch_id=" + frm_login.branch_id;
 
             if (string.IsNullOrEmpty(brancha))
-                branch_con = " f_branch_id=1";
+                branch_con = " f_branch_id=" + frm_login.branch_id;
             else
             {
                 Branch_Class br = new Branch_Class();
