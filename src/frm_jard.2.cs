@@ -36,7 +36,7 @@ namespace Melrero
 
             // Each row is one item per store, branch and rep. The first half takes items with a
             // bill of type 2, 3, 4 or 7, which the count methods treat as stock in. The second
-            // half takes items that appear only in bills of type 1, 5, 6, 8 or 19, which are
+            // half takes items that, in that store and branch and under the same filters, appear only in bills of type 1, 5, 6, 8 or 19, which are
             // treated as stock out. The UNION removes duplicate rows, so an item with both kinds
             // of bill is listed once per combination. res_con must begin with "where", because the
             // type filter is appended with "and".
@@ -56,7 +56,7 @@ namespace Melrero
                  "dbo.tbl_bills.f_is_still_open, dbo.tbl_bills.f_user_id, dbo.tbl_bills.f_table_id, dbo.tbl_bills.f_hole_id, dbo.tbl_units.f_unit_name, dbo.tbl_bills_detail.f_item_merge_id FROM     dbo.tbl_bills INNER JOIN dbo.tbl_bills_detail ON dbo.tbl_bills.id = dbo.tbl_bills_detail.f_bill_id " +
                  "INNER JOIN dbo.tbl_items ON dbo.tbl_bills_detail.f_item_id = dbo.tbl_items.f_item_id INNER JOIN dbo.tbl_units ON dbo.tbl_bills_detail.f_item_unit_id = dbo.tbl_units.f_unit_id)as yy  " 
                  + res_con + "   and (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19)" +
-                 " and f_item_id not in(select f_item_id from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7))" +
+                 " and f_item_id not in(select bills_view.f_item_id from bills_view " + res_con + " and (bills_view.f_bill_type=2 or bills_view.f_bill_type=3 or bills_view.f_bill_type=4 or bills_view.f_bill_type=7) and bills_view.f_store_id=yy.f_store_id and bills_view.f_branch_id=yy.f_branch_id)" +
                  " group by  f_item_id ,f_store_id,f_item_name,f_item_symbol,f_group_id,f_branch_id,f_mandob_id";
 
             DataTable rt = db.pSelect(query);
