@@ -96,19 +96,14 @@ namespace Melrero
                     txt_search.Text = txt[1];
                 }
 
-                // KeyUp also calls pic_find_Click for Enter, so one press of Enter runs
-                // select_match twice.
+                // Only this handler calls pic_find_Click for Enter, so one press of Enter runs
+                // select_match once.
                 pic_find_Click(null, null);
             }
         }
 
         private void txt_search_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyCode == System.Windows.Forms.Keys.Enter)
-            {
-                pic_find_Click(null, null);
-            }
-
             // Clearing the box by typing hides the counter and the navigation buttons and removes
             // the highlight.
             if (string.IsNullOrEmpty(txt_search.Text))
@@ -452,8 +447,9 @@ namespace Melrero
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // Only the first settings row is used. Grid columns 1 to 10 take flags 1 to 10, and
-            // column 0, the row number, is never hidden. If the query returned no rows,
-            // listcoltools[0] throws here.
+            // column 0, the row number, is never hidden. If the query failed or returned no rows,
+            // the columns keep their current visibility.
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0) return;
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
