@@ -267,9 +267,10 @@ namespace Melrero
         {
             try
             {
-                // This is the same lag and lead scheme as prev_id, applied to tbl_sand by
-                // f_sanad_id. The predecessor can again come from another year.
-                string s = "select prev_id, next_id,f_sanad_id,f_sanad_date from (select lag(f_sanad_id) over (order by f_sanad_id) as prev_id,lead(f_sanad_id) over (order by f_sanad_id) as next_id,f_sanad_id,f_sanad_date from tbl_sand where " + con + ") as t where f_sanad_id=" + current_sanad_id + " and YEAR(f_sanad_date)=" + current_year;
+                // This is the lag and lead scheme of prev_id, applied to tbl_sand by f_sanad_id and
+                // partitioned by year, since vouchers are numbered from 1 each year. The predecessor
+                // comes from the same year.
+                string s = "select prev_id, next_id,f_sanad_id,f_sanad_date from (select lag(f_sanad_id) over (partition by YEAR(f_sanad_date) order by f_sanad_id) as prev_id,lead(f_sanad_id) over (partition by YEAR(f_sanad_date) order by f_sanad_id) as next_id,f_sanad_id,f_sanad_date from tbl_sand where " + con + ") as t where f_sanad_id=" + current_sanad_id + " and YEAR(f_sanad_date)=" + current_year;
                 DataTable dt = db.pSelect(s);
                 // A missing row or a DBNull predecessor throws here and comes back as 0.
                 return Convert.ToInt32(dt.Rows[0]["prev_id"]);
@@ -695,6 +696,13 @@ namespace Melrero
             // The grid is cleared again so that an empty result leaves no rows from a previous
             // search.
             dg_price.Rows.Clear();
+            if (e.Error != null)
+            {
+                progressBar1.Visible = false;
+                message m = new message(e.Error.Message);
+                m.ShowDialog();
+                return;
+            }
             //إذا كانت قائمة السجلات فارغة
             if (listresult.Count == 0)
             {
@@ -826,7 +834,7 @@ namespace Melrero
             //تعريف المعاملات وأخذ القيم الموجودة في جدول إعداد الطباعة
             DataTable setting_print = db.pSelect("select * from tbl_print_setting");
             byte[] bt_logo = setting_print.Rows[0]["logo"] as byte[];
-            string logo = System.Convert.ToBase64String(bt_logo);
+            string logo = bt_logo == null ? "" : System.Convert.ToBase64String(bt_logo);
             string company = System.Convert.ToString(setting_print.Rows[0]["company"]);
             string phone1 = System.Convert.ToString(setting_print.Rows[0]["phone1"]);
             string phone2 = System.Convert.ToString(setting_print.Rows[0]["phone2"]);
