@@ -200,7 +200,7 @@ namespace Melrero
                 int f_curr_id = Convert.ToInt32(dt_sand.Rows[j]["f_curr_id"]);
                 // The rate is read separately for each voucher row, so a client's vouchers may
                 // each carry a different rate.
-                double f_curr_value = Convert.ToInt32(dt_sand.Rows[j]["f_curr_value"]);
+                double f_curr_value = Convert.ToDouble(dt_sand.Rows[j]["f_curr_value"]);
 
                 if (f_curr_id == f_curr_id_std)
                 {
@@ -224,7 +224,7 @@ namespace Melrero
             for (int j = 0; j < dt_bills.Rows.Count; j++)
             {
                 int f_curr_id = Convert.ToInt32(dt_bills.Rows[j]["f_curr_id"]);
-                double f_curr_value = Convert.ToInt32(dt_bills.Rows[j]["f_curr_value"]);
+                double f_curr_value = Convert.ToDouble(dt_bills.Rows[j]["f_curr_value"]);
                 int f_bill_type = Convert.ToInt32(dt_bills.Rows[j]["f_bill_type"]);
 
                 // For these bill types, the net amount (f_bill_safi) is added to sum_mad and the
