@@ -881,7 +881,7 @@ namespace Melrero
             return false;
         }
         /// <summary>
-        /// Mirror of has_max. Returns true at the first item with nonzero stock below its nonzero
+        /// Mirror of has_max. Returns true at the first item with stock below its nonzero
         /// f_min.
         /// </summary>
         private bool has_min(string res_con)
@@ -929,9 +929,9 @@ namespace Melrero
                 string unit_name = units.get_unit_name(unit_id);
                 double f_unit_rate = units.get_unit_Rate(unit_name, f_item_id);
                 double count = get_count(f_item_id, store_id, branch_con);
-                // Zero stock is skipped, so an item that is fully out of stock does not raise the
-                // minimum alarm.
-                if (count == 0)
+                // Zero stock is checked against the minimum too, so an item that is fully out of
+                // stock raises the minimum alarm.
+                if (count == 0 && f_min < 0)
                     continue;
                 if (count < f_min)
                     return true;
