@@ -591,7 +591,15 @@ truncate table tbl_units truncate table tbl_table"
             using (WebClient client = new WebClient())
             {
                 client.Encoding = System.Text.Encoding.UTF8;
-                var info = client.DownloadString(downloadLink);
+                string info;
+                try
+                {
+                    info = client.DownloadString(downloadLink);
+                }
+                catch (WebException)
+                {
+                    return;
+                }
                 StringBuilder str = new StringBuilder();
                 str.Append(info);
                 string myVersion = newVersion.Major + "." + newVersion.Minor + "." + newVersion.Build + "." + newVersion.Revision;
