@@ -120,7 +120,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //محازن
-            else if (e.Control && e.KeyCode.ToString() == "A")
+            else if (e.Control && !e.Shift && !e.Alt && e.KeyCode.ToString() == "A")
             {
 
                 Users_class class_obj = new Users_class();
@@ -141,7 +141,7 @@ namespace Melrero
             }
 
             //اصناف
-            else if (e.Control && e.KeyCode.ToString() == "Z")
+            else if (e.Control && !e.Shift && !e.Alt && e.KeyCode.ToString() == "Z")
             {
                 Users_class class_obj = new Users_class();
                 class_obj.db = db;
@@ -176,7 +176,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //نموذج اصناف
-            else if (e.Control && e.KeyCode.ToString() == "Q")
+            else if (e.Control && !e.Shift && !e.Alt && e.KeyCode.ToString() == "Q")
             {
 
                 Users_class class_obj = new Users_class();
@@ -242,7 +242,7 @@ namespace Melrero
                 }
             }
             //الشركات
-            else if (e.Control && e.KeyCode.ToString() == "X")
+            else if (e.Control && !e.Alt && e.KeyCode.ToString() == "X")
             {
 
                 Users_class class_obj = new Users_class();
@@ -262,7 +262,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //قوائم الاسعار
-            else if (e.Control && e.KeyCode.ToString() == "E")
+            else if (e.Control && !e.Alt && e.KeyCode.ToString() == "E")
             {
                 Users_class class_obj = new Users_class();
                 class_obj.db = db;
@@ -337,7 +337,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //نقل الأصناف
-            else if (e.Control && e.KeyCode.ToString() == "L")
+            else if (e.Control && !e.Alt && e.KeyCode.ToString() == "L")
             {
                 Users_class class_obj = new Users_class();
                 class_obj.db = db;
@@ -367,7 +367,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //تغيير الاسعار
-            else if (e.Control && e.KeyCode.ToString() == "W")
+            else if (e.Control && !e.Alt && e.KeyCode.ToString() == "W")
             {
                 Users_class class_obj = new Users_class();
                 class_obj.db = db;
@@ -427,7 +427,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //نموذج اكثر مبيعا نوع2
-            else if (e.Control && e.KeyCode.ToString() == "B")
+            else if (e.Control && !e.Alt && e.KeyCode.ToString() == "B")
             {
                 Users_class class_obj = new Users_class();
                 class_obj.db = db;
@@ -565,7 +565,7 @@ namespace Melrero
                 frm.Show(this);
             }
             //مقبوضات
-            else if (e.Alt && e.KeyCode.ToString() == "Z")
+            else if (e.Alt && !e.Control && e.KeyCode.ToString() == "Z")
             {
                 Users_class class_obj = new Users_class();
                 class_obj.db = db;
@@ -580,7 +580,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //مصروقات
-            else if (e.Alt && e.KeyCode.ToString() == "X")
+            else if (e.Alt && !e.Control && e.KeyCode.ToString() == "X")
             {
 
                 Users_class class_obj = new Users_class();
@@ -596,7 +596,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //سند قبض عمله صعبه
-            else if (e.Alt && e.KeyCode.ToString() == "A")
+            else if (e.Alt && !e.Control && e.KeyCode.ToString() == "A")
             {
 
 
@@ -613,7 +613,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //سند صرف عمله صعبه
-            else if (e.Alt && e.KeyCode.ToString() == "S")
+            else if (e.Alt && !e.Control && e.KeyCode.ToString() == "S")
             {
 
 
@@ -630,7 +630,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //سند قيد مدين
-            else if (e.Alt && e.KeyCode.ToString() == "E")
+            else if (e.Alt && !e.Control && e.KeyCode.ToString() == "E")
             {
 
                 Users_class class_obj = new Users_class();
@@ -867,7 +867,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //الشركاء
-            else if (e.Alt && e.KeyCode.ToString() == "W")
+            else if (e.Alt && !e.Control && e.KeyCode.ToString() == "W")
             {
                 Users_class class_obj = new Users_class();
                 class_obj.db = db;
@@ -886,7 +886,7 @@ namespace Melrero
                 frm2.Show(this);
             }
             //سحب او اضافة من واللى شريك
-            else if (e.Alt && e.KeyCode.ToString() == "Q")
+            else if (e.Alt && !e.Control && e.KeyCode.ToString() == "Q")
             {
                 Users_class class_obj = new Users_class();
                 class_obj.db = db;
