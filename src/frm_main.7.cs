@@ -745,7 +745,18 @@ namespace Melrero
         private void اصلاحقاعدةبياناتToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Removes bill headers that have no detail rows. Every header whose id never appears
-            // as an f_bill_id in tbl_bills_detail is deleted, with no confirmation.
+            // as an f_bill_id in tbl_bills_detail is deleted, after confirmation by user id 1.
+            if (frm_login.user_id != 1)
+            {
+                message msg = new message("ليس لديك صلاحية الوصول ");
+                msg.ShowDialog();
+                return;
+            }
+            MyDialogResult_frm dlgr = new MyDialogResult_frm("تقوم باصلاح قاعدة البيانات.هل ترغب بالمتابعة؟");
+            if (dlgr.ShowDialog() != DialogResult.Yes)
+            {
+                return;
+            }
             string sql = "delete  from tbl_bills where id not in (select f_bill_id from tbl_bills_detail)";
             db.noneResult(sql);
             message ms = new message("تم الاصلاح بنجاح");
@@ -785,11 +796,11 @@ namespace Melrero
                 string alter = "ALTER TABLE tbl_sand Add  f_is_mad bit;";
                 db.noneResult(alter);
                 // These two updates backfill the new column for existing rows, and their order
-                // matters. A row with f_mad > 0 and f_da >= 0 ends up 'false', because the second
-                // update runs last.
+                // matters. Rows with f_mad > 0 become 'true', and the second update sets only the
+                // rows still unset to 'false'.
                 string updatesand1 = "update tbl_sand  set  f_is_mad='true' where f_mad>0";
                 db.noneResult(updatesand1);
-                string updatesand2 = "update tbl_sand  set  f_is_mad='false' where f_da>=0";
+                string updatesand2 = "update tbl_sand  set  f_is_mad='false' where f_is_mad is null";
                 db.noneResult(updatesand2);
 
             }
