@@ -122,7 +122,11 @@ namespace Melrero
                 return;
             }
             add_mandob_payment_frm frm_payment = new add_mandob_payment_frm(0,"","",0);
+            int last = last_id();
             frm_payment.ShowDialog();
+            // Activated reloads the record on screen, so a payment saved in the dialog is shown
+            // here.
+            if (last_id() != last) current_sanad(last_id());
         }
 
         private void btn_update_Click(object sender, EventArgs e)
@@ -201,12 +205,24 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Activation also happens on returning from the add, edit and delete dialogs, and each
-        /// time the record with the highest type-16 id is shown, replacing whatever was on screen.
+        /// Activation also happens on returning from the add, edit and delete dialogs. The record
+        /// on screen is reloaded while it still exists; otherwise the record with the highest
+        /// type-16 id is shown.
         /// An empty result makes the conversion throw, and the form is left unchanged.
         /// </summary>
         private void frm_sanad_Activated(object sender, EventArgs e)
         {
+            int shown_id = 0;
+            int.TryParse(lbl_id.Button_Text, out shown_id);
+            if (shown_id > 0)
+            {
+                DataTable dt_shown = db.pSelect("select id from tbl_sand where id=" + shown_id);
+                if (dt_shown != null && dt_shown.Rows.Count > 0)
+                {
+                    current_sanad(shown_id);
+                    return;
+                }
+            }
             DataTable dt = db.pSelect("SELECT MAX(id) from tbl_sand where f_sanad_type=16");
             int id = 0;
             try
