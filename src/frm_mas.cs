@@ -262,7 +262,15 @@ namespace Melrero
             // dialog closes, so the display reloads then. A fixed id reloads that voucher;
             // otherwise the newest voucher is shown.
             if (id > 0)
-                current_sanad(id);
+            {
+                try
+                {
+                    current_sanad(id);
+                }
+                catch (Exception)
+                {
+                }
+            }
             else
             {
                 string str = "";
