@@ -45,9 +45,9 @@ namespace Melrero
 
 
          
-            // One card per distinct bill, table and note among unprocessed lines with a positive
+            // One card per distinct bill and table among unprocessed lines with a positive
             // quantity. An order whose lines all have zero or negative quantity gets no card.
-            DataTable dt = db.pSelect("select f_bill_number,f_table_id,f_notice from tbl_order_matbakh where is_process='false' and (f_item_value*f_unit_rate)>0 group by f_bill_number,f_table_id,f_notice  ");
+            DataTable dt = db.pSelect("select f_bill_number,f_table_id,max(f_notice) as f_notice from tbl_order_matbakh where is_process='false' and (f_item_value*f_unit_rate)>0 group by f_bill_number,f_table_id  ");
             // This local list shadows the field. The caller assigns the result to the field.
             List<Shadi_Simple_Group> listsg = new List<Shadi_Simple_Group>();
             // Cards are 261 wide and placed right to left from the panel's right edge with an 8
@@ -679,7 +679,9 @@ namespace Melrero
             dg_currency.DataSource = db.pSelect("select f_item_name,sum(f_item_value* f_unit_rate)as sumvalue from matbakh_view where is_process='false'   group by f_item_name having sum(f_item_value*f_unit_rate)>0");
             // The old cards are removed before the freshly built list is added, so each refresh
             // shows exactly the current set.
+            Control[] oldCards = panel1.Controls.Cast<Control>().ToArray();
             panel1.Controls.Clear();
+            foreach (Control oldCard in oldCards) oldCard.Dispose();
             this.panel1.Controls.AddRange(listsg.ToArray());
             progressBar1.Visible = false;
         }
