@@ -109,7 +109,7 @@ namespace Melrero
             txtDateCreated.Button_Text = date1 + " " + time1;
            
             // All rows are added in one call before filling, so Rows[i] lines up with dt2 row i.
-            dg_items.Rows.Add(dt2.Rows.Count);
+            if (dt2.Rows.Count > 0) dg_items.Rows.Add(dt2.Rows.Count);
             #region تعبئة الجدول
 
             for (int i = 0; i < dt2.Rows.Count; i++)
@@ -578,6 +578,7 @@ if (c == null) return;
 
             DataTable c = db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting");
             bool branch = Convert.ToBoolean(c.Rows[0][0]);
+            clearText();
             string BranchName = txtBranch.Text;
             Branch_Class bs = new Branch_Class();
             bs.db = db;
@@ -608,10 +609,8 @@ if (c == null) return;
             
             #endregion
 
-            // clearText resets the branch box to the login branch. The number above was taken from
-            // the branch box as it stood before this reset, so it can belong to the branch of the
-            // previously shown bill.
-            clearText();
+            // clearText resets the branch box to the login branch. It runs before the number above
+            // is taken, so the number belongs to the login branch.
 
             #region عمليات التهيئة
        
