@@ -493,9 +493,8 @@ namespace Melrero
         {
             double sum_disc = 0, num_extra = 0, sum_total = 0, sum_value = 0;
 
-            // Non-empty rows are counted on a worker task while the sums run; the Result read
-            // further down blocks until it finishes.
-            var nump=Task.Factory.StartNew(()=>num_rows());
+            // Non-empty rows are counted on the UI thread before the sums run.
+            var nump=num_rows();
             // Each cell is summed in its own try, so an empty or non-numeric cell adds nothing
             // while the other columns of that row still count.
             for (int i = 0; i < dg_items.Rows.Count; i++)
@@ -542,7 +541,7 @@ namespace Melrero
             txtPenDiscount.Button_Text = sum_disc.ToString();
             txtPenExtra.Button_Text = num_extra.ToString();
             txtPenSum.Button_Text = sum_total.ToString();
-            lblnumpen.Button_Text = nump.Result.ToString();
+            lblnumpen.Button_Text = nump.ToString();
             lblsumvalue.Button_Text = sum_value.ToString();
 
             double per_disc = 0, per_increase = 0;
