@@ -209,9 +209,6 @@ namespace Melrero
                         }
                         catch (Exception ex) { }
                         double rate = (double)units.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
-                        // The prize is computed from the cl_w_safi value before this edit, because
-                        // the net weight is only recomputed further down.
-                        dg_items.CurrentRow.Cells["cl_prize"].Value = bill.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
                         double price = 0;
                         try
                         {
@@ -270,10 +267,11 @@ namespace Melrero
                         // 18.05.
                         double w_discount = (w_5tob * w_percent) / 100;
                         dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round((w_5tob - w_discount), 3);
-                        // The total uses w_5tob, the weight before the weight discount, not the
-                        // cl_w_safi value written just above. After editing count or gross weight,
-                        // the total therefore ignores cl_w_discount.
-                        dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * w_5tob), 3);
+                        // The prize is computed from the net weight written just above.
+                        dg_items.CurrentRow.Cells["cl_prize"].Value = bill.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
+                        // The total uses the cl_w_safi value written just above, so it follows
+                        // cl_w_discount.
+                        dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())), 3);
                         // Discount and extra are both percentages of the line total, and the net
                         // is total + extra - discount. Example: a total of 100 at 10 % discount
                         // and 5 % extra gives 100 + 5 - 10 = 95.
@@ -290,7 +288,6 @@ namespace Melrero
                         }
                         catch (Exception ex) { }
                         double rate = (double)units.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
-                        dg_items.CurrentRow.Cells["cl_prize"].Value = bill.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
                         double price = 0;
                         try
                         {
@@ -343,7 +340,8 @@ namespace Melrero
                         catch (Exception ex) { }
                         double w_discount = (w_5tob * w_percent) / 100;
                         dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round((w_5tob - w_discount), 3);
-                        dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * w_5tob), 3);
+                        dg_items.CurrentRow.Cells["cl_prize"].Value = bill.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
+                        dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())), 3);
                         dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (discount_precent) / 100), 3);
                         dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (extra_precent) / 100), 3);
                         dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_items.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())), 3);
@@ -494,11 +492,11 @@ namespace Melrero
                         catch (Exception ex) { }
 
 
-                        // Same per-unit deduction as in the count column, but w_discount is taken
-                        // before the clamp. A negative w_5tob_temp therefore gives a negative
-                        // discount, even though the weight itself is clamped to 0.
+                        // Same per-unit deduction as in the count column; w_discount is taken
+                        // after the clamp, so a weight clamped to 0 gives no discount.
                         double w_minus = count * 2;
                         double w_5tob_temp = w_ka - w_minus;
+                        if (w_5tob_temp < 0) w_5tob_temp = 0;
                         double w_discount = (w_5tob_temp * w_percent) / 100;
                         
                        
