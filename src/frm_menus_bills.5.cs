@@ -761,8 +761,7 @@ namespace Melrero
                     f_mandob_id = 0;
                 for (int iRow = 0; iRow < dg_items.Rows.Count; iRow++)
                 {
-                    // Any exception while checking a row skips the rest of that row's checks and
-                    // moves on to the next row.
+                    // Any exception while checking a row shows a message and fails the check.
                     try
                     {
                         // Fully empty rows, such as the trailing row added by insertRow, are not
@@ -924,6 +923,9 @@ namespace Melrero
                     }
                     catch (Exception ex)
                     {
+                        message fe = new message(ex.Message + " : " + (iRow + 1).ToString());
+                        fe.ShowDialog();
+                        return false;
                     }
                 }
 
