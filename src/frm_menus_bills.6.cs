@@ -122,7 +122,7 @@ namespace Melrero
 
                                 count_now = get_count_now(item_id, f_store_if, f_branch_id, f_person_id);
 
-                                if (count_now < countIfChanged)
+                                if (!IsService && count_now < countIfChanged)
                                 {
                                     ret.Append("المادة " + Convert.ToString(dg_items.Rows[i].Cells["cl_item_name"].Value)
                                       + " في السطر رقم" + (i + 1).ToString() + " غير متوفرة" + Environment.NewLine);
