@@ -243,9 +243,9 @@ namespace Melrero
         /// </summary>
         void delfromunit()
         {
-            foreach (DataGridViewCell c in dg_items.SelectedCells)
+            foreach (int rowIndex in dg_items.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(i => i).ToList())
             {
-                dg_items.Rows.RemoveAt(c.RowIndex);
+                dg_items.Rows.RemoveAt(rowIndex);
 
             }
             numeric_rows();
