@@ -376,11 +376,21 @@ namespace Melrero
         }
 
         /// <summary>
-        /// This path opens the date drop-down without the permission check that the other two date
-        /// entry points apply.
+        /// This path opens the date drop-down with the same permission check that the other two
+        /// date entry points apply.
         /// </summary>
         private void pictureBox8_Click(object sender, EventArgs e)
         {
+            Users_class ucs = new Users_class();
+            ucs.db = db;
+            if (id > 0)
+                if (!ucs.is_active(this.Name + f_bill_type + "_" + btn_date.Name, frm_login.user_id))
+                {
+                    message ms = new message("ليس لديك صلاحية الوصول ");
+                    ms.ShowDialog();
+                    return;
+                }
+
             dateTimePicker1.Select();
             SendKeys.Send("%{DOWN}");
         }
@@ -588,12 +598,11 @@ namespace Melrero
                                 dg_items.Rows[i].Cells["cl_discount_percent"].Value = present;
 
                             // The order matters because discount and extra read the freshly
-                            // written price and total. The discount is taken on the unit price,
-                            // while the extra is taken on the line total. Example: price 10, net
-                            // quantity 5, discount 10%, extra 2% gives total 50, discount 1, extra
-                            // 1, safi 50.
+                            // written price and total. The discount and the extra are both taken
+                            // on the line total. Example: price 10, net quantity 5, discount 10%,
+                            // extra 2% gives total 50, discount 5, extra 1, safi 46.
                             dg_items.Rows[i].Cells["cl_total"].Value = Math.Round(Double.Parse(dg_items.Rows[i].Cells["cl_price"].Value.ToString())* qut, 3);
-                            dg_items.Rows[i].Cells["cl_discount"].Value = Math.Round(Convert.ToDouble(dg_items.Rows[i].Cells["cl_price"].Value) * Convert.ToDouble(dg_items.Rows[i].Cells["cl_discount_percent"].Value)/ 100, 3);
+                            dg_items.Rows[i].Cells["cl_discount"].Value = Math.Round(Convert.ToDouble(dg_items.Rows[i].Cells["cl_total"].Value) * Convert.ToDouble(dg_items.Rows[i].Cells["cl_discount_percent"].Value)/ 100, 3);
                             dg_items.Rows[i].Cells["cl_extra"].Value = Math.Round(Double.Parse(dg_items.Rows[i].Cells["cl_total"].Value.ToString()) * extra_percent / 100, 3);
                             dg_items.Rows[i].Cells["cl_safi"].Value = Math.Round(Double.Parse(dg_items.Rows[i].Cells["cl_total"].Value.ToString()) + Double.Parse(dg_items.Rows[i].Cells["cl_extra"].Value.ToString()) - Double.Parse(dg_items.Rows[i].Cells["cl_discount"].Value.ToString()), 3);
                       
