@@ -160,9 +160,14 @@ namespace Melrero
                     catch (Exception EZZ) { }
                     double safi = Convert.ToDouble(Convert.ToString(dg_items.Rows[i].Cells["cl_safi"].Value));
                     double safi_price = Double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_safi_price"].Value));
-                    // Gift quantity is always stored as 0 here, whatever the cl_prize column
-                    // holds.
+                    // Gift quantity is read from the cl_prize column, and 0 is used if it does
+                    // not parse.
                     double prize = 0;
+                    try
+                    {
+                        prize = double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_prize"].Value));
+                    }
+                    catch (Exception EZZ) { }
                     list.Add(new Bill_detail_class(item_id , unit_id , unit_id_rate, item_count
                                                         , w_ka , w_safi, item_price, total, w_discount, discount_percent, discount,
                                                          extra_percent, extra, safi , safi_price , prize,0,0,0));
@@ -358,13 +363,8 @@ namespace Melrero
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            // Return runs a search. Emptying the box then hides the navigation buttons and the
-            // match count.
-            if (e.KeyCode == Keys.Return)
-            {
-                pic_find_Click(null, null);
-            }
-
+            // Return is searched in txt_search_KeyDown. Emptying the box hides the navigation
+            // buttons and the match count.
             if (string.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
@@ -1196,10 +1196,9 @@ namespace Melrero
                     double w_discount = (w_ka_safi * w_item_discount / 100);
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(w_ka_safi -w_discount , 3);
 
-                    // The total uses the weight before the percentage weight discount (w_ka_safi),
-                    // not the cl_w_safi value written just above. Keep this in mind if the two are
-                    // meant to agree.
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * w_ka_safi, 3);
+                    // The total uses the weight after the percentage weight discount, the same
+                    // value written to cl_w_safi just above.
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (w_ka_safi - w_discount), 3);
                     // Discount and extra are always taken from the freshly written total.
                     // Reordering these lines would base them on the previous total.
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_percent / 100, 3);
@@ -1301,9 +1300,9 @@ namespace Melrero
                     double w_discount = (w_ka_safi * w_item_discount / 100);
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(w_ka_safi -w_discount , 3);
 
-                    // As in the count branch, the total is priced on the weight before the
+                    // As in the count branch, the total is priced on the weight after the
                     // percentage weight discount.
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * w_ka_safi, 3);
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (w_ka_safi - w_discount), 3);
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_percent / 100, 3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extra_percent / 100, 3);
                     dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString())
@@ -2955,6 +2954,7 @@ namespace Melrero
                                 dg_items.Rows[row].Cells["cl_safi"].Value = Math.Round(price - double.Parse(dg_items.Rows[row].Cells["cl_discount"].Value.ToString()), 3);
                                 double rate1 = unit_c.get_unit_Rate(unit_to_fill, item_id);
                                 dg_items.Rows[row].Cells["cl_prize"].Value = 0;
+                                dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
 
                                 dg_items.Rows[row].Cells["cl_item_name"].Value = name;
                             }
