@@ -99,11 +99,10 @@ namespace Melrero
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
 
-            // Return is handled in both KeyDown and KeyUp, so one keypress searches twice and
-            // steps past one match.
+            // Return already searched in KeyDown, so KeyUp only marks it handled.
             if (e.KeyCode == Keys.Return)
             {
-                pic_find_Click(null, null);
+                e.Handled = true;
             }
             if (string.IsNullOrEmpty(txt_search.Text))
             {
@@ -388,10 +387,10 @@ namespace Melrero
                 dg_price.Rows[i].Cells["cl_item_unit"].Value = listresult[i].f_unit_name;
                 dg_price.Rows[i].Cells["cl_ras"].Value = listresult[i].f_count_now;
                 dg_price.Rows[i].Cells["cl_min"].Value = listresult[i].f_min;
-                // Surplus is f_min minus f_count_now whichever list this is; in max mode cl_min
-                // holds the maximum. Example: f_min 10, f_count_now 4 gives 6; with a maximum of
-                // 10 and a count of 14 it gives -4.
-                dg_price.Rows[i].Cells["cl_min_value"].Value = (listresult[i].f_min - listresult[i].f_count_now);
+                // In min mode the shortage is f_min minus f_count_now; in max mode cl_min holds the
+                // maximum and the surplus is f_count_now minus it. Example: f_min 10, f_count_now 4
+                // gives 6; with a maximum of 10 and a count of 14 it gives 4.
+                dg_price.Rows[i].Cells["cl_min_value"].Value = is_from_min ? (listresult[i].f_min - listresult[i].f_count_now) : (listresult[i].f_count_now - listresult[i].f_min);
                 dg_price.Rows[i].Cells["cl_store"].Value = listresult[i].f_store_name;
             }
         }
