@@ -81,8 +81,7 @@ namespace Melrero
 
             // With per-branch numbering, a new bill (id 0) takes the branch's max number + 1. When
             // editing, the number is recomputed only if the branch field now differs from the
-            // bill's stored branch. Otherwise tbl stays empty, the read below fails, and the
-            // result becomes 1.
+            // bill's stored branch. Otherwise the bill's stored number is shown again.
             if (is_branch_tarkeem_mostakel)
             {
 
@@ -94,6 +93,11 @@ namespace Melrero
                     int branch = Convert.ToInt32(db.pSelect("select f_branch_id from tbl_bills where id=" + Convert.ToInt32(txt_id.Button_Text)).Rows[0][0]);
                     if (branch != t)
                         tbl = db.pSelect("select max(f_bill_number) from tbl_bills where  f_bill_type=" + f_bill_type + " and f_branch_id=" + t);
+                    else
+                    {
+                        txt_bill_no.Button_Text = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=@id", new object[] { "@id", Convert.ToInt32(txt_id.Button_Text) }).Rows[0][0]);
+                        return;
+                    }
                 }
 
             }
@@ -930,10 +934,8 @@ namespace Melrero
             double extra = 0;
             double total = 0;
             double w_safi = 0;
-              // The row count runs on a pool thread while this thread sums the grid, and
-              // task.Result below blocks until it finishes. num_rows reads dg_items from that
-              // other thread.
-              var task = Task.Factory.StartNew(() => num_rows());
+              // The row count is taken on this thread before the grid is summed.
+              int rows_count = num_rows();
 
             // Each cell is summed on its own so that one empty or non-numeric cell adds nothing
             // and leaves the other totals unaffected.
@@ -974,7 +976,7 @@ namespace Melrero
             txtPenDiscount.Button_Text = Convert.ToString(discount);
             txtPenExtra.Button_Text = Convert.ToString(extra);
             txtPenSum.Button_Text = Convert.ToString(total);
-            lblnumpen.Button_Text = Convert.ToString(task.Result);
+            lblnumpen.Button_Text = Convert.ToString(rows_count);
             lblsumvalue.Button_Text = Convert.ToString(w_safi);
 
             double riyalTax = 0;
