@@ -177,8 +177,7 @@ namespace Melrero
                     }
                     catch (Exception ex) { }
                     double unit_rate = Unit_class.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
-                    // The prize is worked out from the cl_w_safi value that was stored before this
-                    // edit, because cl_w_safi is only rewritten further down.
+                    // The prize is worked out again below, once cl_w_safi has been rewritten.
                     dg_items.CurrentRow.Cells["cl_prize"].Value = Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, unit_rate);
 
                     double extra = 0;
@@ -258,13 +257,14 @@ namespace Melrero
                     }
                     catch (Exception ex) { }
 
-                    // Only the stored cl_w_safi has the weight discount taken off; safi itself
-                    // stays undiscounted and is what the total below is priced on.
+                    // The stored cl_w_safi has the weight discount taken off, and the total below
+                    // is priced on that stored value.
                     double count_extra = (safi * discount2) / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(safi - count_extra);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, unit_rate);
 
                     //total
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * safi);
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     //count discount
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount) / 100);
@@ -358,9 +358,10 @@ namespace Melrero
 
                     double count_extra = (safi * discount2) / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(safi - count_extra);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, unit_rate);
 
                     //total
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * safi);
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     //count discount
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount) / 100);
