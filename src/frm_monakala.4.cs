@@ -220,11 +220,10 @@ namespace Melrero
                     dg_items.Rows[loop].Cells["cl_total"].Value = Math.Round(
                         double.Parse(dg_items.Rows[loop].Cells["cl_price"].Value.ToString()) * cl_w_safi);
 
-                    // The discount is taken on the unit price, not on the total. Example: price
-                    // 200 at 10% gives 20, whatever the quantity. The extra, by contrast, is a
-                    // percentage of the total.
+                    // The discount is taken on the total, not on the unit price. Example: total
+                    // 200 at 10% gives 20. The extra, likewise, is a percentage of the total.
                     dg_items.Rows[loop].Cells["cl_discount"].Value =
-                        Math.Round(Convert.ToDouble(dg_items.Rows[loop].Cells["cl_price"].Value) *
+                        Math.Round(Convert.ToDouble(dg_items.Rows[loop].Cells["cl_total"].Value) *
                                    Convert.ToDouble(dg_items.Rows[loop].Cells["cl_discount_percent"].Value) / 100);
 
                     dg_items.Rows[loop].Cells["cl_extra"].Value =
@@ -364,8 +363,8 @@ namespace Melrero
                 return false;
             }
 
-            // Any exception inside a row, such as a non-numeric quantity, is swallowed, and
-            // checking goes on with the next row. That row then counts as valid.
+            // Any exception inside a row, such as a non-numeric quantity, is shown to the user
+            // and stops checking. That row then counts as invalid.
             for (int loop = 0; loop < dg_items.Rows.Count; loop++)
             {
                 try
@@ -488,6 +487,10 @@ namespace Melrero
                 }
                 catch (Exception ex)
                 {
+                    message oneMessage = new message(ex.Message + " : " + (loop + 1).ToString());
+                    oneMessage.ShowDialog();
+
+                    return false;
                 }
             }
 
