@@ -111,11 +111,11 @@ namespace Melrero
                     }
                     if (item_num_name.Contains('-'))
                     {
-                        // The display text is "symbol-name". Part 0 goes to the symbol cell, and
-                        // part 1 is used both to look up the item id and as the name.
+                        // The display text is "symbol-name". The item symbol goes to the symbol
+                        // cell, and the item name is used both to look up the item id and as the name.
                         string[] str = item_num_name.Split('-');
-                        string strNum = str[0];
-                        string strName = str[1];
+                        string strNum = Convert.ToString(listitems[current_index].item_symbol);
+                        string strName = Convert.ToString(listitems[current_index].item_name);
                         //*get data
                         int id_item = 0;
                         try
