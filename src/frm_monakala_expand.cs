@@ -147,7 +147,7 @@ namespace Melrero
         /// Builds the returned line list from the grid. Each row is parsed in its own try, so a row
         /// with any unparsable mandatory cell, such as the trailing empty row, is dropped silently
         /// rather than aborting. Discount and extra pairs default to 0 when either cell fails to
-        /// parse. The prize is always written as 0 here.
+        /// parse. The prize defaults to 0 when its cell fails to parse.
         /// </summary>
         private List<Bill_detail_class> fill_list()
         {
@@ -192,6 +192,11 @@ namespace Melrero
                     double f_safi_price = double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_safi_price"].Value));
 
                     double f_prize = 0;
+                    try
+                    {
+                        f_prize = double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_prize"].Value));
+                    }
+                    catch (Exception ex) { }
                     list.Add(new Bill_detail_class(item_id, unit_id, rate,
                         f_count, f_w_ka, f_w_safi, f_price, f_total, f_w_discount,
                        f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, 0, 0, 0));
@@ -1607,9 +1612,8 @@ namespace Melrero
 
             // Recomputes the net unit price of the edited row only after all the cell updates
             // above are done, because Fill_safi_price reads cl_safi, cl_w_safi and cl_prize as
-            // they now stand. Wait blocks the handler until that value is written.
-            Task task = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-            task.Wait();
+            // they now stand. The value is written before the handler returns.
+            Fill_safi_price(iRow);
 
 
         }
@@ -2039,8 +2043,7 @@ namespace Melrero
 
                 // As in CellEndEdit, the net unit price of the row is recalculated after
                 // navigation, and the handler waits for it.
-                Task task = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-                task.Wait();
+                Fill_safi_price(iRow);
             }
         }
 
@@ -2941,8 +2944,7 @@ namespace Melrero
 
                         }
 
-                        Task task = Task.Factory.StartNew(() => Fill_safi_price(row));
-                        task.Wait();
+                        Fill_safi_price(row);
                         insertRow();
 
                     }
