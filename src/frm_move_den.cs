@@ -474,11 +474,11 @@ namespace Melrero
             List<MoveDen> list1 = new List<MoveDen>();
             // The date window is the [first_date, end_date) pair set by
             // cboPeriod_SelectedIndexChanged, where end_date is the day after the last day shown.
-            // BETWEEN includes both ends, so a voucher stamped exactly 00:00 on end_date also
-            // matches. f_sanad_type=12 limits the rows to the voucher type that the double-click
+            // The end is excluded, so a voucher stamped exactly 00:00 on end_date does not
+            // match. f_sanad_type=12 limits the rows to the voucher type that the double-click
             // handler opens.
             DataTable dt = db.pSelect("select * from tbl_sand " + res_con + " and f_sanad_type=12 and " +
-                " (f_sanad_date between @first_date and @end_date)", "@first_date", first_date, "@end_date", end_date);
+                " (f_sanad_date >= @first_date and f_sanad_date < @end_date)", "@first_date", first_date, "@end_date", end_date);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 // The percentage is based on rows completed so far, so the last row reports
@@ -541,6 +541,14 @@ namespace Melrero
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             dg_price.Rows.Clear();
+            if (e.Error != null)
+            {
+                listresult = new List<MoveDen>();
+                progressBar1.Visible = false;
+                message frm = new message(e.Error.Message);
+                frm.ShowDialog();
+                return;
+            }
             // With no rows, the totals and words keep the zero values set when the preview
             // started.
             if (listresult.Count == 0)
