@@ -518,6 +518,10 @@ namespace Melrero
             // The grid is cleared again because the Ctrl+S or Load path may have left rows; an
             // empty result only hides the progress bar and leaves totals at zero.
             this.dg_price.Rows.Clear();
+            if (e.Error != null)
+            {
+                this.listresult = new List<MoveDen>();
+            }
             if (this.listresult.Count == 0)
             {
                 this.progressBar1.Visible = false;
