@@ -560,7 +560,7 @@ namespace Melrero
             DataTable dtimage = db.pSelect("select * from tbl_print_setting");
 
             Byte[] imaged = dtimage.Rows[0]["logo"] as byte[];
-            string logoba64 = Convert.ToBase64String(imaged);
+            string logoba64 = imaged == null ? "" : Convert.ToBase64String(imaged);
             string title = "حركة المادة";
 
             string Company = Convert.ToString(dtimage.Rows[0]["company"]);
