@@ -600,7 +600,7 @@ namespace Melrero
                     i_con = "f_item_id=" + itm_Natla;
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { progressBar1.Visible = false; new message(ex.Message).ShowDialog(); return; }
             int agl_Natla = 0;
             string g_con = " f_group_id<>-1";
             try
@@ -613,7 +613,7 @@ namespace Melrero
                     g_con = "f_group_id="+agl_Natla;
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { progressBar1.Visible = false; new message(ex.Message).ShowDialog(); return; }
             int store_Natla = 0;
             string s_con = " f_store_id<>-1";
             try
@@ -626,7 +626,7 @@ namespace Melrero
                     s_con = "f_store_id="+store_Natla;
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { progressBar1.Visible = false; new message(ex.Message).ShowDialog(); return; }
             int c_Natla = 0;
             string c_con = " f_client_id<>-1";
             try
@@ -639,7 +639,7 @@ namespace Melrero
                     c_con = "f_client_id="+c_Natla;
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { progressBar1.Visible = false; new message(ex.Message).ShowDialog(); return; }
             int m_Natla = 0;
             string m_con = " f_mandob_id<>-1";
             try
@@ -652,14 +652,14 @@ namespace Melrero
                     m_con = " f_mandob_id=" + m_Natla;
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { progressBar1.Visible = false; new message(ex.Message).ShowDialog(); return; }
             string b_name = "";
             b_name = txtBranch.Text;
-            // An empty branch box filters on branch 1. The store lookup and store picker handle
-            // the same case by falling back to the logged-in user's branch.
+            // An empty branch box filters on the logged-in user's branch, as the store lookup and
+            // store picker do.
             string b_con = " f_branch_id=1";
             if (string.IsNullOrEmpty(b_name))
-                b_con = " f_branch_id=1";
+                b_con = " f_branch_id=" + frm_login.branch_id;
             else
             {
                 Branch_Class branch_class = new Branch_Class();
