@@ -518,7 +518,7 @@ namespace Melrero
             // Rows are fetched for f_sanad_type=15 only. first_date and end_date come from
             // cboPeriod_SelectedIndexChanged, where end_date is one day past the last day shown in
             // dateTimePicker2. @mas is bound whether mas_sql compares with equality or inequality.
-            DataTable dt = db.pSelect("select * from tbl_sand " + res_con +" and f_sanad_type=15" + " and  (f_sanad_date between @first_date and @end_date)", "@mas", mas, "@first_date", first_date, "@end_date", end_date);
+            DataTable dt = db.pSelect("select * from tbl_sand " + res_con +" and f_sanad_type=15" + " and  (f_sanad_date >= @first_date and f_sanad_date < @end_date)", "@mas", mas, "@first_date", first_date, "@end_date", end_date);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 // Integer percentage of rows done. Example: with 200 rows, the first row reports 0
@@ -591,6 +591,7 @@ namespace Melrero
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             dg_price.Rows.Clear();
+            if (e.Error != null) listresult = new List<MoveMadMak>();
 
 
             // With no results, the totals and words keep the zero values set before the worker
