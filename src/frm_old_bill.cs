@@ -233,7 +233,7 @@ namespace Melrero
                 // The bill's currency drives the report symbol, the amount in words and the
                 // currency of the balance.
                 int f_curr_id = Convert.ToInt32(db.pSelect("select f_curr_id from tbl_bills where id=" + f_bill_id.ToString()).Rows[0][0]);
-                double f_curr_value = Convert.ToInt32(db.pSelect("select f_curr_value from tbl_bills where id=" + f_bill_id.ToString()).Rows[0][0]);
+                double f_curr_value = Convert.ToDouble(db.pSelect("select f_curr_value from tbl_bills where id=" + f_bill_id.ToString()).Rows[0][0]);
                 for (int i = 0; i < dt_bill.Rows.Count; i++)
                 {
                     // The item is found by its name. price_customer is the unit's current sell
