@@ -202,7 +202,7 @@ namespace Melrero
                 try
                 {
                     // get_discount returns the unit price and discount percent through ref
-                    // arguments. If it throws, the catch leaves the row without price, name or
+                    // arguments. If it throws, the catch still fills the row's price, name and
                     // quantity.
                     bill_class.get_discount(prize, m_itemId, client_id, frm_login.user_id, unit_id, curr_val,
              is_active, pricetype, ref m_price, ref  dis);
@@ -220,7 +220,9 @@ namespace Melrero
                 }
                 catch (Exception)
                 {
-
+                    dg_point.Rows[row].Cells[cl_price.Name].Value = m_price;
+                    dg_point.Rows[row].Cells[cl_item_name.Name].Value = m_name;
+                    dg_point.Rows[row].Cells[cl_item_value.Name].Value = 1;
                 }
                 // f_item_id must match a row in tbl_items, because Rows[0] is read without a
                 // check. With id 0 and no such row, this line throws.
