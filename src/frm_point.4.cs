@@ -705,8 +705,10 @@ namespace Melrero
                                     dg_point.Rows[rowindex + i].Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_total"].Value.ToString()) * discount_percent / 100, 2);
                                     dg_point.Rows[rowindex + i].Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_total"].Value.ToString()) * extra_percent / 100, 2);
                                     dg_point.Rows[rowindex + i].Cells["cl_safi"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_total"].Value.ToString()) + double.Parse(dg_point.Rows[rowindex + i].Cells["cl_extra"].Value.ToString()) - double.Parse(dg_point.Rows[rowindex + i].Cells["cl_discount"].Value.ToString()), 2);
-                                    // These lines do not copy the discount and extra percentages
-                                    // from the original line, unlike the other split branches.
+                                    // These lines copy the discount and extra percentages from the
+                                    // original line, like the other split branches.
+                                    dg_point.Rows[rowindex + i].Cells["cl_discount_percent"].Value = dg_point.Rows[rowindex].Cells["cl_discount_percent"].Value;
+                                    dg_point.Rows[rowindex + i].Cells["cl_extra_percent"].Value = dg_point.Rows[rowindex].Cells["cl_extra_percent"].Value;
                                     dg_point.Rows[rowindex + i].Cells["cl_raf"].Value = raf;
                                     dg_point.Rows[rowindex + i].Cells["cl_item_weight"].Value = weight;
                                     dg_point.Rows[rowindex + i].Cells["cl_item_degree"].Value = degree;
@@ -1256,6 +1258,8 @@ namespace Melrero
                                 dg_point.Rows[rowindex + i].Cells["cl_item_value"].Value = unit.convertUnits(expire[i].count, 1, curr_rate);
                                 dg_point.Rows[rowindex + i].Cells["cl_expire"].Value = expire[i].expire;
                                 dg_point.Rows[rowindex + i].Cells["cl_serial"].Value = "";
+                                dg_point.Rows[rowindex + i].Cells["cl_discount_percent"].Value = dg_point.Rows[rowindex].Cells["cl_discount_percent"].Value;
+                                dg_point.Rows[rowindex + i].Cells["cl_extra_percent"].Value = dg_point.Rows[rowindex].Cells["cl_extra_percent"].Value;
                                 // Paid split lines use the price already on the original line and
                                 // its percentages.
                                 dg_point.Rows[rowindex + i].Cells["cl_total"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_item_value"].Value.ToString()) * price, 2);
@@ -1319,6 +1323,8 @@ namespace Melrero
                                 dg_point.Rows[rowindex + i].Cells["cl_item_value"].Value = unit.convertUnits(serials[i].count, 1, curr_rate);
                                 dg_point.Rows[rowindex + i].Cells["cl_expire"].Value = "";
                                 dg_point.Rows[rowindex + i].Cells["cl_serial"].Value = serials[i].serial;
+                                dg_point.Rows[rowindex + i].Cells["cl_discount_percent"].Value = dg_point.Rows[rowindex].Cells["cl_discount_percent"].Value;
+                                dg_point.Rows[rowindex + i].Cells["cl_extra_percent"].Value = dg_point.Rows[rowindex].Cells["cl_extra_percent"].Value;
                                 dg_point.Rows[rowindex + i].Cells["cl_total"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_item_value"].Value.ToString()) * price, 2);
                                 dg_point.Rows[rowindex + i].Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_total"].Value.ToString()) * discount_percent / 100, 2);
                                 dg_point.Rows[rowindex + i].Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_total"].Value.ToString()) * extra_percent / 100, 2);
@@ -1381,6 +1387,8 @@ namespace Melrero
                                 dg_point.Rows[rowindex + i].Cells["cl_item_value"].Value = unit.convertUnits(expire[i].count, 1, curr_rate);
                                 dg_point.Rows[rowindex + i].Cells["cl_expire"].Value = expire[i].expire;
                                 dg_point.Rows[rowindex + i].Cells["cl_serial"].Value = expire[i].serial;
+                                dg_point.Rows[rowindex + i].Cells["cl_discount_percent"].Value = dg_point.Rows[rowindex].Cells["cl_discount_percent"].Value;
+                                dg_point.Rows[rowindex + i].Cells["cl_extra_percent"].Value = dg_point.Rows[rowindex].Cells["cl_extra_percent"].Value;
                                 dg_point.Rows[rowindex + i].Cells["cl_total"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_item_value"].Value.ToString()) * price, 2);
                                 dg_point.Rows[rowindex + i].Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_total"].Value.ToString()) * discount_percent / 100, 2);
                                 dg_point.Rows[rowindex + i].Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.Rows[rowindex + i].Cells["cl_total"].Value.ToString()) * extra_percent / 100, 2);
@@ -1421,8 +1429,15 @@ namespace Melrero
                                 row++;
                             }
                         }
-                        // This branch does not recompute the current line's totals here. The
-                        // shared calculation at the end of the handler runs instead.
+                        // After a split, the current line's totals are recomputed here for its
+                        // first batch. The shared calculation at the end of the handler then runs.
+                        if (T_expire || T_serial)
+                        {
+                            dg_point.CurrentRow.Cells["cl_total"].Value = Math.Round(price * Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value), 2);
+                            dg_point.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_percent / 100, 2);
+                            dg_point.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * extra_percent / 100, 2);
+                            dg_point.CurrentRow.Cells["cl_safi"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_point.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
+                        }
                         break;
                     case DialogResult.No:
                         break;
