@@ -340,7 +340,8 @@ namespace Melrero
             try
             {
                 int x = txtKey.SelectionStart;
-                txtKey.Text = txtKey.Text.Remove(txtKey.SelectionStart - 1, 1);
+                txtKey.Text = txtKey.Text.Remove(x - 1, 1);
+                txtKey.SelectionStart = x - 1;
             }
             catch (Exception es) { }
         }
@@ -662,7 +663,7 @@ namespace Melrero
                                     branch_id = branch_class.getbranchtId(branch_name);
                                 }
                                 string str = "where f_item_id=" + fin_id + " and f_store_id=" + store_id + " and f_branch_id=" + branch_id + "";
-                                List<MyExpire> mylist = bil_class.get_expire(str, vin, unin_rate);
+                                List<MyExpire> mylist = bil_class.get_expire(str, qq, unin_rate);
                                 for (int k = 0; k < mylist.Count; k++)
                                 {
                                     DateTime myexpire = mylist[k].expire;
