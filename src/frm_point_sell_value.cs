@@ -44,11 +44,11 @@ namespace Melrero
                 branchid = branchClass.getbranchtId(branch);
             }
             int item_id = 0;
-            // If the current row has no item name, item_id stays 0. Every later lookup then runs
-            // against item 0.
+            // If the row being priced has no item name, item_id stays 0. Every later lookup then
+            // runs against item 0.
             try
             {
-                item_id = items.getItemtId(dg_point.CurrentRow.Cells["cl_item_name"].Value.ToString());
+                item_id = items.getItemtId(dg_point.Rows[repeate_row].Cells["cl_item_name"].Value.ToString());
             }
             catch (Exception)
             {
@@ -285,9 +285,8 @@ namespace Melrero
                     units.convertUnits(serials[0].count, 1, unit_rate);
                 dg_point.Rows[repeate_row].Cells["cl_serial"].Value = serials[0].serial;
                 dg_point.Rows[repeate_row].Cells["cl_expire"].Value = "";
-                // This clears the free quantity on the current row, not on repeate_row. The two
-                // are the same only while the row being priced is the selected row.
-                dg_point.CurrentRow.Cells["cl_prize"].Value = "0";
+                // This clears the free quantity on repeate_row, the row being priced.
+                dg_point.Rows[repeate_row].Cells["cl_prize"].Value = "0";
                 for (int i = 1; i < serials.Count; i++)
                 {
                     dg_point.Rows.Insert(repeate_row + i, 1);
