@@ -257,6 +257,11 @@ namespace Melrero
 					{
 						dataTable = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={num}");
 					}
+					else
+					{
+						this.txt_bill_no.Button_Text = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=" + $"{Convert.ToInt32(this.txt_id.Button_Text)}").Rows[0][0]);
+						return;
+					}
 				}
 			}
 			else
@@ -704,7 +709,7 @@ namespace Melrero
 				dg_items.Rows[i].Cells["cl_w_safi"].Value = list[i].f_w_safi;
 				dg_items.Rows[i].Cells["cl_w_ka"].Value = list[i].f_w_ka;
 				dg_items.Rows[i].Cells["cl_count"].Value = list[i].f_count;
-				dg_items.Rows[i].Cells["cl_w_discount"].Value = list[i].f_w_ka;
+				dg_items.Rows[i].Cells["cl_w_discount"].Value = list[i].f_w_discount;
 				dg_items.Rows[i].Cells["cl_price"].Value = list[i].f_item_price;
 				dg_items.Rows[i].Cells["cl_total"].Value = list[i].f_total;
 				dg_items.Rows[i].Cells["cl_discount_percent"].Value = list[i].f_discount_percent;
@@ -742,7 +747,7 @@ namespace Melrero
 			dataTable.Columns.Add("w_discount");
 			dataTable.Columns.Add("discountpercent");
 			dataTable.Columns.Add("discount");
-			dataTable.Columns.Add("extarpercent");
+			dataTable.Columns.Add("extrapercent");
 			dataTable.Columns.Add("extra");
 			dataTable.Columns.Add("safi");
 			dataTable.Columns.Add("safiprice");
