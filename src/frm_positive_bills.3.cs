@@ -241,9 +241,9 @@ namespace Melrero
         {
             double total_discount = 0, total_extra = 0, total_total = 0, total_safi = 0;
 
-            // The row count runs alongside the summing loop. It is awaited through Result just
-            // before it is shown.
-            Task<int> num_pentecostal_p_Task = Task.Factory.StartNew(() => num_rows());
+            // The row count is taken on the UI thread before the summing loop. It is read through
+            // Result just before it is shown.
+            Task<int> num_pentecostal_p_Task = Task.FromResult(num_rows());
             for (int i = 0; i < dg_items.Rows.Count; i++)
             {
                 try
@@ -322,7 +322,7 @@ namespace Melrero
             // payment types txtRemailn keeps its previous text.
             if (cboTypePayment.Text.Equals("آجل"))
             {
-                txtRemailn.Button_Text = (Convert.ToDouble(txtBillSum.Button_Text) - Convert.ToDouble(txtPayment.Button_Text)).ToString();
+                txtRemailn.Button_Text = (Convert.ToDouble(txtBillSum.Button_Text) - (string.IsNullOrEmpty(txtPayment.Button_Text) ? 0 : Convert.ToDouble(txtPayment.Button_Text))).ToString();
             }
 
 
@@ -391,8 +391,8 @@ namespace Melrero
                     // the unit price.
                     double cl_ = cl_w_safi + cl_prize;
                     double cl_safi = Convert.ToDouble(row.Cells["cl_safi"].Value);
-                    double bill_discount = Convert.ToDouble(txtBillDiscount.Button_Text);
-                    double bill_extra = Convert.ToDouble(txtBillExtra.Button_Text);
+                    double bill_discount = string.IsNullOrEmpty(txtBillDiscount.Button_Text) ? 0 : Convert.ToDouble(txtBillDiscount.Button_Text);
+                    double bill_extra = string.IsNullOrEmpty(txtBillExtra.Button_Text) ? 0 : Convert.ToDouble(txtBillExtra.Button_Text);
                     double item_discount = Convert.ToDouble(txtPenDiscount.Button_Text);
                     double item_extra = Convert.ToDouble(txtPenExtra.Button_Text);
                     double sum_item_safi = Convert.ToDouble(txtPenSum.Button_Text);
