@@ -170,9 +170,8 @@ namespace Melrero
                     catch (Exception er) { }
                     double rate = obj_unit.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), itemid);
 
-                    // The bonus is computed from the net weight before this edit. The net weight
-                    // is only recalculated a few lines below.
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = obj_Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemid,rate);
+                    // The bonus is computed a few lines below, once the net weight has been
+                    // recalculated.
                     double price = 0;
                     try { price = double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()); } catch (Exception er) { }
                     double item_dis = 0;
@@ -196,6 +195,7 @@ namespace Melrero
                     double tot_count_ka_count_dis = 0; try { tot_count_ka_count_dis = double.Parse(dg_items.CurrentRow.Cells["cl_w_discount"].Value.ToString()); } catch (Exception er) { }
                     double disc_kat_count_safi = (cls_tot_count_ka * tot_count_ka_count_dis) / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(cls_tot_count_ka - disc_kat_count_safi, 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = obj_Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemid,rate);
                     // The total uses the weight before the weight discount, not the rounded net
                     // weight just stored. Example: price 4 with 30 left after the count deduction
                     // gives total 120 even when net weight is 27.
@@ -215,8 +215,7 @@ namespace Melrero
                     try { itemid = obj_item.getItemtId(dg_items.CurrentRow.Cells["cl_item_name"].Value.ToString()); }
                     catch (Exception er) { }
                     double rate = obj_unit.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), itemid);
-                    // Same order as the count branch: the bonus uses the old net weight.
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = obj_Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemid, rate);
+                    // Same order as the count branch: the bonus uses the new net weight.
                     double price = 0;
                     try { price = double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()); } catch (Exception er) { }
                     double item_dis = 0;
@@ -235,6 +234,7 @@ namespace Melrero
                     double disc_kat_count_safi = (cls_tot_count_ka * tot_count_ka_count_dis) / 100;
 
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(cls_tot_count_ka - disc_kat_count_safi, 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = obj_Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemid, rate);
                     dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (cls_tot_count_ka), 3);
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (item_dis / 100), 3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (item_ext / 100), 3);
