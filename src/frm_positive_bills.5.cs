@@ -157,10 +157,10 @@ namespace Melrero
                             }
                         }
                         catch (Exception ex) { }
-                        // The row is reset only when the picked name differs from the text typed
-                        // in the cell. Pressing Enter on a name that is already exact keeps the
-                        // row's quantities, discounts and price.
-                        if (!name.Equals(Convert.ToString(dg_items.CurrentCell.Value)))
+                        // The row is reset when the picked name differs from the text typed in
+                        // the cell, or when the row has no unit yet. Pressing Enter on a name that
+                        // is already exact in a filled row keeps its quantities, discounts and price.
+                        if (!name.Equals(Convert.ToString(dg_items.CurrentCell.Value)) || String.IsNullOrEmpty(Convert.ToString(dg_items.CurrentRow.Cells["cl_item_unit"].Value)))
                         {
                             dg_items.CurrentRow.Cells["cl_item_unit"].Value = f_unit_name;
                             dg_items.CurrentRow.Cells["cl_item_symbol"].Value = address;
@@ -724,7 +724,9 @@ namespace Melrero
                     }
                     catch (Exception ex)
                     { 
-                    
+                        message m = new message(ex.Message);
+                        m.ShowDialog();
+                        return false;
                     }
                 }
                 return true;
