@@ -923,12 +923,11 @@ namespace Melrero
         #region ****************maen functions*********************
         private void delfromunit()
         {
-            foreach (DataGridViewCell oneCell in dg_items.SelectedCells)
+            foreach (int rowIndex in dg_items.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(r => r).ToList())
             {
-                // The row is removed for every selected cell. Two selected cells in the same row
-                // would remove that row and then another, or throw, because the indexes shift
-                // after each removal.
-                dg_items.Rows.RemoveAt(oneCell.RowIndex);
+                // Each selected row is removed once, from the bottom up, so the indexes of the
+                // rows still to be removed do not shift.
+                dg_items.Rows.RemoveAt(rowIndex);
             }
             // After removal the row numbers, totals and net prices are rebuilt so that they stay
             // consistent.
