@@ -45,7 +45,7 @@ namespace Melrero
 
             dt = t2.Result;
 
-            if (!dt.Equals(null))
+            if (dt != null && dt.Rows.Count > 0)
             {
                 var store_name = dt.Rows[0]["f_store_name"].ToString();
 
