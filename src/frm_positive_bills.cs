@@ -589,8 +589,8 @@ namespace Melrero
             int f_factory_id = Convert.ToInt32(dt_bills.Rows[0]["f_factory_id"].ToString());
             double f_mandob_discount = Convert.ToDouble(dt_bills.Rows[0]["f_mandob_discount"]);
             txtMandobPercent.Text = f_mandob_discount.ToString();
-            // f_input_id of -1 disables update. The f_factory_id test below then sets update
-            // again, so for -1 with f_factory_id 0 update ends up enabled.
+            // f_input_id of -1 disables update. The f_factory_id test below leaves update
+            // disabled for -1 whatever f_factory_id is.
             if (f_input_id == -1)
             {
                 btn_update.Enabled = false;
@@ -617,9 +617,12 @@ namespace Melrero
             }
             else
             {
+                if (f_input_id != -1)
+                {
                 btn_update.Enabled = true;
                 btn_update.Up_Color = Color.FromArgb(228, 228, 248);
                 btn_update.Up_Color2 = Color.FromArgb(187, 187, 237);
+                }
                 btn_delete.Enabled = true;
                 btn_delete.Up_Color = Color.FromArgb(228, 228, 248);
                 btn_delete.Up_Color2 = Color.FromArgb(187, 187, 237);
@@ -658,7 +661,8 @@ namespace Melrero
             txtDateCreated.Button_Text = date + " " + time;
 
             // All grid rows are added first, so each loop step can fill Rows[i] by index.
-            dg_items.Rows.Add(dt_bills2.Rows.Count);
+            if (dt_bills2.Rows.Count > 0)
+                dg_items.Rows.Add(dt_bills2.Rows.Count);
             for (int i = 0; i < dt_bills2.Rows.Count; i++)
             {
                 int f_item_id = Convert.ToInt32(dt_bills2.Rows[i]["f_item_id"].ToString());
