@@ -311,10 +311,6 @@ namespace Melrero
         }
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-               pic_find_Click(null, null);
-            }
             if (string.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
@@ -958,10 +954,9 @@ namespace Melrero
                     // deduction, not a percentage of the gross weight.
                     double f_w_discount_double = f_w_safi * f_w_discount / 100.0;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi - f_w_discount_double,3);
-                    // The total uses f_w_safi from before the weight discount, while the cell
-                    // stored just above holds the discounted weight, so total and displayed net
-                    // weight can differ when cl_w_discount is nonzero.
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * f_w_safi,3);
+                    // The total uses the net weight after the weight discount, matching the cell
+                    // stored just above.
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (f_w_safi - f_w_discount_double),3);
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_discount_p / 100.0,3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value =Math.Round( double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_extra_p / 100.0,3);
                     dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_items.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()),3);
@@ -1045,7 +1040,7 @@ namespace Melrero
                     catch (Exception ss) { }
                     double f_w_discount_double = f_w_safi * f_w_discount / 100.0;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi - f_w_discount_double,3);
-                    dg_items.CurrentRow.Cells["cl_total"].Value =Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * f_w_safi,3);
+                    dg_items.CurrentRow.Cells["cl_total"].Value =Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (f_w_safi - f_w_discount_double),3);
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_discount_p / 100.0,3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_extra_p / 100.0,3);
                     dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_items.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()),3);
@@ -1190,14 +1185,13 @@ namespace Melrero
 
                     double counts_f_count = f_count * 2;
 
-                    // The weight discount is computed before the clamp, so a negative remainder
-                    // yields a negative discount amount. This branch rounds to 2 decimals, where
-                    // the others use 3.
+                    // The remainder is clamped at zero before the weight discount is computed.
+                    // This branch rounds to 2 decimals, where the others use 3.
                     double f_w_ka_und_counts = f_w_ka - counts_f_count;
-                    double f_w_ka_und_f_w_discount = f_w_ka_und_counts * f_w_discount / 100.0;
 
                     if (f_w_ka_und_counts < 0)
                         f_w_ka_und_counts = 0.00;
+                    double f_w_ka_und_f_w_discount = f_w_ka_und_counts * f_w_discount / 100.0;
 
                     // Only cl_w_safi changes here. Total, discount and net keep their old values
                     // until another column edit recomputes them.
@@ -1625,11 +1619,11 @@ namespace Melrero
                         else
                             dg_items.CurrentCell = dg_items[2, iRow + 1];
                     }
-                    // The task is started before numeric_rows and awaited after it. Both touch the
-                    // grid, so the numbering runs while Fill_safi_price may still be reading.
+                    // The task is awaited before numeric_rows, so the numbering runs only after
+                    // Fill_safi_price has finished with the grid.
                     Task tt = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-                    numeric_rows();
                     tt.Wait();
+                    numeric_rows();
                 }
 
         }
@@ -2380,6 +2374,7 @@ namespace Melrero
                                 dg_items.Rows[row].Cells["cl_total"].Value = price;
                                 dg_items.Rows[row].Cells["cl_safi"].Value = price;
                                 dg_items.Rows[row].Cells["cl_safi_price"].Value = price;
+                                dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
                              
 
                                 Task tt = Task.Factory.StartNew(() => Fill_safi_price(row));
