@@ -146,6 +146,8 @@ namespace Melrero
         private List<Jard> get_price(string name, int index_cbo)
         {
             List<Jard> list = new List<Jard>();
+            price = 0.0;
+            unit_name = string.Empty;
             try
             {
                 Units_class units_class = new Units_class();
