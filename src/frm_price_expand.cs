@@ -146,7 +146,7 @@ namespace Melrero
                     txt_search.Text = names[1];
                 }
                 
-                // Enter is also handled in KeyUp, so one Enter press can advance the match twice.
+                // KeyUp only marks Enter handled, so one Enter press advances the match once.
                 pic_find_Click(null, null);
             }
         }
@@ -155,7 +155,7 @@ namespace Melrero
         {
             if (e.KeyCode == Keys.Enter)
             {
-                pic_find_Click(null, null);
+                e.Handled = true;
             }
             
             if (string.IsNullOrEmpty(txt_search.Text))
@@ -421,8 +421,13 @@ namespace Melrero
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Column indexes 1..17 follow the designer order (cl_item_name..cl_ave), so
-            // is_col_visibleN drives Columns[N]; only the first settings row is used, and an empty
-            // tbl_form_setting result makes listcoltools[0] throw here.
+            // is_col_visibleN drives Columns[N]; only the first settings row is used, and with no
+            // settings row only the permission rules are applied.
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0)
+            {
+                set_vis_cell();
+                return;
+            }
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1 ;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2 ;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3 ;
