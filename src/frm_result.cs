@@ -135,7 +135,7 @@ namespace Melrero
             // Settings are read from the first row only, and the table must have at least one row.
             System.Data.DataTable dtprintdetail = db.pSelect("select * from tbl_print_setting");
             byte[] logo = dtprintdetail.Rows[0]["logo"] as byte[];
-            string logobase64 = Convert.ToBase64String(logo);
+            string logobase64 = logo == null ? string.Empty : Convert.ToBase64String(logo);
             string Company = Convert.ToString(dtprintdetail.Rows[0]["company"]);
             string phone1 = Convert.ToString(dtprintdetail.Rows[0]["phone1"]);
             string phone2 = Convert.ToString(dtprintdetail.Rows[0]["phone2"]);
