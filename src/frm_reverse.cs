@@ -223,9 +223,11 @@ namespace Melrero
                 return;
             }
 
-            // Editing takes the id of the booking on screen. An empty label makes this conversion
-            // throw.
-            id = Convert.ToInt32(lbl_id.Button_Text);
+            // Editing takes the id of the booking on screen. An empty label leaves the form
+            // browsing.
+            int edit_id;
+            if (!int.TryParse(lbl_id.Button_Text, out edit_id)) return;
+            id = edit_id;
 
             btn_new.Enabled = false;
             btn_delete.Enabled = false;
@@ -526,6 +528,7 @@ namespace Melrero
                     {
 
                     }
+                    id = -1;
                 }
             }
         }
