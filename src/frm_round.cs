@@ -141,8 +141,8 @@ namespace Melrero
             // rate of the first currency. SelectedIndex = 0 below needs at least one row in
             // tbl_curr.
             DataTable dt = db.pSelect("select curr_name from tbl_curr order by curr_id");
-            cboCurrency.DataSource = dt;
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = dt;
             cboCurrency.SelectedIndex = 0;
             // Index 0 is the current rate from tbl_curr and index 1 is the historical rate stored
             // in the bills, as the tooltip on shadi_Label7 explains. This index is passed on as
@@ -299,7 +299,14 @@ namespace Melrero
                 Currency_Class currclass = new Currency_Class();
                 currclass.db = db;
                 int curr_id = currclass.getCurrencyId(cboCurrency.Text);
-                double curr_value = Convert.ToDouble(txtCurValue.Text);
+                double curr_value;
+                if (!double.TryParse(txtCurValue.Text, out curr_value))
+                {
+                    toolTipmessage.Show("الرجاء ادخل قيمة التعادل", txtCurValue, 5000);
+                    txtCurValue.Focus();
+                    txtCurValue.SelectAll();
+                    return;
+                }
                 int curr_type = cboCurrencyType.SelectedIndex;
 
                 frm_start_round frm = new frm_start_round(false,txtCompanyName.Text, curr_type, curr_id, units_type, price_type, curr_value,first_date, end_date, check_morasad.Checked, check_neg.Checked,checkBox1.Checked,checkden.Checked);
