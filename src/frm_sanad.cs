@@ -196,7 +196,11 @@ namespace Melrero
                 // passed empty.
                 var frm1 = new add_sanad_frm(0, 0, f_sanad_type, "", "", 0, takmos, string.Empty);
 
+                var lastId = last_id();
                 frm1.ShowDialog();
+                // Activated reloads the voucher on screen, so a voucher saved in the dialog is
+                // shown here.
+                if (last_id() != lastId) current_sanad(last_id());
             }
         }
 
@@ -333,14 +337,24 @@ namespace Melrero
 
         /// <summary>
         /// This runs every time the form regains focus, including after the add/edit dialogs close,
-        /// so the shown voucher is reloaded with any saved changes. A nonzero id passed to the
-        /// constructor always wins over the latest voucher.
+        /// so the shown voucher is reloaded with any saved changes. Before any voucher is shown, a
+        /// nonzero id passed to the constructor wins over the latest voucher.
         /// </summary>
         private void frm_sanad_Activated(object sender, EventArgs e)
         {
-            if (id > 0)
+            var shownId = 0;
+            try
             {
-                current_sanad(id);
+                shownId = Convert.ToInt32(lbl_id.Button_Text);
+            }
+            catch (Exception)
+            {
+            }
+
+            if (shownId == 0) shownId = id;
+            if (shownId > 0)
+            {
+                current_sanad(shownId);
             }
             else
             {
