@@ -349,7 +349,7 @@ namespace Melrero
         /// </summary>
         private void frm_sanad_den_Activated(object sender, EventArgs e)
         {
-            if (id > 0)
+            if (id > 0 && db.pSelect("select id from tbl_sand where id=" + id).Rows.Count > 0)
             {
                 current_sanad(id);
             }
