@@ -316,12 +316,12 @@ namespace Melrero
         /// <summary>
         /// Activated fires every time the form regains focus, including after the add/edit dialogs
         /// close. That is how new or edited data gets reloaded. A non-zero id passed to the
-        /// constructor pins the form to that row on every activation. Otherwise it jumps back to
-        /// the newest row.
+        /// constructor pins the form to that row on every activation while the row exists.
+        /// Otherwise it jumps back to the newest row.
         /// </summary>
         private void frm_sanad_Activated(object sender, EventArgs e)
         {
-            if (id > 0)
+            if (id > 0 && db.pSelect("select id from tbl_sand where id=" + id).Rows.Count > 0)
             {
                 current_sanad(id);
             }
