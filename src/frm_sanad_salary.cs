@@ -287,7 +287,7 @@ namespace Melrero
             // Activated also fires each time the add or edit dialog closes, which reloads the
             // voucher. With a given id that voucher is reloaded, otherwise the newest voucher of
             // this type and branch.
-            if (this.id > 0)
+            if (this.id > 0 && db.pSelect("select id from tbl_sand where id=" + id).Rows.Count > 0)
                 current_sanad(id);
             else
             {
