@@ -201,14 +201,14 @@ namespace Melrero
             List<SandBill> list = new List<SandBill>();
 
 
-            dg_client_bill.Rows.Clear();
+            this.Invoke((MethodInvoker)delegate { dg_client_bill.Rows.Clear(); });
 
             Currency_Class curr_cs = new Currency_Class();
             curr_cs.db = db;
             Client_class clientClass = new Client_class();
             clientClass.db = db;
             String client_name = clientClass.getClientName(f_client_id);
-            shadi_Label3.Button_Text = "فواتير و سندات العميل " + client_name + " غير المسددة";
+            this.Invoke((MethodInvoker)delegate { shadi_Label3.Button_Text = "فواتير و سندات العميل " + client_name + " غير المسددة"; });
 
             DataTable bills = new DataTable();
             // The query and the sign of the adjustments below depend on is_kab. Bill type 1 is
@@ -525,6 +525,14 @@ namespace Melrero
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             dg_client_bill.Rows.Clear();
+
+            if (e.Error != null)
+            {
+                progressBar1.Visible = false;
+                message m = new message(e.Error.Message);
+                m.ShowDialog();
+                return;
+            }
 
             // With no invoices or entries, the progress bar is hidden and the grid stays empty.
             if (listresult.Count == 0)
