@@ -100,7 +100,7 @@ namespace Melrero
             int f_factory_id = Convert.ToInt32(tbl_bills.Rows[0]["f_factory_id"]);
             #region
             // This runs after the bill-type-19 block and sets the update button in both branches.
-            // An invoice with no factory link therefore re-enables update even when that block had
+            // An invoice with no factory link re-enables update unless that block had
             // just disabled it. A factory-linked invoice always gets update and delete disabled.
             if (f_factory_id > 0)
             {
@@ -113,9 +113,12 @@ namespace Melrero
             }
             else
             {
-                btn_update.Enabled = true;
-                btn_update.Up_Color = Color.FromArgb(228, 228, 248);
-                btn_update.Up_Color2 = Color.FromArgb(187, 187, 237);
+                if (!(f_bill_type == 19 && f_is_still_open))
+                {
+                    btn_update.Enabled = true;
+                    btn_update.Up_Color = Color.FromArgb(228, 228, 248);
+                    btn_update.Up_Color2 = Color.FromArgb(187, 187, 237);
+                }
                 btn_delete.Enabled = true;
                 btn_delete.Up_Color = Color.FromArgb(228, 228, 248);
                 btn_delete.Up_Color2 = Color.FromArgb(187, 187, 237);
@@ -163,7 +166,8 @@ namespace Melrero
             #region
             // All grid rows are added at once and then filled by index, so grid row i always
             // matches detail row i.
-            dg_items.Rows.Add(tbl_bills_detail.Rows.Count);
+            if (tbl_bills_detail.Rows.Count > 0)
+                dg_items.Rows.Add(tbl_bills_detail.Rows.Count);
             for (int i = 0; i < tbl_bills_detail.Rows.Count; i++)
             {
                 int item_item_id = Convert.ToInt32(tbl_bills_detail.Rows[i]["f_item_id"].ToString());
@@ -571,6 +575,11 @@ namespace Melrero
                         string s = "select max(f_bill_number) from tbl_bills where  f_bill_type=" + f_bill_type + " and f_branch_id=" + brnch_id;
                         data_bills_no = db.pSelect(s);
                     }
+                    else
+                    {
+                        txt_bill_no.Button_Text = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=@id", new object[] { "@id", Convert.ToInt32(txt_id.Button_Text) }).Rows[0][0]);
+                        return;
+                    }
                 }
             }
             else
@@ -698,9 +707,10 @@ namespace Melrero
 
                 #region
 
-                // clearText resets the currency and branch fields after the number was already
-                // proposed from the old txtBranch text.
+                // clearText resets the currency and branch fields, so the bill number is
+                // proposed again for the reset branch.
                 clearText();
+                bill_number();
                 // The form is made editable before the permission checks, because those checks
                 // only ever lock controls.
                 SetReadonly1(this, false);
