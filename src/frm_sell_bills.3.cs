@@ -542,7 +542,9 @@ namespace Melrero
                 branch2 = frm_login.branch_name;
 
 
-            frm_sell_expand f = new frm_sell_expand(this.Name, branch2, store, list_bd, Double.Parse(txtBillDiscount.Button_Text), Double.Parse(txtBillExtra.Button_Text),
+            frm_sell_expand f = new frm_sell_expand(this.Name, branch2, store, list_bd,
+                string.IsNullOrWhiteSpace(txtBillDiscount.Button_Text) ? 0 : Double.Parse(txtBillDiscount.Button_Text),
+                string.IsNullOrWhiteSpace(txtBillExtra.Button_Text) ? 0 : Double.Parse(txtBillExtra.Button_Text),
                 id, currency_value, current_store_q, f_bill_type, index_price, client_id, branch_id, currency_id);
 
             f.ShowDialog();
@@ -871,9 +873,9 @@ namespace Melrero
 
             double sum_value = 0;
 
-            // Row counting runs on a worker task while this thread sums the grid. .Result below
-            // blocks until it ends, and both only read dg_items.
-            var t_num_rows = Task.Factory.StartNew(() => num_rows());
+            // Row counting runs on this thread before the grid is summed. .Result below returns
+            // the already computed count.
+            var t_num_rows = Task.FromResult(num_rows());
 
 
 
@@ -1400,10 +1402,9 @@ namespace Melrero
 
 
 
-                    // Here the discount is price times percent, not total times percent as in
-                    // xx(). With a quantity above 1 the two results differ.
+                    // Here the discount is total times percent, as in xx().
                     dg_items.Rows[x].Cells["cl_discount"].Value = Math.Round(
-                     Convert.ToDouble(dg_items.Rows[x].Cells["cl_price"].Value)
+                     Convert.ToDouble(dg_items.Rows[x].Cells["cl_total"].Value)
                      *
                      Convert.ToDouble(dg_items.Rows[x].Cells["cl_discount_percent"].Value)
                      / 100);
