@@ -391,9 +391,8 @@ namespace Melrero
                     {
                     }
 
-                    // The prize is recomputed from the current w_safi and the unit rate before the
-                    // weights change. It therefore reflects the quantity as it was before this
-                    // edit.
+                    // The prize is first computed from the current w_safi and the unit rate, and
+                    // is computed again once the new w_safi has been written below.
                     double size = obj_Units.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id1);
                     double prize = obj_bill.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id1, size);
 
@@ -497,11 +496,11 @@ namespace Melrero
                     // leaves w_safi 88.2. This branch keeps 3 decimals.
                     double dw1 = (quntity1 * discount_wka / 100);
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(quntity1 - dw1, 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = obj_bill.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id1, size);
 
 
-                    // The total uses the weight before the weight discount (90 in the example
-                    // above), not the w_safi just written.
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (quntity1));
+                    // The total uses the w_safi just written (88.2 in the example above).
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_p / 100);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extra_p / 100);
@@ -632,11 +631,11 @@ namespace Melrero
                     // Unlike the column-5 branch, w_safi is rounded to a whole number here. So
                     // 88.2 becomes 88.
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(quntity1 - dw1);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = obj_bill.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id1, size);
 
 
-                    // As in the column-5 branch, the total uses the weight before the weight
-                    // discount.
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (quntity1));
+                    // As in the column-5 branch, the total uses the w_safi just written.
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_p / 100);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extra_p / 100);
@@ -910,8 +909,7 @@ namespace Melrero
 
 
 
-                    // Here the total follows the new w_safi. The count and weight branches use the
-                    // weight before the weight discount instead.
+                    // Here the total follows the new w_safi, as in the count and weight branches.
                     dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
 
