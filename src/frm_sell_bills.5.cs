@@ -122,7 +122,12 @@ namespace Melrero
                                   catch (Exception ex)
                                   {
 
-                                      new_unit = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1").Rows[0][0].ToString();
+                                      DataTable base_units = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1");
+                                      if (base_units.Rows.Count == 0)
+                                      {
+                                          return;
+                                      }
+                                      new_unit = base_units.Rows[0][0].ToString();
                                   }
 
 
@@ -222,7 +227,7 @@ namespace Melrero
                               // The row is only refilled when the picked item differs from the
                               // text typed in the cell. Pressing Enter again on an item already
                               // resolved keeps the quantities and prices the user has edited.
-                              if (!item_w.Equals(Convert.ToString(dg_items.CurrentCell.Value)))
+                              if (!item_w.Equals(Convert.ToString(dg_items.CurrentCell.Value)) || string.IsNullOrEmpty(Convert.ToString(dg_items.CurrentRow.Cells["cl_item_unit"].Value)))
                               {
 
                                   {
