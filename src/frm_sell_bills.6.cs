@@ -137,8 +137,7 @@ namespace Melrero
                     for (int i = 0; i < dg_items.Rows.Count; i++)
                     {
                         // Any exception in a row, such as non-numeric text in quantity or price,
-                        // is swallowed and the row counts as valid. check can then return true
-                        // even though that row was never fully checked.
+                        // stops the check and the row is reported as invalid.
                         try
                         {
                             // Rows with nothing from column 2 onward, such as the trailing new
@@ -305,7 +304,7 @@ namespace Melrero
                                     // and this row is refused.
                                     count_in_bill = f_w_safi * unitRate + countinBillBeforRow(f_item_id, i);
                                     f_total_count_exist = get_count_now(f_item_id, f_store_id, f_branch_id,f_mandob_id);
-                                    if (f_total_count_exist < count_in_bill)
+                                    if (!service && f_total_count_exist < count_in_bill)
                                     {
                                         message msg = new message("المادة في السطر رقم  : " + (i + 1).ToString() + " غير متوفرة");
                                         msg.ShowDialog();
@@ -318,7 +317,11 @@ namespace Melrero
 
                         }
                         catch (Exception ex)
-                        { }
+                        {
+                            message msg = new message("خطأ في السطر رقم : " + (i + 1).ToString());
+                            msg.ShowDialog();
+                            return false;
+                        }
 
                     }
                     return true;
