@@ -587,18 +587,19 @@ namespace Melrero
                 double value_to= Convert.ToDouble(txtCurValue.Text);
                 foreach (DataGridViewRow r in dg_items.Rows)
                 {
+                    if (r.IsNewRow) continue;
                     DataRow row = dt.NewRow();
                     foreach (DataGridViewCell cell in r.Cells)
                     {
                         // Grid columns are copied by position, so the grid column order must match
                         // the column order added above.
-                        row[cell.ColumnIndex] = cell.Value;
+                        row[cell.ColumnIndex] = cell.Value ?? DBNull.Value;
                         // Column 2 holds the item name. The customer price is recalculated from
                         // the item's unit and the typed exchange rate, not taken from the grid.
                         if (cell.ColumnIndex == 2)
                         {
-                            int itemid = item.getItemtId(cell.Value.ToString());
-                            string unit_name = r.Cells["cl_item_unit"].Value.ToString();
+                            int itemid = item.getItemtId(Convert.ToString(cell.Value));
+                            string unit_name = Convert.ToString(r.Cells["cl_item_unit"].Value);
                             double unit_rate = unit.get_unit_Rate(unit_name, itemid);
                             double price = unit.get_one_prices(unit_name, itemid, value_to, "f_sell_price", unit_rate);
                             row["price_customer"] = price;
