@@ -214,7 +214,16 @@ namespace Melrero
 
         private void pictureBox8_Click(object sender, EventArgs e)
         {
-            // Opens the calendar with no right check, unlike the label and button handlers.
+            // Opens the calendar with the same right check as the label and button handlers.
+            Users_class sh = new Users_class();
+            sh.db = db;
+            if (id > 0)
+                if (!sh.is_active(this.Name + f_bill_type + "_" + btn_date.Name, frm_login.user_id))
+                {
+                    message ss = new message("ليس لديك صلاحية الوصول ");
+                    ss.ShowDialog();
+                    return;
+                }
             dateTimePicker1.Select();
             SendKeys.Send("%{DOWN}");
         }
