@@ -52,8 +52,8 @@ namespace Melrero
                 {
                     case DialogResult.Yes:
                         // A zero quantity leaves the row exactly as it was. Text that cannot be
-                        // read as a number throws here, and the outer catch ends the handler
-                        // without a message.
+                        // read as a number throws here, and the outer catch shows the error and
+                        // refreshes the totals.
                         if (Convert.ToDouble(f.value) == 0)
                             return;
                         // The new quantity is written before any lookups. Everything below reads
@@ -367,6 +367,11 @@ namespace Melrero
             }
             catch (Exception ex)
             {
+                message m = new message(ex.Message);
+                m.ShowDialog();
+                numeric_rows();
+                calculate();
+                Fill_safi_price();
             }
 
 
