@@ -67,7 +67,7 @@ namespace Melrero
             {
                 case System.Windows.Forms.DialogResult.Yes:
                     int currentRow = dg_point.CurrentRow.Index;
-                    dg_point.CurrentCell.Value = keyPad.value;
+                    dg_point.CurrentRow.Cells["cl_prize"].Value = keyPad.value;
                     double itemValue = 0; try { itemValue = double.Parse(dg_point.CurrentRow.Cells["cl_item_value"].Value.ToString()); } catch (System.Exception) { }
                     double bonos_value = 0; try { bonos_value = double.Parse(dg_point.CurrentRow.Cells["cl_prize"].Value.ToString()); } catch (System.Exception) { }
                     int itemId = 0; try { itemId = items.getItemtId(dg_point.CurrentRow.Cells["cl_item_name"].Value.ToString()); } catch (System.Exception) { }
