@@ -88,10 +88,6 @@ namespace Melrero
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
-            {
-                this.pic_find_Click(null, null);
-            }
             // An empty box hides the navigation buttons and the match counter, and drops any
             // search highlight.
             if (string.IsNullOrEmpty(txt_search.Text))
@@ -416,8 +412,13 @@ false, false, false, false, false, false, false, false, false, false, false, fal
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // The indexes follow the column order added in the designer. Column 0 (the row number)
-            // is never hidden. This needs at least one row for 'frm_first_items2' in
-            // tbl_form_setting, because only the first row is used.
+            // is never hidden. Only the first row for 'frm_first_items2' in tbl_form_setting is
+            // used; if the query failed or returned no rows, the default columns are kept.
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0)
+            {
+                set_vis_cell();
+                return;
+            }
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;//item
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;//symbol
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;//group
