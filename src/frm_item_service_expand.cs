@@ -109,9 +109,6 @@ namespace Melrero
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-                pic_find_Click(null, null);
-           
             // Clearing the box hides the match counter and the navigation buttons and removes the
             // highlight.
             if (String.IsNullOrEmpty(txt_search.Text))
