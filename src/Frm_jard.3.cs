@@ -336,7 +336,7 @@ namespace Melrero
         /// </summary>
         private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == System.Windows.Forms.MouseButtons.Right)
+            if (e.Button == System.Windows.Forms.MouseButtons.Right && dg_price.SelectedRows.Count > 0)
             {
                 menu_items.Show(Cursor.Position.X, Cursor.Position.Y);
             }
@@ -623,12 +623,14 @@ namespace Melrero
             return listtool;
         }
         /// <summary>
-        /// Applies the first settings row, which must exist. Setting each Checked value also fires
+        /// Applies the first settings row; if the query failed or returned no rows, the columns
+        /// keep their current visibility. Setting each Checked value also fires
         /// its CheckedChanged handler, which writes the same value back through
         /// Col_Form_class.update.
         /// </summary>
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0) return;
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
