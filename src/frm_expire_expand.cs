@@ -306,7 +306,8 @@ namespace Melrero
         {
             // Columns are addressed by position, so designer order matters: 1 is cl_item_name
             // through 10 is cl_days. Column 0 (cl_n) is never hidden. Only the first settings row
-            // is used, so at least one row must exist.
+            // is used; if the query failed or returned no rows, the columns keep their visibility.
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0) return;
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
