@@ -175,7 +175,7 @@ namespace Melrero
 
         private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && dg_price.SelectedRows.Count > 0)
             {
                 menu_items.Show(Cursor.Position.X, Cursor.Position.Y);
             }
@@ -361,8 +361,10 @@ namespace Melrero
 
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // This reads only the first settings row, so at least one row must exist for this
-            // form. Grid column 0 is never hidden by these settings.
+            // This reads only the first settings row for this form; if the query failed or
+            // returned no rows, the columns keep their visibility. Grid column 0 is never hidden
+            // by these settings.
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0) return;
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
