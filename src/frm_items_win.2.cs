@@ -576,7 +576,7 @@ namespace Melrero{
 
        private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
        {
-           if (e.Button == MouseButtons.Right)
+           if (e.Button == MouseButtons.Right && dg_price.SelectedRows.Count > 0)
            {
                menu_items.Show(Cursor.Position.X, Cursor.Position.Y);
            }
@@ -706,6 +706,7 @@ namespace Melrero{
 
        private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
        {
+           if (e.Error != null || listcoltools == null || listcoltools.Count == 0) return;
            dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
            dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
            dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
