@@ -250,7 +250,7 @@ namespace Melrero
 
         private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && dg_price.SelectedRows.Count > 0)
             {
                 menu_items.Show(Cursor.Position.X, Cursor.Position.Y);
             }
