@@ -202,11 +202,11 @@ namespace Melrero
 
         #region get_before
         /// <summary>
-        /// This returns net movement (in minus out) for one item, store, branch and rep between
-        /// first_date and end_date. BETWEEN includes both dates. The two ref arguments receive the
-        /// in and out totals separately. type_index selects the quantity that is summed: 0 uses
-        /// f_count, 1 uses f_w_ka times the unit rate, and any other value uses (f_w_safi +
-        /// f_prize) times the unit rate.
+        /// This returns net movement (in minus out) for one item, store, branch and rep from
+        /// first_date up to end_date, which is excluded because it is the day after the last day
+        /// shown. The two ref arguments receive the in and out totals separately. type_index
+        /// selects the quantity that is summed: 0 uses f_count, 1 uses f_w_ka times the unit rate,
+        /// and any other value uses (f_w_safi + f_prize) times the unit rate.
         /// </summary>
         public double get_count_now(int type_index, int f_item_id, int f_store_id, int f_branch_id, int f_mandob_id, ref double f_buy_count, ref double f_sold_count)
         {
@@ -222,15 +222,15 @@ namespace Melrero
             {
                 if (type_index == 0)
                 {
-                    f_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                    f_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
                 }
                 else if(type_index==1)
                 {
-                    f_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_w_ka)*f_unit_rate),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                    f_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_w_ka)*f_unit_rate),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
                 }
                 else
                 {
-                    f_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                    f_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7)  and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
                 }
             }
             catch (Exception ex) { }
@@ -239,15 +239,15 @@ namespace Melrero
             {
                 if (type_index == 0)
                 {
-                    f_sold_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                    f_sold_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
                 }
                 else if(type_index==1)
                 {
-                    f_sold_count = Convert.ToDouble(db.pSelect("select round(sum((f_w_ka)*f_unit_rate),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                    f_sold_count = Convert.ToDouble(db.pSelect("select round(sum((f_w_ka)*f_unit_rate),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
                 }
                 else
                 {
-                    f_sold_count = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date BETWEEN  @firstdate and @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
+                    f_sold_count = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19) and f_item_id=" + f_item_id + " and f_store_id=" + f_store_id + " and f_branch_id=" + f_branch_id + " and " + branch_all + " and f_bill_date >= @firstdate and f_bill_date < @enddate", "@firstdate", first_date, "@enddate", end_date).Rows[0][0].ToString());
                 }
             }
             catch (Exception ex) { }
@@ -457,11 +457,12 @@ namespace Melrero
 
             string branch_name = "";
             branch_name = txtBranch.Text;
-            // With no branch entered, the report is limited to branch 1, not to all branches.
-            string query_branch = " f_branch_id=1";
+            // With no branch entered, the report is limited to the logged-in branch, as the store
+            // lookups use, not to all branches.
+            string query_branch = " f_branch_id=" + frm_login.branch_id;
 
             if (String.IsNullOrEmpty(branch_name))
-                query_branch = " f_branch_id=1";
+                query_branch = " f_branch_id=" + frm_login.branch_id;
             else
             {
                 Branch_Class obj_branch = new Branch_Class();
