@@ -27,7 +27,7 @@ namespace Melrero{
 
 
             string qu2 = "select * from tbl_items where  f_item_id in(select f_item_id from bills_view "+
-                res_con + " and(  f_bill_type=1 or f_bill_type=6 or f_bill_type=19) and f_bill_date between @first_date and @end_date)";
+                res_con + " and(  f_bill_type=1 or f_bill_type=6 or f_bill_type=19) and f_bill_date >= @first_date and f_bill_date < @end_date)";
 
              Groups_class c=new Groups_class ();
              c.db=db;
@@ -62,9 +62,9 @@ namespace Melrero{
                 {
 
                     sells_total = Math.Round(curr.convertCurrency(Convert.ToDouble(db.pSelect("select sum(f_safi*f_curr_value)  from bills_view    "
-                                + res_con_without_item + " and f_item_id="+item_id+ "     and(  f_bill_type=1 or f_bill_type=6 or f_bill_type=19) and f_bill_date between @first_date and @end_date", "@first_date", first_date, "@end_date", end_date).Rows[0][0]),1,curr_value_to) , 3);
+                                + res_con_without_item + " and f_item_id="+item_id+ "     and(  f_bill_type=1 or f_bill_type=6 or f_bill_type=19) and f_bill_date >= @first_date and f_bill_date < @end_date", "@first_date", first_date, "@end_date", end_date).Rows[0][0]),1,curr_value_to) , 3);
                     coast_total = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2)  from bills_view  "
-                                + res_con_without_item + " and f_item_id=" + item_id + "     and(  f_bill_type=1 or f_bill_type=6 or f_bill_type=19) and f_bill_date between @first_date and @end_date", "@first_date", first_date, "@end_date", end_date).Rows[0][0]);
+                                + res_con_without_item + " and f_item_id=" + item_id + "     and(  f_bill_type=1 or f_bill_type=6 or f_bill_type=19) and f_bill_date >= @first_date and f_bill_date < @end_date", "@first_date", first_date, "@end_date", end_date).Rows[0][0]);
 
                 }
                 catch (Exception ex)
@@ -75,11 +75,11 @@ namespace Melrero{
                 try
                 {
                     returns_sell_total = Math.Round(curr.convertCurrency(Convert.ToDouble(db.pSelect("select sum(f_safi*f_curr_value)  from bills_view    "
-                               + res_con_without_item + " and f_item_id=" + item_id + "     and(  f_bill_type=4) and f_bill_date between @first_date and @end_date", "@first_date", first_date, "@end_date", end_date).Rows[0][0]), 1, curr_value_to)
+                               + res_con_without_item + " and f_item_id=" + item_id + "     and(  f_bill_type=4) and f_bill_date >= @first_date and f_bill_date < @end_date", "@first_date", first_date, "@end_date", end_date).Rows[0][0]), 1, curr_value_to)
                                , 3);
 
                      returns_coast_total = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2)  from bills_view  "
-                                + res_con_without_item + " and f_item_id=" + item_id + "     and(  f_bill_type=4 ) and f_bill_date between @first_date and @end_date", "@first_date", first_date, "@end_date", end_date).Rows[0][0]);
+                                + res_con_without_item + " and f_item_id=" + item_id + "     and(  f_bill_type=4 ) and f_bill_date >= @first_date and f_bill_date < @end_date", "@first_date", first_date, "@end_date", end_date).Rows[0][0]);
 
                 }
                 catch (Exception ex)
