@@ -929,9 +929,14 @@ namespace Melrero
             index1 = cboPeriod.SelectedIndex;
             index2 = cbopriceType.SelectedIndex;
 
-            // Throws FormatException if the rate box is not a number; this happens before the
-            // worker starts, so the report does not run.
-            double curr_value_to = Convert.ToDouble(txtCurValue.Text);
+            // If the rate box is empty or not a number, the preview stops before the worker
+            // starts and hides the progress bar, so the report does not run.
+            double curr_value_to;
+            if (!double.TryParse(txtCurValue.Text, out curr_value_to))
+            {
+                progressBar1.Visible = false;
+                return;
+            }
            
              // The worker accepts one object, so all inputs travel as a single-element list and
              // the worker reads only element 0.
