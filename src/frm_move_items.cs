@@ -671,12 +671,17 @@ namespace Melrero
             // numeric ids into the text. Only the two dates travel as parameters. The type
             // conditions are wrapped in brackets so their "or" terms stay inside this clause and
             // do not swallow the "and" terms that follow.
-            string res_con = "where (" + s + " ) and " + i_con + " and " + g_con + " and " + s_con + " and " + c_con + " and " + b_con + " and " + m_con+" and f_bill_date between @first_date and @end_date";
+            string res_con = "where (" + s + " ) and " + i_con + " and " + g_con + " and " + s_con + " and " + c_con + " and " + b_con + " and " + m_con+" and f_bill_date >= @first_date and f_bill_date < @end_date";
             List<Myclass> myclass = new List<Myclass>();
-            // This throws if the currency box holds text that is not a number. The currency
-            // handler writes "1" when no rate row is found, so an unknown currency converts at a
-            // rate of 1.
-            double curr_value_to = Convert.ToDouble(txtCurValue.Text);
+            // If the currency box is empty or holds text that is not a number, the preview stops
+            // and hides the progress bar. The currency handler writes "1" when no rate row is
+            // found, so an unknown currency converts at a rate of 1.
+            double curr_value_to;
+            if (!double.TryParse(txtCurValue.Text, out curr_value_to))
+            {
+                progressBar1.Visible = false;
+                return;
+            }
             // The whole filter is packed into one object in a list. The worker reads only the
             // first entry, and the values are copied here so the background thread does not touch
             // the controls.
