@@ -38,9 +38,9 @@ namespace Melrero
 
             try
             {
-                // BETWEEN includes both ends. end_date is set to the day after the last shown day,
-                // so a bill dated exactly at midnight on that next day is also counted.
-                count_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where f_bill_type=3 and f_item_id=@item and f_store_id=@store and f_branch_id=@branch and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", values).Rows[0][0].ToString());
+                // The range includes first_date and excludes end_date. end_date is set to the day
+                // after the last shown day, so bills dated on that next day are not counted.
+                count_buy_count = Convert.ToDouble(db.pSelect("select round(sum((f_count)),2) from bills_view where f_bill_type=3 and f_item_id=@item and f_store_id=@store and f_branch_id=@branch and " + mand_con + " and f_bill_date >= @firstdate and f_bill_date < @enddate", values).Rows[0][0].ToString());
 
             }
             catch (Exception er)
@@ -58,7 +58,7 @@ namespace Melrero
                 // Each line's net quantity plus its bonus quantity is multiplied by that line's
                 // unit rate, so lines entered in different units add up in one base unit. For
                 // example, 2 boxes at rate 12 plus 3 pieces at rate 1 gives 27.
-                count_now = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where f_bill_type=3 and f_item_id=@item and f_store_id=@store and f_branch_id=@branch and " + mand_con + " and f_bill_date BETWEEN  @firstdate and @enddate", values).Rows[0][0].ToString());
+                count_now = Convert.ToDouble(db.pSelect("select round(sum((f_w_safi+f_prize)*f_unit_rate),2) from bills_view where f_bill_type=3 and f_item_id=@item and f_store_id=@store and f_branch_id=@branch and " + mand_con + " and f_bill_date >= @firstdate and f_bill_date < @enddate", values).Rows[0][0].ToString());
 
             }
             catch (Exception er)
@@ -277,9 +277,14 @@ namespace Melrero
 
             int index_price = cbopriceType.SelectedIndex;
             set_vis_cell();
-            // Throws on the UI thread if txtCurValue is empty or not a number. The key filter
-            // below still lets through text like "." or "1.2.3".
-            double curr_value_to = Convert.ToDouble(txtCurValue.Text);
+            // If txtCurValue is empty or not a number, the preview stops and hides the progress
+            // bar. The key filter below still lets through text like "." or "1.2.3".
+            double curr_value_to;
+            if (!double.TryParse(txtCurValue.Text, out curr_value_to))
+            {
+                progressBar1.Visible = false;
+                return;
+            }
             // The worker receives its settings packed into a list of Myclass.
             list.Add(new Myclass(res_con, index_cboUnit, cboPeriod.SelectedIndex, index_price, curr_value_to));
 
@@ -534,8 +539,8 @@ namespace Melrero
 
 
         /// <summary>
-        /// end_date is always set one day past the last day shown, and the dates are then used with
-        /// BETWEEN. The second picker shows end_date minus one day.
+        /// end_date is always set one day past the last day shown, and the range then excludes
+        /// end_date. The second picker shows end_date minus one day.
         /// </summary>
         private void cboPeriod_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -826,7 +831,7 @@ namespace Melrero
             // The logo bytes go to the report as a Base64 text parameter, since report parameters
             // carry strings.
             byte[] theByte = dt.Rows[0]["logo"] as byte[];
-            string strBase64 = Convert.ToBase64String(theByte);
+            string strBase64 = theByte == null ? "" : Convert.ToBase64String(theByte);
 
             string company = Convert.ToString(dt.Rows[0]["company"]);
             string phone1 = Convert.ToString(dt.Rows[0]["phone1"]);
@@ -928,7 +933,7 @@ namespace Melrero
 
         private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && dg_price.SelectedRows.Count > 0)
             {
                 menu_items.Show(Cursor.Position.X, Cursor.Position.Y);
             }
@@ -1114,8 +1119,10 @@ namespace Melrero
 
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // This reads only the first settings row, so at least one row must exist for this
-            // form. Grid column 0 is never hidden by these settings.
+            // This reads only the first settings row for this form; if the query failed or
+            // returned no rows, the columns keep their visibility. Grid column 0 is never hidden
+            // by these settings.
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0) return;
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
