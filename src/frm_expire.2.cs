@@ -174,10 +174,15 @@ namespace Melrero
                 List< Myclass> list = new List<Myclass>();
                 int pricetype = cbopriceType.SelectedIndex;
               
-                // This throws on an empty or non-numeric rate, and the search is then not started.
+                // An empty or non-numeric rate stops the search and hides the progress bar.
                 // The KeyPress filter allows only digits, '.', and control keys, but it does not
                 // stop text such as "1.2.3".
-                double curvalue = Convert.ToDouble(txtCurValue.Text);
+                double curvalue;
+                if (!double.TryParse(txtCurValue.Text, out curvalue))
+                {
+                    progressBar1.Visible = false;
+                    return;
+                }
 
                     // Myclass bundles every input for the worker, so the DoWork code never has to
                     // read controls from the background thread.
@@ -576,10 +581,9 @@ namespace Melrero
                 if (dt.Rows.Count == 0)
                     return;
                 DataTable dt_setting = db.pSelect("select * from tbl_print_setting");
-                // Printing needs at least one settings row. A null logo makes ToBase64String
-                // throw.
+                // Printing needs at least one settings row. A null logo is sent as empty text.
                 byte[] logo = dt_setting.Rows[0]["logo"] as byte[];
-                string base64logo = Convert.ToBase64String(logo);
+                string base64logo = logo == null ? "" : Convert.ToBase64String(logo);
                 string company = Convert.ToString(dt_setting.Rows[0]["company"]);
                 string phone1 = Convert.ToString(dt_setting.Rows[0]["phone1"]);
                 string phone2 = Convert.ToString(dt_setting.Rows[0]["phone2"]);
@@ -675,8 +679,8 @@ namespace Melrero
             }
             else
             {
-                // This assumes the right-click handler below has already selected a row. With no
-                // selection, SelectedRows[0] throws.
+                // The right-click handler below has already selected a row; without a selected
+                // row the menu does not open.
                 string n = Convert.ToString(dg_price.SelectedRows[0].Cells["cl_item_name"].Value);
                 if (string.IsNullOrEmpty(n))
                     return;
@@ -718,7 +722,7 @@ namespace Melrero
 
         private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && dg_price.SelectedRows.Count > 0)
             {
                 menu_items.Show(Cursor.Position.X, Cursor.Position.Y);
             }
@@ -798,8 +802,9 @@ namespace Melrero
         }
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Only the first settings row is applied. With no row saved, listcoltools[0] throws.
-            // Column 0, the row number, is never hidden.
+            // Only the first settings row is applied. If the query failed or no row is saved, the
+            // columns keep their visibility. Column 0, the row number, is never hidden.
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0) return;
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
