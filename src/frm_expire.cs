@@ -400,9 +400,6 @@ namespace Melrero {
         }
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e) {
-            if (e.KeyCode == Keys.Enter) {
-                pic_find_Click(null, null);
-            }
             if (string.IsNullOrEmpty(txt_search.Text)) {
                 clear_selection();
                 lbl_match_num.Button_Text = "";
