@@ -582,19 +582,14 @@ namespace Melrero
                     string[] parts = res.Split('-');
                     txt_search.Text = parts[1];
                 }
-                // Both KeyDown and KeyUp call the find handler for Enter, so a single Enter press
-                // steps forward twice.
+                // Only KeyDown calls the find handler for Enter, so a single Enter press steps
+                // forward once.
                 pic_find_Click(null, null);
             }
         }
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
-            {
-                pic_find_Click(null,null);
-            }
-
             // An empty box hides the match count and the navigation icons and removes any
             // highlight.
             if (string.IsNullOrEmpty(txt_search.Text))
