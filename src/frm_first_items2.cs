@@ -467,10 +467,6 @@ namespace Melrero
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                pic_find_Click(null, null);
-            }
             if (String.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
