@@ -521,15 +521,11 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Enter also reaches KeyUp after KeyDown, so one press runs the search twice and the
-        /// cursor can move two matches. The navigation icons are shown only while there is text.
+        /// Enter is searched on KeyDown only, so one press moves the cursor one match. The
+        /// navigation icons are shown only while there is text.
         /// </summary>
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                this.pic_find_Click(null, null);
-            }
             if (string.IsNullOrEmpty(this.txt_search.Text))
             {
                 this.clear_selection();
