@@ -588,18 +588,14 @@ namespace Melrero
                     string[] parts = res_item.Split('-');
                     txt_search.Text = parts[1];
                 }
-                // Enter triggers a search here and again in txt_search_KeyUp, so one press of
-                // Enter can move the match cursor forward twice.
+                // Enter triggers a search here only, so one press of Enter moves the match cursor
+                // forward once.
                 pic_find_Click(null, null);
             }
         }
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                pic_find_Click(null, null);
-            }
             if (string.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
