@@ -714,9 +714,14 @@ namespace Melrero
                 }
 
             List<Myclass> arg = new List<Myclass>();
-            // This throws FormatException if the currency value box is not numeric. The throw
-            // happens before the worker starts.
-            double curr_value_to = Convert.ToDouble(txtCurValue.Text);
+            // If the currency value box is empty or not numeric, the preview stops before the
+            // worker starts and hides the progress bar.
+            double curr_value_to;
+            if (!double.TryParse(txtCurValue.Text, out curr_value_to))
+            {
+                progressBar1.Visible = false;
+                return;
+            }
             Units_class units_class = new Units_class();
             units_class.db = db;
 
