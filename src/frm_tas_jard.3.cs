@@ -617,7 +617,7 @@ namespace Melrero
 
         private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if(e.Button==System.Windows.Forms.MouseButtons.Right)
+            if(e.Button==System.Windows.Forms.MouseButtons.Right && dg_price.SelectedRows.Count > 0)
             {
                 menu_items.Show(System.Windows.Forms.Cursor.Position.X, System.Windows.Forms.Cursor.Position.Y);
             }
@@ -865,10 +865,10 @@ namespace Melrero
 
 
             DataTable dl = db.pSelect("select * from tbl_print_setting");
-            // Assumes tbl_print_setting has a row with a logo. The report receives the logo as
-            // Base64 text.
+            // Assumes tbl_print_setting has a row. The report receives the logo as Base64 text,
+            // empty when no logo is saved.
             byte[] img = dl.Rows[0]["logo"] as byte[];
-            string imageBase64Data = Convert.ToBase64String(img);
+            string imageBase64Data = img == null ? "" : Convert.ToBase64String(img);
 
 
             string company = Convert.ToString(dl.Rows[0]["company"]);
