@@ -13,11 +13,16 @@ namespace Melrero
     {
 
         /// <summary>
-        /// Runs on the UI thread once the worker finishes. It needs at least one entry in
-        /// listcoltools. Columns 0 and 8 to 10 are not set here.
+        /// Runs on the UI thread once the worker finishes. If the query failed or listcoltools is
+        /// empty, only the price permissions are applied. Columns 0 and 8 to 10 are not set here.
         /// </summary>
         private void  backgroundWorkerColVisible_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0)
+            {
+                set_vis_cell();
+                return;
+            }
 
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
