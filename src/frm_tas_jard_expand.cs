@@ -96,11 +96,6 @@ namespace Melrero
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                pic_find_Click(null, null);
-            }
-
             if (string.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
@@ -532,7 +527,7 @@ namespace Melrero
         private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
 
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && dg_price.SelectedRows.Count > 0)
             {
                 menu_items.Show(Cursor.Position.X, Cursor.Position.Y);
             }
@@ -602,10 +597,16 @@ namespace Melrero
 
         /// <summary>
         /// Raised back on the UI thread, so grid columns can be touched here. Only the first
-        /// settings row is used, so at least one row must exist.
+        /// settings row is used; if the query failed or returned no rows, only the price
+        /// permissions are applied.
         /// </summary>
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || listcoltools == null || listcoltools.Count == 0)
+            {
+                set_vis_cell();
+                return;
+            }
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
