@@ -100,18 +100,14 @@ namespace Melrero
                     string[] its = st.Split(new char[] { '-' });
                     txt_search.Text = its[1];
                 }
-                // Enter also reaches KeyUp, which calls pic_find_Click again, so a single Enter
-                // press may step forward twice.
+                // Only KeyDown calls pic_find_Click for Enter, so a single Enter press steps
+                // forward once.
                 pic_find_Click(null, null);
             }
         }
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
-            {
-                pic_find_Click(null, null);
-            }
             // An empty box resets the match count and highlights and hides the navigation buttons;
             // any text shows them again.
             if (String.IsNullOrEmpty(txt_search.Text))
@@ -305,7 +301,7 @@ namespace Melrero
 
         private void dg_price_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && dg_price.SelectedRows.Count > 0)
             {
                 menu_items.Show(Cursor.Position.X, Cursor.Position.Y);
             }
