@@ -72,10 +72,6 @@ namespace Melrero
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                pic_find_Click(null, null);
-            }
             if (string.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
