@@ -306,7 +306,7 @@ namespace Melrero
                 m_con = " f_mandob_id=@mandob";
                 values.AddRange(new object[] { "@mandob", mandobc.getmandobtId(txtMandob.Text) });
             }
-            string b_con = " f_branch_id=1";
+            string b_con = " f_branch_id=" + frm_login.branch_id;
             if (!string.IsNullOrEmpty(txtBranch.Text))
             {
                 Branch_Class branch_class = new Branch_Class();
@@ -315,8 +315,13 @@ namespace Melrero
                 values.AddRange(new object[] { "@branch", branch_class.getbranchtId(txtBranch.Text) });
             }
             con_values = values.ToArray();
-            string res_con = "where (" + t_con + " ) and " + g_con + " and " + s_con + " and " + c_con + " and " + b_con + " and " + m_con + " and f_bill_date between @first_date and @end_date";
-            double curr_value_to = Convert.ToDouble(txtCurValue.Text);
+            string res_con = "where (" + t_con + " ) and " + g_con + " and " + s_con + " and " + c_con + " and " + b_con + " and " + m_con + " and f_bill_date >= @first_date and f_bill_date < @end_date";
+            double curr_value_to;
+            if (!double.TryParse(txtCurValue.Text, out curr_value_to))
+            {
+                progressBar1.Visible = false;
+                return;
+            }
             List<Myclass> myclass = new List<Myclass>();
             myclass.Add(new Myclass(res_con, cboUnits.SelectedIndex, cboPeriod.SelectedIndex, curr_value_to));
             txtvalueIn.Button_Text = "0";
