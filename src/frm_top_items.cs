@@ -79,7 +79,7 @@ namespace Melrero
             for (int i = 0; i < items.Rows.Count; i++)
             {
                 backgroundWorker1.ReportProgress((i + 1) * 100 / items.Rows.Count);
-                string where = " and f_item_id=@item_id" + bill_con + " and f_bill_date between @first_date and @end_date";
+                string where = " and f_item_id=@item_id" + bill_con + " and f_bill_date >= @first_date and f_bill_date < @end_date";
                 object[] p = args.Concat(new object[] { "@item_id", items.Rows[i]["f_item_id"], "@first_date", first_date, "@end_date", end_date }).ToArray();
                 TopItems t = new TopItems();
                 t.item_name = items.Rows[i]["f_item_name"].ToString();
