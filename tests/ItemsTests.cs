@@ -121,6 +121,30 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void ItemCardSavesAnItemWhoseLimitBoxesWereClearedWithLimitsOfZero()
+        {
+            new_group("خضار" + tag, "V" + tag);
+            Ui.Run(() =>
+            {
+                using (Answers answers = new Answers())
+                {
+                    Frm_Items f = Ui.FromMenu<Frm_Items>("بطاقةمادةToolStripMenuItem");
+                    Ui.Click(f, "btn_new");
+                    Ui.Set(f, "txtItemName", "بطاطا" + tag);
+                    Ui.Set(f, "txt_group", "V" + tag + "-خضار" + tag);
+                    Ui.Set(f, "txtItemSymbol", "P" + tag);
+                    Ui.Set(f, "txt_min", "");
+                    Ui.Set(f, "txt_max", "");
+                    Ui.Click(f, "btn_save");
+                    f.Dispose();
+                }
+            });
+            int item = scalar("select f_item_id from tbl_items where f_item_name=@a", "@a", "بطاطا" + tag);
+            Assert.True(item > 0);
+            Assert.Equal(1, scalar("select count(*) from tbl_items_max_min where f_item_id=@id and f_store_id=1 and f_max=0 and f_min=0", "@id", item));
+        }
+
+        [Fact]
         public void ItemCardRefusesToDeleteAnItemUsedInABill()
         {
             int g = new_group("أدوات" + tag, "T" + tag);
