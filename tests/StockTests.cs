@@ -41,6 +41,49 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void StockReports_ListAStoreThatOnlySold_AndOneRowForAStoreWhereARepSold()
+        {
+            Stock.SeedStores();
+            Stock.Run(() =>
+            {
+                // 10 bought in the main store and 2 sold there by a rep; 3 sold from the second store.
+                Form f = Ui.FromMenu<frm_jard>("جردالمستودعاتToolStripMenuItem");
+                Ui.Set(f, "txtGroup", Stock.StoresGroup);
+                Ui.Set(f, "txtStore", "");
+                Ui.Find<CheckBox>(f, "check_neg").Checked = false;
+                Assert.Equal(new[] { new[] { Stock.MainStore, "10", "2", "8" }, new[] { Stock.SecondStore, "0", "3", "-3" } },
+                    Stock.Preview(f, 7, "cl_store", "cl_input", "cl_output", "cl_ras_now").OrderByDescending(r => r[1]).ToArray());
+                f.Close();
+                f = Ui.FromMenu<frm_first_items>("بضاعةآخرالمدةToolStripMenuItem");
+                Ui.Set(f, "txtGroup", Stock.StoresGroup);
+                Ui.Set(f, "txtStore", "");
+                Ui.Find<CheckBox>(f, "check_neg").Checked = false;
+                Assert.Equal(new[] { new[] { Stock.MainStore, "8" }, new[] { Stock.SecondStore, "-3" } },
+                    Stock.Preview(f, 7, "cl_store", "cl_value").OrderByDescending(r => r[1]).ToArray());
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void StockReports_LeaveOutTheBillsOfTheDayAfterThePeriod()
+        {
+            Stock.Run(() =>
+            {
+                // The period is 1 March alone: rice's opening stock; sugar is bought on 2 March.
+                foreach (Form f in new Form[] { Ui.FromMenu<frm_first_items>("بضاعةآخرالمدةToolStripMenuItem"), Ui.FromMenu<frm_jard>("جردالمستودعاتToolStripMenuItem") })
+                {
+                    Ui.Set(f, "txtGroup", Stock.Group);
+                    Ui.Find<DateTimePicker>(f, "dateTimePicker1").Value = new DateTime(2025, 3, 1);
+                    Ui.Find<DateTimePicker>(f, "dateTimePicker2").Value = new DateTime(2025, 3, 1);
+                    List<string[]> rows = Stock.Preview(f, 6, "cl_item_name", f is frm_jard ? "cl_input" : "cl_value");
+                    Assert.Contains(new[] { Stock.Rice, "2" }, rows);
+                    Assert.DoesNotContain(new[] { Stock.Sugar, "10" }, rows);
+                    f.Close();
+                }
+            });
+        }
+
+        [Fact]
         public void StockAdjustment_SavesAnInputAndAnOutputBillForTheCountedDifferences()
         {
             Stock.Run(() =>
@@ -178,6 +221,21 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void ItemProfits_CostAMixedItemAtItsComponentsAverageCosts()
+        {
+            Stock.SeedMixed();
+            Stock.Run(() =>
+            {
+                Form f = Ui.FromMenu<frm_items_win>("أرباحالموادToolStripMenuItem");
+                Ui.Set(f, "txtGroup", Stock.MixedGroup);
+                // One tray sold at 50; it is a cup bought at 10 and two lids never bought: cost 10.
+                Assert.Equal(new[] { new[] { Stock.Tray, "50", "1", "10", "40" } },
+                    Stock.Preview(f, 7, "cl_item_name", "cl_total_sell", "cl_count_sell", "cl_total_coast", "cl_win").ToArray());
+                f.Close();
+            });
+        }
+
+        [Fact]
         public void MostAndLeastMovingItems_CountTheBillsEachItemIsOn()
         {
             Stock.Run(() =>
@@ -207,6 +265,23 @@ namespace Melrero.Tests
                 f = Ui.FromMenu<frm_max_list>("لائحةالToolStripMenuItem");
                 Ui.Set(f, "txtGroup", Stock.Group);
                 Assert.Equal(new[] { new[] { Stock.Rice, "5", "3", "2" } }, Stock.Preview(f, -1, "cl_item_name", "cl_ras", "cl_min", "cl_min_value").ToArray());
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void SurplusListFullScreen_ShowsTheSurplusAsAPositiveQuantity()
+        {
+            Stock.Run(() =>
+            {
+                Form f = Ui.FromMenu<frm_max_list>("لائحةالToolStripMenuItem");
+                Ui.Set(f, "txtGroup", Stock.Group);
+                Stock.Preview(f, -1, "cl_item_name");
+                Ui.Click(f, "pic_max");
+                frm_min_expand full = Ui.Open<frm_min_expand>();
+                // Rice: 5 in stock over a maximum of 3.
+                Assert.Equal("2", Convert.ToString(Ui.Find<DataGridView>(full, "dg_price").Rows[0].Cells["cl_min_value"].Value));
+                full.Close();
                 f.Close();
             });
         }
@@ -316,6 +391,8 @@ namespace Melrero.Tests
         public const string Milk = "حليب المستودع";
         public const string Pepper = "فلفل المستودع", PepperSymbol = "ST4";
         public const string Salt = "ملح الجرد", Flour = "طحين الجرد";
+        public const string StoresGroup = "مواد الفرعين", MainStore = "المستودع الرئيسي", SecondStore = "المستودع الثاني";
+        public const string MixedGroup = "مواد مركبة", Tray = "صينية مركبة";
         public static int SugarId, SaltId, FlourId, PepperId;
         public static string Printed;
         public static DataTable PrintedRows;
@@ -345,6 +422,44 @@ namespace Melrero.Tests
             Save(2, day.AddDays(2), 0, Line(SugarId, 5, 12, day.AddDays(2)), Line(rice, 3, 20, day.AddDays(2)));
             Save(1, day.AddDays(3), 0, Line(SugarId, 4, 15, day.AddDays(3)));
             Save(2, day.AddDays(1), 0, Line(SaltId, 8, 2, day.AddDays(1)), Line(FlourId, 3, 4, day.AddDays(1)));
+        }
+
+        /// <summary>
+        /// An item bought in the main store and sold there by a rep, and sold from a second store.
+        /// </summary>
+        public static void SeedStores()
+        {
+            database db = new database();
+            if (Number("select count(*) from tbl_store where f_store_name=N'" + SecondStore + "'") > 0)
+                return;
+            db.noneResult("insert into tbl_store(f_store_name,f_store_parent_id) values(@a,0)", "@a", SecondStore);
+            int store = Number("select id from tbl_store where f_store_name=N'" + SecondStore + "'");
+            db.noneResult("insert into tbl_mandob(mandob_name) values(N'مندوب الفرعين')");
+            int rep = Number("select max(id) from tbl_mandob");
+            int item = AddItem(db, "SF1", "شاي الفرعين", AddGroup(db, StoresGroup, "94"), 0, false, 5, 8);
+            DateTime day = new DateTime(2025, 4, 1);
+            Save(2, day, 0, 1, 0, Line(item, 10, 5, day));
+            Save(1, day.AddDays(1), 0, 1, rep, Line(item, 2, 8, day.AddDays(1)));
+            Save(1, day.AddDays(1), 0, store, 0, Line(item, 3, 8, day.AddDays(1)));
+        }
+
+        /// <summary>
+        /// A tray made of one cup, bought at 10, and two lids, never bought; one tray sold at 50.
+        /// </summary>
+        public static void SeedMixed()
+        {
+            database db = new database();
+            if (Number("select count(*) from tbl_items where f_item_name=N'" + Tray + "'") > 0)
+                return;
+            int group = AddGroup(db, MixedGroup, "93");
+            int tray = AddItem(db, "SM1", Tray, group, 0, false, 0, 50);
+            int cup = AddItem(db, "SM2", "كوب مركب", 0, 0, false, 10, 15), lid = AddItem(db, "SM3", "غطاء مركب", 0, 0, false, 2, 3);
+            db.noneResult("update tbl_items set f_is_service='True' where f_item_id=" + tray);
+            db.noneResult("insert into tbl_merge(f_item_id,f_item_in_id,f_unit_in_id,f_value_in) values(" + tray + "," + cup + "," + Number("select f_unit_id from tbl_units where f_item_id=" + cup) + ",1)");
+            db.noneResult("insert into tbl_merge(f_item_id,f_item_in_id,f_unit_in_id,f_value_in) values(" + tray + "," + lid + "," + Number("select f_unit_id from tbl_units where f_item_id=" + lid) + ",2)");
+            DateTime day = new DateTime(2025, 5, 1);
+            Save(2, day, 0, Line(cup, 2, 10, day));
+            Save(1, day.AddDays(1), 0, Line(tray, 1, 50, day.AddDays(1)));
         }
 
         static int AddGroup(database db, string name, string symbol)
@@ -382,8 +497,13 @@ namespace Melrero.Tests
 
         static void Save(int type, DateTime date, int client, params Bill_detail_class[] lines)
         {
+            Save(type, date, client, 1, 0, lines);
+        }
+
+        static void Save(int type, DateTime date, int client, int store, int rep, params Bill_detail_class[] lines)
+        {
             double total = lines.Sum(l => l.f_total);
-            new Bill_class(1, type, total, 0, 0, total, true, date, "", "", client, 1, 1, 1, 1, total, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, date,
+            new Bill_class(1, type, total, 0, 0, total, true, date, "", "", client, 1, 1, store, store, total, 0, rep, 1, 0, 0, 0, 0, 0, 0, 0, date,
                 lines.ToList(), new List<move_bill_class> { new move_bill_class(frm_login.user_id, 0, DateTime.Now) }).add();
         }
 
