@@ -119,11 +119,11 @@ namespace Melrero
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
 
-            // Enter runs the search handler first. The empty-text checks after it then hide the
-            // navigation controls if the box was cleared.
+            // Enter has already searched in KeyDown, so it is only marked handled here. The
+            // empty-text checks after it then hide the navigation controls if the box was cleared.
             if (e.KeyCode == Keys.Return)
             {
-                pictureBox2_Click(null, null);
+                e.Handled = true;
             }
 
 
