@@ -678,7 +678,9 @@ namespace Melrero
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Only the first settings row is applied. If this form has no settings row,
-            // listcoltools is empty and this line throws.
+            // listcoltools is empty and the designer's column states stay.
+            if (listcoltools == null || listcoltools.Count == 0)
+                return;
             dg_price.Columns[ 2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
             dg_price.Columns[4].Visible = listcoltools[0].is_col_visible4;
