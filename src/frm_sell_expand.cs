@@ -1025,7 +1025,7 @@ namespace Melrero
 
                     double rate = unit.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), f_item_id1);
                     // The gift quantity is computed from the cl_w_safi value as it stood before
-                    // this edit, because cl_w_safi is rewritten further down.
+                    // this edit, and again once cl_w_safi is rewritten further down.
                     double prize = b.calculate_prize(
                              double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id1, rate);
                     dg_items.CurrentRow.Cells["cl_prize"].Value = prize;
@@ -1088,14 +1088,14 @@ namespace Melrero
                     }
                     catch (Exception E) { }
                     // The weight discount is a percentage of the net weight. The total on the next
-                    // lines uses the net weight before this discount, not the stored cl_w_safi.
+                    // lines uses the stored cl_w_safi, after this discount.
                     double vv = f_w_safi_d * f_w_discount_d / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi_d - vv, 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = b.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id1, rate);
 
 
-                    // The total is price times the net weight before the weight discount
-                    // (f_w_safi_d), not the discounted value written to cl_w_safi above.
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * f_w_safi_d, 3);
+                    // The total is price times the discounted value written to cl_w_safi above.
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), 3);
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_discount_percent / 100, 3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_extra_percent / 100, 3);
 
@@ -1113,7 +1113,8 @@ namespace Melrero
                     catch (Exception E)
                     { }
                     double rate = unit.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), f_item_id1);
-                    // The gift is taken from the net weight before this edit recomputes it.
+                    // The gift is taken from the net weight before this edit recomputes it, and
+                    // again once it is recomputed below.
                     double prize = b.calculate_prize(
                              double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id1, rate);
                     dg_items.CurrentRow.Cells["cl_prize"].Value = prize;
@@ -1177,10 +1178,11 @@ namespace Melrero
                     catch (Exception E) { }
                     double vv = f_w_safi_d * f_w_discount_d / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi_d - vv, 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = b.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id1, rate);
 
-                    // As in the count branch, the total uses the net weight before the weight
+                    // As in the count branch, the total uses the net weight after the weight
                     // discount.
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * f_w_safi_d, 3);
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), 3);
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_discount_percent / 100, 3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_extra_percent / 100, 3);
 
