@@ -284,7 +284,94 @@ namespace Melrero.Tests
                 }
             });
         }
+
+        [Fact]
+        public void WeightDiscount_TotalIsChargedOnTheNetWeight()
+        {
+            Sales.Run(() =>
+            {
+                // Gross 20 less 10 % is a net 18; the count and weight edits charge 18 x 50.
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 0, "");
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Ui.Type(g, 0, "cl_item_name", Sales.Item2);
+                Ui.Type(g, 0, "cl_w_discount", "10");
+                Sales.SetQuantity(f, 0, 20);
+                Assert.Equal(18, Convert.ToDouble(g["cl_w_safi", 0].Value));
+                Ui.Click(f, "btn_save");
+                f.Close();
+                Assert.Equal(900, Convert.ToDouble(Sales.LastBill(1)["f_bill_safi"]));
+            });
+        }
+
+        [Fact]
+        public void ClientChosenAfterTheLines_TakesItsDiscountOnTheLineTotal()
+        {
+            Sales.Run(() =>
+            {
+                new database().noneResult("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(N'زبون الحسم',10,0,'False',1,N'سعر المبيع')");
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 1, "");
+                Sales.AddLine(f, 0, Sales.Item2, 3);
+                Ui.Set(f, "txtClient", "زبون الحسم");
+                Ui.Handler(f, "txtClient_KeyDown", null, new KeyEventArgs(Keys.Return));
+                // 10 % of the line total 150.
+                Assert.Equal(15, Convert.ToDouble(Ui.Find<DataGridView>(f, "dg_items")["cl_discount", 0].Value));
+                Ui.Click(f, "btn_save");
+                f.Close();
+                Assert.Equal(135, Convert.ToDouble(Sales.LastBill(1)["f_bill_safi"]));
+            });
+        }
+
+        [Fact]
+        public void ServiceItem_IsSoldWithNoStockWhenNegativeStockIsRefused()
+        {
+            Sales.Run(() =>
+            {
+                int id = Sales.AddItem("A5", "توصيل", 30);
+                new database().noneResult("update tbl_items set f_is_service='True' where f_item_id=" + id);
+                new database().noneResult("update tbl_general_setting set is_prevent_neg='True'");
+                try
+                {
+                    frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 0, "");
+                    Sales.AddLine(f, 0, "توصيل", 1);
+                    Assert.True(f.check());
+                    f.Close();
+                }
+                finally
+                {
+                    new database().noneResult("update tbl_general_setting set is_prevent_neg='False'");
+                }
+            });
+        }
+
+        [Fact]
+        public void EditedBill_KeepsItsNumberWhenNumberedByBranch()
+        {
+            Sales.Run(() =>
+            {
+                frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 0, "");
+                Sales.AddLine(f, 0, Sales.Item2, 1);
+                Ui.Click(f, "btn_save");
+                Sales.WaitIdle(f);
+                DataRow bill = Sales.LastBill(1);
+                new database().noneResult("update tbl_general_setting set is_branch_tarkeem_mostakel='True'");
+                try
+                {
+                    // The bill is reopened for editing and its branch confirmed with Enter.
+                    Ui.Click(f, "shadi_Round_Button6");
+                    Ui.Click(f, "btn_update");
+                    Ui.Handler(f, "txtBranch_KeyDown", null, new KeyEventArgs(Keys.Return));
+                    Ui.Click(f, "btn_save");
+                    f.Close();
+                    Assert.Equal(Convert.ToInt32(bill["f_bill_number"]), Convert.ToInt32(Sales.Row("select * from tbl_bills where id=" + bill["id"])["f_bill_number"]));
+                }
+                finally
+                {
+                    new database().noneResult("update tbl_general_setting set is_branch_tarkeem_mostakel='False'");
+                }
+            });
+        }
     }
+
 
     /// <summary>
     /// Three items and two clients in the test company, and what the sales tests do on the bill
