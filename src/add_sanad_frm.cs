@@ -196,6 +196,8 @@ namespace Melrero
         {
             Client_class client_model = new Client_class();
             client_model.db = db;
+            float cur_value;
+            double pay_value;
             if (string.IsNullOrEmpty(txtTajer.Text))
             {
                 toolTipmessage.Show("الرجاء اختر العميل", txtTajer, 0);
@@ -203,14 +205,14 @@ namespace Melrero
                 txtTajer.Focus();
                 return false;
             }
-            if (string.IsNullOrEmpty(txtCurValue.Text))
+            if (string.IsNullOrEmpty(txtCurValue.Text) || !float.TryParse(txtCurValue.Text, out cur_value))
             {
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 0);
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 5000);
                 txtCurValue.Focus();
                 return false;
             }
-            if (string.IsNullOrEmpty(txtPayment.Text))
+            if (string.IsNullOrEmpty(txtPayment.Text) || !double.TryParse(txtPayment.Text, out pay_value))
             {
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 0);
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 5000);
