@@ -143,6 +143,8 @@ namespace Melrero
         {
             Client_class client_model = new Client_class();
             client_model.db = db;
+            float cur_value;
+            double pay_value, pay_value2;
             if (string.IsNullOrEmpty(txtTajer.Text))
             {
                 toolTipmessage.Show("الرجاء اختر العميل", txtTajer, 0);
@@ -150,7 +152,7 @@ namespace Melrero
                 txtTajer.Focus();
                 return false;
             }
-            if (string.IsNullOrEmpty(txtCurValue.Text))
+            if (string.IsNullOrEmpty(txtCurValue.Text) || !float.TryParse(txtCurValue.Text, out cur_value))
             {
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 0);
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 5000);
@@ -161,7 +163,7 @@ namespace Melrero
                 txtPayment.Text = "0";
             if (string.IsNullOrEmpty(txtPayment2.Text))
                 txtPayment2.Text = "0";
-            if (Convert.ToDouble(txtPayment.Text) == 0 && Convert.ToDouble(txtPayment2.Text) == 0)
+            if (!double.TryParse(txtPayment.Text, out pay_value) || !double.TryParse(txtPayment2.Text, out pay_value2) || (pay_value == 0 && pay_value2 == 0))
             {
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 0);
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 5000);
