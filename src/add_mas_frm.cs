@@ -138,6 +138,8 @@ namespace Melrero
 
         public bool check()
         {
+            float cur_value;
+            double pay_value;
             if (string.IsNullOrEmpty(txtMas.Text))
             {
                 toolTipmessage.Show("الرجاء ادخل الاسم", txtMas, 0);
@@ -145,14 +147,14 @@ namespace Melrero
                 txtMas.Focus();
                 return false;
             }
-            if (string.IsNullOrEmpty(txtCurValue.Text))
+            if (string.IsNullOrEmpty(txtCurValue.Text) || !float.TryParse(txtCurValue.Text, out cur_value))
             {
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 0);
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", txtCurValue, 5000);
                 txtCurValue.Focus();
                 return false;
             }
-            if (string.IsNullOrEmpty(txtPayment.Text))
+            if (string.IsNullOrEmpty(txtPayment.Text) || !double.TryParse(txtPayment.Text, out pay_value))
             {
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 0);
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", txtPayment, 5000);
