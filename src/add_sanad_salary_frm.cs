@@ -245,6 +245,8 @@ namespace Melrero
         {
             Emp_class a = new Emp_class();
             a.db = db;
+            float cur_value;
+            double pay_value;
             if (string.IsNullOrEmpty(txtEmp.Text))
             {
                 toolTipmessage.Show("الرجاء اختر الموظف", this.txtEmp, 0);
@@ -252,7 +254,7 @@ namespace Melrero
                 txtEmp.Focus();
                 return false;
             }
-            else if (string.IsNullOrEmpty(txtCurValue.Text))
+            else if (string.IsNullOrEmpty(txtCurValue.Text) || !float.TryParse(txtCurValue.Text, out cur_value))
             {
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", this.txtCurValue, 0);
                 toolTipmessage.Show("الرجاء ادخل تعادل العملة", this.txtCurValue, 5000);
@@ -260,7 +262,7 @@ namespace Melrero
                 return false;
 
             }
-            else if (string.IsNullOrEmpty(txtPayment.Text))
+            else if (string.IsNullOrEmpty(txtPayment.Text) || !double.TryParse(txtPayment.Text, out pay_value))
             {
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", this.txtPayment, 0);
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", this.txtPayment, 5000);
