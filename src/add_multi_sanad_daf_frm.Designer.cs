@@ -265,6 +265,8 @@ namespace Melrero {
         {
             Client_class n_client = new Client_class();
             n_client.db = this.db;
+            float cur_value;
+            double pay_value;
             if (string.IsNullOrEmpty(this.txtTajer.Text))
             {
                   toolTipmessage.Show("الرجاء اختر العميل", this.txtTajer, 0);
@@ -272,14 +274,14 @@ namespace Melrero {
                 this.txtTajer.Focus();
                 return false;
             }
-            if (string.IsNullOrEmpty(this.txtCurValue.Text))
+            if (string.IsNullOrEmpty(this.txtCurValue.Text) || !float.TryParse(this.txtCurValue.Text, out cur_value))
             {
                    toolTipmessage.Show("الرجاء ادخل تعادل العملة", this.txtCurValue, 0);
                    toolTipmessage.Show("الرجاء ادخل تعادل العملة", this.txtCurValue, 5000);
                 this.txtCurValue.Focus();
                 return false;
             }
-            if (string.IsNullOrEmpty(this.txtPayment.Text))
+            if (string.IsNullOrEmpty(this.txtPayment.Text) || !double.TryParse(this.txtPayment.Text, out pay_value))
             {
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", this.txtPayment, 0);
                 toolTipmessage.Show("الرجاء ادخل قيمة الدفعة", this.txtPayment, 5000);
