@@ -546,11 +546,13 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Only the first settings row is applied, so at least one row must exist for this form or
-        /// the index throws.
+        /// Only the first settings row is applied; with no row for this form, the designer
+        /// visibility and check boxes are kept.
         /// </summary>
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (listcoltools.Count == 0)
+                return;
 
           // Grid column indices here must match the check_colN numbers.
           dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
