@@ -452,15 +452,16 @@ namespace Melrero
             client_class.db = this.db;
             double num = 1.0;
             List<MoveDen> list = new List<MoveDen>();
-            // Half-open range in practice: end_date is always set one day past the last shown day
-            // (e.g. "today" gives Today..Today+1), so BETWEEN covers the whole last day; it also
-            // matches a voucher stamped exactly at midnight of the next day. Type 11 is the
-            // voucher type that the double-click handler reopens with frm_sanad_den(num, 11).
+            // Half-open range: end_date is always set one day past the last shown day (e.g.
+            // "today" gives Today..Today+1), so the range covers the whole last day; the end is
+            // excluded, so a voucher stamped exactly at midnight of the next day does not match.
+            // Type 11 is the voucher type that the double-click handler reopens with
+            // frm_sanad_den(num, 11).
             DataTable dataTable = this.db.pSelect(string.Concat(new object[]
             {
                 "select * from tbl_sand ",
                 res_con,
-                " and f_sanad_type=11 and  (f_sanad_date between @first_date and @end_date)"
+                " and f_sanad_type=11 and  (f_sanad_date >= @first_date and f_sanad_date < @end_date)"
             }), "@first_date", this.first_date, "@end_date", this.end_date);
             for (int i = 0; i < dataTable.Rows.Count; i++)
             {
