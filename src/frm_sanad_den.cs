@@ -216,10 +216,12 @@ namespace Melrero
             }
             else
             {
-                // An id of 0 opens the add form in create mode. The new entry appears when
-                // Activated reloads the newest entry.
+                // An id of 0 opens the add form in create mode. Activated reloads the entry on
+                // screen, so the new entry is shown here once the dialog has saved it.
                 add_sanad_den_frm frm = new add_sanad_den_frm(0, f_sanad_type);
+                int last = last_id();
                 frm.ShowDialog();
+                if (last_id() != last) current_sanad(last_id());
             }
         }
 
@@ -344,14 +346,18 @@ namespace Melrero
 
         /// <summary>
         /// Activated also fires each time the form regains focus, for example after the add or edit
-        /// dialog closes. This reloads the entry so any edits show up. A nonzero id passed to the
-        /// constructor pins the display to that entry, and 0 means show the newest one.
+        /// dialog closes. This reloads the entry on screen so any edits show up. Before any entry
+        /// is shown, a nonzero id passed to the constructor picks the entry, and 0 means show the
+        /// newest one.
         /// </summary>
         private void frm_sanad_den_Activated(object sender, EventArgs e)
         {
-            if (id > 0 && db.pSelect("select id from tbl_sand where id=" + id).Rows.Count > 0)
+            int shown_id = 0;
+            int.TryParse(lbl_id.Button_Text, out shown_id);
+            if (shown_id == 0) shown_id = id;
+            if (shown_id > 0 && db.pSelect("select id from tbl_sand where id=" + shown_id).Rows.Count > 0)
             {
-                current_sanad(id);
+                current_sanad(shown_id);
             }
             else
             {
