@@ -165,11 +165,13 @@ namespace Melrero
 
             else
             {
-                // Id 0 opens the dialog for a new voucher of the same type. The reload happens
-                // through Activated once the dialog closes.
+                // Id 0 opens the dialog for a new voucher of the same type. Activated reloads the
+                // voucher on screen, so the new voucher is shown here once the dialog has saved it.
                 add_sanad_dept_frm sanad = new add_sanad_dept_frm(0, f_sanad_type);
 
+                int last = last_id();
                 sanad.ShowDialog();
+                if (last_id() != last) current_sanad(last_id());
             }
         }
 
@@ -315,15 +317,18 @@ namespace Melrero
 
         /// <summary>
         /// Activated fires every time the form regains focus, including after the add/edit dialogs
-        /// close. That is how new or edited data gets reloaded. A non-zero id passed to the
-        /// constructor pins the form to that row on every activation while the row exists.
+        /// close. That is how edited data gets reloaded. The row on screen is reloaded while it
+        /// exists; before any row is shown, a non-zero id passed to the constructor picks the row.
         /// Otherwise it jumps back to the newest row.
         /// </summary>
         private void frm_sanad_Activated(object sender, EventArgs e)
         {
-            if (id > 0 && db.pSelect("select id from tbl_sand where id=" + id).Rows.Count > 0)
+            int shown_id = 0;
+            int.TryParse(lbl_id.Button_Text, out shown_id);
+            if (shown_id == 0) shown_id = id;
+            if (shown_id > 0 && db.pSelect("select id from tbl_sand where id=" + shown_id).Rows.Count > 0)
             {
-                current_sanad(id);
+                current_sanad(shown_id);
             }
             else
             {
