@@ -136,7 +136,11 @@ namespace Melrero
             else
             {
                 add_mas_frm add = new add_mas_frm(0,f_sanad_type,true);
+                int last = last_id();
                 add.ShowDialog();
+                // Activated reloads the voucher on screen, so a voucher saved in the dialog is
+                // shown here.
+                if (last_id() != last) current_sanad(last_id());
             }
 
 
@@ -259,13 +263,17 @@ namespace Melrero
         private void frm_sanad_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus, including when the add or edit
-            // dialog closes, so the display reloads then. A fixed id reloads that voucher;
-            // otherwise the newest voucher is shown.
-            if (id > 0)
+            // dialog closes, so the display reloads then. The voucher on screen is reloaded;
+            // before any is shown, a fixed id picks the voucher; otherwise the newest voucher is
+            // shown.
+            int shown_id = 0;
+            int.TryParse(lbl_id.Button_Text, out shown_id);
+            if (shown_id == 0) shown_id = id;
+            if (shown_id > 0)
             {
                 try
                 {
-                    current_sanad(id);
+                    current_sanad(shown_id);
                 }
                 catch (Exception)
                 {
