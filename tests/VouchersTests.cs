@@ -404,6 +404,112 @@ namespace Melrero.Tests
                 d.Close();
             });
         }
+        [Fact]
+        public void Voucher_DatedInAnotherYear_IsNumberedInThatYear()
+        {
+            Money.Run(() =>
+            {
+                // A receipt of this year, so this year's numbers run ahead of 2001's.
+                new Sanad(DateTime.Now, 1, 1, 0, 10, Money.ClientId, "", 9, 1, "").add();
+                int last = Money.Count("select max(f_sanad_id) from tbl_sand where f_sanad_type=9 and YEAR(f_sanad_date)=2001");
+                frm_sanad f = Ui.FromMenu<frm_sanad>("سندقبضToolStripMenuItem");
+                for (int i = 1; i <= 2; i++)
+                {
+                    Ui.OnDialog<add_sanad_frm>(d =>
+                    {
+                        Ui.Set(d, "txtTajer", Money.Client);
+                        Ui.Set(d, "txtPayment", "20");
+                        Ui.Find<DateTimePicker>(d, "dateTimePicker1").Value = new DateTime(2001, 6, 1);
+                        Ui.Click(d, "btn_save");
+                    });
+                    Ui.Click(f, "btn_new");
+                    DataRow row = Money.Last("select * from tbl_sand where f_sanad_type=9");
+                    Assert.Equal(2001, Convert.ToDateTime(row["f_sanad_date"]).Year);
+                    Assert.Equal(last + i, Convert.ToInt32(row["f_sanad_id"]));
+                }
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void CashBox_OfStoreOutputBills_ShowsThemAndNotStoreInputBills()
+        {
+            Money.Run(() =>
+            {
+                frm_box box = Money.FromPanel<frm_box>("button21");
+                Money.WaitWorker(box);
+                CheckedListBox types = Ui.Find<CheckedListBox>(box, "checkedListBox1");
+                for (int i = 0; i < types.Items.Count; i++)
+                    types.SetItemChecked(i, Convert.ToString(types.Items[i]) == "فاتورة اخراج مستودع");
+                Ui.Click(box, "btn_preview");
+                Money.WaitWorker(box);
+                double input = Money.Number(box, "txtInput"), output = Money.Number(box, "txtOutput");
+
+                // A cash store output of 20 brings cash in; the store input of 30 is not asked for.
+                Money.CashBill(6, 20);
+                Money.CashBill(7, 30);
+                Ui.Click(box, "btn_preview");
+                Money.WaitWorker(box);
+                Assert.Equal(input + 20, Money.Number(box, "txtInput"), 3);
+                Assert.Equal(output, Money.Number(box, "txtOutput"), 3);
+                box.Close();
+            });
+        }
+
+        [Fact]
+        public void PaymentOfBillsAndDebts_OfAnOpeningDebt_LeavesTheBillOfTheSameIdAlone()
+        {
+            Money.Run(() =>
+            {
+                // The supplier's opening debt of 50, and a settled bill whose id is the debt's id.
+                new Sanad(DateTime.Now, 1, 1, 0, 50, Money.SupplierId, "", 11, 1, "").add();
+                int debt = Money.Count("select max(id) from tbl_sand where f_sanad_type=11");
+                while (Money.Count("select max(id) from tbl_bills") < debt)
+                    Money.CashBill(2, 10);
+                new database().noneResult("update tbl_bills set f_tasdeed_type=0 where id=" + debt);
+
+                // 10 of the debt paid, as the pick of bills and debts (frm_sand_bills) fills the grid.
+                add_multi_sanad_daf_frm d = new add_multi_sanad_daf_frm(new List<TakMos>(), "");
+                d.Show();
+                Ui.Set(d, "txtTajer", Money.Supplier);
+                Ui.Set(d, "txtPayment", "10");
+                DataGridView g = Ui.Find<DataGridView>(d, "dataGridView1");
+                g.Rows.Add();
+                g.Rows[0].Cells["cl_id2"].Value = debt;
+                g.Rows[0].Cells["cl_type_id2"].Value = 2;
+                g.Rows[0].Cells["cl_bill_num2"].Value = Money.Count("select f_sanad_id from tbl_sand where id=" + debt);
+                g.Rows[0].Cells["cl_payment"].Value = 10;
+                g.Rows[0].Cells["cl_remain2"].Value = 40;
+                Ui.Click(d, "btn_save");
+                Assert.Equal(40, Convert.ToDouble(Money.Row("select f_da from tbl_sand where id=" + debt)[0]));
+                Assert.Equal(0, Money.Count("select f_tasdeed_type from tbl_bills where id=" + debt));
+            });
+        }
+
+        [Fact]
+        public void VoucherScreens_OpenedOnAVoucher_BearItsDeletion()
+        {
+            Money.Run(() =>
+            {
+                // Each screen opened on a voucher, as the cash box opens it; the voucher deleted
+                // and the screen activated again.
+                foreach (int type in new[] { 9, 11, 13, 15 })
+                {
+                    for (int i = 0; i < 2; i++)
+                        new Sanad(DateTime.Now, 1, 1, 0, 10, type == 13 ? 0 : Money.ClientId, "", type, 1, type == 15 ? "مصاريف" : "", 0, type == 15).add();
+                    int id = Money.Count("select max(id) from tbl_sand where f_sanad_type=" + type);
+                    Form f = type == 9 ? new frm_sanad(id, type) : type == 11 ? new frm_sanad_den(id, type)
+                        : type == 13 ? (Form)new frm_sanad_dept(id, type) : new frm_mas(id, type);
+                    string activated = type == 11 ? "frm_sanad_den_Activated" : "frm_sanad_Activated";
+                    f.Show();
+                    Ui.Handler(f, activated, f, EventArgs.Empty);
+                    Ui.Click(f, "btn_delete");
+                    Assert.Equal(0, Money.Count("select count(*) from tbl_sand where id=" + id));
+                    Ui.Handler(f, activated, f, EventArgs.Empty);
+                    f.Close();
+                }
+            });
+        }
     }
 
     /// <summary>
@@ -488,6 +594,23 @@ namespace Melrero.Tests
             new Sanad(DateTime.Now, 1, 1, 1000, 0, ClientId, "", 11, 1, "") { db = db }.add();
             new Sanad(DateTime.Now, 1, 1, 0, 2, ClientId, "", 12, 1, "") { db = db }.add();
             return item;
+        }
+
+        /// <summary>
+        /// A cash bill of the type, of the amount, on a new item, saved through Bill_class as
+        /// Movements saves its purchase.
+        /// </summary>
+        public static void CashBill(int type, double total)
+        {
+            int item = AddItem(10);
+            int unit = Count("select f_unit_id from tbl_units where f_item_id=" + item);
+            List<Bill_detail_class> lines = new List<Bill_detail_class>();
+            lines.Add(new Bill_detail_class(item, unit, 1, total / 10, total / 10, total / 10, 10, total, 0, 0, 0, 0, 0, total, 10, 0, 10, 0, 1));
+            int number = Count("select max(f_bill_number) from tbl_bills where f_bill_type=" + type) + 1;
+            Bill_class bill = new Bill_class(number, type, total, 0, 0, total, true, DateTime.Now, "", "", ClientId, 1, 1, 1, 1, total, 0, 0, 1, 0, 0, 0, 0, 0, 0,
+                lines, new List<move_bill_class> { new move_bill_class(frm_login.user_id, 0, DateTime.Now) });
+            bill.db = new database();
+            bill.add();
         }
 
         /// <summary>
