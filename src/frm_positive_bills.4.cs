@@ -196,10 +196,9 @@ namespace Melrero
                     double disc_kat_count_safi = (cls_tot_count_ka * tot_count_ka_count_dis) / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(cls_tot_count_ka - disc_kat_count_safi, 3);
                     dg_items.CurrentRow.Cells["cl_prize"].Value = obj_Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemid,rate);
-                    // The total uses the weight before the weight discount, not the rounded net
-                    // weight just stored. Example: price 4 with 30 left after the count deduction
-                    // gives total 120 even when net weight is 27.
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (cls_tot_count_ka), 3);
+                    // The total uses the net weight after the weight discount, matching the cell
+                    // stored just above. Example: price 4 with net weight 27 gives total 108.
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (cls_tot_count_ka - disc_kat_count_safi), 3);
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (item_dis / 100), 3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (item_ext / 100), 3);
                     // Net amount is total plus extra minus discount, each rounded to three places.
@@ -235,7 +234,7 @@ namespace Melrero
 
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(cls_tot_count_ka - disc_kat_count_safi, 3);
                     dg_items.CurrentRow.Cells["cl_prize"].Value = obj_Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemid, rate);
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (cls_tot_count_ka), 3);
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (cls_tot_count_ka - disc_kat_count_safi), 3);
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (item_dis / 100), 3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (item_ext / 100), 3);
                     dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_items.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()), 3);
@@ -308,11 +307,10 @@ namespace Melrero
                     double safi_price = 0; try { safi_price = double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()); } catch (Exception er) { }
                     double cls_count_ka = f_count * 2;
                     double cls_tot_count_ka = f_ka - cls_count_ka;
-                    // The weight discount is worked out before the zero floor, so with a negative
-                    // remainder the floored weight of 0 minus a negative discount can come out
-                    // above zero.
-                    double disc_kat_count_safi = (cls_tot_count_ka * tot_count_ka_count_dis) / 100;
+                    // The remainder is floored at zero before the weight discount is worked out,
+                    // so a count larger than half the gross weight gives a net weight of zero.
                     if (cls_tot_count_ka < 0) cls_tot_count_ka = 0;
+                    double disc_kat_count_safi = (cls_tot_count_ka * tot_count_ka_count_dis) / 100;
 
                     // This path rounds net weight to two places, while the count and gross weight
                     // paths round it to three.
