@@ -422,12 +422,12 @@ namespace Melrero
                     double daleel = w_safi * 2;
 
                     double safi = w_ka - daleel;
-                    double count_extra = (safi * discount2) / 100;
 
-                    // The floor at 0 is applied after count_extra was worked out, so a negative
-                    // safi gives a negative count_extra even though the stored weight is then 0.
+                    // The floor at 0 is applied before count_extra is worked out, so a negative
+                    // safi gives a stored weight of 0.
                     if (safi < 0)
                         safi = 0;
+                    double count_extra = (safi * discount2) / 100;
                     // With a zero weight discount count_extra is 0 anyway; this branch only skips
                     // the subtraction.
                     if (discount2 == 0)
