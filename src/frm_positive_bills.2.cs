@@ -528,11 +528,6 @@ namespace Melrero
 		}
 		private void txt_search_KeyUp(object sender, KeyEventArgs e)
 		{
-			// Enter runs the search the same way a click on the search picture does.
-			if (e.KeyCode == Keys.Return)
-			{
-				pictureBox2_Click(null, null);
-			}
 			if (string.IsNullOrEmpty(this.txt_search.Text))
 			{
 				clear_selection();
