@@ -398,11 +398,6 @@ namespace Melrero
         }
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                pictureBox2_Click(null, null);
-
-            }
             if (string.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
