@@ -693,6 +693,7 @@ namespace Melrero
                         dg_items.Rows[row].Cells["cl_total"].Value = price;
                         dg_items.Rows[row].Cells["cl_safi"].Value = price;
                         dg_items.Rows[row].Cells["cl_safi_price"].Value = price;
+                        dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
                         insertRow();
                     }
                     numeric_rows();
