@@ -879,9 +879,7 @@ namespace Melrero
                     catch (Exception ss) { }
                     double rate = unit_c.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), f_item_id);
                   
-                    // The gift is recalculated from the net weight stored before this edit,
-                    // because cl_w_safi is rewritten only further down.
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id, rate);
+                    // The gift is recalculated below, once cl_w_safi has been rewritten.
                     
 
 
@@ -954,6 +952,7 @@ namespace Melrero
                     // deduction, not a percentage of the gross weight.
                     double f_w_discount_double = f_w_safi * f_w_discount / 100.0;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi - f_w_discount_double,3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id, rate);
                     // The total uses the net weight after the weight discount, matching the cell
                     // stored just above.
                     dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (f_w_safi - f_w_discount_double),3);
@@ -972,7 +971,6 @@ namespace Melrero
                     catch (Exception ss) { }
                     double rate = unit_c.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), f_item_id);
                 
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id, rate);
                   
 
 
@@ -1040,6 +1038,7 @@ namespace Melrero
                     catch (Exception ss) { }
                     double f_w_discount_double = f_w_safi * f_w_discount / 100.0;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi - f_w_discount_double,3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id, rate);
                     dg_items.CurrentRow.Cells["cl_total"].Value =Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (f_w_safi - f_w_discount_double),3);
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_discount_p / 100.0,3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * f_extra_p / 100.0,3);
