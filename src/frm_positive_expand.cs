@@ -1378,10 +1378,8 @@ namespace Melrero
                 System.Windows.Forms.SendKeys.Send("{UP}");
             }
             numeric_rows();
-            // Runs the net unit price on a task but waits at once, so it behaves as a synchronous
-            // call on the UI thread.
-            Task tt = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-            tt.Wait();
+            // The net unit price is worked out on the UI thread before the handler returns.
+            Fill_safi_price(iRow);
         }
 
 
@@ -1618,10 +1616,9 @@ namespace Melrero
                         else
                             dg_items.CurrentCell = dg_items[2, iRow + 1];
                     }
-                    // The task is awaited before numeric_rows, so the numbering runs only after
-                    // Fill_safi_price has finished with the grid.
-                    Task tt = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-                    tt.Wait();
+                    // Fill_safi_price runs on the UI thread before numeric_rows, so the numbering
+                    // runs only after it has finished with the grid.
+                    Fill_safi_price(iRow);
                     numeric_rows();
                 }
 
@@ -2376,8 +2373,7 @@ namespace Melrero
                                 dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
                              
 
-                                Task tt = Task.Factory.StartNew(() => Fill_safi_price(row));
-                                tt.Wait();
+                                Fill_safi_price(row);
                             }
                           
 
