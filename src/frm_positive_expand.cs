@@ -1855,11 +1855,11 @@ namespace Melrero
 
         private void delfromunit()
         {
-            // Removes rows by the selected cells' indexes. MultiSelect is off, so at most one cell
-            // is selected in practice.
-            foreach (DataGridViewCell cell in dg_items.SelectedCells)
+            // Each selected row is removed once, from the bottom up, so the indexes of the rows
+            // still to be removed do not shift. A right click selects every cell of its row.
+            foreach (int rowIndex in dg_items.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(r => r).ToList())
             {
-                dg_items.Rows.RemoveAt(cell.RowIndex);
+                dg_items.Rows.RemoveAt(rowIndex);
             }
         }
 
