@@ -2287,14 +2287,14 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Removes the rows of the selected cells. MultiSelect is off, so at most one row is
-        /// removed per call.
+        /// Removes the rows of the selected cells, each once and from the bottom up, so the
+        /// indexes still to be removed do not shift. A right click selects every cell of its row.
         /// </summary>
         private void delfromunit()
         {
-            foreach (DataGridViewCell cell in dg_items.SelectedCells)
+            foreach (int rowIndex in dg_items.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(r => r).ToList())
             {
-                dg_items.Rows.RemoveAt(cell.RowIndex);
+                dg_items.Rows.RemoveAt(rowIndex);
             }
         }
 
