@@ -264,8 +264,8 @@ namespace Melrero
                 return;
             }
             if (id < 0) return;
-            foreach (DataGridViewCell cell in dg_items.SelectedCells)
-                if (!dg_items.Rows[cell.RowIndex].IsNewRow) dg_items.Rows.RemoveAt(cell.RowIndex);
+            foreach (int rowIndex in dg_items.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(r => r).ToList())
+                if (!dg_items.Rows[rowIndex].IsNewRow) dg_items.Rows.RemoveAt(rowIndex);
             calculate();
             numeric_rows();
         }
