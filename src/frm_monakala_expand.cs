@@ -1096,10 +1096,8 @@ namespace Melrero
                     }
                     catch (Exception ex) { }
                     double rate = unit_c.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
-                    // The prize is recalculated from the row's current net weight and the unit
-                    // rate before the weight is recomputed below. It therefore uses the cl_w_safi
-                    // value from before this edit.
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = bills.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
+                    // The prize is recalculated from the row's net weight and the unit rate once
+                    // the weight has been recomputed below.
 
                     double price = 0;
                     try
@@ -1167,10 +1165,12 @@ namespace Melrero
                     // 10%, w_d_value is 4.4 and cl_w_safi becomes 39.6.
                     double w_d_value = qs_wka * w_d / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(qs_wka - w_d_value, 3);
-                    // The line total here multiplies the price by the reduced gross weight (44 in
-                    // the example), not by cl_w_safi. With a price of 2, the total is 88.
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = bills.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
+                    // The line total here multiplies the price by the net weight after the weight
+                    // discount (39.6 in the example), as in cl_w_safi. With a price of 2, the
+                    // total is 79.2.
                     dg_items.CurrentRow.Cells["cl_total"].Value
-                        = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * qs_wka, 3);
+                        = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (qs_wka - w_d_value), 3);
 
                     // Discount and extra are percentages of the new total. cl_safi is total +
                     // extra - discount, each rounded to three decimals. Example: total 88 with 5%
@@ -1195,7 +1195,6 @@ namespace Melrero
                     catch (Exception ex) { }
                     double rate =
                         unit_c.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = bills.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
 
                     double price = 0;
                     try
@@ -1257,10 +1256,11 @@ namespace Melrero
                     catch (Exception ex) { }
 
                     // The net weight is the reduced weight less its percentage weight discount.
-                    // The total again uses the reduced weight times the price.
+                    // The total again uses the net weight times the price.
                     double w_d_value = qs_wka * w_d / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(qs_wka - w_d_value, 3);
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * qs_wka, 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = bills.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (qs_wka - w_d_value), 3);
 
                     dg_items.CurrentRow.Cells["cl_discount"].Value =
                             Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * dis / 100, 3);
