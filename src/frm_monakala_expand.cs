@@ -411,15 +411,10 @@ namespace Melrero
         }
 
         /// <summary>
-        /// KeyUp also fires on Enter, after KeyDown has already searched, so Enter advances one
-        /// more match. The buttons shown follow whether the box has text.
+        /// Enter is searched by KeyDown alone. The buttons shown follow whether the box has text.
         /// </summary>
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                pic_find_Click(null, null);
-            }
             if (string.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
@@ -1420,12 +1415,12 @@ namespace Melrero
                     }
                     catch (Exception ex) { }
                     // Editing the weight-discount percentage (col 10) reapplies the gross-to-net
-                    // rule. w_d_value is computed from the difference before the floor at 0 is
+                    // rule. w_d_value is computed from the difference after the floor at 0 is
                     // applied.
                     double q1 = count * 2;
                     double qs_wka = w_ka - q1;
-                    double w_d_value = qs_wka * w_d / 100;
                     if (qs_wka < 0) qs_wka = 0;
+                    double w_d_value = qs_wka * w_d / 100;
                     // With no weight discount, the net weight is just the reduced gross weight.
                     if (w_d == 0) dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(qs_wka, 3);
                     else
@@ -2928,6 +2923,7 @@ namespace Melrero
                             dg_items.Rows[row].Cells["cl_count"].Value = 1;
                             dg_items.Rows[row].Cells["cl_total"].Value = price;
                             dg_items.Rows[row].Cells["cl_safi_price"].Value = price;
+                            dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
                             dg_items.Rows[row].Cells["cl_discount_percent"].Value = discount_p;
                             dg_items.Rows[row].Cells["cl_discount"].Value = Math.Round(price * discount_p / 100, 3);
                             // Each added row starts with count, gross weight and net weight of 1.
