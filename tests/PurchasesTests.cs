@@ -273,6 +273,32 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void AStoreInputLineKeepsItsExtraAndItsBonusFollowsItsNetWeight()
+        {
+            // One free per five: the 30 net of a gross 32 (2 off for the one piece) bring 6 free.
+            string bran = Item("نخالة", 2);
+            db.noneResult("update tbl_items set f_bouns1=1, f_bouns2=5 where f_item_id=" + ItemId(bran));
+            Ui.Run(() =>
+            {
+                var f = Ui.FromMenu<frm_positive_bills>("فاتورةادخالمستودعToolStripMenuItem");
+                Fill(f, "", Store);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                Ui.Type(g, 0, "cl_item_name", bran);
+                Ui.Type(g, 0, "cl_w_ka", "32");
+                Ui.Type(g, 0, "cl_price", "2");
+                Ui.Type(g, 0, "cl_extra_percent", "10");
+                Assert.Equal("66", Ui.Find<Shadi_Label>(f, "txtBillSum").Button_Text);
+                Save(f);
+                f.Dispose();
+            });
+            DataRow line = db.pSelect("select * from bills_view where f_bill_type=7 and f_item_id=@i", new object[] { "@i", ItemId(bran) }).Rows[0];
+            Assert.Equal(10, Convert.ToDouble(line["f_extra_percent"]));
+            Assert.Equal(6, Convert.ToDouble(line["f_extra"]));
+            Assert.Equal(6, Convert.ToDouble(line["f_prize"]));
+            Assert.Equal(36, Stock(bran));
+        }
+
+        [Fact]
         public void StoreOutputOfMoreThanTheStockIsWarnedAndNotSavedWhenTheUserSaysNo()
         {
             string flour = Item("طحين", 5);
@@ -335,6 +361,24 @@ namespace Melrero.Tests
                     f.Dispose();
                 }
             });
+        }
+
+        [Fact]
+        public void AStoreInputLineChosenThroughMultiSelectIsSaved()
+        {
+            string barley = Item("شعير", 3);
+            Ui.Run(() =>
+            {
+                var f = Ui.FromMenu<frm_positive_bills>("فاتورةادخالمستودعToolStripMenuItem");
+                Fill(f, "", Store);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                g["cl_item_name", 0].Value = barley;
+                ((ToolStripMenuItem)f.GetType().GetField("multiselcet", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
+                Ui.Pump(() => g.Rows.Count > 1);
+                Save(f);
+                f.Dispose();
+            });
+            Assert.Equal(1, Stock(barley));
         }
 
         [Fact]
