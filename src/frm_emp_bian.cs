@@ -67,10 +67,12 @@ namespace Melrero
         private void frm_emp_bian_Load(object sender, EventArgs e)
         {
             DataTable dtcurr = db.pSelect("select curr_name from tbl_curr order by curr_id");
-            cboCurrency.DataSource = dtcurr;
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = dtcurr;
             // Selecting index 0 fires SelectedIndexChanged, which fills the hidden rate box before
-            // any preview. This requires tbl_curr to have at least one row.
+            // any preview. DisplayMember is set before DataSource, whose first selection already
+            // fires it, so that the handler reads the currency name. This requires tbl_curr to
+            // have at least one row.
             cboCurrency.SelectedIndex = 0;
 
             // Each stored month and year appears once because of the grouping. The list is sorted
