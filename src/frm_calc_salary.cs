@@ -40,8 +40,8 @@ namespace Melrero
 
         private void frm_calc_salary_Load(object sender, EventArgs e)
         {
-            cboCurrency.DataSource = db.pSelect("select curr_name from tbl_curr order by curr_id");
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = db.pSelect("select curr_name from tbl_curr order by curr_id");
             cboCurrency.Text = new Currency_Class { db = db }.getCurrencyname(curr_id);
             cboMonth.SelectedIndex = month - 1;
             txtYear.Text = year.ToString();
