@@ -96,8 +96,8 @@ namespace Melrero
         private void add_sanad_frm_Load(object sender, EventArgs e)
         {
             DataTable t = db.pSelect("select curr_name from tbl_curr order by curr_id");
-            cboCurrency.DataSource = t;
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = t;
             // Selecting the first currency raises SelectedIndexChanged, which fills the rate box
             // before any voucher data is loaded.
             cboCurrency.SelectedIndex = 0;
