@@ -697,14 +697,14 @@ namespace Melrero
                 {
                     dr[dc.ColumnIndex] = dc.Value;                }
                 dt.Rows.Add(dr);            }
-            // An empty grid prints nothing. The print settings query expects at least one row,
-            // with a logo stored as bytes.
+            // An empty grid prints nothing. The print settings query expects at least one row;
+            // a row with no logo passes an empty logo.
             if (dt.Rows.Count == 0) return;
             DataTable print_setting = db.pSelect("select * from tbl_print_setting");
             byte[] image_array = print_setting.Rows[0]["logo"] as Byte[];
             // The logo is passed to the report as a base64 text parameter, because report
             // parameters only carry text.
-            string imageData = Convert.ToBase64String(image_array);
+            string imageData = image_array == null ? "" : Convert.ToBase64String(image_array);
             string company = Convert.ToString(print_setting.Rows[0]["company"]);
             string phone1 = Convert.ToString(print_setting.Rows[0]["phone1"]);
             string phone2 = Convert.ToString(print_setting.Rows[0]["phone2"]);
