@@ -277,6 +277,7 @@ namespace Melrero
                 this.get_last_now(ref lastMad, ref lastDa, res_con, bill_type_con, sanad_type_con, f_curr_id_to, f_curr_value_to);
             }
             double balance = lastMad - lastDa;
+            HashSet<int> detailedBills = new HashSet<int>();
             for (int k = 0; k < detailsList.Count; k++)
             {
                 // Progress runs from 1 to 100 percent across the rows. The loop does not run when
@@ -304,7 +305,7 @@ namespace Melrero
                 // Only bill entries have item lines. The item rows use
                 // DateTimePicker.MinimumDateTime and empty identifying fields, so they appear as
                 // sub-rows under their bill.
-                if (!detailsList[k].is_sand)
+                if (!detailsList[k].is_sand && detailedBills.Add(entryId))
                 {
                     // entryId is the bill's database id taken from the row, not the bill number.
                     DataTable itemsTable = this.db.pSelect("select * from bills_view where f_bill_id=" + entryId);
