@@ -566,8 +566,7 @@ namespace Melrero
                     string[] names = result_item.Split('-');
                     txt_search.Text = names[1];
                 }
-                // Enter both runs a search here and again in KeyUp, so each Enter press moves two
-                // matches forward.
+                // Enter runs the search here only; KeyUp leaves it alone.
                 pic_find_Click(null, null);
 
             }
@@ -577,8 +576,8 @@ namespace Melrero
         {
             if (e.KeyCode == Keys.Enter)
             {
-                pic_find_Click(null, null);
-                
+                // The search for Enter already ran on key-down.
+                e.Handled = true;
             }
 
             if (string.IsNullOrEmpty(txt_search.Text))
@@ -800,8 +799,10 @@ namespace Melrero
 
         private void backgroundWorkerColVisible_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Only the first settings row is used; with no row, listcoltools[0] throws. Grid
+            // Only the first settings row is used; with no row nothing is changed. Grid
             // column 0 is never hidden by these settings.
+            if (listcoltools.Count == 0)
+                return;
             dg_price.Columns[1].Visible = listcoltools[0].is_col_visible1;
             dg_price.Columns[2].Visible = listcoltools[0].is_col_visible2;
             dg_price.Columns[3].Visible = listcoltools[0].is_col_visible3;
