@@ -137,7 +137,7 @@ namespace Melrero
 
 
                 // Returns period buys minus period sales in base units, and also fills the two ref
-                // counts. Those counts are passed on unscaled by rate.
+                // counts. Those counts are divided by rate for the row, like the quantities below.
                 f_count_now = get_count_now(f_item_id, f_store_id, f_branch_id, f_client_id, ref f_buy_count, ref f_sold_count);
                 // Opening quantity: the same difference taken over bills dated before first_date.
                 f_last_count_now = get_last_count_now(f_item_id, f_store_id, f_branch_id, f_client_id);
@@ -292,7 +292,7 @@ namespace Melrero
                 // The last argument is the price times the net quantity in the chosen unit, e.g.
                 // 2.5 * 1.75 = 4.375.
                 l_c.Add(new Items_Client_class(f_item_name, item_symbol, f_group_name, f_unit_name, f_store_name, f_last_count_now_s, f_count_now_s
-                    , f_buy_count, f_sold_count, f_qty, Math.Round(f_total_buys - f_total_sells, 3), f_buy_price, f_balance, f_price, Math.Round(f_price * f_qty, 3)));
+                    , Math.Round(f_buy_count / rate, 3), Math.Round(f_sold_count / rate, 3), f_qty, Math.Round(f_total_buys - f_total_sells, 3), f_buy_price, f_balance, f_price, Math.Round(f_price * f_qty, 3)));
 
             }
 
