@@ -2127,7 +2127,7 @@ namespace Melrero
             }
         }
         /// <summary>
-        /// Works the same way as sum_mad_da_now, but it counts every voucher type. Each row is
+        /// Works the same way as sum_mad_da_now, voucher types 9 to 12 included. Each row is
         /// converted with the rate stored on that row, so historical amounts keep the rate they
         /// were recorded at.
         /// </summary>
@@ -2135,7 +2135,7 @@ namespace Melrero
         {
             Currency_Class currency_Class = new Currency_Class();
             currency_Class.db = db;
-            DataTable dt = db.pSelect("select * from tbl_sand where f_client_id=" + f_client_id + "and f_branch_id=" + f_branch_id + " ");
+            DataTable dt = db.pSelect("select * from tbl_sand where (f_sanad_type=9 or f_sanad_type=10 or f_sanad_type=11 or f_sanad_type=12) and  f_client_id=" + f_client_id + "and f_branch_id=" + f_branch_id + " ");
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 int f_curr_id = Convert.ToInt32(dt.Rows[i]["f_curr_id"]);
