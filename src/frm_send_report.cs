@@ -184,7 +184,7 @@ namespace Melrero
                     value = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
                 }
                 else
-                    value = Convert.ToInt32(dt.Rows[i]["f_curr_value"]);
+                    value = Convert.ToDouble(dt.Rows[i]["f_curr_value"]);
                 int f_bill_type = Convert.ToInt32(dt.Rows[i]["f_bill_type"]);
                 int f_user_id = Convert.ToInt32(dt.Rows[i]["f_user_id"]);
                 int f_branch_id = Convert.ToInt32(dt.Rows[i]["f_branch_id"]);
@@ -406,7 +406,7 @@ namespace Melrero
                     value = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
                 }
                 else
-                    value = Convert.ToInt32(dt.Rows[i]["f_curr_value"]);
+                    value = Convert.ToDouble(dt.Rows[i]["f_curr_value"]);
 
                 int f_bill_type = Convert.ToInt32(dt.Rows[i]["f_bill_type"]);
 
