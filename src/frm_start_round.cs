@@ -1629,9 +1629,8 @@ namespace Melrero
                     }
                     catch { }
                     int curr_id = Convert.ToInt32(dt_dd_1.Rows[i]["curr_id"]);
-                    // curr_value is read as an integer here, so a fractional rate is rounded by
-                    // Convert.ToInt32. For example, 2.5 becomes 2.
-                    int curr_value = Convert.ToInt32(dt_dd_1.Rows[i]["curr_value"]);
+                    // curr_value is read as a double, so a fractional rate such as 2.5 is kept.
+                    double curr_value = Convert.ToDouble(dt_dd_1.Rows[i]["curr_value"]);
                     int type_discount = Convert.ToInt32(dt_dd_1.Rows[i]["type_discount"]);
                     string notice = Convert.ToString(dt_dd_1.Rows[i]["notice"]);
                     empDiscounts_list.Add(new EmpDiscount_class(id, my_id, emp_id, date, total, curr_id, curr_value, firstpayment, type_discount, notice));
