@@ -104,8 +104,8 @@ namespace Melrero
         /// <summary>
         /// One row per item and store below its minimum (or above its maximum), counted in the
         /// chosen unit: the default unit, the selling unit or the buying unit (f_default), else the
-        /// unit of rate 1. A limit of 0 is no limit, and an item with no stock is left out, as in
-        /// frm_main's alarm.
+        /// unit of rate 1. A limit of 0 is no limit, and an item with no stock is left out of the
+        /// surplus list but is short of its minimum, as in frm_main's alarms.
         /// </summary>
         List<Result> get_list(string res_con, object[] pairs, int branch_id, int index_unit)
         {
@@ -128,7 +128,7 @@ namespace Melrero
                     continue;
                 int store_id = Convert.ToInt32(dt_items.Rows[i]["f_store_id"]);
                 double count = get_count(f_item_id, store_id, branch_id);
-                if (count == 0 || (is_max ? count <= limit : count >= limit))
+                if ((is_max && count == 0) || (is_max ? count <= limit : count >= limit))
                     continue;
                 DataTable dt_unit = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_default=@default", new object[] { "@item", f_item_id, "@default", defaults[index_unit] });
                 if (dt_unit.Rows.Count == 0)
