@@ -425,6 +425,23 @@ namespace Melrero.Tests
             string name = "فني" + tag;
             int emp = new_employee(name, 700);
             new_operation(emp, 2, 100, new DateTime(2031, 7, 1));
+            DeleteIsRefused(emp, name);
+        }
+
+        [Fact]
+        public void EmployeeWithACalculatedMonthIsNotDeleted()
+        {
+            string name = "طباخ" + tag;
+            int emp = new_employee(name, 600);
+            calculate(emp, 600, 9, 2031, 0, 0, 0, 0);
+            DeleteIsRefused(emp, name);
+        }
+
+        /// <summary>
+        /// Deletes the employee from its card and checks that the card refuses it.
+        /// </summary>
+        void DeleteIsRefused(int emp, string name)
+        {
             List<string> seen = null;
             Ui.Run(() =>
             {
@@ -442,6 +459,53 @@ namespace Melrero.Tests
             });
             Assert.Equal(new[] { "لايمكن حذف هذا الموظف لارتباطه بعمليات أخرى " }, seen);
             Assert.Equal(1, scalar("select count(*) from tbl_emp where id=@id", "@id", emp));
+        }
+
+        [Fact]
+        public void SalaryOperationEditKeepsItsNoticeAndItsSettledInstalments()
+        {
+            string name = "كاتب" + tag;
+            string notice = "ملاحظة" + tag;
+            int emp = new_employee(name, 800);
+            DateTime first = new DateTime(2031, 8, 1);
+            List<EmpDiscountDetail_class> list = new List<EmpDiscountDetail_class>();
+            for (int i = 0; i < 3; i++)
+                list.Add(new EmpDiscountDetail_class(0, 100, 3, first.AddMonths(i), -1, false, ""));
+            // An earlier operation of three instalments keeps the instalment ids above the operation ids.
+            new EmpDiscount_class(emp, first, 300, 1, 1, 100, 2, "", list, new List<int>()) { db = db }.add();
+            int op = new EmpDiscount_class(emp, first, 300, 1, 1, 100, 2, notice, list, new List<int>()) { db = db }.add();
+            // The last instalment is already settled by a salary calculation.
+            int settled = (int)scalar("select max(id) from tbl_emp_discount_detail where id_emp_discount=@h", "@h", op);
+            new EmpDiscount_class { db = db }.update_is_calculate(true, settled);
+            Ui.Run(() =>
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    // The window opens on the newest operation.
+                    frm_emp_discount f = Ui.FromMenu<frm_emp_discount>("العملياتعلىالرواتبToolStripMenuItem");
+                    Assert.Equal(op.ToString(), Ui.Find<Shadi_Label>(f, "txt_id").Button_Text);
+                    DataGridView grid = Ui.Find<DataGridView>(f, "dg_tak");
+                    // An instalment removed with Delete in an edit that is then cancelled.
+                    Ui.Click(f, "btn_update");
+                    grid.ClearSelection();
+                    grid.Rows[1].Selected = true;
+                    Ui.Handler(f, "dg_tak_KeyUp", grid, new KeyEventArgs(Keys.Delete));
+                    Assert.Equal(2, grid.Rows.Count);
+                    Ui.Click(f, "btn_cancel");
+                    Assert.Equal(3, grid.Rows.Count);
+                    // The next edit: no redistribution over a settled instalment, then saved.
+                    Ui.Click(f, "btn_update");
+                    Ui.Click(f, "shadi_Round_Button4");
+                    Ui.Click(f, "btn_save");
+                    Assert.Empty(dialogs.Seen);
+                    f.Dispose();
+                }
+            });
+            Assert.Equal(notice, Convert.ToString(rows("select notice from tbl_emp_discount where id=@id", "@id", op).Rows[0][0]));
+            DataTable det = rows("select id, is_calculate from tbl_emp_discount_detail where id_emp_discount=@h order by paymentdate", "@h", op);
+            Assert.Equal(3, det.Rows.Count);
+            Assert.Equal(settled, Convert.ToInt32(det.Rows[2]["id"]));
+            Assert.True(Convert.ToBoolean(det.Rows[2]["is_calculate"]));
         }
     }
 }
