@@ -224,6 +224,48 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void StatementCarriesThePriorBalanceAndListsABillsItemsOnce()
+        {
+            Ui.Run(() =>
+            {
+                int item = Item("مادة الرصيد السابق");
+                int client = AddClient("زبون الرصيد السابق", false);
+                Bill(1, false, DateTime.Today.AddDays(-5), client, 100, 0, item);
+                Bill(1, false, DateTime.Today, client, 60, 20, item);
+
+                frm_client_history f = Ui.FromMenu<frm_client_history>("كشفحسابعميلToolStripMenuItem");
+                Ui.Set(f, "txtClient", "زبون الرصيد السابق");
+                Ui.Find<ComboBox>(f, "cboPeriod").SelectedIndex = 0;
+                Ui.Find<CheckBox>(f, "checkBox1").Checked = true;
+                Ui.Find<CheckBox>(f, "checkBox3").Checked = true;
+                DataGridView grid = Ui.Find<DataGridView>(f, "dg_price");
+                // At today's rates and at the rates stored with the bills.
+                for (int rates = 0; rates < 2; rates++)
+                {
+                    Ui.Find<ComboBox>(f, "cboCurrencyType").SelectedIndex = rates;
+                    grid.Rows.Clear();
+                    Ui.Click(f, "btn_preview");
+                    Ui.Pump(() => grid.Rows.Count > 0);
+                    List<string> balances = new List<string>();
+                    int items = 0;
+                    foreach (DataGridViewRow r in grid.Rows)
+                    {
+                        if (!string.IsNullOrEmpty(Convert.ToString(r.Cells["cl_ras"].Value)))
+                            balances.Add(Convert.ToString(r.Cells["cl_ras"].Value));
+                        if (Convert.ToString(r.Cells["cl_bian"].Value) == "مادة الرصيد السابق")
+                            items++;
+                    }
+                    // The prior balance 100, then the bill of 60 and its payment of 20.
+                    Assert.Equal(3, balances.Count);
+                    Assert.Equal("100", balances[0]);
+                    Assert.Equal("140", balances[2]);
+                    Assert.Equal(1, items);
+                }
+                f.Dispose();
+            });
+        }
+
+        [Fact]
         public void DebtsListPointsAndComparisonShowWhatTheBillsMake()
         {
             Ui.Run(() =>
