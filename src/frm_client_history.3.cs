@@ -429,6 +429,9 @@ namespace Melrero
             // The grid is always cleared first, so an empty result leaves an empty grid and no
             // totals are recalculated.
             dg_price.Rows.Clear();
+            // A run that failed shows nothing rather than the previous run's rows.
+            if (e.Error != null)
+                listresult = new List<ClientHistory>();
             if (listresult.Count == 0)
             {
                 progressBar1.Visible = false;
