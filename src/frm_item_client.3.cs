@@ -506,6 +506,9 @@ namespace Melrero
         {
             // listresult is a form field filled by the DoWork handler.
             dg_price.Rows.Clear();
+            // A run that failed shows nothing rather than the previous run's rows.
+            if (e.Error != null)
+                listresult = new List<Items_Client_class>();
             if (listresult.Count == 0)
             {
                 progressBar1.Visible = false;
