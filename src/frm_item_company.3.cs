@@ -273,6 +273,9 @@ namespace Melrero
             // listresult is written by the worker. This handler runs on the UI thread after the
             // worker ends, so the grid is filled only here.
             dg_price.Rows.Clear();
+            // A run that failed shows nothing rather than the previous run's rows.
+            if (e.Error != null)
+                listresult = new List<Item_Company_class>();
             if (listresult.Count == 0)
             {
                 progressBar1.Visible = false;
