@@ -92,8 +92,8 @@ namespace Melrero
         private void add_sanad_frm_Load(object sender, EventArgs e)
         {
             DataTable dt = db.pSelect("select curr_name from tbl_curr order by curr_id");
-            cboCurrency.DataSource = dt;
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = dt;
             cboCurrency.SelectedIndex = 0;
             txtBranch.Text = frm_login.branch_name;
 
