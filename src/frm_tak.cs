@@ -35,8 +35,8 @@ namespace Melrero
         private void frm_tak_Load(object sender, EventArgs e)
         {
             DataTable dt = db.pSelect("select curr_name from tbl_curr order by curr_id");
-            cboCurrency.DataSource = dt;
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = dt;
             cboCurrency.SelectedIndex = 0;
             if (id > 0)
                 current_tak(id);
