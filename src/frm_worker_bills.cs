@@ -27,8 +27,8 @@ namespace Melrero
         private void frm_worker_bills_Load(object sender, EventArgs e)
         {
             DataTable dt_curr = db.pSelect("select curr_name from tbl_curr order by curr_id");
-            cboCurrency.DataSource = dt_curr;
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = dt_curr;
             cboCurrency.SelectedIndex = 0;
             if (id > 0)
                 current_bill(id);
