@@ -197,6 +197,70 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void APurchaseLineWithAWeightDiscountIsPricedOnItsNetWeight()
+        {
+            string supplier = Supplier(), barley = Item("شعير", 3);
+            Ui.Run(() =>
+            {
+                var f = Ui.FromMenu<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem");
+                Fill(f, supplier, Store);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                // 102 less 2 for the piece is 100, less the 10% weight discount is 90, at 3.
+                Ui.Type(g, 0, "cl_item_name", barley);
+                Ui.Type(g, 0, "cl_w_discount", "10");
+                Ui.Type(g, 0, "cl_w_ka", "102");
+                Assert.Equal("270", Ui.Find<Shadi_Label>(f, "txtBillSum").Button_Text);
+                Save(f);
+                f.Dispose();
+            });
+            Assert.Equal(270, Convert.ToDouble(LastBill(2).Rows[0]["f_bill_safi"]));
+            Assert.Equal(90, Stock(barley));
+        }
+
+        [Fact]
+        public void AReopenedPurchaseBillKeepsItsNumberWhenItsBranchIsEnteredAgain()
+        {
+            string supplier = Supplier(), lentils = Item("عدس", 5);
+            // Each branch numbers its bills on its own.
+            bool own = Convert.ToBoolean(db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
+            db.noneResult("update tbl_general_setting set is_branch_tarkeem_mostakel='True'");
+            try
+            {
+                int id = 0, number = 0;
+                Ui.Run(() =>
+                {
+                    // A bill before it, so that this one's number is not 1.
+                    for (int i = 0; i < 2; i++)
+                    {
+                        var f = Ui.FromMenu<frm_buy_bills>("فاتورةمشترياتToolStripMenuItem");
+                        Fill(f, supplier, Store);
+                        Ui.Type(Ui.Find<DataGridView>(f, "dg_items"), 0, "cl_item_name", lentils);
+                        Save(f);
+                        f.Dispose();
+                    }
+                });
+                DataTable bill = LastBill(2);
+                id = Convert.ToInt32(bill.Rows[0]["id"]);
+                number = Convert.ToInt32(bill.Rows[0]["f_bill_number"]);
+                Ui.Run(() =>
+                {
+                    var f = new frm_buy_bills(id, 2);
+                    f.Show();
+                    Ui.Click(f, "btn_update");
+                    Ui.Handler(f, "txtBranch_KeyDown", Ui.Find<TextBox>(f, "txtBranch"), new KeyEventArgs(Keys.Return));
+                    Assert.Equal(number.ToString(), Ui.Find<Shadi_Label>(f, "txt_bill_no").Button_Text);
+                    Save(f);
+                    f.Dispose();
+                });
+                Assert.Equal(number, Convert.ToInt32(db.pSelect("select f_bill_number from tbl_bills where id=" + id).Rows[0][0]));
+            }
+            finally
+            {
+                db.pSelect("update tbl_general_setting set is_branch_tarkeem_mostakel=@a", new object[] { "@a", own });
+            }
+        }
+
+        [Fact]
         public void PurchaseReturnTakesTheGoodsOutOfTheStore()
         {
             string supplier = Supplier(), oil = Item("زيت", 9);
