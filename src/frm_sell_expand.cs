@@ -1551,10 +1551,9 @@ namespace Melrero
                 SendKeys.Send("{UP}");
             }
             numeric_rows();
-            // Fill_safi_price runs as a task, but Wait() blocks until it finishes, so the grid is
-            // updated before the handler returns.
-            var box = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-            box.Wait();
+            // Fill_safi_price runs on the UI thread, since it reads and writes grid cells, so the
+            // grid is updated before the handler returns.
+            Fill_safi_price(iRow);
 
         }
         /// <summary>
@@ -2016,8 +2015,7 @@ namespace Melrero
                             dg_items.CurrentCell = dg_items[getRealColIndex("cl_item_name"), iRow + 1];
                     }
                     numeric_rows();
-                    var box = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-                    box.Wait();
+                    Fill_safi_price(iRow);
 
                 }
         }
@@ -2873,8 +2871,7 @@ namespace Melrero
                         }
 
                         // calc
-                        var box = Task.Factory.StartNew(() => Fill_safi_price(row));
-                        box.Wait();
+                        Fill_safi_price(row);
                         insertRow();
                     }
                     frm.Close();
