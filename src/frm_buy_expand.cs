@@ -1657,8 +1657,8 @@ namespace Melrero
 
                             // Unlike CellEndEdit, this compares with the text still in the cell,
                             // so the defaults apply whenever the resolved name differs from what
-                            // was typed.
-                            if (!item_name.Equals(Convert.ToString(dg_items.CurrentCell.Value)))
+                            // was typed, or the row's symbol differs from the resolved symbol.
+                            if (!item_name.Equals(Convert.ToString(dg_items.CurrentCell.Value)) || !item_symbel.Equals(Convert.ToString(dg_items.CurrentRow.Cells["cl_item_symbol"].Value)))
                             {
                                 dg_items.CurrentRow.Cells["cl_item_symbol"].Value = item_symbel;
                                 dg_items.CurrentRow.Cells["cl_item_unit"].Value = name2;
