@@ -780,8 +780,8 @@ namespace Melrero
                             { }
                             // Unlike the cell-edit path, this compares against the name already in
                             // the cell. The row is reset only when the resolved name differs from
-                            // what was typed.
-                            if (!item_name.Equals(Convert.ToString(dg_items.CurrentCell.Value)))
+                            // what was typed, or the row's symbol differs from the resolved symbol.
+                            if (!item_name.Equals(Convert.ToString(dg_items.CurrentCell.Value)) || !item_symbol.Equals(Convert.ToString(dg_items.CurrentRow.Cells["cl_item_symbol"].Value)))
                             {
 
                                 dg_items.CurrentRow.Cells["cl_item_unit"].Value = unit_name;
