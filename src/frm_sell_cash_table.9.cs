@@ -148,7 +148,7 @@ namespace Melrero
                     // position is counted from this index, and the copied name, unit and percents
                     // are always read from the row at this index.
                     int index = dg_point.CurrentRow.Index;
-                    dg_point.CurrentCell.Value = f.value;
+                    dg_point.CurrentRow.Cells["cl_prize"].Value = f.value;
 
                     double cl_value_ = 0;
                     try
@@ -204,8 +204,8 @@ namespace Melrero
                     string _style = dt_raf.Rows[0]["f_item_style"].ToString();
 
                     // Items with neither expiry nor serial tracking skip all three branches. For
-                    // them, only the entered bonus value is kept in the current cell and no rows
-                    // are added.
+                    // them, only the entered bonus value is kept in cl_prize and no rows are
+                    // added.
                     if (has_expire && !has_serial)
                     {
 
