@@ -756,9 +756,9 @@ namespace Melrero
         {
             // row is stepped back so the next added item fills the slot that was freed.
             row--;
-            foreach (DataGridViewCell cell in dg_point.SelectedCells)
+            foreach (int rowIndex in dg_point.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(i => i).ToList())
             {
-                dg_point.Rows.RemoveAt(cell.RowIndex);
+                dg_point.Rows.RemoveAt(rowIndex);
             }
             numeric_rows();
             calculate();
