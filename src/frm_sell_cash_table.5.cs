@@ -478,9 +478,9 @@ namespace Melrero
         private void delfromunit()
         {
             row--;
-            foreach (DataGridViewCell c in dg_point.SelectedCells)
+            foreach (int rowIndex in dg_point.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(i => i).ToList())
             {
-                dg_point.Rows.RemoveAt(c.RowIndex);
+                dg_point.Rows.RemoveAt(rowIndex);
             }
             numeric_rows();
             calculate(); Fill_safi_price();
