@@ -2368,9 +2368,9 @@ namespace Melrero
         void delfromunit()
         {
             
-                foreach (DataGridViewCell oneCell in dg_items.SelectedCells)
+                foreach (int rowIndex in dg_items.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(i => i).ToList())
                 {
-                    dg_items.Rows.RemoveAt(oneCell.RowIndex);
+                    dg_items.Rows.RemoveAt(rowIndex);
                 }
            
         }
