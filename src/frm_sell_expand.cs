@@ -78,9 +78,9 @@ namespace Melrero
         /// </summary>
         private void delfromunit()
         {
-            foreach (DataGridViewCell cell in dg_items.SelectedCells)
+            foreach (int rowIndex in dg_items.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(i => i).ToList())
             {
-                dg_items.Rows.RemoveAt(cell.RowIndex);
+                dg_items.Rows.RemoveAt(rowIndex);
             }
         }
         /// <summary>
