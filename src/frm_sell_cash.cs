@@ -674,10 +674,10 @@ namespace Melrero
                 dg_point.Rows[i].Cells["cl_price"].Value = new_price;
                 dg_point.Rows[i].Cells["cl_discount_percent"].Value = new_dis;
                 dg_point.Rows[i].Cells["cl_total"].Value = Math.Round(double.Parse(dg_point.Rows[i].Cells["cl_price"].Value.ToString()) * value, 2);
-                // The discount is taken on the unit price cl_price, and the extra below is taken
-                // on cl_total. With price 10, quantity 3, discount 5% and extra 2%: total 30,
-                // discount 0.5, extra 0.6, safi 30.1.
-                dg_point.Rows[i].Cells["cl_discount"].Value = Math.Round(Convert.ToDouble(dg_point.Rows[i].Cells["cl_price"].Value) * Convert.ToDouble(dg_point.Rows[i].Cells["cl_discount_percent"].Value) / 100, 2);
+                // The discount and the extra below are both taken on cl_total. With price 10,
+                // quantity 3, discount 5% and extra 2%: total 30, discount 1.5, extra 0.6, safi
+                // 29.1.
+                dg_point.Rows[i].Cells["cl_discount"].Value = Math.Round(Convert.ToDouble(dg_point.Rows[i].Cells["cl_total"].Value) * Convert.ToDouble(dg_point.Rows[i].Cells["cl_discount_percent"].Value) / 100, 2);
                 dg_point.Rows[i].Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.Rows[i].Cells["cl_total"].Value.ToString()) * extra_percent / 100, 2);
                 dg_point.Rows[i].Cells["cl_safi"].Value = Math.Round(double.Parse(dg_point.Rows[i].Cells["cl_total"].Value.ToString()) + double.Parse(dg_point.Rows[i].Cells["cl_extra"].Value.ToString()) - double.Parse(dg_point.Rows[i].Cells["cl_discount"].Value.ToString()), 2);
             }
