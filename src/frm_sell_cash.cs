@@ -281,6 +281,7 @@ namespace Melrero
                 // Deletes the character just before the caret. With the caret at the start, Remove
                 // throws and the key does nothing.
                 txtKey.Text = txtKey.Text.Remove(txtKey.SelectionStart - 1, 1);
+                txtKey.SelectionStart = a - 1;
             }
             catch (Exception)
             {
