@@ -172,6 +172,7 @@ namespace Melrero
                 // This deletes the character just before the caret. With the caret at the start
                 // the index is -1, Remove throws, and the catch leaves the text unchanged.
                 txtKey.Text = txtKey.Text.Remove(txtKey.SelectionStart - 1, 1);
+                txtKey.SelectionStart = d - 1;
             }
             catch (Exception) { }
         }
