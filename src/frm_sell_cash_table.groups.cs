@@ -175,9 +175,9 @@ namespace Melrero
                                // Batches are looked up only in the chosen store and branch, so
                                // stock held elsewhere is not used.
                                string w2 = "where f_item_id=" + item_id1.ToString() + " and f_store_id=" + store_id.ToString() + " and f_branch_id=" + branch_id.ToString();
-                               // get_expire is given the per-bundle part quantity item_value1, not
-                               // the scaled item_value10 used in the no-expiry branch below.
-                               List<MyExpire> list_expire= C_Bill.get_expire(w2, item_value1, unit_rate1);
+                               // get_expire is given the scaled item_value10, the same quantity
+                               // used in the no-expiry branch below.
+                               List<MyExpire> list_expire= C_Bill.get_expire(w2, item_value10, unit_rate1);
                                for (int e = 0; e < list_expire.Count; e++)
                                {
                                    DateTime date = list_expire[e].expire;
