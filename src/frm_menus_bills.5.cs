@@ -911,7 +911,7 @@ namespace Melrero
                                     // compared with the store's current count.
                                     sumNow = quan * unit_rate + countinBillBeforRow(f_item_id, iRow);
                                     sumInStore = get_count_now(f_item_id, f_store_id, f_branch_id, f_mandob_id);
-                                    if (sumInStore < sumNow)
+                                    if (!is_service && sumInStore < sumNow)
                                     {
                                         message f8 = new message("المادة في السطر رقم  : " + (iRow + 1).ToString() + " غير متوفرة");
                                         f8.ShowDialog();
