@@ -792,11 +792,8 @@ if (c == null) return;
 
 #region محاكاة دفع الحدث عند الضغط على زر رجوع الطاولة في حقل البحث
 
-            if (e.KeyCode == Keys.Return)
-            {
-                // Enter runs the same search as clicking the search picture.
-                pictureBox2_Click(null, null);
-            }
+            // Enter is searched in txt_search_KeyDown, which runs the same search as clicking the
+            // search picture.
 #endregion
 #region إلغاء نتائج البحث في حال وجود سلسلة فارغة
             
