@@ -372,15 +372,10 @@ namespace Melrero
         #endregion Functions
         #region Events
         /// <summary>
-        /// Enter triggers a search. Buttons are shown only while there is text.
+        /// Enter is searched in txt_search_KeyDown. Buttons are shown only while there is text.
         /// </summary>
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
-            {
-                pic_find_Click(null, null);
-            }
-
             if (String.IsNullOrEmpty(txt_search.Text))
             {
                 clear_selection();
