@@ -500,12 +500,20 @@ namespace Melrero
                             row++;
                         }
                     }
+                    if (has_expire || has_serial)
+                    {
+                        dg_point.CurrentRow.Cells["cl_total"].Value = Math.Round(price__ * Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value), 2);
+                        dg_point.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_ / 100, 2);
+                        dg_point.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * extra_ / 100, 2);
+                        dg_point.CurrentRow.Cells["cl_safi"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_point.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
+                    }
 
 
                     // Row numbers are rebuilt because rows were inserted in the middle of the
-                    // grid. Net prices are then refreshed. Both calls run only when the user
-                    // pressed Yes.
+                    // grid. The bill totals and then the net prices are refreshed. These calls run
+                    // only when the user pressed Yes.
                     numeric_rows();
+                    calculate();
                     Fill_safi_price();
 
 
