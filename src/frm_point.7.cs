@@ -130,7 +130,7 @@ namespace Melrero
                         {
                             // Rows[0] assumes the item exists. If it does not, the exception
                             // reaches the outer catch, and the quantity written above stays in the
-                            // cell while the totals are left unchanged.
+                            // cell while the catch shows the error and refreshes the totals.
                             bool flag_expire = Convert.ToBoolean(db.pSelect("select f_has_expire from tbl_items where f_item_id=" + item_id.ToString()).Rows[0][0]);
                             bool flag_serial = Convert.ToBoolean(db.pSelect("select f_has_serial from tbl_items where f_item_id=" + item_id.ToString()).Rows[0][0]);
 
@@ -434,9 +434,14 @@ namespace Melrero
             }
             catch (Exception ex)
             {
+                message m = new message(ex.Message);
+                m.ShowDialog();
+                numeric_rows();
+                calculate();
+                Fill_safi_price();
             }
             // Focus returns to the key box on every path that reaches here, including after an
-            // exception was swallowed. The early return for a zero quantity skips it.
+            // exception was shown. The early return for a zero quantity skips it.
             txtKey.Focus();
         }
 
