@@ -207,8 +207,8 @@ namespace Melrero
                 try
                 {
                     // Returns the unit price in the chosen currency and the discount percent for
-                    // this client, user, unit and balance. If it throws, the price and discount
-                    // cells stay empty. The later parses then fall back to 0.
+                    // this client, user, unit and balance. If it throws, the catch still fills
+                    // the row's price, name and quantity.
                     bill.get_discount(customer_num, item_id, client_id,
                       frm_login.user_id, unit_id, curr_value, is_active, price_type_col
                       , ref price, ref discount_percent);
@@ -235,6 +235,12 @@ namespace Melrero
                 }
                 catch (Exception)
                 {
+                    dg_point.Rows[row].Cells["cl_price"].Value = price;
+                    dg_point.Rows[row].Cells["cl_item_name"].Value = value;
+                    if (string.IsNullOrEmpty(txtKey.Text))
+                        dg_point.Rows[row].Cells["cl_item_value"].Value = 1;
+                    else
+                        dg_point.Rows[row].Cells["cl_item_value"].Value = txtKey.Text;
                 }
 
 
