@@ -210,7 +210,7 @@ namespace Melrero
                 try
                 {
                     // get_discount fills the price and discount percent through ref; if it throws,
-                    // the rest of the block is skipped and the row keeps its empty cells.
+                    // the catch still fills the row's price, name and quantity.
                     _Bill_class.get_discount(discount_percent, item_id, client_id, frm_login.user_id, unit_id, currvalue, auto_filling_point_nums, item_price_type, ref discount_price, ref discount_per);
                     dg_point.Rows[row].Cells["cl_price"].Value = discount_price;
                     dg_point.Rows[row].Cells["cl_item_name"].Value = bars;
@@ -226,7 +226,12 @@ namespace Melrero
                     // line net after the split below.
                     dg_point.Rows[row].Cells["cl_safi"].Value = Math.Round(discount_price - double.Parse(dg_point.Rows[row].Cells["cl_discount"].Value.ToString()), 2);
                 }
-                catch (Exception) { }
+                catch (Exception)
+                {
+                    dg_point.Rows[row].Cells["cl_price"].Value = discount_price;
+                    dg_point.Rows[row].Cells["cl_item_name"].Value = bars;
+                    dg_point.Rows[row].Cells["cl_item_value"].Value = to_fixed_item_value;
+                }
                 // Rows[0] throws when item_id does not exist in tbl_items.
                 DataTable dt_item = db.pSelect("select * from tbl_items where f_item_id=" + item_id.ToString());
                 string raf = dt_item.Rows[0]["f_item_raf"].ToString();
