@@ -48,13 +48,13 @@ namespace Melrero.Tests
 
         /// <summary>
         /// An item of the group with one unit (its sale price and barcode), 100 of it bought into
-        /// the main store through a purchase bill.
+        /// the main store through a purchase bill (dated today, its expiry batch when it has one).
         /// </summary>
-        int Item(string name, string symbol, double price, string barcode)
+        int Item(string name, string symbol, double price, string barcode, bool expire = false, bool service = false)
         {
             int item = Id("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_has_expire, f_has_serial, f_is_service, f_is_frozen, f_is_tas, " +
                 "f_currency_id, f_bouns1, f_bouns2, f_points, f_points_value, f_item_raf, f_item_weight, f_item_degree, f_item_tarkeeb, f_item_style) OUTPUT Inserted.f_item_id " +
-                "values (@n, @s, " + groupId + ", 'False', 'False', 'False', 'False', 'False', 1, 0, 0, 0, 0, '', '', '', '', '')", "@n", name, "@s", symbol);
+                "values (@n, @s, " + groupId + ", '" + expire + "', 'False', '" + service + "', 'False', 'False', 1, 0, 0, 0, 0, '', '', '', '', '')", "@n", name, "@s", symbol);
             int unit = Id("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate, f_sell_price, f_buy_price, f_ngmla_price, f_gmla_price, f_export_price, f_moaz_price, f_barcode, f_default) " +
                 "OUTPUT Inserted.f_unit_id values (" + item + ", N'قطعة', 1, " + price + ", 2, " + price + ", " + price + ", " + price + ", " + price + ", @b, N'مبيع_شراء')", "@b", barcode);
             List<Bill_detail_class> lines = new List<Bill_detail_class> {
@@ -287,6 +287,83 @@ namespace Melrero.Tests
             });
             Assert.False(asked);
             Assert.Equal(before, Convert.ToInt32(db.pSelect("select count(*) from tbl_bills").Rows[0][0]));
+        }
+
+        [Fact]
+        public void CounterSale_TheLineMenuGivesAFreeQuantityAndDeletesALine()
+        {
+            Ui.Run(() =>
+            {
+                frm_sell_cash f = OpenCounterSale();
+                Panel items = Find<Panel>(f, "panel2");
+                Ui.Click(items, teaId.ToString());
+                Ui.Click(items, coffeeId.ToString());
+                DataGridView dg = Find<DataGridView>(f, "dg_point");
+                // The free quantity goes to the line chosen by its name cell.
+                dg.CurrentCell = dg.Rows[0].Cells["cl_item_name"];
+                Ui.OnDialog<frm_keypad>(k =>
+                {
+                    Ui.Set(k, "txtValue", "1");
+                    Ui.Click(k, "btn_ok");
+                });
+                Ui.Handler(f, "toolStripMenuItem7_Click", null, EventArgs.Empty);
+                Assert.Equal(Tea, Convert.ToString(dg.Rows[0].Cells["cl_item_name"].Value));
+                // The coffee line, chosen as a whole row, is deleted alone.
+                dg.CurrentCell = dg.Rows[1].Cells["cl_item_name"];
+                Ui.Handler(f, "del_Click", null, EventArgs.Empty);
+                Assert.Equal(1, dg.Rows.Count);
+                PayThroughFrmBill(f, "shadi_Round_Button33", "5");
+                f.Close();
+            });
+            DataRow bill = db.pSelect("select * from tbl_bills where f_bill_type=19 order by id desc").Rows[0];
+            Assert.Equal(TeaPrice, Convert.ToDouble(bill["f_bill_safi"]));
+            DataTable lines = db.pSelect("select f_item_id, f_item_value, f_prize from tbl_bills_detail where f_bill_id=" + bill["id"]);
+            Assert.Equal(1, lines.Rows.Count);
+            Assert.Equal(teaId, Convert.ToInt32(lines.Rows[0]["f_item_id"]));
+            Assert.Equal(1, Convert.ToDouble(lines.Rows[0]["f_prize"]));
+        }
+
+        /// <summary>
+        /// A bundle (a service item) of two loaves, the loaf kept by expiry date, sold three at a
+        /// time at the counter and at the point of sale.
+        /// </summary>
+        [Fact]
+        public void ABundleSoldThreeAtATimeTakesItsPartsForAllThreeFromTheirExpiryBatches()
+        {
+            int loaf = Item("رغيف", "83", 1, "6291000000035", expire: true);
+            int sandwich = Item("شطيرة", "84", 8, "6291000000042", service: true);
+            db.noneResult("insert into tbl_merge (f_item_id, f_item_in_id, f_unit_in_id, f_value_in) values (" + sandwich + ", " + loaf
+                + ", (select f_unit_id from tbl_units where f_item_id=" + loaf + "), 2)");
+            Ui.Run(() =>
+            {
+                frm_sell_cash f = OpenCounterSale();
+                Panel items = Find<Panel>(f, "panel2");
+                Ui.Pump(() => items.Controls.ContainsKey(sandwich.ToString()));
+                Ui.Click(items, sandwich.ToString());
+                DataGridView dg = Find<DataGridView>(f, "dg_point");
+                dg.CurrentCell = dg.Rows[0].Cells["cl_item_name"];
+                Ui.OnDialog<frm_keypad>(k =>
+                {
+                    Ui.Set(k, "txtValue", "3");
+                    Ui.Click(k, "btn_ok");
+                });
+                Ui.Click(f, "shadi_Round_Button22");
+                PayThroughFrmBill(f, "shadi_Round_Button33", "24");
+                f.Close();
+
+                Ui.Pump(() => TestCompany.Main.Controls.Find("1", true).Length > 0);
+                Ui.Click(TestCompany.Main, "1");
+                frm_point p = Ui.Open<frm_point>();
+                for (int i = 0; i < 3; i++)
+                    Scan(p, "6291000000042");
+                PayThroughFrmBill(p, "shadi_Round_Button33", "24");
+                p.Close();
+            });
+            foreach (int type in new[] { 19, 1 })
+            {
+                int bill = Convert.ToInt32(db.pSelect("select max(id) from tbl_bills where f_bill_type=" + type).Rows[0][0]);
+                Assert.Equal(6, Convert.ToDouble(db.pSelect("select sum(f_item_value) from tbl_bills_detail where f_bill_id=" + bill + " and f_item_id=" + loaf).Rows[0][0]));
+            }
         }
 
         [Fact]
