@@ -262,6 +262,31 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void AnOrderSentAgainWithANoteKeepsOneKitchenCardForTheTable()
+        {
+            int table = hall("1")[0];
+            int cards = 0;
+            Ui.Run(() =>
+            {
+                frm_table_order tables = Menu<frm_table_order>("الطاولاتToolStripMenuItem");
+                OpenAndOrder(tables, table, tea);
+                using (new Answers().On<frm_sell_cash_table>(f => { Order(f, coffee); Ui.Set(f, "richTextBox1", "بلا سكر"); Ui.Click(f, "btn_save"); }))
+                    Click(Table(tables, table));
+                string card = open_bill(table)["f_bill_number"] + "_" + table;
+                using (new Answers().On<frm_sell_cash_table>(f => { Ui.Click(f, "shadi_Round_Button19"); f.Close(); }))
+                    Click(Table(tables, table));
+                tables.Dispose();
+                frm_matbakh screen = Ui.Open<frm_matbakh>();
+                Panel panel = Ui.Find<Panel>(screen, "panel1");
+                Ui.Pump(() => panel.Controls.Find(card, true).Length > 0);
+                cards = panel.Controls.Find(card, true).Length;
+                screen.Dispose();
+            });
+            Assert.Equal(1, cards);
+            Assert.Equal(new[] { "", "بلا سكر" }, db.pSelect("select f_notice from tbl_order_matbakh where f_table_id=" + table + " order by id").Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray());
+        }
+
+        [Fact]
         public void TheTablesBillClosesIsPrintedAndFreesTheTable()
         {
             int table = hall("1")[0];
