@@ -2791,9 +2791,12 @@ namespace Melrero
                             dg_items.Rows[row].Cells["cl_item_unit"].Value = first_unit;
                             dg_items.Rows[row].Cells["cl_item_symbol"].Value = item_symbol;
                             dg_items.Rows[row].Cells["cl_price"].Value = pri1;
-                            // Unlike single entry, count and gross weight are not set here, only
-                            // net weight 1.
+                            // As in single entry, net weight, gross weight and count are 1 and the
+                            // weight discount 0, so fill_list can read the line.
                             dg_items.Rows[row].Cells["cl_w_safi"].Value = 1;
+                            dg_items.Rows[row].Cells["cl_w_ka"].Value = 1;
+                            dg_items.Rows[row].Cells["cl_count"].Value = 1;
+                            dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
                             dg_items.Rows[row].Cells["cl_total"].Value = pri1;
                             dg_items.Rows[row].Cells["cl_safi_price"].Value = pri1;
                             dg_items.Rows[row].Cells["cl_discount_percent"].Value = discount1;
