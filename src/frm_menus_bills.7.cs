@@ -69,9 +69,8 @@ namespace Melrero
             // row.
             DataTable dtPrintSett = db.pSelect("select * from tbl_print_setting");
             byte[] imgBytes = dtPrintSett.Rows[0]["logo"] as byte[];
-            // A logo must be stored, because Convert.ToBase64String throws on a null array. The
-            // report receives the image as base64 text.
-            string base64String = Convert.ToBase64String(imgBytes);
+            // The report receives the image as base64 text, empty when no logo is stored.
+            string base64String = imgBytes == null ? "" : Convert.ToBase64String(imgBytes);
             string company = Convert.ToString(dtPrintSett.Rows[0]["company"]);
             string phone1 = Convert.ToString(dtPrintSett.Rows[0]["phone1"]);
             string phone2 = Convert.ToString(dtPrintSett.Rows[0]["phone2"]);
