@@ -266,9 +266,9 @@ namespace Melrero
                 // A bill with no printable lines produces no printout at all.
                 if (dt_ready.Rows.Count == 0) return;
                 DataTable dt = db.pSelect("select * from tbl_print_setting");
-                // Only the first tbl_print_setting row is read, and the cast needs a stored logo.
-                Byte[] logo = (Byte[])dt.Rows[0]["logo"];
-                string logo_base64 = Convert.ToBase64String(logo);
+                // Only the first tbl_print_setting row is read; with no stored logo the logo text is empty.
+                Byte[] logo = dt.Rows[0]["logo"] as Byte[];
+                string logo_base64 = logo == null ? "" : Convert.ToBase64String(logo);
                 string company = Convert.ToString(dt.Rows[0]["company"]);
                 string phone1 = Convert.ToString(dt.Rows[0]["phone1"]);
                 string phone2 = Convert.ToString(dt.Rows[0]["phone2"]);
@@ -537,8 +537,8 @@ namespace Melrero
                 }
                 if (dt_ready.Rows.Count == 0) return;
                 DataTable dt = db.pSelect("select * from tbl_print_setting");
-                Byte[] logo = (Byte[])dt.Rows[0]["logo"];
-                string logo_base64 = Convert.ToBase64String(logo);
+                Byte[] logo = dt.Rows[0]["logo"] as Byte[];
+                string logo_base64 = logo == null ? "" : Convert.ToBase64String(logo);
                 string company = Convert.ToString(dt.Rows[0]["company"]);
                 string phone1 = Convert.ToString(dt.Rows[0]["phone1"]);
                 string phone2 = Convert.ToString(dt.Rows[0]["phone2"]);
