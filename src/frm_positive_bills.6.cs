@@ -781,10 +781,9 @@ namespace Melrero
 
 
             DataTable dt = db.pSelect("select * from tbl_print_setting");
-            // The settings table must have a row and a logo. A null logo makes
-            // Convert.ToBase64String throw.
+            // The settings table must have a row. A null logo gives an empty logo text.
             byte[] bytes= dt.Rows[0]["logo"] as byte[];
-            string logo = Convert.ToBase64String(bytes);
+            string logo = bytes == null ? "" : Convert.ToBase64String(bytes);
           
             string company = Convert.ToString(dt.Rows[0]["company"]);
             string phone1 = Convert.ToString(dt.Rows[0]["phone1"]);
