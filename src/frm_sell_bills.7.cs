@@ -613,9 +613,9 @@ namespace Melrero
                 #region بيانات الطباعة
                 DataTable dtprint = db.pSelect("select * from tbl_print_setting");
                 // The logo is sent to the report as a Base64 string because report parameters
-                // carry only text. The first settings row must exist and hold a logo.
-                Byte[] data = (Byte[])(dtprint.Rows[0]["logo"]);
-                string logo = Convert.ToBase64String(data);
+                // carry only text. The first settings row must exist; with no logo the text is empty.
+                Byte[] data = dtprint.Rows[0]["logo"] as Byte[];
+                string logo = data == null ? "" : Convert.ToBase64String(data);
                 string company = Convert.ToString(dtprint.Rows[0]["company"]);
                 string phone1 = Convert.ToString(dtprint.Rows[0]["phone1"]);
                 string phone2 = Convert.ToString(dtprint.Rows[0]["phone2"]);
