@@ -1335,7 +1335,7 @@ namespace Melrero
                 return;
             DataTable dtprint = db.pSelect("select * from tbl_print_setting");
             byte[] logoByte = dtprint.Rows[0]["logo"] as byte[];
-            string logo = Convert.ToBase64String(logoByte);
+            string logo = logoByte == null ? "" : Convert.ToBase64String(logoByte);
             string company = Convert.ToString(dtprint.Rows[0]["company"]);
             string phone1 = Convert.ToString(dtprint.Rows[0]["phone1"]);
             string phone2 = Convert.ToString(dtprint.Rows[0]["phone2"]);
