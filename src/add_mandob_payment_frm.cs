@@ -75,8 +75,8 @@ namespace Melrero
         private void add_sanad_frm_Load(object sender, EventArgs e)
         {
             DataTable d_cur = db.pSelect("select curr_name from tbl_curr order by curr_id");
-            cboCurrency.DataSource = d_cur;
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = d_cur;
             // Selecting index 0 fires SelectedIndexChanged, which fills txtCurValue. If tbl_curr
             // returns no rows, this line throws.
             cboCurrency.SelectedIndex = 0;
