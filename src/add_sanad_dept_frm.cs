@@ -104,8 +104,8 @@ namespace Melrero
         {
 
             DataTable dt = db.pSelect("select curr_name from tbl_curr order by curr_id");
-            cboCurrency.DataSource = dt;
             cboCurrency.DisplayMember = "curr_name";
+            cboCurrency.DataSource = dt;
             cboCurrency.SelectedIndex = 0;
 
 
