@@ -161,7 +161,11 @@ namespace Melrero
             List<SalaryMos> slist = new List<SalaryMos>();
 
             add_sanad_salary_frm a = new add_sanad_salary_frm(0, f_sanad_type,"","",0,slist);
+            int last = last_id();
             a.ShowDialog();
+            // Activated reloads the voucher on screen, so a voucher saved in the dialog is shown
+            // here.
+            if (last_id() != last) current_sanad(last_id());
         }
         private void btn_update_Click(object sender, EventArgs e)
         {
@@ -285,10 +289,13 @@ namespace Melrero
         private void frm_sanad_Activated(object sender, EventArgs e)
         {
             // Activated also fires each time the add or edit dialog closes, which reloads the
-            // voucher. With a given id that voucher is reloaded, otherwise the newest voucher of
-            // this type and branch.
-            if (this.id > 0 && db.pSelect("select id from tbl_sand where id=" + id).Rows.Count > 0)
-                current_sanad(id);
+            // voucher on screen. Before any voucher is shown, a given id picks the voucher;
+            // otherwise the newest voucher of this type and branch is shown.
+            int shown_id = 0;
+            int.TryParse(lbl_id.Button_Text, out shown_id);
+            if (shown_id == 0) shown_id = id;
+            if (shown_id > 0 && db.pSelect("select id from tbl_sand where id=" + shown_id).Rows.Count > 0)
+                current_sanad(shown_id);
             else
             {
 
