@@ -782,9 +782,10 @@ namespace Melrero
 
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
+            // Enter has already searched in KeyDown, so it is only marked handled here.
             if (e.KeyCode == Keys.Return)
             {
-                pic_find_Click(null, null);
+                e.Handled = true;
             }
             if (string.IsNullOrEmpty(txt_search.Text))
             {
