@@ -661,10 +661,10 @@ namespace Melrero
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
 
-            // Enter triggers the search button.
+            // Enter has already searched in KeyDown, so it is only marked handled here.
             if (e.KeyCode == Keys.Enter)
             {
-                pictureBox2_Click(null,null);
+                e.Handled = true;
             }
 
             // Clearing the text removes the highlight and hides the match count and the navigation
