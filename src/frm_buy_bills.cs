@@ -624,7 +624,8 @@ namespace Melrero
 
             // All grid rows are added in one call so that row i lines up with detail row i in the
             // loop below. The details are ordered by id to keep the entered line order.
-            dg_items.Rows.Add(dt_bill_detail.Rows.Count);
+            if (dt_bill_detail.Rows.Count > 0)
+                dg_items.Rows.Add(dt_bill_detail.Rows.Count);
             for (int i = 0; i < dt_bill_detail.Rows.Count; i++)
             {
                 int item_id = Convert.ToInt32(dt_bill_detail.Rows[i]["f_item_id"].ToString());
