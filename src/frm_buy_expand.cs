@@ -1924,14 +1924,14 @@ namespace Melrero
 
         }
         /// <summary>
-        /// Deletes rows by index while iterating selected cells. MultiSelect is off, so at most one
-        /// row is removed.
+        /// Deletes the rows of the selected cells, each once and from the bottom up. A right click
+        /// selects the whole row, so one row has several selected cells.
         /// </summary>
         private void delfromunit()
         {
-            foreach (DataGridViewCell cell in dg_items.SelectedCells)
+            foreach (int rowIndex in dg_items.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(i => i).ToList())
             {
-                dg_items.Rows.RemoveAt(cell.RowIndex);
+                dg_items.Rows.RemoveAt(rowIndex);
             }
         }
 
