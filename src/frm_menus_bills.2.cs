@@ -515,6 +515,11 @@ if (c == null) return;
                     {
                         dt = db.pSelect("select max(f_bill_number) from tbl_bills where f_bill_type=" + f_bill_type+ " and f_branch_id=" + branchtId);
                     }
+                    else
+                    {
+                        txt_bill_no.Button_Text = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=@id", new object[] { "@id", Convert.ToInt32(txt_id.Button_Text) }).Rows[0][0]);
+                        return;
+                    }
                 }
 
                 #endregion
