@@ -406,6 +406,8 @@ namespace Melrero
         /// </summary>
         private void setPrev()
         {
+            cboCurrency.Enabled = true;
+            cboTypePayment.Enabled = true;
             if (id <= 0)
                 return;
             #region
