@@ -298,6 +298,8 @@ if (c == null) return;
         {
             // The header locks apply only when editing an existing bill. For a new bill (id 0) and
             // in browse mode nothing is locked here.
+            cboCurrency.Enabled = true;
+            cboTypePayment.Enabled = true;
             if (id > 0)
             {
 
