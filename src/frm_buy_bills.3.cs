@@ -207,10 +207,7 @@ namespace Melrero
                         catch (Exception)
                         {
                         }
-                        // The prize is computed from cl_w_safi as it stands before this edit; the
-                        // recalculation further down rewrites cl_w_safi after it.
                         double rate = unit_c.get_unit_Rate(this.dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), itemID);
-                        this.dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemID, rate);
                         double price = 0.0;
                         try
                         {
@@ -287,6 +284,8 @@ namespace Melrero
                         // gives 9, so cl_w_safi is 81.
                         double weightDiscountValue = (netWeight * weightDiscount) / 100.0;
                         this.dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(netWeight - weightDiscountValue);
+                        // The prize is computed from the cl_w_safi just written.
+                        this.dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemID, rate);
                         // The total uses the cl_w_safi just written, after the weight discount.
                         // Example: price 3, net 90 with cl_w_safi 81 gives a total of 243.
                         this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())));
@@ -310,7 +309,6 @@ namespace Melrero
                         // This branch runs the same calculation as the count branch, so a change
                         // to either one should be made in both.
                         double currentRate = unit_c.get_unit_Rate(this.dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), itemID);
-                        this.dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemID, currentRate);
                         double price = 0.0;
                         try
                         {
@@ -381,6 +379,7 @@ namespace Melrero
                         }
                         double weightDiscountValue = (netWeight * weightDiscount) / 100.0;
                         this.dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(netWeight - weightDiscountValue);
+                        this.dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemID, currentRate);
                         this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())));
                         this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0));
                         this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0));
