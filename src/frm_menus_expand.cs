@@ -1702,10 +1702,9 @@ namespace Melrero
                 SendKeys.Send("{UP}");
 
             }
-            // Fill_safi_price touches grid cells. Waiting on the task blocks the UI thread until
-            // it finishes, so the net price is written before the handler returns.
-            Task box = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-            box.Wait();
+            // Fill_safi_price touches grid cells, so it runs on the UI thread and the net price is
+            // written before the handler returns.
+            Fill_safi_price(iRow);
 
         }
         /// <summary>
@@ -2077,8 +2076,7 @@ namespace Melrero
                             dg_items.CurrentCell = dg_items[2, iRow + 1];
 
                     }
-                    Task box = Task.Factory.StartNew(() => Fill_safi_price(iRow));
-                    box.Wait();
+                    Fill_safi_price(iRow);
                 }
             }
         }
@@ -2958,10 +2956,10 @@ namespace Melrero
 
                                 dg_items.Rows[row].Cells["cl_item_name"].Value = name;
                             }
-                                // Net price is computed per row as it is filled. The wait keeps
-                                // the rows in order.
+                                // Net price is computed per row as it is filled, on the UI
+                                // thread, so the rows stay in order.
                                 if (id >= 0)
-                                { Task box1 = Task.Factory.StartNew(() => Fill_safi_price(row)); box1.Wait(); }
+                                { Fill_safi_price(row); }
 
                             insertRow();
                         }
