@@ -63,9 +63,9 @@ namespace Melrero
                 for (int i = 0; i < checkedListBox1.CheckedItems.Count; i++)
                 {
                     // Each checked item is turned back into its position in the list, and that
-                    // position picks the type code. The codes do not follow the list order
-                    // (position 5 gives 6, position 6 gives 7, position 8 gives 19), so reordering
-                    // the list items changes which bills are selected.
+                    // position picks the type code. The codes follow the list order (position n
+                    // gives n + 1) but for the last (position 8 gives 19), so reordering the list
+                    // items changes which bills are selected.
                     int ndx = checkedListBox1.Items.IndexOf(checkedListBox1.CheckedItems[i].ToString());
                     if (ndx == 0)//فاتورة مبيعات
                         sql_bill_type += "f_bill_type=1 or ";

@@ -324,7 +324,7 @@ namespace Melrero
                             {   dt1 = db.pSelect("select max(f_bill_number) from tbl_bills where  f_bill_type=" + f_bill_type + " and f_branch_id=" + branch_id_selected);}
                             else
                             {
-                                txt_bill_no.Button_Text = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=" + Convert.ToInt32(txt_id.Button_Text)).Rows[0][0]);
+                                txt_bill_no.Button_Text = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=@id", new object[] { "@id", Convert.ToInt32(txt_id.Button_Text) }).Rows[0][0]);
                                 return;
                             }
                     }
@@ -449,8 +449,8 @@ namespace Melrero
             // so those values survive.
             clearText();
             SetReadonly1(this, false);
-            // id was just set to 0, so setPrev returns at once. Field rights are applied only when
-            // updating an existing bill.
+            // id was just set to 0, so setPrev enables the currency and payment boxes and returns.
+            // Field rights are applied only when updating an existing bill.
             setPrev();
             setprevRows();
             // The empty row at the end is the entry row for typing the next item. Focus goes to

@@ -963,10 +963,6 @@ namespace Melrero
                     double unit_rate = unit_c.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
 
 
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = l.
-                        calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())
-                    , item_id, unit_rate);
-
                     double price = 0;
 
                     try
@@ -1032,12 +1028,15 @@ namespace Melrero
                     // w_discount 10 leaves cl_w_safi 39.6.
                     double discount_w = net_w * w_discount / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(net_w - discount_w, 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = l.
+                        calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())
+                    , item_id, unit_rate);
 
 
-                    // Here total is price times the net weight after the weight discount, as in
-                    // the price (col 8) and weight discount (col 10) branches.
+                    // Here total is price times the cl_w_safi just written, as in the price
+                    // (col 8) and weight discount (col 10) branches.
                     dg_items.CurrentRow.Cells["cl_total"].Value =
-                        Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (net_w - discount_w), 3);
+                        Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), 3);
 
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(
                         double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_percent / 100
@@ -1061,10 +1060,6 @@ namespace Melrero
                     catch (Exception) { }
                     double unit_rate = unit_c.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
 
-
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = l.
-                        calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())
-                    , item_id, unit_rate);
 
                     double price = 0;
 
@@ -1127,10 +1122,13 @@ namespace Melrero
 
                     double discount_w = net_w * w_discount / 100;
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(net_w - discount_w, 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = l.
+                        calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())
+                    , item_id, unit_rate);
 
 
                     dg_items.CurrentRow.Cells["cl_total"].Value =
-                        Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (net_w - discount_w), 3);
+                        Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), 3);
 
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round(
                         double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_percent / 100
@@ -2724,6 +2722,7 @@ namespace Melrero
                                 dg_items.Rows[row].Cells["cl_w_safi"].Value = 1;
                                 dg_items.Rows[row].Cells["cl_w_ka"].Value = 1;
                                 dg_items.Rows[row].Cells["cl_count"].Value = 1;
+                                dg_items.Rows[row].Cells["cl_w_discount"].Value = 0;
                                 dg_items.Rows[row].Cells["cl_total"].Value = price;
                                 dg_items.Rows[row].Cells["cl_safi"].Value = price;
                                 dg_items.Rows[row].Cells["cl_safi_price"].Value = price;

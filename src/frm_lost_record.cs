@@ -698,6 +698,7 @@ namespace Melrero
             dg_price.Rows.Clear();
             if (e.Error != null)
             {
+                listresult = new List<LostRecord>();
                 progressBar1.Visible = false;
                 message m = new message(e.Error.Message);
                 m.ShowDialog();

@@ -216,7 +216,7 @@ namespace Melrero
             int.TryParse(lbl_id.Button_Text, out shown_id);
             if (shown_id > 0)
             {
-                DataTable dt_shown = db.pSelect("select id from tbl_sand where id=" + shown_id);
+                DataTable dt_shown = db.pSelect("select id from tbl_sand where id=@id", new object[] { "@id", shown_id });
                 if (dt_shown != null && dt_shown.Rows.Count > 0)
                 {
                     current_sanad(shown_id);

@@ -177,8 +177,6 @@ namespace Melrero
                     }
                     catch (Exception ex) { }
                     double unit_rate = Unit_class.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
-                    // The prize is worked out again below, once cl_w_safi has been rewritten.
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, unit_rate);
 
                     double extra = 0;
                     try
@@ -285,7 +283,6 @@ namespace Melrero
                     }
                     catch (Exception ex) { }
                     double unit_rate = Unit_class.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, unit_rate);
 
                     double extra = 0;
                     try

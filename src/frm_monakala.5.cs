@@ -113,7 +113,6 @@ namespace Melrero
                     {
                         // The display text is "symbol-name". The item symbol goes to the symbol
                         // cell, and the item name is used both to look up the item id and as the name.
-                        string[] str = item_num_name.Split('-');
                         string strNum = Convert.ToString(listitems[current_index].item_symbol);
                         string strName = Convert.ToString(listitems[current_index].item_name);
                         //*get data

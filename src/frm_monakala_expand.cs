@@ -1168,8 +1168,8 @@ namespace Melrero
                         = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * (qs_wka - w_d_value), 3);
 
                     // Discount and extra are percentages of the new total. cl_safi is total +
-                    // extra - discount, each rounded to three decimals. Example: total 88 with 5%
-                    // discount and 0% extra gives 4.4 and 83.6.
+                    // extra - discount, each rounded to three decimals. Example: the total of 79.2
+                    // with 5% discount and 0% extra gives 3.96 and 75.24.
                     dg_items.CurrentRow.Cells["cl_discount"].Value =
                             Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * dis / 100, 3);
                     dg_items.CurrentRow.Cells["cl_extra"].Value =
@@ -2037,7 +2037,7 @@ namespace Melrero
 
 
                 // As in CellEndEdit, the net unit price of the row is recalculated after
-                // navigation, and the handler waits for it.
+                // navigation.
                 Fill_safi_price(iRow);
             }
         }

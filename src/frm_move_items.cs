@@ -585,8 +585,8 @@ namespace Melrero
             string m_name = txtMandob.Text;
             int u = cboUnits.SelectedIndex;
             int itm_Natla = 0;
-            // The starting value stays in place only if the id lookup throws, because the catch
-            // below swallows the error. An empty item name gives "<>0" instead of "<>-1".
+            // If the id lookup throws, the catch below shows the error and the report stops. An
+            // empty item name gives "<>0" instead of "<>-1".
             string i_con = " f_item_id<>-1";
             try
             {
@@ -594,8 +594,6 @@ namespace Melrero
                     i_con = " f_item_id<>0";
                 else
                 {
-                    // If the lookup throws, i_con keeps its earlier "all items" value. In that
-                    // case the report runs across every item rather than stopping.
                     itm_Natla = mt.getItemtId(i_name);
                     i_con = "f_item_id=" + itm_Natla;
                 }

@@ -259,7 +259,7 @@ namespace Melrero
 					}
 					else
 					{
-						this.txt_bill_no.Button_Text = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=" + $"{Convert.ToInt32(this.txt_id.Button_Text)}").Rows[0][0]);
+						this.txt_bill_no.Button_Text = Convert.ToString(db.pSelect("select f_bill_number from tbl_bills where id=@id", new object[] { "@id", Convert.ToInt32(this.txt_id.Button_Text) }).Rows[0][0]);
 						return;
 					}
 				}

@@ -664,9 +664,8 @@ namespace Melrero
             sum_pen = f_sum;
         }
         /// <summary>
-        /// Computes cl_safi_price for row i. It runs on a worker task but reads grid cells, and the
-        /// callers block on Wait() right after starting it. Any failure, such as an empty cl_safi,
-        /// leaves the cell unchanged.
+        /// Computes cl_safi_price for row i on the UI thread, since it reads grid cells. Any
+        /// failure, such as an empty cl_safi, leaves the cell unchanged.
         /// </summary>
         private void Fill_safi_price(int i)
         {

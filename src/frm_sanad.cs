@@ -337,8 +337,8 @@ namespace Melrero
 
         /// <summary>
         /// This runs every time the form regains focus, including after the add/edit dialogs close,
-        /// so the shown voucher is reloaded with any saved changes. Before any voucher is shown, a
-        /// nonzero id passed to the constructor wins over the latest voucher.
+        /// so the shown voucher is reloaded with any saved changes while it exists. Before any
+        /// voucher is shown, a nonzero id passed to the constructor wins over the latest voucher.
         /// </summary>
         private void frm_sanad_Activated(object sender, EventArgs e)
         {
@@ -352,7 +352,7 @@ namespace Melrero
             }
 
             if (shownId == 0) shownId = id;
-            if (shownId > 0)
+            if (shownId > 0 && db.pSelect("select id from tbl_sand where id=@id", new object[] { "@id", shownId }).Rows.Count > 0)
             {
                 current_sanad(shownId);
             }

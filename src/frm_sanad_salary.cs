@@ -294,7 +294,7 @@ namespace Melrero
             int shown_id = 0;
             int.TryParse(lbl_id.Button_Text, out shown_id);
             if (shown_id == 0) shown_id = id;
-            if (shown_id > 0 && db.pSelect("select id from tbl_sand where id=" + shown_id).Rows.Count > 0)
+            if (shown_id > 0 && db.pSelect("select id from tbl_sand where id=@id", new object[] { "@id", shown_id }).Rows.Count > 0)
                 current_sanad(shown_id);
             else
             {

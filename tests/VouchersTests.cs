@@ -508,6 +508,20 @@ namespace Melrero.Tests
                     Ui.Handler(f, activated, f, EventArgs.Empty);
                     f.Close();
                 }
+                // A receipt screen opened from the menu shows the newest voucher; another screen
+                // deletes it, and the first is activated again.
+                new Sanad(DateTime.Now, 1, 1, 0, 10, Money.ClientId, "", 9, 1, "", 0, false).add();
+                frm_sanad shown = Ui.FromMenu<frm_sanad>("سندقبضToolStripMenuItem");
+                Ui.Handler(shown, "frm_sanad_Activated", shown, EventArgs.Empty);
+                string shownId = Money.Text(shown, "lbl_id");
+                frm_sanad other = new frm_sanad(Convert.ToInt32(shownId), 9);
+                other.Show();
+                Ui.Handler(other, "frm_sanad_Activated", other, EventArgs.Empty);
+                Ui.Click(other, "btn_delete");
+                other.Close();
+                Ui.Handler(shown, "frm_sanad_Activated", shown, EventArgs.Empty);
+                Assert.NotEqual(shownId, Money.Text(shown, "lbl_id"));
+                shown.Close();
             });
         }
     }
