@@ -504,8 +504,8 @@ namespace Melrero
                         if (w_percent == 0)
                             dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(w_5tob_temp, 3);
                         else dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(w_5tob_temp - w_discount, 3);
-                        // Unlike the other branches, this total is rounded to 2 decimals; like them,
-                        // it uses the freshly written cl_w_safi.
+                        // Unlike the other branches, this total is rounded to 2 decimals; like the
+                        // count and gross-weight branches, it uses the freshly written cl_w_safi.
                         dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())), 2);
                         dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (discount_percent) / 100), 3);
                         dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * (extra_percent) / 100), 3);
