@@ -104,6 +104,7 @@ namespace Melrero
             this.cl_extra = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cl_safi = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cl_safi_price = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cl_prize = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.shadi_Simple_Group1.SuspendLayout();
             this.panel3.SuspendLayout();
             this.panel4.SuspendLayout();
@@ -490,7 +491,8 @@ namespace Melrero
             this.cl_extra_percent,
             this.cl_extra,
             this.cl_safi,
-            this.cl_safi_price});
+            this.cl_safi_price,
+            this.cl_prize});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Times New Roman", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -875,6 +877,14 @@ namespace Melrero
             this.cl_safi_price.ReadOnly = true;
             this.cl_safi_price.Width = 125;
             // 
+            // cl_prize
+            // 
+            this.cl_prize.HeaderText = "هدايا";
+            this.cl_prize.MinimumWidth = 6;
+            this.cl_prize.Name = "cl_prize";
+            this.cl_prize.ReadOnly = true;
+            this.cl_prize.Width = 125;
+            // 
             // frm_buy_expand
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
@@ -986,5 +996,6 @@ namespace Melrero
         private System.Windows.Forms.DataGridViewTextBoxColumn cl_extra;
         private System.Windows.Forms.DataGridViewTextBoxColumn cl_safi;
         private System.Windows.Forms.DataGridViewTextBoxColumn cl_safi_price;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cl_prize;
     }
 }

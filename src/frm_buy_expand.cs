@@ -241,6 +241,7 @@ namespace Melrero
                 dg_items.Rows[j].Cells["cl_extra"].Value = list[j].f_extra;
                 dg_items.Rows[j].Cells["cl_safi"].Value = list[j].f_safi;
                 dg_items.Rows[j].Cells["cl_safi_price"].Value = list[j].f_safi_price;
+                dg_items.Rows[j].Cells["cl_prize"].Value = list[j].f_prize;
 
 
             }
@@ -644,8 +645,7 @@ namespace Melrero
 
         }
         /// <summary>
-        /// Positions follow the designer column order, with cl_id at 0 and cl_n at 1. cl_prize maps
-        /// to 17, but it is not among the designer columns.
+        /// Positions follow the designer column order, with cl_id at 0 and cl_n at 1.
         /// </summary>
         private int getRealColIndex(string name)
         {
