@@ -738,7 +738,6 @@ namespace Melrero
             this.cl_id.HeaderText = "id";
             this.cl_id.MinimumWidth = 6;
             this.cl_id.Name = "cl_id";
-            this.cl_id.ReadOnly = true;
             this.cl_id.Visible = false;
             this.cl_id.Width = 125;
             // 
@@ -747,7 +746,6 @@ namespace Melrero
             this.cl_n.HeaderText = "م";
             this.cl_n.MinimumWidth = 6;
             this.cl_n.Name = "cl_n";
-            this.cl_n.ReadOnly = true;
             this.cl_n.Width = 50;
             // 
             // cl_item_name
@@ -755,7 +753,6 @@ namespace Melrero
             this.cl_item_name.HeaderText = "المادة";
             this.cl_item_name.MinimumWidth = 6;
             this.cl_item_name.Name = "cl_item_name";
-            this.cl_item_name.ReadOnly = true;
             this.cl_item_name.Width = 200;
             // 
             // cl_item_symbol
@@ -763,7 +760,6 @@ namespace Melrero
             this.cl_item_symbol.HeaderText = "الرمز";
             this.cl_item_symbol.MinimumWidth = 6;
             this.cl_item_symbol.Name = "cl_item_symbol";
-            this.cl_item_symbol.ReadOnly = true;
             this.cl_item_symbol.Width = 125;
             // 
             // cl_item_unit
@@ -771,7 +767,6 @@ namespace Melrero
             this.cl_item_unit.HeaderText = "الواحدة";
             this.cl_item_unit.MinimumWidth = 6;
             this.cl_item_unit.Name = "cl_item_unit";
-            this.cl_item_unit.ReadOnly = true;
             this.cl_item_unit.Width = 150;
             // 
             // cl_count
@@ -779,7 +774,6 @@ namespace Melrero
             this.cl_count.HeaderText = "العدد";
             this.cl_count.MinimumWidth = 6;
             this.cl_count.Name = "cl_count";
-            this.cl_count.ReadOnly = true;
             this.cl_count.Width = 125;
             // 
             // cl_w_ka
@@ -787,7 +781,6 @@ namespace Melrero
             this.cl_w_ka.HeaderText = "الوزن القائم";
             this.cl_w_ka.MinimumWidth = 6;
             this.cl_w_ka.Name = "cl_w_ka";
-            this.cl_w_ka.ReadOnly = true;
             this.cl_w_ka.Width = 125;
             // 
             // cl_w_safi
@@ -795,7 +788,6 @@ namespace Melrero
             this.cl_w_safi.HeaderText = "الوزن الصافي";
             this.cl_w_safi.MinimumWidth = 6;
             this.cl_w_safi.Name = "cl_w_safi";
-            this.cl_w_safi.ReadOnly = true;
             this.cl_w_safi.Width = 125;
             // 
             // cl_price
@@ -803,7 +795,6 @@ namespace Melrero
             this.cl_price.HeaderText = "الافرادي";
             this.cl_price.MinimumWidth = 6;
             this.cl_price.Name = "cl_price";
-            this.cl_price.ReadOnly = true;
             this.cl_price.Width = 125;
             // 
             // cl_total
@@ -811,7 +802,6 @@ namespace Melrero
             this.cl_total.HeaderText = "الاجمالي";
             this.cl_total.MinimumWidth = 6;
             this.cl_total.Name = "cl_total";
-            this.cl_total.ReadOnly = true;
             this.cl_total.Width = 150;
             // 
             // cl_w_discount
@@ -819,7 +809,6 @@ namespace Melrero
             this.cl_w_discount.HeaderText = "حسم % وزن";
             this.cl_w_discount.MinimumWidth = 6;
             this.cl_w_discount.Name = "cl_w_discount";
-            this.cl_w_discount.ReadOnly = true;
             this.cl_w_discount.Width = 125;
             // 
             // cl_discount_percent
@@ -827,7 +816,6 @@ namespace Melrero
             this.cl_discount_percent.HeaderText = "حسم%";
             this.cl_discount_percent.MinimumWidth = 6;
             this.cl_discount_percent.Name = "cl_discount_percent";
-            this.cl_discount_percent.ReadOnly = true;
             this.cl_discount_percent.Width = 125;
             // 
             // cl_discount
@@ -835,7 +823,6 @@ namespace Melrero
             this.cl_discount.HeaderText = "حسم";
             this.cl_discount.MinimumWidth = 6;
             this.cl_discount.Name = "cl_discount";
-            this.cl_discount.ReadOnly = true;
             this.cl_discount.Width = 125;
             // 
             // cl_extra_percent
@@ -843,7 +830,6 @@ namespace Melrero
             this.cl_extra_percent.HeaderText = "إضافي%";
             this.cl_extra_percent.MinimumWidth = 6;
             this.cl_extra_percent.Name = "cl_extra_percent";
-            this.cl_extra_percent.ReadOnly = true;
             this.cl_extra_percent.Width = 125;
             // 
             // cl_extra
@@ -851,7 +837,6 @@ namespace Melrero
             this.cl_extra.HeaderText = "إضافي";
             this.cl_extra.MinimumWidth = 6;
             this.cl_extra.Name = "cl_extra";
-            this.cl_extra.ReadOnly = true;
             this.cl_extra.Width = 125;
             // 
             // cl_safi
@@ -859,7 +844,6 @@ namespace Melrero
             this.cl_safi.HeaderText = "الصافي";
             this.cl_safi.MinimumWidth = 6;
             this.cl_safi.Name = "cl_safi";
-            this.cl_safi.ReadOnly = true;
             this.cl_safi.Width = 150;
             // 
             // cl_safi_price
@@ -867,7 +851,6 @@ namespace Melrero
             this.cl_safi_price.HeaderText = "صافي السعر";
             this.cl_safi_price.MinimumWidth = 6;
             this.cl_safi_price.Name = "cl_safi_price";
-            this.cl_safi_price.ReadOnly = true;
             this.cl_safi_price.Width = 125;
             // 
             // cl_prize
@@ -875,7 +858,6 @@ namespace Melrero
             this.cl_prize.HeaderText = "هدايا";
             this.cl_prize.MinimumWidth = 6;
             this.cl_prize.Name = "cl_prize";
-            this.cl_prize.ReadOnly = true;
             this.cl_prize.Width = 125;
             // 
             // frm_sell_expand

@@ -12,7 +12,8 @@ namespace Melrero.Tests
     /// <summary>
     /// Purchase, purchase-return, opening-stock, store-output and store-input bills, opened from
     /// the main window's menu items (F2, F4, F1, F6, F7) and filled the way a user fills them:
-    /// supplier and store boxes, then the item grid cell by cell.
+    /// supplier and store boxes, then the item grid cell by cell; and the expanded screens of
+    /// these bills, of the sales bill (F3) and of the store transfer (F8).
     /// </summary>
     public class PurchasesTests : IDisposable
     {
@@ -468,6 +469,43 @@ namespace Melrero.Tests
             });
             Assert.Equal("الرجاء اختر مستودع", shown);
             Assert.Equal(before, db.pSelect("select * from tbl_bills where f_bill_type=2").Rows.Count);
+        }
+
+        [Fact]
+        public void EachBillsExpandedScreenTakesTypingAndReturnsTheLineWorkedOut()
+        {
+            // Gross 32 less 2 for the one piece is a net 30, at 2 a total of 60.
+            string rice = Item("أرز موسع", 2);
+            Ui.Run(() =>
+            {
+                TypeInExpandedScreen<frm_sell_expand>(Sales.SalesBill, rice);
+                TypeInExpandedScreen<frm_buy_expand>("فاتورةمشترياتToolStripMenuItem", rice);
+                TypeInExpandedScreen<frm_menus_expand>("فاتورةاخراجمستودعToolStripMenuItem", rice);
+                TypeInExpandedScreen<frm_positive_expand>("فاتورةادخالمستودعToolStripMenuItem", rice);
+                TypeInExpandedScreen<frm_monakala_expand>("مناقلةToolStripMenuItem", rice);
+            });
+        }
+
+        /// <summary>A new bill with one line, opened full-screen with the expand icon; the gross
+        /// weight and the price are typed there through the grid's editor and the screen is left.</summary>
+        static void TypeInExpandedScreen<T>(string menu, string item) where T : Form
+        {
+            Form f = Ui.FromMenu<Form>(menu);
+            Ui.Set(f, "txtStore", Store);
+            DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+            Ui.Type(g, 0, "cl_item_name", item);
+            Ui.Type(g, 0, "cl_count", "1");
+            Ui.Type(g, 0, "cl_w_ka", "1");
+            Sales.Dialog<T>(() => Ui.Click(f, "pic_max"), x =>
+            {
+                DataGridView full = Ui.Find<DataGridView>(x, "dg_items");
+                Ui.Type(full, 0, "cl_w_ka", "32");
+                Ui.Type(full, 0, "cl_price", "2");
+                Ui.Click(x, "pic_min");
+            });
+            Assert.Equal(30, Convert.ToDouble(g["cl_w_safi", 0].Value));
+            Assert.Equal(60, Convert.ToDouble(g["cl_total", 0].Value));
+            f.Dispose();
         }
     }
 }
