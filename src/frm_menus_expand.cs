@@ -1116,7 +1116,6 @@ namespace Melrero
                     // calculating prize
 
                     double rate = units.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = bill_.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
 
                     double item_price = 0;
                     try
@@ -1195,6 +1194,7 @@ namespace Melrero
                     // allowance. For example, 95 at 2% removes 1.9, so cl_w_safi becomes 93.1.
                     double w_discount = (w_ka_safi * w_item_discount / 100);
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(w_ka_safi -w_discount , 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = bill_.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
 
                     // The total uses the weight after the percentage weight discount, the same
                     // value written to cl_w_safi just above.
@@ -1224,7 +1224,6 @@ namespace Melrero
 
                     // calculating prize
                     double rate = units.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
-                    dg_items.CurrentRow.Cells["cl_prize"].Value = bill_.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
 
                     double item_price = 0;
                     try
@@ -1299,6 +1298,7 @@ namespace Melrero
 
                     double w_discount = (w_ka_safi * w_item_discount / 100);
                     dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(w_ka_safi -w_discount , 3);
+                    dg_items.CurrentRow.Cells["cl_prize"].Value = bill_.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, rate);
 
                     // As in the count branch, the total is priced on the weight after the
                     // percentage weight discount.

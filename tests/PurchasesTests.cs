@@ -474,8 +474,10 @@ namespace Melrero.Tests
         [Fact]
         public void EachBillsExpandedScreenTakesTypingAndReturnsTheLineWorkedOut()
         {
-            // Gross 32 less 2 for the one piece is a net 30, at 2 a total of 60.
+            // Gross 32 less 2 for the one piece is a net 30, at 2 a total of 60, and one free per
+            // five of it 6.
             string rice = Item("أرز موسع", 2);
+            db.noneResult("update tbl_items set f_bouns1=1, f_bouns2=5 where f_item_id=" + ItemId(rice));
             Ui.Run(() =>
             {
                 TypeInExpandedScreen<frm_sell_expand>(Sales.SalesBill, rice);
@@ -505,6 +507,7 @@ namespace Melrero.Tests
             });
             Assert.Equal(30, Convert.ToDouble(g["cl_w_safi", 0].Value));
             Assert.Equal(60, Convert.ToDouble(g["cl_total", 0].Value));
+            Assert.Equal(6, Convert.ToDouble(g["cl_prize", 0].Value));
             f.Dispose();
         }
     }
