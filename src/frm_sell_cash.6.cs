@@ -550,7 +550,8 @@ namespace Melrero
                             // price = total / quantity, rounded to 2 places. For example, a total
                             // of 10 over quantity 3 gives 3.33. Price times quantity can then
                             // differ slightly from the stored total.
-                            dg_point.CurrentRow.Cells["cl_price"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) / item_value, 2);
+                            if (item_value != 0)
+                                dg_point.CurrentRow.Cells["cl_price"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) / item_value, 2);
                             // The percents are kept, so discount and extra scale with the new
                             // total. For example, 10% of 10 is 1.00.
                             dg_point.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * item_discount_percent / 100, 2);
@@ -629,7 +630,8 @@ namespace Melrero
 
                             // percent = discount * 100 / total, rounded to 2 places. For example,
                             // a discount of 1.5 on a total of 12 gives 12.5.
-                            dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100 / item_total, 2);
+                            if (item_total != 0)
+                                dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100 / item_total, 2);
                             // safi = total + extra - discount. For example, 12 + 0 - 1.5 = 10.50.
                             dg_point.CurrentRow.Cells["cl_safi"].Value = Math.Round(item_total + item_extra - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
                             break;
