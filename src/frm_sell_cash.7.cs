@@ -112,11 +112,13 @@ namespace Melrero
                 }
                 catch (Exception ex)
                 {
-
+                    message m = new message(ex.Message);
+                    m.ShowDialog();
+                    return;
                 }
 
-                // item_id stays 0 when the name lookup throws, and that 0 is then passed to the
-                // unit rate lookup and to the item queries below.
+                // When the name lookup throws, the user sees the error and the button stops;
+                // otherwise item_id is passed to the unit rate lookup and to the item queries below.
                 double unit_rate = units.get_unit_Rate(dg_point.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
 
 
