@@ -96,9 +96,8 @@ namespace Melrero
 
 
 
-            // Each row runs inside a try block whose catch swallows every exception. A row that
-            // throws, for example on an unknown item name or an unparsable quantity, is skipped
-            // silently and the loop continues with the next row.
+            // Each row runs inside a try block. A row that throws, for example on an unknown item
+            // name or an unparsable quantity, is reported and check() returns false.
             for (int i = 0; i < dg_point.Rows.Count; i++)
             {
                 // The field checks run in a fixed order: name, symbol, quantity, zero quantity,
@@ -202,8 +201,8 @@ namespace Melrero
                             double FRate = unit.get_unit_Rate(unit_name, f_item_id);
 
                             // The currency is looked up by the displayed name, and Rows[0] throws
-                            // when no currency row matches. That exception is swallowed by the row
-                            // catch, so the row's remaining checks are skipped.
+                            // when no currency row matches. That exception is caught by the row
+                            // catch, which rejects the invoice.
                             int curr_id = Convert.ToInt32(db.pSelect("select curr_id from tbl_curr where curr_name=@a", "@a", txtCurrency.Button_Text).Rows[0][0].ToString());
                             double curr_value = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", txtCurrency.Button_Text).Rows[0][0].ToString());
 
@@ -261,7 +260,7 @@ namespace Melrero
                 {
                     // The expiry cell is not empty at this point, because the empty case returned
                     // false just above. If the cell holds text that does not parse as a date, the
-                    // conversion throws and the row catch skips the rest of the row.
+                    // conversion throws and the row catch rejects the invoice.
                     DateTime myexpire = Convert.ToDateTime( dg_point.Rows[i].Cells[cl_expire.Name].Value);
                     DateTime DatetoDay = DateTime.Now;
                     isprevent = Convert.ToBoolean(db.pSelect("select is_prevent_when_sell_expire from tbl_general_setting ").Rows[0][0].ToString());
@@ -449,14 +448,14 @@ namespace Melrero
                 }
                 catch (Exception e)
                 {
-                    
-                   
+                    message msg = new message(e.Message + " : " + (i + 1).ToString());
+                    msg.ShowDialog();
+                    return false;
                 }
 
             }
 
-            // Reaching this point means every row either passed all checks or was skipped by the
-            // swallowed exceptions.
+            // Reaching this point means every row passed all checks.
             return true;
         }
 
