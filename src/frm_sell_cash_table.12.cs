@@ -26,6 +26,11 @@ namespace Melrero
                 m.ShowDialog();
                 return;
             }
+            DataGridViewRow edited_row = null;
+            object old_value = null;
+            object old_prize = null;
+            bool quantity_changed = false;
+            int rows_before = dg_point.Rows.Count;
             try
             {
                 Items_class ic = new Items_class();
@@ -81,6 +86,10 @@ namespace Melrero
                     return;
                 // The new quantity is written before calculate_prize reads it back from the cell.
                 // Reordering these lines would price the old quantity.
+                edited_row = dg_point.CurrentRow;
+                old_value = edited_row.Cells["cl_item_value"].Value;
+                old_prize = edited_row.Cells["cl_prize"].Value;
+                quantity_changed = true;
                 dg_point.CurrentRow.Cells["cl_item_value"].Value = value + num;
                 //---ملاحظة : رقم الصف الحالي مخزن في المتغير selcted_row
 
@@ -134,7 +143,7 @@ namespace Melrero
                     // get_expire splits the new quantity across expiry batches. The returned list
                     // holds the batches being sold; myexp is filled by ref with the batches that
                     // only show remaining stock. An empty returned list makes ex[0] throw into the
-                    // outer catch, leaving the reduced quantity from above with no split.
+                    // outer catch, which puts back the line's earlier quantity and prize.
                     List<MyExpire> ex = bc.get_expire(where, value9, prize9, rate , ref myexp);
                     //-------الخارج
                     dg_point.CurrentRow.Cells["cl_item_value"].Value = uc.convertUnits(ex[0].count, 1, rate);
@@ -356,7 +365,27 @@ namespace Melrero
             }
             catch (Exception ex)
             {
+                if (quantity_changed && edited_row != null)
+                {
+                    // Only a line with no split rows inserted yet gets back its quantity and prize.
+                    if (dg_point.Rows.Count == rows_before)
+                    {
+                        edited_row.Cells["cl_item_value"].Value = old_value;
+                        edited_row.Cells["cl_prize"].Value = old_prize;
+                    }
+                    try
+                    {
+                        numeric_rows();
+                        calculate();
+                        Fill_safi_price();
+                    }
+                    catch (Exception)
+                    {
 
+                    }
+                    message m = new Melrero.message(ex.Message);
+                    m.ShowDialog();
+                }
             }
             
         }
