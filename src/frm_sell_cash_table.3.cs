@@ -24,6 +24,10 @@ namespace Melrero
             }
             else
             {
+                DataGridViewRow raised_row = null;
+                object old_value = null;
+                object old_prize = null;
+                int rows_before = dg_point.Rows.Count;
                 try
                 {
 
@@ -86,6 +90,9 @@ namespace Melrero
                     // Example: quantity 3 with "2.5" typed gives 5.5. An empty key adds 1. Text
                     // that does not parse throws here, and the outer catch ends the handler. Any
                     // number typed, including a negative one, is added as is.
+                    raised_row = dg_point.CurrentRow;
+                    old_value = raised_row.Cells["cl_item_value"].Value;
+                    old_prize = raised_row.Cells["cl_prize"].Value;
                     dg_point.CurrentRow.Cells["cl_item_value"].Value = unit_value + number;
                     // The prize is worked out again from the raised quantity. In the split
                     // branches below it is later set back to "0" on this row.
@@ -415,9 +422,9 @@ namespace Melrero
                     {
                     }
 
-                    // cl_price is parsed here with no fallback. An empty price cell throws, and
-                    // the outer catch ends the handler.
-                    dg_point.CurrentRow.Cells["cl_total"].Value = Math.Round((double.Parse(dg_point.CurrentRow.Cells["cl_price"].Value.ToString()) * count1), 2);
+                    // cl_price was read into bill_price above. An empty price cell gives 0, as on
+                    // the split rows.
+                    dg_point.CurrentRow.Cells["cl_total"].Value = Math.Round((bill_price * count1), 2);
                     dg_point.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * pen_discount_percent / 100), 2);
                     dg_point.CurrentRow.Cells["cl_extra"].Value = Math.Round((double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * pen_extra_percent / 100), 2);
                     // Same rule as the split rows: safi = total + extra - discount, each rounded
@@ -427,15 +434,23 @@ namespace Melrero
 
 
                     // These run only after every insert, so they work over the final set of rows.
+                    raised_row = null;
                     numeric_rows();
                     calculate();
 
                     Fill_safi_price();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // Any failure ends the handler without a message. Cells already written before
-                    // the failure keep their new values.
+                    // Any failure ends the handler with a message. When no row was inserted yet,
+                    // the edited row gets back its quantity and prize.
+                    if (raised_row != null && dg_point.Rows.Count == rows_before)
+                    {
+                        raised_row.Cells["cl_item_value"].Value = old_value;
+                        raised_row.Cells["cl_prize"].Value = old_prize;
+                    }
+                    message msg = new message(ex.Message);
+                    msg.ShowDialog();
                     return;
 
                 }
