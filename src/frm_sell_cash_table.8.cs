@@ -559,7 +559,8 @@ namespace Melrero
                             // The price is the total divided by the quantity. For example, 10 / 4
                             // = 2.5. The rounding to 2 places means price times quantity may not
                             // give back the typed total exactly.
-                            dg_point.CurrentRow.Cells["cl_price"].Value = Math.Round((Double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString())) / item_v, 2);
+                            if (item_v != 0)
+                                dg_point.CurrentRow.Cells["cl_price"].Value = Math.Round((Double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString())) / item_v, 2);
                             
 
                             // Discount and extra stay as percentages of the new total, so their
@@ -640,7 +641,8 @@ namespace Melrero
                             // The percentage is derived from the amount. For example, a discount
                             // of 5 on a total of 50 gives 10. Later edits of quantity, price or
                             // total recalculate the amount from this percentage.
-                            dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round((Double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString())) * 100 / total, 2);
+                            if (total != 0)
+                                dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round((Double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString())) * 100 / total, 2);
                             
                             // The net uses the existing extra amount, which is not recalculated.
                             // Net = total + extra − discount.
