@@ -534,6 +534,13 @@ namespace Melrero
         /// </summary>
         private void backgroundBox_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                progressBar1.Visible = false;
+                message em = new message(e.Error.Message);
+                em.ShowDialog();
+                return;
+            }
 
             calculate_mad_daBox();
             pictureBox2.Image = Melrero.Properties.Resources.check;
@@ -697,9 +704,8 @@ namespace Melrero
                     string unit_name = uc.get_unit_name(unit_id);
                     double w_safi = Convert.ToDouble(dt1.Rows[j]["f_w_safi"]);
                     double prize = Convert.ToDouble(dt1.Rows[j]["f_prize"]);
-                    // Free units (prize) count toward the quantity. They therefore carry cost
-                    // without adding revenue: 2 sold plus 1 free at price 10 and cost 6 gives 2×10
-                    // + 1×10? No — 3×10 − 3×6 = 12, with price applied to all 3 units.
+                    // Free units (prize) count toward the quantity, for the net price and the cost
+                    // alike: 2 sold plus 1 free at net price 10 and cost 6 gives 3×10 − 3×6 = 12.
                     double mostw = w_safi + prize;
                     double unit_rate = Convert.ToDouble(dt1.Rows[j]["f_unit_rate"]);
                     double price_to = 0;
@@ -780,6 +786,13 @@ namespace Melrero
         /// </summary>
         private void backgroundWin_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                progressBar1.Visible = false;
+                message em = new message(e.Error.Message);
+                em.ShowDialog();
+                return;
+            }
 
             calculate_mad_daSafiwin();
             progressBar1.Visible = false;
@@ -1067,6 +1080,8 @@ namespace Melrero
         /// </summary>
         private void btn_print_Click(object sender, EventArgs e)
         {
+            if (backgroundBox.IsBusy || backgroundWin.IsBusy || backgroundMoney.IsBusy)
+                return;
             progressBar1.Maximum = 100;
             progressBar1.Step = 1;
             progressBar1.Value = 0;
@@ -1130,6 +1145,13 @@ namespace Melrero
         /// </summary>
         private void backgroundMoney_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                progressBar1.Visible = false;
+                message em = new message(e.Error.Message);
+                em.ShowDialog();
+                return;
+            }
             calculate_mad_daMoney();
             progressBar1.Visible = false;
             pictureBox3.Image = Melrero.Properties.Resources.check;
