@@ -79,7 +79,8 @@ namespace Melrero
             // The logo column must hold a non-null byte array; a null here fails on image1.Length.
             byte[] image1 = dtPrint.Rows[0]["logo"] as byte[];
             Image newImage;
-            using (MemoryStream ms = new MemoryStream(image1, 0, image1.Length))
+            // The stream stays open for the life of the image, as GDI+ reads from it later.
+            MemoryStream ms = new MemoryStream(image1, 0, image1.Length);
             {
                 ms.Write(image1, 0, image1.Length);
                 newImage = Image.FromStream(ms, true);
@@ -182,6 +183,7 @@ namespace Melrero
             DataTable dt_units = db.pSelect("select * from tbl_default_units_setting");
             // Grid row i is filled from table row i. Column 0 holds the id, 1 the unit name and 2
             // the rate.
+            dg_units.Rows.Clear();
             for (int i = 0; i < dt_units.Rows.Count; i++)
             {
                 dg_units.Rows.Add();
@@ -684,7 +686,6 @@ namespace Melrero
                     }
                     catch (Exception)
                     {
-                        dg_units.Rows.RemoveAt(ss.RowIndex);
                     }
 
 
