@@ -221,8 +221,8 @@ namespace Melrero
                     if (itemsname.Contains('-'))
                     {
                         string[] split = itemsname.Split(new char[] { '-' });
-                        string item_symbol = split[0];
-                        string item_name = split[1];
+                        string item_symbol = listitems[i].item_symbol;
+                        string item_name = listitems[i].item_name;
                         int id_item = 0;
                         try
                         {
