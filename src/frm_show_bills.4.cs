@@ -36,7 +36,7 @@ namespace Melrero
             lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=27").Rows[0][0]);
             lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=27").Rows[0][0]);
             var storeTable = getStoreTask.Result;
-            if (!storeTable.Equals(null))
+            if (storeTable != null && storeTable.Rows.Count > 0)
             {
                 string store_name = storeTable.Rows[0]["f_store_name"].ToString();
                 txtStore.Text = store_name;
