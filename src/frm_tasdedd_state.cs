@@ -676,9 +676,9 @@ namespace Melrero
             else if (cboPeriod.SelectedIndex == 6)
             {
                 first_date = dateTimePicker1.Value.Date;
-                // Custom range: if the picker shows the 10th, end_date is the 12th and the picker
-                // is reset to show the 11th.
-                this.end_date = this.dateTimePicker2.Value.Date.AddDays(2.0);
+                // Custom range: if the picker shows the 10th, end_date is the 11th and the picker
+                // keeps showing the 10th.
+                this.end_date = this.dateTimePicker2.Value.Date.AddDays(1.0);
                 this.dateTimePicker1.Value = first_date;
                 this.dateTimePicker2.Value = end_date.AddDays(-1.0);
             }
@@ -954,6 +954,12 @@ namespace Melrero
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.dg_price.Rows.Clear();
+            if (e.Error != null)
+            {
+                this.progressBar1.Visible = false;
+                new message(e.Error.Message).ShowDialog();
+                return;
+            }
             if (this.listresult.Count == 0)
             {
                 this.progressBar1.Visible = false;
