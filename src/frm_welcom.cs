@@ -190,9 +190,12 @@ namespace Melrero
                 }
                 catch (Exception ex)
                 {
-                    // Any failure reading tbl_company restarts the whole program, which runs the
-                    // service check again.
-                    Application.Restart();
+                    // A failure reading tbl_company is reported; retrying restarts the whole program,
+                    // which runs the service check again.
+                    if (MessageBox.Show(this, ex.Message, Application.ProductName, MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
+                        Application.Restart();
+                    else
+                        Application.Exit();
 
                 }
 
