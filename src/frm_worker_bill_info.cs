@@ -67,6 +67,12 @@ namespace Melrero
         {
             // Cleared first so an empty result leaves an empty grid rather than the previous rows.
             dg_items.Rows.Clear();
+            if (e.Error != null)
+            {
+                progressBar1.Visible = false;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             if (listresult.Count == 0)
             {
                 progressBar1.Visible = false;
@@ -134,8 +140,8 @@ namespace Melrero
             MyDialogResult_frm d_r = new MyDialogResult_frm("تقوم بتوليد سند مدفوعات .هل تريد المتابعة؟");
             if (d_r.ShowDialog() != DialogResult.Yes)
                 return;
-            // Every exception, from the lookup or any voucher, is swallowed; vouchers added before
-            // the failure stay written and no message is shown.
+            // Every exception, from the lookup or any voucher, is shown in a message; vouchers added
+            // before the failure stay written and the list is reloaded.
             try
             {
                 // Ensures a type named "ورشة" exists before vouchers that name it are added.
@@ -161,7 +167,11 @@ namespace Melrero
                 // and args, which the handler never reads.
                 btn_preview_Click(null,null);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                btn_preview_Click(null, null);
+            }
         }
 
         private void dg_items_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
