@@ -429,12 +429,12 @@ namespace Melrero
       /// </summary>
       public void add_with_item_id()
        {
-           string set_identify_sql = " SET IDENTITY_INSERT dbo.tbl_curr ON;";
+           string set_identify_sql = " SET IDENTITY_INSERT dbo.tbl_items ON;";
           
-           string sql = "insert into tbl_items(f_item_id,f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style"
-               +",f_has_serial,f_has_expire,f_is_service,f_bouns1,f_bouns2,f_points,f_points_value,f_is_frozen,f_currency_id,f_group_id,f_company_id,f_is_tas) OUTPUT Inserted.f_item_id values("
+           string sql = set_identify_sql + " insert into tbl_items(f_item_id,f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style"
+               +",f_has_serial,f_has_expire,f_is_service,f_bouns1,f_bouns2,f_points,f_points_value,f_is_frozen,f_currency_id,f_group_id,f_company_id,f_is_tas) OUTPUT Inserted.f_item_id values(@item_id,"
                + f_item_no+",@a0,@a1,@a3,@a4,@a5,@a6,@a7,@a8,'"+f_has_serial+"','"+f_has_expire+"','"+f_is_service+"',"+f_bouns1+","+
-               f_bouns2+","+f_points+","+f_points_value+",'"+f_is_frozen+"',"+f_currency_id+","+f_group_id+","+f_company_id+",'"+f_is_tas+"')";
+               f_bouns2+","+f_points+","+f_points_value+",'"+f_is_frozen+"',"+f_currency_id+","+f_group_id+","+f_company_id+",'"+f_is_tas+"'); SET IDENTITY_INSERT dbo.tbl_items OFF;";
 
            SqlConnection conn = new SqlConnection(db.builder.ConnectionString);
            conn.Open();
@@ -442,6 +442,7 @@ namespace Melrero
            {
                using (SqlCommand cmd = new SqlCommand(sql, conn, transaction))
                {
+                   cmd.Parameters.AddWithValue("item_id", f_item_id);
                    cmd.Parameters.AddWithValue("a0", f_group_symbol);
                    cmd.Parameters.AddWithValue("a1", f_item_symbol.Trim());
                    cmd.Parameters.AddWithValue("a3", f_item_name.Trim());
