@@ -183,17 +183,17 @@ namespace Melrero
                 dg_point.Rows[row].Cells["cl_serial"].Value = "";
                 if (has_expire & !has_serial)
                 {
-                    double item_count = Convert.ToDouble(dg_point.CurrentRow.Cells["cl_prize"].Value);
+                    double item_count = Convert.ToDouble(dg_point.Rows[current_row].Cells["cl_prize"].Value);
                     List<MyExpire> list = new List<MyExpire>();
                     // The quantity is split over the available lots. The first lot goes into the
                     // current row and each further lot gets its own row.
                     List<MyExpire> expire_count = b_c.get_expire(where, item_count, 0, item_rate, ref list);
-                    dg_point.CurrentRow.Cells["cl_item_value"].Value = 0;
-                    dg_point.CurrentRow.Cells["cl_expire"].Value = expire_count[0].expire;
-                    dg_point.CurrentRow.Cells["cl_serial"].Value = "";
+                    dg_point.Rows[current_row].Cells["cl_item_value"].Value = 0;
+                    dg_point.Rows[current_row].Cells["cl_expire"].Value = expire_count[0].expire;
+                    dg_point.Rows[current_row].Cells["cl_serial"].Value = "";
                     // The lot count is converted with item_rate so cl_prize is shown in the
                     // selected unit.
-                    dg_point.CurrentRow.Cells["cl_prize"].Value = u_c.convertUnits(expire_count[0].count, 1, item_rate);
+                    dg_point.Rows[current_row].Cells["cl_prize"].Value = u_c.convertUnits(expire_count[0].count, 1, item_rate);
                     
                     for (int i = 1; i < expire_count.Count; i++)
                     {
@@ -239,14 +239,14 @@ namespace Melrero
                 else if (!has_expire & has_serial)
                 {
 
-                    double item_count = Convert.ToDouble(dg_point.CurrentRow.Cells["cl_prize"].Value);
+                    double item_count = Convert.ToDouble(dg_point.Rows[current_row].Cells["cl_prize"].Value);
                     List<MySerial> list = new List<MySerial>();
                     // This works the same way as the expiry split, with one row per serial batch.
                     List<MySerial> serial_count = b_c.get_serial(where, item_count, 0, item_rate, ref list);
-                    dg_point.CurrentRow.Cells["cl_item_value"].Value = 0;
-                    dg_point.CurrentRow.Cells["cl_serial"].Value = serial_count[0].serial;
-                    dg_point.CurrentRow.Cells["cl_expire"].Value = "";
-                    dg_point.CurrentRow.Cells["cl_prize"].Value = u_c.convertUnits(serial_count[0].count, 1, item_rate);
+                    dg_point.Rows[current_row].Cells["cl_item_value"].Value = 0;
+                    dg_point.Rows[current_row].Cells["cl_serial"].Value = serial_count[0].serial;
+                    dg_point.Rows[current_row].Cells["cl_expire"].Value = "";
+                    dg_point.Rows[current_row].Cells["cl_prize"].Value = u_c.convertUnits(serial_count[0].count, 1, item_rate);
                     for (int i = 1; i < serial_count.Count; i++)
                     {
                         dg_point.Rows.Insert(current_row + i, 1);
@@ -287,15 +287,15 @@ namespace Melrero
                 }
                 else if (has_expire & has_serial)
                 {
-                    double item_count = Convert.ToDouble(dg_point.CurrentRow.Cells["cl_prize"].Value);
+                    double item_count = Convert.ToDouble(dg_point.Rows[current_row].Cells["cl_prize"].Value);
                     List<MyExpireSerial> list = new List<MyExpireSerial>();
                     // Each returned entry holds both an expiry and a serial, and both are written
                     // to the same row.
                     List<MyExpireSerial> serial_count = b_c.get_expire_serial(where, item_count, 0, item_rate, ref list);
-                    dg_point.CurrentRow.Cells["cl_item_value"].Value = 0;
-                    dg_point.CurrentRow.Cells["cl_expire"].Value = serial_count[0].expire;
-                    dg_point.CurrentRow.Cells["cl_serial"].Value = serial_count[0].serial;
-                    dg_point.CurrentRow.Cells["cl_prize"].Value = u_c.convertUnits(serial_count[0].count, 1, item_rate);
+                    dg_point.Rows[current_row].Cells["cl_item_value"].Value = 0;
+                    dg_point.Rows[current_row].Cells["cl_expire"].Value = serial_count[0].expire;
+                    dg_point.Rows[current_row].Cells["cl_serial"].Value = serial_count[0].serial;
+                    dg_point.Rows[current_row].Cells["cl_prize"].Value = u_c.convertUnits(serial_count[0].count, 1, item_rate);
                     for (int i = 1; i < serial_count.Count; i++)
                     {
                         dg_point.Rows.Insert(current_row + i, 1);
@@ -473,14 +473,14 @@ namespace Melrero
         }
         /// <summary>
         /// Removes the rows of the selected cells, then renumbers the grid and recalculates the
-        /// totals. The field row goes down by one on each call.
+        /// totals. The field row goes down by one for each row removed.
         /// </summary>
         private void delfromunit()
         {
-            row--;
             foreach (int rowIndex in dg_point.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(i => i).ToList())
             {
                 dg_point.Rows.RemoveAt(rowIndex);
+                row--;
             }
             numeric_rows();
             calculate(); Fill_safi_price();
