@@ -42,8 +42,8 @@ namespace Melrero
             list_move_bill.Add(new move_bill_class(employ_name_id, mode, DateTime.Now));
 
             // Bill numbers restart each year and run separately per bill type. The year here is
-            // the current clock year, not the year picked in dateTimePicker1.
-            DataTable d_max = db.pSelect("select max(f_bill_number) from tbl_bills where YEAR(f_bill_date)=" + DateTime.Now.Year.ToString() + " and f_bill_type=" + f_bill_type.ToString());
+            // the year picked in dateTimePicker1, which is the bill's date.
+            DataTable d_max = db.pSelect("select max(f_bill_number) from tbl_bills where YEAR(f_bill_date)=" + dateTimePicker1.Value.Year.ToString() + " and f_bill_type=" + f_bill_type.ToString());
             int bill_id_max = 0;
 
             // When no bill of this type exists yet this year, max() returns DBNull and the
@@ -156,9 +156,13 @@ namespace Melrero
             list_output = new List<Bill_detail_class>();
 
             // A row that throws during parsing or lookup is skipped by the catch at the end of the
-            // loop body, and the remaining rows still go through.
+            // loop body, which takes back its lines and totals; the remaining rows still go through.
             for (int i = 0; i < dg_price.Rows.Count; i++)
             {
+                int input_count_before = list_input.Count;
+                int output_count_before = list_output.Count;
+                double total_input_before = f_bill_total_input;
+                double total_output_before = f_bill_total_output;
                 try
                 {
                     
@@ -301,7 +305,7 @@ namespace Melrero
                                     // the same empty-branch fallback as insert_bill, so the
                                     // batches match where the bill is posted.
                                     string where = "where f_item_id=" + f_item_in_id.ToString() + " and f_store_id=" + f_store_id_temp.ToString() + " and f_branch_id=" + f_branch_id_temp.ToString();
-                                    List<MyExpire> expirelist = b_c.get_expire(where, f_value_in, f_amount_unit_in);
+                                    List<MyExpire> expirelist = b_c.get_expire(where, f_amount_in, f_amount_unit_in);
                                     for (int k=0;k<expirelist.Count;k++)
                                     {
                                         DateTime expire = expirelist[k].expire;
@@ -370,7 +374,7 @@ namespace Melrero
 
 
                                     string where = "where f_item_id=" + f_item_in_id.ToString() + " and f_store_id=" + f_store_id_temp.ToString() + " and f_branch_id=" + f_branch_id_temp.ToString();
-                                    List<MyExpire> expirelist = b_c.get_expire(where, f_value_in, f_amount_unit_in);
+                                    List<MyExpire> expirelist = b_c.get_expire(where, f_amount_in, f_amount_unit_in);
                                     for (int k = 0; k < expirelist.Count; k++)
                                     {
                                         DateTime expire = expirelist[k].expire;
@@ -392,7 +396,10 @@ namespace Melrero
                 }
                 catch (Exception)
                 {
-
+                    list_input.RemoveRange(input_count_before, list_input.Count - input_count_before);
+                    list_output.RemoveRange(output_count_before, list_output.Count - output_count_before);
+                    f_bill_total_input = total_input_before;
+                    f_bill_total_output = total_output_before;
                 }
             }
         }
