@@ -308,10 +308,11 @@ namespace Melrero
         }
         private void Control_KeyPress(object sender, KeyPressEventArgs e)
         {
-            //validating the textbox for number//
+            //validating the textbox for number, with one decimal point outside the selected text//
             if (dg_price.CurrentCell.ColumnIndex == 9) //Desired Column
             {
-                if (!char.IsControl(e.KeyChar) && !(char.IsDigit(e.KeyChar)) && e.KeyChar != '.')
+                TextBox box = (TextBox)sender;
+                if ((!char.IsControl(e.KeyChar) && !(char.IsDigit(e.KeyChar)) && e.KeyChar != '.') || (e.KeyChar == '.' && box.Text.Remove(box.SelectionStart, box.SelectionLength).Contains('.')))
                 {
                     e.Handled = true;
                 }
