@@ -1028,7 +1028,8 @@ namespace Melrero
 
                         // The percent is recovered as discount × 100 ÷ total. Example: a discount
                         // of 3 on a total of 60 gives 5.
-                        dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100/f_total, 2);
+                        if (f_total != 0)
+                            dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100/f_total, 2);
                         dg_point.CurrentRow.Cells["cl_safi"].Value = Math.Round(f_total + extra - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
 
                         break;
