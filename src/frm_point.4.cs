@@ -899,7 +899,8 @@ namespace Melrero
                         catch (Exception ex) { }
                         // The unit price is derived back from the total. For example, a total of
                         // 50 for 4 units gives 12.5, rounded to 2 decimals.
-                        dg_point.CurrentRow.Cells["cl_price"].Value = Math.Round(double.Parse(dg_point.CurrentCell.Value.ToString()) / item_val, 2);
+                        if (item_val != 0)
+                            dg_point.CurrentRow.Cells["cl_price"].Value = Math.Round(double.Parse(dg_point.CurrentCell.Value.ToString()) / item_val, 2);
                         // Discount and extra are taken from the typed total, not from the
                         // recomputed price × quantity. Rounding the price can therefore leave a
                         // small difference.
@@ -1021,9 +1022,10 @@ namespace Melrero
                         {
                         }
                         // The percentage is derived from the typed amount. For example, a discount
-                        // of 5 on a total of 50 gives 10 %. A zero or unreadable total leaves
-                        // total at 0 and makes this a division by zero.
-                        dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100 / total, 2);
+                        // of 5 on a total of 50 gives 10 %. A zero or unreadable total keeps the
+                        // percentage as it was.
+                        if (total != 0)
+                            dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100 / total, 2);
                         // The net is recomputed with the new discount and the unchanged extra.
                         dg_point.CurrentRow.Cells["cl_safi"].Value = Math.Round(total + extra - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
                         break;
