@@ -973,7 +973,8 @@ namespace Melrero
                         // The unit price is derived backwards from the typed total. Example: 100
                         // over 3 units gives 33.33, so price x quantity may no longer equal the
                         // total exactly.
-                        dg_point.CurrentRow.Cells["cl_price"].Value = Math.Round(double.Parse(dg_point.CurrentCell.Value.ToString()) / f_item_val, 2);
+                        if (f_item_val != 0)
+                            dg_point.CurrentRow.Cells["cl_price"].Value = Math.Round(double.Parse(dg_point.CurrentCell.Value.ToString()) / f_item_val, 2);
                         // The discount and extra are taken from the typed total, not from the
                         // rounded price times quantity.
                         dg_point.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.CurrentCell.Value.ToString()) * f_dis_per / 100, 2);
@@ -1102,7 +1103,8 @@ namespace Melrero
                         }
 
                         // Example: a discount of 15 on a total of 200 gives 7.5 percent.
-                        dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100 / f_total, 2);
+                        if (f_total != 0)
+                            dg_point.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100 / f_total, 2);
                         dg_point.CurrentRow.Cells["cl_safi"].Value = Math.Round(f_total + f_pen_dis - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
                         break;
                     case DialogResult.No:
