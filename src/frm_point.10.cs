@@ -73,7 +73,6 @@ namespace Melrero
 
         private void delfromunit()
         {
-            row--;
             // Indexes are deduplicated and removed highest first, because removing a lower row
             // first would shift the later rows up and the wrong lines would be deleted. Several
             // selected cells in one row give one index, and the uncommitted new row is skipped.
@@ -86,6 +85,7 @@ namespace Melrero
             foreach (int rowIndex in rowIndexes)
             {
                 dg_point.Rows.RemoveAt(rowIndex);
+                row--;
             }
             // The same three calls, in the same order, follow the bulk discount, so totals are
             // rebuilt only after the grid holds its final rows.
