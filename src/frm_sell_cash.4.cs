@@ -760,11 +760,12 @@ namespace Melrero
         /// </summary>
         private void delfromunit()
         {
-            // row is stepped back so the next added item fills the slot that was freed.
-            row--;
+            // row is stepped back once per removed row so the next added item fills the slot
+            // that was freed.
             foreach (int rowIndex in dg_point.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderByDescending(i => i).ToList())
             {
                 dg_point.Rows.RemoveAt(rowIndex);
+                row--;
             }
             numeric_rows();
             calculate();
