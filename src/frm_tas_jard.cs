@@ -665,9 +665,11 @@ namespace Melrero
         void Control_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Numeric filtering applies only while column 9 (the current quantity) is being
-            // edited; other columns accept any key.
+            // edited; other columns accept any key. A second decimal point outside the selected
+            // text is refused.
+            TextBox box = sender as TextBox;
             if (dg_price.CurrentCell.ColumnIndex == 9)
-                if (Char.IsControl(e.KeyChar) || Char.IsDigit(e.KeyChar) || (e.KeyChar == '.'))
+                if (Char.IsControl(e.KeyChar) || Char.IsDigit(e.KeyChar) || (e.KeyChar == '.' && !box.Text.Remove(box.SelectionStart, box.SelectionLength).Contains('.')))
                 {
                 }
                 else
