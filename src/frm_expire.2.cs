@@ -421,9 +421,9 @@ namespace Melrero
             else if (cboPeriod.SelectedIndex == 6)
             {
                 first_date = dateTimePicker1.Value.Date;
-                // Adding 2 days here, then showing end_date minus 1, moves the displayed end date
-                // forward by one day each time this branch runs. It runs again from CloseUp.
-                end_date = dateTimePicker2.Value.Date.AddDays(2);
+                // end_date is the day after the picked end date, so showing end_date minus 1 keeps
+                // the picked date each time this branch runs. It runs again from CloseUp.
+                end_date = dateTimePicker2.Value.Date.AddDays(1);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);
             }
