@@ -102,11 +102,9 @@ namespace Melrero
 
             var dt_fund = task2.Result;
 
-            if (!dt_fund.Equals(null))
+            if (dt_fund != null && dt_fund.Rows.Count > 0)
             {
 
-                // Rows[0] throws if no store matches the bill settings, since the null check above
-                // never catches an empty table.
                 string store = dt_fund.Rows[0]["f_store_name"].ToString();
 
                 txtStore.Text = store;
