@@ -2632,8 +2632,8 @@ namespace Melrero
                             if (name.Contains('-'))
                             {
                                 var rm = name.Split('-');
-                                string item_symbel = rm[0];
-                                string item_name = rm[1];
+                                string item_symbel = listitems[i].item_symbol;
+                                string item_name = listitems[i].item_name;
                                 int item_id = 0;
                                 try
                                 {
