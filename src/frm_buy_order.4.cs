@@ -88,8 +88,8 @@ namespace Melrero
                         else if (cell.Contains('-'))
                         {
                             string[] arr = cell.Split('-');
-                            string symbol = arr[0];
-                            string name = arr[1];
+                            string symbol = listitems[i].item_symbol;
+                            string name = listitems[i].item_name;
                             int item_id = 0;
                             try
                             {
