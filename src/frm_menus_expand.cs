@@ -2852,8 +2852,8 @@ namespace Melrero
                             {
 
                                 string[] names = item_name.Split('-');
-                                string symbol = names[0];
-                                string name = names[1];
+                                string symbol = listitems[i].item_symbol;
+                                string name = listitems[i].item_name;
 
 
                                 int item_id = 0;
