@@ -2791,8 +2791,8 @@ namespace Melrero
                         {
 
                             string[] arr = items.Split('-');
-                            string symbol = arr[0];
-                            string item = arr[1];
+                            string symbol = listitem[i].item_symbol;
+                            string item = listitem[i].item_name;
                             int item_id = 0;
                             try
                             {
