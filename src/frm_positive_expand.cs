@@ -2302,8 +2302,8 @@ namespace Melrero
                             else if (item.Contains('-'))
                             {
                                 string[] arr_item = item.Split('-');
-                                String f_item_symbol = arr_item[0];
-                                String f_item_name = arr_item[1];
+                                String f_item_symbol = listitems[i].item_symbol;
+                                String f_item_name = listitems[i].item_name;
                                 int f_item_id = 0;
                                 try
                                 {
