@@ -2681,8 +2681,8 @@ namespace Melrero
                         if (item_name.Contains('-'))
                         {
                             string[] both = item_name.Split('-');
-                            string item_symbol = both[0];
-                            string item_name1 = both[1];
+                            string item_symbol = listitems[i].item_symbol;
+                            string item_name1 = listitems[i].item_name;
                             int item_id = 0;
                             try
                             {
