@@ -73,6 +73,16 @@ namespace Melrero.Tests
                 Assert.Equal(100, Convert.ToDouble(rows.Rows[0].Cells["cl_value"].Value));
                 Assert.Equal(40, Convert.ToDouble(rows.Rows[0].Cells["cl_mosadad_value"].Value));
                 Assert.Equal(60, Convert.ToDouble(rows.Rows[0].Cells["cl_remain"].Value));
+                // A custom period ending yesterday, picked in the end date's calendar: the picker
+                // keeps yesterday and today's bill is left out.
+                Ui.Find<ComboBox>(state, "cboPeriod").SelectedIndex = 6;
+                Ui.Find<DateTimePicker>(state, "dateTimePicker1").Value = DateTime.Today.AddDays(-1);
+                Ui.Find<DateTimePicker>(state, "dateTimePicker2").Value = DateTime.Today.AddDays(-1);
+                Ui.Handler(state, "dateTimePicker2_CloseUp", null, EventArgs.Empty);
+                Assert.Equal(DateTime.Today.AddDays(-1), Ui.Find<DateTimePicker>(state, "dateTimePicker2").Value.Date);
+                Ui.Click(state, "btn_preview");
+                Money.WaitWorker(state);
+                Assert.Equal(0, rows.Rows.Count);
                 state.Close();
 
                 frm_mot_bill ages = new frm_mot_bill(false);
@@ -176,6 +186,8 @@ namespace Melrero.Tests
 
                 frm_send_report f = new frm_send_report();
                 f.Show();
+                Ui.Click(f, "btn_print");
+                // Send pressed again while the reports are still being worked out.
                 Ui.Click(f, "btn_print");
                 Ui.Pump(() => f.IsDisposed, 60000);
             });

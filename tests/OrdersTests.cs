@@ -66,6 +66,61 @@ namespace Melrero.Tests
             });
         }
 
+        /// <summary>
+        /// Multi-select brings an item whose symbol has a dash, and the quotation saves it.
+        /// </summary>
+        [Fact]
+        public void Quotation_MultiSelectTakesAnItemWithADashInItsSymbol()
+        {
+            Orders.Run(() =>
+            {
+                int scissors = Orders.AddItem("O-3", "مقص", 5);
+                frm_show_bills f = new frm_show_bills(0);
+                f.Show();
+                Ui.Set(f, "txtClient", Orders.Client);
+                DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+                g["cl_item_name", 0].Value = "مقص";
+                ((ToolStripMenuItem)typeof(frm_show_bills).GetField("multiselcet", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f)).PerformClick();
+                Ui.Pump(() => g.Rows.Count > 1);
+                Assert.Equal("مقص", g["cl_item_name", 0].Value);
+                Ui.Click(f, "btn_save");
+                f.Close();
+                int id = Orders.Count("select max(id) from tbl_show");
+                Assert.Equal(scissors + ":1", Orders.Lines("select f_item_id,f_item_value from tbl_show_detail where f_show_id=" + id + " order by id"));
+            });
+        }
+
+        /// <summary>
+        /// With the store box of the bill definitions left empty, the quotation and order screens
+        /// still open.
+        /// </summary>
+        [Fact]
+        public void QuotationAndOrder_OpenWithNoStoreDefined()
+        {
+            int quotation = Orders.Count("select f_store_id from tbl_bills_set where f_bill_type=27");
+            int order = Orders.Count("select f_store_id from tbl_bills_set where f_bill_type=26");
+            new database().noneResult("update tbl_bills_set set f_store_id=-11 where f_bill_type in (26,27)");
+            try
+            {
+                Orders.Run(() =>
+                {
+                    frm_show_bills f = new frm_show_bills(0);
+                    f.Show();
+                    Assert.True(f.Visible);
+                    f.Close();
+                    frm_buy_order o = new frm_buy_order(-1, 0);
+                    o.Show();
+                    Assert.True(o.Visible);
+                    o.Close();
+                });
+            }
+            finally
+            {
+                new database().noneResult("update tbl_bills_set set f_store_id=" + quotation + " where f_bill_type=27");
+                new database().noneResult("update tbl_bills_set set f_store_id=" + order + " where f_bill_type=26");
+            }
+        }
+
         [Fact]
         public void PurchaseOrder_SavesAndBecomesPurchaseBill()
         {
@@ -220,7 +275,7 @@ namespace Melrero.Tests
         /// <summary>
         /// An item with one unit of rate 1, sold at price and bought at half of it.
         /// </summary>
-        static void AddItem(string symbol, string name, double price)
+        public static int AddItem(string symbol, string name, double price)
         {
             database db = new database();
             db.noneResult("insert into tbl_items(f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style,"
@@ -229,6 +284,7 @@ namespace Melrero.Tests
             int id = Count("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
             db.noneResult("insert into tbl_units(f_unit_name,f_unit_rate,f_sell_price,f_ngmla_price,f_gmla_price,f_export_price,f_moaz_price,f_buy_price,f_barcode,f_default,f_item_id)"
                 + " values(N'قطعة',1," + price + "," + price + "," + price + "," + price + "," + price + "," + price / 2 + ",N'',N'مبيع_شراء'," + id + ")");
+            return id;
         }
 
         public static DataRow Row(string sql)

@@ -324,6 +324,80 @@ namespace Melrero.Tests
         }
 
         /// <summary>
+        /// An item kept by expiry date, 100 expiring today and 200 in a later batch: 250 sold at
+        /// the counter fill a line of each batch. A free piece given on the second line (the
+        /// free button) takes the first batch again, so that line is cut to 100 and its other
+        /// 50 go to a new line: the bill still charges 250 pieces.
+        /// </summary>
+        [Fact]
+        public void CounterSale_AFreePieceOnABatchLineThatSplitsChargesEachPieceOnce()
+        {
+            int milk = Item("لبن", "85", 4, "6291000000059", expire: true);
+            int unit = Id("select f_unit_id from tbl_units where f_item_id=" + milk);
+            List<Bill_detail_class> later = new List<Bill_detail_class> {
+                new Bill_detail_class(milk, unit, 1, 200, 2, 400, 0, 0, 0, 0, 400, 2, 0, DateTime.Today.AddDays(30), "", "", "", "", "", "", 2, 0, 0) };
+            new Bill_class(1, 2, 400, 0, 0, 400, true, DateTime.Today.AddDays(-1), "", "", 0, 1, 1, 1, 1, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, DateTime.Today.AddDays(-1), later,
+                new List<move_bill_class> { new move_bill_class(frm_login.user_id, 0, DateTime.Now) }) { db = db }.add();
+            string before = null, after = null;
+            Ui.Run(() =>
+            {
+                frm_sell_cash f = OpenCounterSale();
+                Panel items = Find<Panel>(f, "panel2");
+                Ui.Pump(() => items.Controls.ContainsKey(milk.ToString()));
+                Ui.Set(f, "txtKey", "250");
+                Ui.Click(items, milk.ToString());
+                DataGridView dg = Find<DataGridView>(f, "dg_point");
+                before = Find<Shadi_Label>(f, "txtBillSum").Button_Text;
+                dg.CurrentCell = dg.Rows[1].Cells["cl_item_name"];
+                Ui.Set(f, "txtKey", "1");
+                Ui.Click(f, "shadi_Round_Button26");
+                after = Find<Shadi_Label>(f, "txtBillSum").Button_Text;
+                Ui.OnDialog<MyDialogResult_frm>(d => Ui.Click(d, "btn_yes"));
+                Ui.Click(f, "shadi_Round_Button19");
+                f.Close();
+            });
+            Assert.Equal("1000", before);
+            Assert.Equal("1000", after);
+        }
+
+        /// <summary>
+        /// A discount of 1 typed (line menu) on a line of an item with no price yet, then its
+        /// price set to 10 (line menu): the line is billed 10.
+        /// </summary>
+        [Fact]
+        public void CounterSale_ADiscountOnALineWithNoTotalThenItsPriceBillsThePrice()
+        {
+            int gift = Item("هدية", "87", 0, "6291000000073");
+            string sum = null;
+            Ui.Run(() =>
+            {
+                frm_sell_cash f = OpenCounterSale();
+                Panel items = Find<Panel>(f, "panel2");
+                Ui.Pump(() => items.Controls.ContainsKey(gift.ToString()));
+                Ui.Click(items, gift.ToString());
+                DataGridView dg = Find<DataGridView>(f, "dg_point");
+                dg.CurrentCell = dg.Rows[0].Cells["cl_item_name"];
+                Ui.OnDialog<frm_keypad>(k =>
+                {
+                    Ui.Set(k, "txtValue", "1");
+                    Ui.Click(k, "btn_ok");
+                });
+                Ui.Handler(f, "toolStripMenuItem8_Click", null, EventArgs.Empty);
+                Ui.OnDialog<frm_keypad>(k =>
+                {
+                    Ui.Set(k, "txtValue", "10");
+                    Ui.Click(k, "btn_ok");
+                });
+                Ui.Handler(f, "toolStripMenuItem5_Click", null, EventArgs.Empty);
+                sum = Find<Shadi_Label>(f, "txtBillSum").Button_Text;
+                Ui.OnDialog<MyDialogResult_frm>(d => Ui.Click(d, "btn_yes"));
+                Ui.Click(f, "shadi_Round_Button19");
+                f.Close();
+            });
+            Assert.Equal("10", sum);
+        }
+
+        /// <summary>
         /// A bundle (a service item) of two loaves, the loaf kept by expiry date, sold three at a
         /// time at the counter and at the point of sale.
         /// </summary>

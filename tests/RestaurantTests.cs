@@ -27,7 +27,7 @@ namespace Melrero.Tests
         public sealed class Restaurant : IDisposable
         {
             public frm_main main;
-            public int group, tea, coffee;
+            public int group, tea, coffee, cake;
             readonly string before;
 
             public Restaurant()
@@ -45,6 +45,8 @@ namespace Melrero.Tests
                 group = Convert.ToInt32(db.pSelect("insert into tbl_groups (g_name, g_symbol, g_parent_id, is_sell_group) OUTPUT Inserted.g_id values (N'مشروبات', N'9', 0, 'True')").Rows[0][0]);
                 tea = item(db, "شاي", "91", 1000);
                 coffee = item(db, "قهوة", "92", 2500);
+                cake = item(db, "كعك", "94", 800);
+                db.noneResult("update tbl_items set f_has_expire='True' where f_item_id=" + cake);
             }
 
             static void Type(string type)
@@ -75,7 +77,7 @@ namespace Melrero.Tests
         }
 
         static frm_main main;
-        static int group, tea, coffee;
+        static int group, tea, coffee, cake;
         static int serial;
         readonly database db;
 
@@ -86,6 +88,7 @@ namespace Melrero.Tests
             group = restaurant.group;
             tea = restaurant.tea;
             coffee = restaurant.coffee;
+            cake = restaurant.cake;
         }
 
         /// <summary>A hall of its own with the given tables, through Hole_class and Table_class.</summary>
@@ -506,6 +509,34 @@ namespace Melrero.Tests
             // Done in the kitchen: nothing to take back. Not done yet: one tea taken back.
             Assert.Equal(new[] { 2.0 }, kitchen(t[0]).Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["f_item_value"])).ToArray());
             Assert.Equal(new[] { 2.0, -1.0 }, kitchen(t[1]).Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["f_item_value"])).ToArray());
+        }
+
+        [Fact]
+        public void AFreeItemKeptByExpiryGoesOnItsOwnLineAfterAnother()
+        {
+            int table = hall("1")[0];
+            Ui.Run(() =>
+            {
+                frm_table_order tables = Menu<frm_table_order>("الطاولاتToolStripMenuItem");
+                Ui.Click(tables, "btn_open");
+                Click(Table(tables, table));
+                // A tea, then the free-item button and the cake.
+                using (new Answers().On<frm_sell_cash_table>(f =>
+                {
+                    Order(f, tea);
+                    Ui.Click(f, "shadi_Round_Button26");
+                    Ui.Click(Ui.Find<Panel>(f, "panel2"), cake.ToString());
+                    Ui.Click(f, "btn_save");
+                }))
+                    Click(Table(tables, table));
+                tables.Dispose();
+            });
+            DataRow bill = open_bill(table);
+            Assert.Equal(1000, Convert.ToDouble(bill["f_bill_safi"]));
+            DataTable lines = db.pSelect("select f_item_id,f_item_value,f_prize,f_expire from tbl_bills_detail where f_bill_id=" + bill["id"] + " order by id");
+            Assert.Equal(new[] { tea + " 1 0", cake + " 0 1" }, lines.Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDouble(r[1]) + " " + Convert.ToDouble(r[2])).ToArray());
+            // No stock held: the cake's batch is today's.
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(lines.Rows[1]["f_expire"]).Date);
         }
 
         [Fact]

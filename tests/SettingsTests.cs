@@ -85,6 +85,8 @@ namespace Melrero.Tests
                 {
                     frm_setting f = new frm_setting();
                     f.Show();
+                    // Cancel reloads the settings before they are changed.
+                    Ui.Click(f, "btn_cancel");
                     Ui.Set(f, "txtorderday", "9");
                     Ui.Find<CheckBox>(f, "checkBox7").Checked = true;
                     Ui.Find<DataGridView>(f, "dg_units").Rows.Add(0, "كرتونة", 12);

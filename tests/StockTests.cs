@@ -84,6 +84,32 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void StockAdjustmentAndItsFullScreen_TakeOneDecimalPointInACountTypedWithTwo()
+        {
+            Ui.Run(() =>
+            {
+                frm_tas_jard f = new frm_tas_jard();
+                f.Show();
+                Ui.Set(f, "txtGroup", Stock.AdjustGroup);
+                Stock.Preview(f, -1, "cl_item_name");
+                Stock.Keys(f, Stock.Salt, "1.2.3");
+                Exception error = null;
+                Ui.OnDialog<frm_tas_jard_expand>(full =>
+                {
+                    Stock.Keys(full, Stock.Flour, "4.5.6");
+                    try { Ui.Click(full, "pic_max"); }
+                    catch (Exception e) { error = e; full.Close(); }
+                });
+                Ui.Click(f, "pic_max");
+                Assert.Null(error);
+                DataGridView dg = Ui.Find<DataGridView>(f, "dg_price");
+                Assert.Equal(new[] { "1.23", "4.56" }, new[] { Stock.Salt, Stock.Flour }.Select(item => Convert.ToString(dg.Rows.Cast<DataGridViewRow>()
+                    .First(r => Convert.ToString(r.Cells["cl_item_name"].Value) == item).Cells["cl_value_now"].Value)).ToArray());
+                f.Close();
+            });
+        }
+
+        [Fact]
         public void StockAdjustment_SavesAnInputAndAnOutputBillForTheCountedDifferences()
         {
             Stock.Run(() =>
@@ -104,6 +130,17 @@ namespace Melrero.Tests
                 Assert.Equal(2, Stock.Number("select sum(f_w_safi) from bills_view where f_bill_type=7 and f_item_id=" + Stock.FlourId));
                 rows = Stock.Preview(f, -1, "cl_item_name", "cl_value");
                 Assert.Equal(new[] { new[] { Stock.Salt, "6" }, new[] { Stock.Flour, "5" } }, rows.OrderByDescending(r => r[1]).ToArray());
+                // A count dated a year back (1 salt missing) is numbered in that year's sequence.
+                int year = DateTime.Today.Year - 1;
+                int last = Stock.Number("select max(f_bill_number) from tbl_bills where f_bill_type=6 and YEAR(f_bill_date)=" + year);
+                Ui.Find<DateTimePicker>(f, "dateTimePicker1").Value = DateTime.Today.AddYears(-1);
+                Stock.Count(f, Stock.Salt, 5);
+                System.ComponentModel.BackgroundWorker refresh = (System.ComponentModel.BackgroundWorker)typeof(frm_tas_jard)
+                    .GetField("backgroundWorker3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                Ui.Pump(() => !refresh.IsBusy, 60000);
+                Ui.Click(f, "btn_control");
+                Ui.Pump(() => !refresh.IsBusy, 60000);
+                Assert.Equal(last + 1, Stock.Number("select max(f_bill_number) from tbl_bills where f_bill_type=6 and YEAR(f_bill_date)=" + year));
                 f.Close();
             });
         }
@@ -574,6 +611,21 @@ namespace Melrero.Tests
             dg.CurrentCell = row.Cells["cl_value_now"];
             dg.BeginEdit(true);
             dg.EditingControl.Text = counted.ToString();
+            dg.EndEdit();
+        }
+
+        /// <summary>
+        /// Types the counted quantity of an item key by key, as the keyboard sends it to the cell's
+        /// text box, and leaves the cell.
+        /// </summary>
+        public static void Keys(Form f, string item, string keys)
+        {
+            DataGridView dg = Ui.Find<DataGridView>(f, "dg_price");
+            dg.CurrentCell = dg.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["cl_item_name"].Value) == item).Cells["cl_value_now"];
+            Assert.True(dg.BeginEdit(true));
+            MethodInfo wndProc = typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char key in keys)
+                wndProc.Invoke(dg.EditingControl, new object[] { Message.Create(dg.EditingControl.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
             dg.EndEdit();
         }
 
