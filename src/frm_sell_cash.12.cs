@@ -263,12 +263,7 @@ namespace Melrero
                         }
                     }
                     if (isExpirable || isSerialable)
-                    {
-                        dg_point.CurrentRow.Cells["cl_total"].Value = System.Math.Round(itemPrice * System.Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value), 2);
-                        dg_point.CurrentRow.Cells["cl_discount"].Value = System.Math.Round((double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100, 2);
-                        dg_point.CurrentRow.Cells["cl_extra"].Value = System.Math.Round((double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100, 2);
-                        dg_point.CurrentRow.Cells["cl_safi"].Value = System.Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_point.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
-                    }
+                        reprice_split_row(dg_point.CurrentRow, itemPrice, discountPercent, extraPercent);
                     numeric_rows(); calculate(); Fill_safi_price();
                     break;
                 case System.Windows.Forms.DialogResult.No:

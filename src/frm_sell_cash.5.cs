@@ -1443,12 +1443,7 @@ namespace Melrero
                         // After a split, the current line's totals are recomputed for its first
                         // batch. The shared calculation at the end of the handler then runs.
                         if (f_has_expire || f_has_serial)
-                        {
-                            dg_point.CurrentRow.Cells["cl_total"].Value = Math.Round(price * Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value), 2);
-                            dg_point.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_percent / 100, 2);
-                            dg_point.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * extra_percent / 100, 2);
-                            dg_point.CurrentRow.Cells["cl_safi"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_point.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
-                        }
+                            reprice_split_row(dg_point.CurrentRow, price, discount_percent, extra_percent);
 
                         break;
                     case DialogResult.No:

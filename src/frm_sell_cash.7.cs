@@ -471,12 +471,7 @@ namespace Melrero
                 // After a split, the edited row holds only its first batch, so its totals are
                 // recomputed for that quantity.
                 if (has_expire || has_serial)
-                {
-                    dg_point.Rows[current_row].Cells["cl_total"].Value = Math.Round(price * Convert.ToDouble(dg_point.Rows[current_row].Cells["cl_item_value"].Value), 2);
-                    dg_point.Rows[current_row].Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.Rows[current_row].Cells["cl_total"].Value.ToString()) * discount_percent / 100.0d, 2);
-                    dg_point.Rows[current_row].Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.Rows[current_row].Cells["cl_total"].Value.ToString()) * extra_percent / 100.0d, 2);
-                    dg_point.Rows[current_row].Cells["cl_safi"].Value = Math.Round(double.Parse(dg_point.Rows[current_row].Cells["cl_total"].Value.ToString()) + double.Parse(dg_point.Rows[current_row].Cells["cl_extra"].Value.ToString()) - double.Parse(dg_point.Rows[current_row].Cells["cl_discount"].Value.ToString()), 2);
-                }
+                    reprice_split_row(dg_point.Rows[current_row], price, discount_percent, extra_percent);
 
                 // Row numbers, invoice totals and the net price are refreshed only after all
                 // inserts are done, so they see the final set of rows.

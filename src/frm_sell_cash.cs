@@ -869,6 +869,18 @@ namespace Melrero
             }
         }
 
+        /// <summary>
+        /// After a batch split the line holds only its first batch: its total, discount, extra and
+        /// net are worked out again for that quantity.
+        /// </summary>
+        private void reprice_split_row(DataGridViewRow r, double price, double discount_percent, double extra_percent)
+        {
+            r.Cells["cl_total"].Value = Math.Round(price * Convert.ToDouble(r.Cells["cl_item_value"].Value), 2);
+            r.Cells["cl_discount"].Value = Math.Round(double.Parse(r.Cells["cl_total"].Value.ToString()) * discount_percent / 100, 2);
+            r.Cells["cl_extra"].Value = Math.Round(double.Parse(r.Cells["cl_total"].Value.ToString()) * extra_percent / 100, 2);
+            r.Cells["cl_safi"].Value = Math.Round(double.Parse(r.Cells["cl_total"].Value.ToString()) + double.Parse(r.Cells["cl_extra"].Value.ToString()) - double.Parse(r.Cells["cl_discount"].Value.ToString()), 2);
+        }
+
         private void shadi_Round_Button38_Click(object sender, EventArgs e)
         {
             Users_class a = new Users_class();
