@@ -429,7 +429,7 @@ namespace Melrero
                         dg_point.Rows[i].Cells["cl_item_value"].Selected = true;
                         return false;
                     }
-                    if (Convert.ToDouble(dg_point.Rows[i].Cells["cl_item_value"].Value) == 0)
+                    if (Convert.ToDouble(dg_point.Rows[i].Cells["cl_item_value"].Value) == 0 && Convert.ToDouble(dg_point.Rows[i].Cells["cl_prize"].Value) == 0)
                     {
                         message msgR = new message("الكمية صفر في السطر رقم : " + (i + 1).ToString());
                         msgR.ShowDialog();

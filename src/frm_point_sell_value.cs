@@ -527,10 +527,9 @@ namespace Melrero
                     row++;
                 }
             }
-            else
             {
-                // Items with no expiry and no serial stay on one row. Only the money columns are
-                // recomputed, and the free quantity set earlier is kept.
+                // After every branch the entered row's money columns are recomputed on its final
+                // quantity; a row that was not split keeps the free quantity set earlier.
                 dg_point.Rows[repeate_row].Cells["cl_total"].Value =
                     Math.Round(
                         Convert.ToDouble(dg_point.Rows[repeate_row].Cells["cl_item_value"].Value) *

@@ -374,7 +374,7 @@ namespace Melrero
                 }
 
             }
-            else
+            // After every branch the entered row is priced on its final quantity.
             {
                 // With quantity 2, price 50, discount 5% and extra 2%: total 100, discount 5,
                 // extra 2, safi 97.

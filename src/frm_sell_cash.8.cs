@@ -133,9 +133,9 @@ namespace Melrero
 
                                 return false;
                                 }
-                                // A quantity that is present but equal to 0 is refused. Negative
-                                // quantities are not caught here.
-                                if (Convert.ToDouble(dg_point.Rows[i].Cells[cl_item_value.Name].Value) == 0)
+                                // A quantity of 0 is refused unless the row has a free (prize)
+                                // quantity. Negative quantities are not caught here.
+                                if (Convert.ToDouble(dg_point.Rows[i].Cells[cl_item_value.Name].Value) == 0 && Convert.ToDouble(dg_point.Rows[i].Cells[cl_prize.Name].Value) == 0)
                                 {
                                     message msg = new message("الكمية صفر في السطر رقم : " + (i + 1).ToString());
                                     msg.ShowDialog();

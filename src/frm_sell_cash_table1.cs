@@ -392,11 +392,10 @@ namespace Melrero
                 }
 
             }
-            else
             {
 
-                // Items with neither expiry nor serial are never split. Only this row's totals are
-                // recomputed, with the same rounding chain as the split rows.
+                // After every branch the entered row's totals are recomputed on its final quantity,
+                // with the same rounding chain as the split rows.
                 dg_point.Rows[repeate_row].Cells["cl_total"].Value = Math.Round((double.Parse(dg_point.Rows[repeate_row].Cells["cl_item_value"].Value.ToString())) * price, 2);
                 dg_point.Rows[repeate_row].Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.Rows[repeate_row].Cells["cl_total"].Value.ToString()) * discount_percent / 100, 2);
                 dg_point.Rows[repeate_row].Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.Rows[repeate_row].Cells["cl_total"].Value.ToString()) * extra_percent / 100, 2);

@@ -361,6 +361,59 @@ namespace Melrero.Tests
         }
 
         /// <summary>
+        /// An item kept by expiry date (price 4) touched twice at the counter: its line is billed
+        /// both pieces. A free piece given on it (the free button) goes on a line of its own with
+        /// quantity 0, and the bill is saved with both lines.
+        /// </summary>
+        [Fact]
+        public void CounterSale_AnExpiryKeptItemTouchedTwiceIsBilledTwice_AndItsFreeLineIsSaved()
+        {
+            int yogurt = Item("زبادي", "88", 4, "6291000000080", expire: true);
+            string sum = null, refusal = null;
+            Ui.Run(() =>
+            {
+                frm_sell_cash f = OpenCounterSale();
+                Panel items = Find<Panel>(f, "panel2");
+                Ui.Pump(() => items.Controls.ContainsKey(yogurt.ToString()));
+                Ui.Click(items, yogurt.ToString());
+                Ui.Click(items, yogurt.ToString());
+                sum = Find<Shadi_Label>(f, "txtBillSum").Button_Text;
+                DataGridView dg = Find<DataGridView>(f, "dg_point");
+                dg.CurrentCell = dg.Rows[0].Cells["cl_item_name"];
+                Ui.Set(f, "txtKey", "1");
+                Ui.Click(f, "shadi_Round_Button26");
+                // A refused save is read and closed, so that the test fails instead of waiting.
+                Timer watch = new Timer { Interval = 50 };
+                watch.Tick += (s, e) =>
+                {
+                    message m = Ui.Open<message>();
+                    if (m == null || !m.Visible)
+                        return;
+                    refusal = Find<Label>(m, "l_message").Text;
+                    m.Close();
+                };
+                watch.Start();
+                PayThroughFrmBill(f, "shadi_Round_Button33", "8");
+                watch.Dispose();
+                if (dg.Rows.Count > 0)
+                {
+                    Ui.OnDialog<MyDialogResult_frm>(d => Ui.Click(d, "btn_yes"));
+                    Ui.Click(f, "shadi_Round_Button19");
+                }
+                f.Close();
+            });
+            Assert.Equal("8", sum);
+            Assert.Null(refusal);
+            DataRow bill = db.pSelect("select * from tbl_bills where f_bill_type=19 order by id desc").Rows[0];
+            Assert.Equal(8, Convert.ToDouble(bill["f_bill_safi"]));
+            DataTable lines = db.pSelect("select f_item_value, f_prize from tbl_bills_detail where f_bill_id=" + bill["id"] + " order by f_item_value desc");
+            Assert.Equal(2, lines.Rows.Count);
+            Assert.Equal(2, Convert.ToDouble(lines.Rows[0]["f_item_value"]));
+            Assert.Equal(0, Convert.ToDouble(lines.Rows[1]["f_item_value"]));
+            Assert.Equal(1, Convert.ToDouble(lines.Rows[1]["f_prize"]));
+        }
+
+        /// <summary>
         /// A discount of 1 typed (line menu) on a line of an item with no price yet, then its
         /// price set to 10 (line menu): the line is billed 10.
         /// </summary>
