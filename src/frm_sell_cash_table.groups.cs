@@ -8,7 +8,7 @@ namespace Melrero
 {
     /// <summary>
     /// The bill lines and the group and item buttons of the table screen, after frm_sell_cash's
-    /// own (frm_sell_cash.3.cs).
+    /// own (frm_sell_cash.GroupButtons.cs).
     /// </summary>
     public partial class frm_sell_cash_table : Form
     {

@@ -5,7 +5,7 @@ namespace Melrero
         /// <summary>
         /// The first part of the designer code: creates every control, suspends the layout of the
         /// containers, lays out the window frame, the general tab and the units grid, then hands
-        /// over to parts 2 to 5 (frm_setting.3.cs, .4.cs, .Designer.cs, frm_setting_new.Designer.cs),
+        /// over to parts 2 to 5 (frm_setting.Part2.Designer.cs to frm_setting.Part5.Designer.cs),
         /// the last of which resumes the layout.
         /// </summary>
         private void InitializeComponent()
