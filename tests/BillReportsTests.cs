@@ -13,7 +13,7 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// Bill reports (jobs 73-77): bill profits, collection and unpaid bill ages, lost records,
+    /// Bill reports: bill profits, collection and unpaid bill ages, lost records,
     /// the activity log, the statistics and the e-mailed report, through the screens the main
     /// window opens with the constructors its menu handlers use.
     /// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// Clients and suppliers, agents, partners and workers (jobs 53-60): each screen opened from
+    /// Clients and suppliers, agents, partners and workers: each screen opened from
     /// the main window's menu, filled and clicked, then checked against the company
     /// database and what the screen shows. Every test works with names of its own.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// Employees and salaries (jobs 61-65) through the forms as the main window opens them: the
+    /// Employees and salaries through the forms as the main window opens them: the
     /// employee card, the salary operations, the month's calculation, the paid-salary and
     /// refund vouchers and the salary statement. Each test has its own employee and month.
     /// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// Items, groups, stores, branches, manufacturers and the store transfer (jobs 34-36 and 38),
+    /// Items, groups, stores, branches, manufacturers and the store transfer,
     /// each opened from its item of the main window's menu.
     /// </summary>
     public class ItemsTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// Price quotations and orders (jobs 17-18) through their screens as a user drives them: the
+    /// Price quotations and orders through their screens as a user drives them: the
     /// screens are opened as a caller would open them, lines are typed into the grid, buttons and
     /// menu items clicked; confirmations are answered Yes and the bill screens that a quotation
     /// or an order opens are filled in and saved by the test.

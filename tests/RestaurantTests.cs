@@ -12,7 +12,7 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// The restaurant screens (jobs 23-29) as the main window of a restaurant company opens them:
+    /// The restaurant screens as the main window of a restaurant company opens them:
     /// halls and tables, the tables screen, a table's order and its kitchen orders, the kitchen
     /// screen, reservations, taxes and the two reports. The test company is made a restaurant
     /// the way the program does it, through its company card (frm_create_company with id -1).

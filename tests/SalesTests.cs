@@ -8,7 +8,7 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// The sales jobs (jobs.md 3.2) through the bill screens as a user drives them from the main
+    /// Sales through the bill screens as a user drives them from the main
     /// window's menu: the tests type into the screens' controls and click their buttons;
     /// confirmations are answered Yes.
     /// </summary>

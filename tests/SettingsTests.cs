@@ -15,7 +15,7 @@ namespace Melrero.Tests
 {
     /// <summary>
     /// Settings, bill definitions, backup and restore, the year-end rollover, users and
-    /// permissions, the server and the shortcuts (jobs 78-87), through the forms as the main
+    /// permissions, the server and the shortcuts, through the forms as the main
     /// window opens them.
     /// </summary>
     public class SettingsTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// The stock reports and tools (jobs.md 3.5, jobs 39-51), opened from the main window as its
+    /// The stock reports and tools, opened from the main window as its
     /// menu does, over the bills of Stock.Seed: two purchases and a sale of the stock group's
     /// items, saved as the bill screens save them.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 namespace Melrero.Tests
 {
     /// <summary>
-    /// Vouchers, cash box, reports of money, currencies and instalments (jobs.md 3.8 and job 22),
+    /// Vouchers, cash box, reports of money, currencies and instalments,
     /// through the screens opened from the main window's menu items and side panel buttons.
     /// Confirmations are answered Yes and notices OK; what reaches a report viewer is recorded.
     /// </summary>
