@@ -18,10 +18,10 @@ namespace Melrero.Tests
     public class PosTests
     {
         const string Group = "مشروبات البيع";
-        const string Tea = "ليمون", Coffee = "نعناع";
-        const string TeaBarcode = "6291000000011", CoffeeBarcode = "6291000000028";
-        const double TeaPrice = 5, CoffeePrice = 12;
-        static int groupId, teaId, coffeeId;
+        const string Lemon = "ليمون", Mint = "نعناع";
+        const string LemonBarcode = "6291000000011", MintBarcode = "6291000000028";
+        const double LemonPrice = 5, MintPrice = 12;
+        static int groupId, lemonId, mintId;
         static readonly object gate = new object();
         static bool ready;
         readonly database db;
@@ -35,8 +35,8 @@ namespace Melrero.Tests
                 if (ready)
                     return;
                 groupId = Id("insert into tbl_groups (g_name, g_parent_id, g_symbol, is_sell_group) OUTPUT Inserted.g_id values (@n, 0, N'8', 'True')", "@n", Group);
-                teaId = Item(Tea, "81", TeaPrice, TeaBarcode);
-                coffeeId = Item(Coffee, "82", CoffeePrice, CoffeeBarcode);
+                lemonId = Item(Lemon, "81", LemonPrice, LemonBarcode);
+                mintId = Item(Mint, "82", MintPrice, MintBarcode);
                 ready = true;
             }
         }
@@ -141,7 +141,7 @@ namespace Melrero.Tests
             Ui.Pump(() => groups.Controls.ContainsKey(groupId.ToString()) && !itemsProgress.Visible);
             Ui.Click(groups, groupId.ToString());
             Panel items = Find<Panel>(f, "panel2");
-            Ui.Pump(() => items.Controls.ContainsKey(teaId.ToString()) && !itemsProgress.Visible);
+            Ui.Pump(() => items.Controls.ContainsKey(lemonId.ToString()) && !itemsProgress.Visible);
             return f;
         }
 
@@ -163,9 +163,9 @@ namespace Melrero.Tests
                     frm_sell_cash f = OpenCounterSale();
                     Assert.Equal(Group, Find<Shadi_Label>(f, "shadi_Label2").Button_Text);
                     Panel items = Find<Panel>(f, "panel2");
-                    Assert.Equal(Coffee, items.Controls[coffeeId.ToString()].Text);
-                    Ui.Click(items, teaId.ToString());
-                    Ui.Click(items, coffeeId.ToString());
+                    Assert.Equal(Mint, items.Controls[mintId.ToString()].Text);
+                    Ui.Click(items, lemonId.ToString());
+                    Ui.Click(items, mintId.ToString());
                     DataGridView dg = Find<DataGridView>(f, "dg_point");
                     Assert.Equal(2, dg.Rows.Count);
 
@@ -202,7 +202,7 @@ namespace Melrero.Tests
             DataTable lines = Lines(Convert.ToInt32(bill["id"]));
             Assert.Equal(2, lines.Rows.Count);
             Assert.Equal(3, Convert.ToDouble(lines.Rows[0]["f_item_value"]));
-            Assert.Equal(TeaPrice, Convert.ToDouble(lines.Rows[0]["f_item_price"]));
+            Assert.Equal(LemonPrice, Convert.ToDouble(lines.Rows[0]["f_item_price"]));
             Assert.Equal(1, Convert.ToDouble(lines.Rows[1]["f_item_value"]));
         }
 
@@ -221,18 +221,18 @@ namespace Melrero.Tests
                 Assert.Equal("نقطة البيع 1", Find<Shadi_Label>(p, "lblPoinName").Button_Text);
                 DataGridView dg = Find<DataGridView>(p, "dg_point");
 
-                Scan(p, TeaBarcode);
+                Scan(p, LemonBarcode);
                 Assert.Equal(1, dg.Rows.Count);
                 // The first customer's bill is held on tab 1 while the second is served on tab 2.
                 Ui.Click(p, "btn2");
                 Assert.Equal(0, dg.Rows.Count);
-                Scan(p, CoffeeBarcode);
-                Scan(p, CoffeeBarcode);
+                Scan(p, MintBarcode);
+                Scan(p, MintBarcode);
                 Assert.Equal(2, Convert.ToDouble(dg.Rows[0].Cells["cl_item_value"].Value));
                 change = PayThroughFrmBill(p, "shadi_Round_Button33", "50");
 
                 Ui.Click(p, "btn1");
-                Assert.Equal(Tea, Convert.ToString(dg.Rows[0].Cells["cl_item_name"].Value));
+                Assert.Equal(Lemon, Convert.ToString(dg.Rows[0].Cells["cl_item_name"].Value));
                 Ui.OnDialog<frm_result>(r => r.Close());
                 Ui.Click(p, "shadi_Round_Button35");
                 Assert.Equal(0, dg.Rows.Count);
@@ -253,9 +253,9 @@ namespace Melrero.Tests
             Assert.Equal(before + 2, bills.Rows.Count);
             DataRow second = bills.Rows[1], first = bills.Rows[0];
             Assert.Equal(24, Convert.ToDouble(second["f_bill_safi"]));
-            Assert.Equal(coffeeId, Convert.ToInt32(Lines(Convert.ToInt32(second["id"])).Rows[0]["f_item_id"]));
-            Assert.Equal(TeaPrice, Convert.ToDouble(first["f_bill_safi"]));
-            Assert.Equal(teaId, Convert.ToInt32(Lines(Convert.ToInt32(first["id"])).Rows[0]["f_item_id"]));
+            Assert.Equal(mintId, Convert.ToInt32(Lines(Convert.ToInt32(second["id"])).Rows[0]["f_item_id"]));
+            Assert.Equal(LemonPrice, Convert.ToDouble(first["f_bill_safi"]));
+            Assert.Equal(lemonId, Convert.ToInt32(Lines(Convert.ToInt32(first["id"])).Rows[0]["f_item_id"]));
             Assert.True(Convert.ToBoolean(first["f_is_cash"]) && Convert.ToBoolean(second["f_is_cash"]));
             // The reprint list holds the point's bills, the last one last.
             Assert.Equal(Convert.ToInt32(first["id"]), listed[listed.Count - 1]);
@@ -296,8 +296,8 @@ namespace Melrero.Tests
             {
                 frm_sell_cash f = OpenCounterSale();
                 Panel items = Find<Panel>(f, "panel2");
-                Ui.Click(items, teaId.ToString());
-                Ui.Click(items, coffeeId.ToString());
+                Ui.Click(items, lemonId.ToString());
+                Ui.Click(items, mintId.ToString());
                 DataGridView dg = Find<DataGridView>(f, "dg_point");
                 // The free quantity goes to the line chosen by its name cell.
                 dg.CurrentCell = dg.Rows[0].Cells["cl_item_name"];
@@ -307,8 +307,8 @@ namespace Melrero.Tests
                     Ui.Click(k, "btn_ok");
                 });
                 Ui.Handler(f, "toolStripMenuItem7_Click", null, EventArgs.Empty);
-                Assert.Equal(Tea, Convert.ToString(dg.Rows[0].Cells["cl_item_name"].Value));
-                // The coffee line, chosen as a whole row, is deleted alone.
+                Assert.Equal(Lemon, Convert.ToString(dg.Rows[0].Cells["cl_item_name"].Value));
+                // The mint line, chosen as a whole row, is deleted alone.
                 dg.CurrentCell = dg.Rows[1].Cells["cl_item_name"];
                 Ui.Handler(f, "del_Click", null, EventArgs.Empty);
                 Assert.Equal(1, dg.Rows.Count);
@@ -316,10 +316,10 @@ namespace Melrero.Tests
                 f.Close();
             });
             DataRow bill = db.pSelect("select * from tbl_bills where f_bill_type=19 order by id desc").Rows[0];
-            Assert.Equal(TeaPrice, Convert.ToDouble(bill["f_bill_safi"]));
+            Assert.Equal(LemonPrice, Convert.ToDouble(bill["f_bill_safi"]));
             DataTable lines = db.pSelect("select f_item_id, f_item_value, f_prize from tbl_bills_detail where f_bill_id=" + bill["id"]);
             Assert.Equal(1, lines.Rows.Count);
-            Assert.Equal(teaId, Convert.ToInt32(lines.Rows[0]["f_item_id"]));
+            Assert.Equal(lemonId, Convert.ToInt32(lines.Rows[0]["f_item_id"]));
             Assert.Equal(1, Convert.ToDouble(lines.Rows[0]["f_prize"]));
         }
 
