@@ -249,7 +249,7 @@ namespace Melrero.Tests
                 Panel cards = Ui.Find<Panel>(screen, "panel1");
                 string card = number + "_" + table;
                 Ui.Pump(() => cards.Controls.Find(card, true).Length > 0);
-                DataGridView lines = (DataGridView)cards.Controls.Find(card, true)[0].Parent.Controls.OfType<DataGridView>().First();
+                DataGridView lines = cards.Controls.Find(card, true)[0].Parent.Controls.OfType<DataGridView>().First();
                 Assert.Equal(new[] { "شاي 1", "قهوة 1" }, lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cl_item"].Value + " " + Convert.ToDouble(r.Cells["cl_value"].Value)).OrderBy(s => s).ToArray());
 
                 // The ticket goes through AutoPrint to the hall's printer; this machine has no
