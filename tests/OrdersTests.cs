@@ -216,8 +216,8 @@ namespace Melrero.Tests
 
                 // The where clause has the shape frm_main's due-orders check gives it, here for
                 // sales orders of this branch ordered between yesterday and tomorrow.
-                string res_con = " where  f_client_id<>-1 and  f_branch_id=" + frm_login.branch_id + " and (f_order_type=1) and (f_is_complete='false') and  f_order_number<>-1 and (f_order_date between @first_date and @end_date)";
-                List<OrderSearch> found = OrderSearch.find(new database(), res_con, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), 1);
+                string where = " where  f_client_id<>-1 and  f_branch_id=" + frm_login.branch_id + " and (f_order_type=1) and (f_is_complete='false') and  f_order_number<>-1 and (f_order_date between @first_date and @end_date)";
+                List<OrderSearch> found = OrderSearch.find(new database(), where, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), 1);
                 OrderSearch o = found.Single(x => x.id == order["id"].ToString());
                 Assert.Equal("طلبية مبيع", o.order_type);
                 Assert.Equal(Orders.Client, o.client);
@@ -233,7 +233,7 @@ namespace Melrero.Tests
 
                 // A completed order is no longer among the open ones.
                 new Order_class().update_complete(Convert.ToInt32(order["id"]), true);
-                Assert.DoesNotContain(OrderSearch.find(new database(), res_con, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), 1), x => x.id == o.id);
+                Assert.DoesNotContain(OrderSearch.find(new database(), where, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), 1), x => x.id == o.id);
             });
         }
 
