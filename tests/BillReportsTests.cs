@@ -232,10 +232,10 @@ namespace Melrero.Tests
             if (server == null)
             {
                 Directory.CreateDirectory(dir);
-                var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-                l.Start();
-                Port = ((IPEndPoint)l.LocalEndpoint).Port;
-                l.Stop();
+                var listener = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+                listener.Start();
+                Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                listener.Stop();
                 server = Run("/usr/bin/python3", "-m aiosmtpd -n -l 127.0.0.1:" + Port + " -c aiosmtpd.handlers.Mailbox " + dir + "/box");
                 AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch { } };
                 // The receiver speaks plain SMTP: the program's setting for TLS is turned off, as a
