@@ -384,7 +384,7 @@ namespace Melrero.Tests
                 Assert.Equal("كيس", Convert.ToString(next.pSelect("select f_unit_name from tbl_units where f_item_id=@i", new object[] { "@i", item }).Rows[0][0]));
                 Assert.Equal(0, Convert.ToInt32(next.pSelect("select count(*) from tbl_client").Rows[0][0]));
                 Assert.Equal(0, Convert.ToInt32(next.pSelect("select count(*) from tbl_bills").Rows[0][0]));
-                Assert.Equal("المدير", Convert.ToString(next.pSelect("select user_name from tbl_users where id=1").Rows[0][0]));
+                Assert.Equal(TestCompany.User, Convert.ToString(next.pSelect("select user_name from tbl_users where id=1").Rows[0][0]));
             }
             finally
             {

@@ -660,7 +660,7 @@ namespace Melrero.Tests
         /// </summary>
         public static frm_sell_bills NewSale(string currency)
         {
-            frm_sell_bills f = Ui.FromMenu<frm_sell_bills>("فاتورةمبيعاتToolStripMenuItem");
+            frm_sell_bills f = Ui.FromMenu<frm_sell_bills>(Sales.SalesBill);
             Ui.Find<ComboBox>(f, "cboTypePayment").SelectedIndex = 0;
             Ui.Set(f, "txtClient", Client);
             if (currency != null)
