@@ -33,13 +33,13 @@ namespace Melrero.Tests
                 // 3 pieces at 10 of an item of a group, bought at 5 (its unit's purchase price).
                 int item = Money.AddItem(10);
                 new Groups_class("أصناف الأرباح " + Money.Stamp, "W" + Money.Stamp, 0, true) { db = new database() }.add();
-                new database().noneResult("update tbl_items set f_group_id=" + Money.Count("select max(g_id) from tbl_groups where g_symbol=N'W" + Money.Stamp + "'") + " where f_item_id=" + item);
+                new database().noneResult("update tbl_items set f_group_id=" + Money.Scalar("select max(g_id) from tbl_groups where g_symbol=N'W" + Money.Stamp + "'") + " where f_item_id=" + item);
                 frm_sell_bills sale = Money.NewSale(null);
                 Money.AddLine(sale, 0, Money.ItemName(item), 3);
                 Ui.Click(sale, "btn_save");
                 Money.WaitWorker(sale);
                 sale.Close();
-                int number = Money.Count("select max(f_bill_number) from tbl_bills where f_bill_type=1");
+                int number = Money.Scalar("select max(f_bill_number) from tbl_bills where f_bill_type=1");
 
                 frm_bills_win f = new frm_bills_win(false, "", 0, 0, 1, 0, 4, string.Empty);
                 f.Show();
@@ -59,7 +59,7 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                int number = Money.Count("select max(f_bill_number) from tbl_bills where f_bill_type=1") + 1;
+                int number = Money.Scalar("select max(f_bill_number) from tbl_bills where f_bill_type=1") + 1;
                 int id = CreditSale(number, 100);
                 new Sanad(DateTime.Now, 1, 1, 0, 40, Money.ClientId, "", 9, 1, "", 0, false, id) { db = new database() }.add();
 
@@ -104,7 +104,7 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                int first = Money.Count("select max(f_bill_number) from tbl_bills where f_bill_type=1") + 1;
+                int first = Money.Scalar("select max(f_bill_number) from tbl_bills where f_bill_type=1") + 1;
                 CreditSale(first, 10);
                 int middle = CreditSale(first + 1, 10);
                 CreditSale(first + 2, 10);
@@ -132,7 +132,7 @@ namespace Melrero.Tests
                 Groups_class group = new Groups_class(name, "G" + Money.Stamp, 0, true) { db = new database() };
                 group.add();
                 group.g_name = name + " معدل";
-                group.update(Money.Count("select max(g_id) from tbl_groups where g_symbol=N'G" + Money.Stamp + "'"));
+                group.update(Money.Scalar("select max(g_id) from tbl_groups where g_symbol=N'G" + Money.Stamp + "'"));
 
                 frm_register_move f = new frm_register_move();
                 f.Show();
@@ -167,8 +167,8 @@ namespace Melrero.Tests
                     .Where(r => string.IsNullOrEmpty(Convert.ToString(r.Cells["cl_type"].Value)))
                     .GroupBy(r => Convert.ToString(r.Cells["cl_detail"].Value))
                     .ToDictionary(g => g.Key, g => Convert.ToString(g.First().Cells["cl_count"].Value));
-                Assert.Equal(Money.Count("select count(id) from tbl_bills where f_bill_type=1").ToString(), counts["فاتورة المبيعات"]);
-                Assert.Equal(Money.Count("select count(id) from tbl_bills where f_bill_type=2").ToString(), counts["فاتورة المشتريات"]);
+                Assert.Equal(Money.Scalar("select count(id) from tbl_bills where f_bill_type=1").ToString(), counts["فاتورة المبيعات"]);
+                Assert.Equal(Money.Scalar("select count(id) from tbl_bills where f_bill_type=2").ToString(), counts["فاتورة المشتريات"]);
                 f.Close();
             });
         }
@@ -208,7 +208,7 @@ namespace Melrero.Tests
                 new List<Bill_detail_class>(), new List<move_bill_class> { new move_bill_class(frm_login.user_id, 0, DateTime.Now) });
             bill.db = new database();
             bill.add();
-            return Money.Count("select max(id) from tbl_bills where f_bill_type=1 and f_bill_number=" + number);
+            return Money.Scalar("select max(id) from tbl_bills where f_bill_type=1 and f_bill_number=" + number);
         }
 
         static List<string> Moves(frm_register_move f)

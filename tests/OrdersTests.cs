@@ -42,7 +42,7 @@ namespace Melrero.Tests
                 // 3 x 20 + 4 x 6
                 Assert.Equal(84, Convert.ToDouble(show["f_show_safi"]));
                 Assert.Equal(Orders.ClientId, Convert.ToInt32(show["f_client_id"]));
-                Assert.Equal(2, Orders.Count("select count(*) from tbl_show_detail where f_show_id=" + id));
+                Assert.Equal(2, Orders.Scalar("select count(*) from tbl_show_detail where f_show_id=" + id));
 
                 // Reopened: the two lines are back; made into a credit sales bill.
                 f = new frm_show_bills(id);
@@ -51,13 +51,13 @@ namespace Melrero.Tests
                 Assert.Equal(2, dg.Rows.Count);
                 Assert.Equal(Orders.Item1, dg.Rows[0].Cells["cl_item_name"].Value);
                 Assert.Equal("84", Ui.Find<ShadiControlLibrary.Shadi_Label>(f, "txtBillSum").Button_Text);
-                int bills = Orders.Count("select count(*) from tbl_bills where f_bill_type=1");
+                int bills = Orders.Scalar("select count(*) from tbl_bills where f_bill_type=1");
                 Orders.SaveBillWhenOpen<frm_sell_bills>(b => Ui.Find<ComboBox>(b, "cboTypePayment").SelectedIndex = 1);
                 Ui.Click(f, "btn_generate_bill");
                 Orders.Pick(f, "menuSell", "toolStripMenuItem3");
                 f.Close();
 
-                Assert.Equal(bills + 1, Orders.Count("select count(*) from tbl_bills where f_bill_type=1"));
+                Assert.Equal(bills + 1, Orders.Scalar("select count(*) from tbl_bills where f_bill_type=1"));
                 DataRow bill = Orders.Row("select * from tbl_bills where id=(select max(id) from tbl_bills where f_bill_type=1)");
                 Assert.Equal(Orders.ClientId, Convert.ToInt32(bill["f_client_id"]));
                 Assert.Equal(84, Convert.ToDouble(bill["f_bill_safi"]));
@@ -85,7 +85,7 @@ namespace Melrero.Tests
                 Assert.Equal("مقص", g["cl_item_name", 0].Value);
                 Ui.Click(f, "btn_save");
                 f.Close();
-                int id = Orders.Count("select max(id) from tbl_show");
+                int id = Orders.Scalar("select max(id) from tbl_show");
                 Assert.Equal(scissors + ":1", Orders.Lines("select f_item_id,f_item_value from tbl_show_detail where f_show_id=" + id + " order by id"));
             });
         }
@@ -97,8 +97,8 @@ namespace Melrero.Tests
         [Fact]
         public void QuotationAndOrder_OpenWithNoStoreDefined()
         {
-            int quotation = Orders.Count("select f_store_id from tbl_bills_set where f_bill_type=27");
-            int order = Orders.Count("select f_store_id from tbl_bills_set where f_bill_type=26");
+            int quotation = Orders.Scalar("select f_store_id from tbl_bills_set where f_bill_type=27");
+            int order = Orders.Scalar("select f_store_id from tbl_bills_set where f_bill_type=26");
             new database().noneResult("update tbl_bills_set set f_store_id=-11 where f_bill_type in (26,27)");
             try
             {
@@ -138,7 +138,7 @@ namespace Melrero.Tests
                 // Purchase orders are priced at the buy price: 5 x 10 + 2 x 3
                 Assert.Equal(56, Convert.ToDouble(order["f_order_safi"]));
                 Assert.False(Convert.ToBoolean(order["f_is_complete"]));
-                Assert.Equal(2, Orders.Count("select count(*) from tbl_order_detail where f_order_id=" + id));
+                Assert.Equal(2, Orders.Scalar("select count(*) from tbl_order_detail where f_order_id=" + id));
                 // After the save the screen shows the order in view mode.
                 Assert.Equal(id.ToString(), Ui.Find<ShadiControlLibrary.Shadi_Label>(f, "txt_id").Button_Text);
 
@@ -195,7 +195,7 @@ namespace Melrero.Tests
                 Ui.Click(f, "btn_generate_bill");
                 Orders.Pick(f, "menuSell", "toolStripMenuItem1");
                 Assert.Equal(3, offered);
-                Assert.Equal(2, Orders.Count("select count(*) from tbl_bills where f_order_id=" + id));
+                Assert.Equal(2, Orders.Scalar("select count(*) from tbl_bills where f_order_id=" + id));
                 Assert.True(Convert.ToBoolean(Orders.LastOrder(1)["f_is_complete"]));
                 f.Close();
             });
@@ -242,13 +242,13 @@ namespace Melrero.Tests
         {
             Orders.Run(() =>
             {
-                int before = Orders.Count("select count(*) from tbl_order");
+                int before = Orders.Scalar("select count(*) from tbl_order");
                 frm_buy_order f = Orders.NewOrder(0);
                 Ui.Set(f, "txtClient", "");
                 Orders.Type(f, 0, "cl_item_name", Orders.Item1);
                 Assert.False(f.check());
                 Ui.Click(f, "btn_save");
-                Assert.Equal(before, Orders.Count("select count(*) from tbl_order"));
+                Assert.Equal(before, Orders.Scalar("select count(*) from tbl_order"));
                 Ui.Click(f, "btn_cancel");
                 f.Close();
             });
@@ -269,7 +269,7 @@ namespace Melrero.Tests
             AddItem("O1", Item1, 20);
             AddItem("O2", Item2, 6);
             new database().noneResult("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'False',15,N'')", "@a", Client);
-            ClientId = Count("select id from tbl_client where client_name=N'" + Client + "'");
+            ClientId = Scalar("select id from tbl_client where client_name=N'" + Client + "'");
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace Melrero.Tests
             db.noneResult("insert into tbl_items(f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style,"
                 + "f_has_serial,f_has_expire,f_is_service,f_bouns1,f_bouns2,f_points,f_points_value,f_is_frozen,f_currency_id,f_group_id,f_company_id,f_is_tas)"
                 + " values(0,N'',N'" + symbol + "',@a,N'',N'',N'',N'',N'','False','False','False',0,0,0,0,'False',1,0,0,'False')", "@a", name);
-            int id = Count("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
+            int id = Scalar("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
             db.noneResult("insert into tbl_units(f_unit_name,f_unit_rate,f_sell_price,f_ngmla_price,f_gmla_price,f_export_price,f_moaz_price,f_buy_price,f_barcode,f_default,f_item_id)"
                 + " values(N'قطعة',1," + price + "," + price + "," + price + "," + price + "," + price + "," + price / 2 + ",N'',N'مبيع_شراء'," + id + ")");
             return id;
@@ -294,7 +294,7 @@ namespace Melrero.Tests
             return t.Rows[0];
         }
 
-        public static int Count(string sql)
+        public static int Scalar(string sql)
         {
             DataTable t = new database().pSelect(sql);
             return t.Rows.Count == 0 || t.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt32(t.Rows[0][0]);

@@ -38,8 +38,8 @@ namespace Melrero.Tests
                 Assert.Equal(Sales.ClientId, Convert.ToInt32(bill["f_client_id"]));
                 // 3 x 100 + 1 x 50, nothing paid: the whole sum is the client's debt.
                 Assert.Equal(350, Convert.ToDouble(bill["f_bill_safi"]));
-                Assert.Equal(2, Sales.Count("select count(*) from tbl_bills_detail where f_bill_id=" + id));
-                Assert.Equal(1, Sales.Count("select count(*) from tbl_bill_mov where f_mov_type=0 and f_bill_id=" + id));
+                Assert.Equal(2, Sales.Scalar("select count(*) from tbl_bills_detail where f_bill_id=" + id));
+                Assert.Equal(1, Sales.Scalar("select count(*) from tbl_bill_mov where f_mov_type=0 and f_bill_id=" + id));
                 Assert.Equal(stock - 3, f.get_count_now(Sales.Item1Id, 1, 1, 0));
                 Assert.Equal(balance + 350, f.get_ras(Sales.ClientId, 1, 1, 1, DateTime.Now.AddDays(1)));
                 Sales.WaitIdle(f);
@@ -55,7 +55,7 @@ namespace Melrero.Tests
                 Sales.SetQuantity(f, 1, 2);
                 Ui.Click(f, "btn_save");
                 Assert.Equal(400, Convert.ToDouble(Sales.Row("select * from tbl_bills where id=" + id)["f_bill_safi"]));
-                Assert.Equal(1, Sales.Count("select count(*) from tbl_bill_mov where f_mov_type=1 and f_bill_id=" + id));
+                Assert.Equal(1, Sales.Scalar("select count(*) from tbl_bill_mov where f_mov_type=1 and f_bill_id=" + id));
 
                 Sales.WaitIdle(f);
                 Ui.Click(f, "btn_print");
@@ -63,8 +63,8 @@ namespace Melrero.Tests
                 Assert.Equal(2, Sales.PrintedRows);
 
                 Ui.Click(f, "btn_delete");
-                Assert.Equal(0, Sales.Count("select count(*) from tbl_bills where id=" + id));
-                Assert.Equal(0, Sales.Count("select count(*) from tbl_bills_detail where f_bill_id=" + id));
+                Assert.Equal(0, Sales.Scalar("select count(*) from tbl_bills where id=" + id));
+                Assert.Equal(0, Sales.Scalar("select count(*) from tbl_bills_detail where f_bill_id=" + id));
                 f.Close();
             });
         }
@@ -95,12 +95,12 @@ namespace Melrero.Tests
         {
             Sales.Run(() =>
             {
-                int before = Sales.Count("select count(*) from tbl_bills where f_bill_type=19");
+                int before = Sales.Scalar("select count(*) from tbl_bills where f_bill_type=19");
                 frm_sell_bills f = Sales.NewBill(Sales.CashSale, 0, "");
                 Sales.AddLine(f, 0, Sales.Item2, 1);
                 Ui.Click(f, "btn_save");
                 f.Close();
-                Assert.Equal(before + 1, Sales.Count("select count(*) from tbl_bills where f_bill_type=19"));
+                Assert.Equal(before + 1, Sales.Scalar("select count(*) from tbl_bills where f_bill_type=19"));
                 DataRow bill = Sales.LastBill(19);
                 Assert.True(Convert.ToBoolean(bill["f_is_cash"]));
                 Assert.Equal(50, Convert.ToDouble(bill["f_bill_safi"]));
@@ -112,12 +112,12 @@ namespace Melrero.Tests
         {
             Sales.Run(() =>
             {
-                int before = Sales.Count("select count(*) from tbl_bills");
+                int before = Sales.Scalar("select count(*) from tbl_bills");
                 frm_sell_bills f = Sales.NewBill(Sales.SalesBill, 0, "");
                 Assert.False(f.check());
                 Ui.Click(f, "btn_save");
                 f.Close();
-                Assert.Equal(before, Sales.Count("select count(*) from tbl_bills"));
+                Assert.Equal(before, Sales.Scalar("select count(*) from tbl_bills"));
             });
         }
 
@@ -231,8 +231,8 @@ namespace Melrero.Tests
                                 Ui.Click(d, "btn_save");
                             });
                         });
-                    Assert.Equal(4, Sales.Count("select count(*) from tbl_customize_client_discount"));
-                    Assert.Equal(2, Sales.Count("select count(*) from tbl_customize_client_discount where client_id=" + Sales.ClientId));
+                    Assert.Equal(4, Sales.Scalar("select count(*) from tbl_customize_client_discount"));
+                    Assert.Equal(2, Sales.Scalar("select count(*) from tbl_customize_client_discount where client_id=" + Sales.ClientId));
                 }
                 finally
                 {
@@ -402,7 +402,7 @@ namespace Melrero.Tests
             database db = new database();
             foreach (string name in new[] { Client, Client2 })
                 db.noneResult("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'False',1,N'سعر المبيع')", "@a", name);
-            ClientId = Count("select id from tbl_client where client_name=N'" + Client + "'");
+            ClientId = Scalar("select id from tbl_client where client_name=N'" + Client + "'");
         }
 
         /// <summary>
@@ -414,7 +414,7 @@ namespace Melrero.Tests
             db.noneResult("insert into tbl_items(f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style,"
                 + "f_has_serial,f_has_expire,f_is_service,f_bouns1,f_bouns2,f_points,f_points_value,f_is_frozen,f_currency_id,f_group_id,f_company_id,f_is_tas)"
                 + " values(0,N'',N'" + symbol + "',@a,N'',N'',N'',N'',N'','False','False','False',0,0,0,0,'False',1,1,0,'False')", "@a", name);
-            int id = Count("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
+            int id = Scalar("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
             db.noneResult("insert into tbl_units(f_unit_name,f_unit_rate,f_sell_price,f_ngmla_price,f_gmla_price,f_export_price,f_moaz_price,f_buy_price,f_barcode,f_default,f_item_id)"
                 + " values(N'قطعة',1," + price + "," + price + "," + price + "," + price + "," + price + "," + price / 2 + ",N'',N'مبيع_شراء'," + id + ")");
             return id;
@@ -427,7 +427,7 @@ namespace Melrero.Tests
             return t.Rows[0];
         }
 
-        public static int Count(string sql)
+        public static int Scalar(string sql)
         {
             DataTable t = new database().pSelect(sql);
             return t.Rows.Count == 0 || t.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt32(t.Rows[0][0]);

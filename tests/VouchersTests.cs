@@ -59,7 +59,7 @@ namespace Melrero.Tests
 
                     f.current_sanad(id);
                     Ui.Click(f, "btn_delete");
-                    Assert.Equal(0, Money.Count("select count(*) from tbl_sand where id=" + id));
+                    Assert.Equal(0, Money.Scalar("select count(*) from tbl_sand where id=" + id));
                     f.Close();
                 }
             });
@@ -265,7 +265,7 @@ namespace Melrero.Tests
                 ComboBox names = Ui.Find<ComboBox>(c, "cboCurrency");
                 int index = -1;
                 for (int i = 0; i < names.Items.Count; i++)
-                    if (Money.Count("select count(*) from tbl_curr where curr_name=N'" + names.GetItemText(names.Items[i]) + "'") == 0)
+                    if (Money.Scalar("select count(*) from tbl_curr where curr_name=N'" + names.GetItemText(names.Items[i]) + "'") == 0)
                         index = i;
                 Assert.True(index >= 0, "every currency is in use");
                 Ui.Click(c, "btn_new");
@@ -293,7 +293,7 @@ namespace Melrero.Tests
                 Money.Notices.Clear();
                 Ui.Click(c, "btn_delete");
                 Assert.Contains("لايمكن حذف هذا العملة لارتباطها بعمليات أخرى ", Money.Notices);
-                Assert.Equal(1, Money.Count("select count(*) from tbl_curr where curr_id=" + curr_id));
+                Assert.Equal(1, Money.Scalar("select count(*) from tbl_curr where curr_id=" + curr_id));
                 c.Close();
             });
         }
@@ -313,7 +313,7 @@ namespace Melrero.Tests
                 Ui.Click(t, "btn_generate");
                 Ui.Click(t, "btn_save");
                 t.Close();
-                int tak = Money.Count("select max(id) from tbl_tak");
+                int tak = Money.Scalar("select max(id) from tbl_tak");
                 // A second plan, then a step back to the first and forth again.
                 t = Ui.FromMenu<frm_tak>("تقسيطالمبالغToolStripMenuItem");
                 Ui.Set(t, "txtClient", Money.Client);
@@ -358,14 +358,14 @@ namespace Melrero.Tests
             Money.Run(() =>
             {
                 List<TakMos> due = new List<TakMos> { new TakMos("قبض", Money.Client, 100, DateTime.Today, "ليرة سورية", 1, 1, 0) };
-                int before = Money.Count("select count(*) from tbl_sand");
+                int before = Money.Scalar("select count(*) from tbl_sand");
                 add_sanad_frm d = new add_sanad_frm(0, 0, 9, "", "", 0, due, "");
                 d.Show();
                 Assert.Equal("100", Ui.Find<TextBox>(d, "txtPayment").Text);
                 Ui.Set(d, "txtPayment", "60");
                 Assert.False(d.check());
                 Ui.Click(d, "btn_save");
-                Assert.Equal(before, Money.Count("select count(*) from tbl_sand"));
+                Assert.Equal(before, Money.Scalar("select count(*) from tbl_sand"));
                 d.Close();
             });
         }
@@ -375,7 +375,7 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                int before = Money.Count("select count(*) from tbl_tak");
+                int before = Money.Scalar("select count(*) from tbl_tak");
                 frm_tak t = new frm_tak(-1);
                 t.Show();
                 Ui.Set(t, "txtClient", Money.Client);
@@ -384,7 +384,7 @@ namespace Melrero.Tests
                 Ui.Click(t, "btn_generate");
                 Ui.Find<DataGridView>(t, "dg_tak").Rows[1].Cells["cl_payment"].Value = "100";
                 Ui.Click(t, "btn_save");
-                Assert.Equal(before, Money.Count("select count(*) from tbl_tak"));
+                Assert.Equal(before, Money.Scalar("select count(*) from tbl_tak"));
                 t.Close();
             });
         }
@@ -394,13 +394,13 @@ namespace Melrero.Tests
         {
             Money.Run(() =>
             {
-                int before = Money.Count("select count(*) from tbl_sand");
+                int before = Money.Scalar("select count(*) from tbl_sand");
                 add_sanad_frm d = new add_sanad_frm(0, 0, 10, "", "", 0, new List<TakMos>(), "");
                 d.Show();
                 Ui.Set(d, "txtTajer", "لا أحد " + Money.Stamp);
                 Ui.Set(d, "txtPayment", "10");
                 Ui.Click(d, "btn_save");
-                Assert.Equal(before, Money.Count("select count(*) from tbl_sand"));
+                Assert.Equal(before, Money.Scalar("select count(*) from tbl_sand"));
                 d.Close();
             });
         }
@@ -411,7 +411,7 @@ namespace Melrero.Tests
             {
                 // A receipt of this year, so this year's numbers run ahead of 2001's.
                 new Sanad(DateTime.Now, 1, 1, 0, 10, Money.ClientId, "", 9, 1, "").add();
-                int last = Money.Count("select max(f_sanad_id) from tbl_sand where f_sanad_type=9 and YEAR(f_sanad_date)=2001");
+                int last = Money.Scalar("select max(f_sanad_id) from tbl_sand where f_sanad_type=9 and YEAR(f_sanad_date)=2001");
                 frm_sanad f = Ui.FromMenu<frm_sanad>("سندقبضToolStripMenuItem");
                 for (int i = 1; i <= 2; i++)
                 {
@@ -463,8 +463,8 @@ namespace Melrero.Tests
             {
                 // The supplier's opening debt of 50, and a settled bill whose id is the debt's id.
                 new Sanad(DateTime.Now, 1, 1, 0, 50, Money.SupplierId, "", 11, 1, "").add();
-                int debt = Money.Count("select max(id) from tbl_sand where f_sanad_type=11");
-                while (Money.Count("select max(id) from tbl_bills") < debt)
+                int debt = Money.Scalar("select max(id) from tbl_sand where f_sanad_type=11");
+                while (Money.Scalar("select max(id) from tbl_bills") < debt)
                     Money.CashBill(2, 10);
                 new database().noneResult("update tbl_bills set f_tasdeed_type=0 where id=" + debt);
 
@@ -477,12 +477,12 @@ namespace Melrero.Tests
                 g.Rows.Add();
                 g.Rows[0].Cells["cl_id2"].Value = debt;
                 g.Rows[0].Cells["cl_type_id2"].Value = 2;
-                g.Rows[0].Cells["cl_bill_num2"].Value = Money.Count("select f_sanad_id from tbl_sand where id=" + debt);
+                g.Rows[0].Cells["cl_bill_num2"].Value = Money.Scalar("select f_sanad_id from tbl_sand where id=" + debt);
                 g.Rows[0].Cells["cl_payment"].Value = 10;
                 g.Rows[0].Cells["cl_remain2"].Value = 40;
                 Ui.Click(d, "btn_save");
                 Assert.Equal(40, Convert.ToDouble(Money.Row("select f_da from tbl_sand where id=" + debt)[0]));
-                Assert.Equal(0, Money.Count("select f_tasdeed_type from tbl_bills where id=" + debt));
+                Assert.Equal(0, Money.Scalar("select f_tasdeed_type from tbl_bills where id=" + debt));
             });
         }
 
@@ -497,14 +497,14 @@ namespace Melrero.Tests
                 {
                     for (int i = 0; i < 2; i++)
                         new Sanad(DateTime.Now, 1, 1, 0, 10, type == 13 ? 0 : Money.ClientId, "", type, 1, type == 15 ? "مصاريف" : "", 0, type == 15).add();
-                    int id = Money.Count("select max(id) from tbl_sand where f_sanad_type=" + type);
+                    int id = Money.Scalar("select max(id) from tbl_sand where f_sanad_type=" + type);
                     Form f = type == 9 ? new frm_sanad(id, type) : type == 11 ? new frm_sanad_den(id, type)
                         : type == 13 ? (Form)new frm_sanad_dept(id, type) : new frm_mas(id, type);
                     string activated = type == 11 ? "frm_sanad_den_Activated" : "frm_sanad_Activated";
                     f.Show();
                     Ui.Handler(f, activated, f, EventArgs.Empty);
                     Ui.Click(f, "btn_delete");
-                    Assert.Equal(0, Money.Count("select count(*) from tbl_sand where id=" + id));
+                    Assert.Equal(0, Money.Scalar("select count(*) from tbl_sand where id=" + id));
                     Ui.Handler(f, activated, f, EventArgs.Empty);
                     f.Close();
                 }
@@ -549,8 +549,8 @@ namespace Melrero.Tests
             database db = new database();
             db.noneResult("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'False',1,N'سعر المبيع')", "@a", Client);
             db.noneResult("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'True',1,N'سعر المبيع')", "@a", Supplier);
-            ClientId = Count("select max(id) from tbl_client where client_name=N'" + Client + "'");
-            SupplierId = Count("select max(id) from tbl_client where client_name=N'" + Supplier + "'");
+            ClientId = Scalar("select max(id) from tbl_client where client_name=N'" + Client + "'");
+            SupplierId = Scalar("select max(id) from tbl_client where client_name=N'" + Supplier + "'");
             Item = AddItem(10);
         }
 
@@ -570,7 +570,7 @@ namespace Melrero.Tests
             db.noneResult("insert into tbl_items(f_item_no,f_group_symbol,f_item_symbol,f_item_name,f_item_weight,f_item_raf,f_item_degree,f_item_tarkeeb,f_item_style,"
                 + "f_has_serial,f_has_expire,f_is_service,f_bouns1,f_bouns2,f_points,f_points_value,f_is_frozen,f_currency_id,f_group_id,f_company_id,f_is_tas)"
                 + " values(0,N'',N'" + symbol + "',@a,N'',N'',N'',N'',N'','False','False','False',0,0,0,0,'False',1,1,0,'False')", "@a", "مادة " + symbol);
-            int id = Count("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
+            int id = Scalar("select f_item_id from tbl_items where f_item_symbol=N'" + symbol + "'");
             db.noneResult("insert into tbl_units(f_unit_name,f_unit_rate,f_sell_price,f_ngmla_price,f_gmla_price,f_export_price,f_moaz_price,f_buy_price,f_barcode,f_default,f_item_id)"
                 + " values(N'قطعة',1," + price + "," + price + "," + price + "," + price + "," + price + "," + price / 2 + ",N'',N'مبيع_شراء'," + id + ")");
             db.noneResult("insert into tbl_items_max_min (f_item_id, f_store_id, f_max, f_min) values (" + id + ", 1, 0, 0)");
@@ -587,10 +587,10 @@ namespace Melrero.Tests
         {
             database db = new database();
             int item = AddItem(10);
-            int unit = Count("select f_unit_id from tbl_units where f_item_id=" + item);
+            int unit = Scalar("select f_unit_id from tbl_units where f_item_id=" + item);
             List<Bill_detail_class> lines = new List<Bill_detail_class>();
             lines.Add(new Bill_detail_class(item, unit, 1, 10, 10, 10, 6, 60, 0, 0, 0, 0, 0, 60, 6, 0, 6, 0, 1));
-            int number = Count("select max(f_bill_number) from tbl_bills where f_bill_type=2") + 1;
+            int number = Scalar("select max(f_bill_number) from tbl_bills where f_bill_type=2") + 1;
             Bill_class purchase = new Bill_class(number, 2, 60, 0, 0, 60, true, DateTime.Now, "", "", SupplierId, 1, 1, 1, 1, 60, 0, 0, 1, 0, 0, 0, 0, 0, 0,
                 lines, new List<move_bill_class> { new move_bill_class(frm_login.user_id, 0, DateTime.Now) });
             purchase.db = db;
@@ -617,10 +617,10 @@ namespace Melrero.Tests
         public static void CashBill(int type, double total)
         {
             int item = AddItem(10);
-            int unit = Count("select f_unit_id from tbl_units where f_item_id=" + item);
+            int unit = Scalar("select f_unit_id from tbl_units where f_item_id=" + item);
             List<Bill_detail_class> lines = new List<Bill_detail_class>();
             lines.Add(new Bill_detail_class(item, unit, 1, total / 10, total / 10, total / 10, 10, total, 0, 0, 0, 0, 0, total, 10, 0, 10, 0, 1));
-            int number = Count("select max(f_bill_number) from tbl_bills where f_bill_type=" + type) + 1;
+            int number = Scalar("select max(f_bill_number) from tbl_bills where f_bill_type=" + type) + 1;
             Bill_class bill = new Bill_class(number, type, total, 0, 0, total, true, DateTime.Now, "", "", ClientId, 1, 1, 1, 1, total, 0, 0, 1, 0, 0, 0, 0, 0, 0,
                 lines, new List<move_bill_class> { new move_bill_class(frm_login.user_id, 0, DateTime.Now) });
             bill.db = new database();
@@ -740,7 +740,7 @@ namespace Melrero.Tests
             return Row(sql + " order by id desc");
         }
 
-        public static int Count(string sql)
+        public static int Scalar(string sql)
         {
             DataTable t = new database().pSelect(sql);
             return t.Rows.Count == 0 || t.Rows[0][0] == DBNull.Value ? 0 : Convert.ToInt32(t.Rows[0][0]);
