@@ -283,8 +283,8 @@ namespace Melrero
             con.Open();
             using (SqlCommand cmd = new SqlCommand(query, con))
             {
-                cmd.Parameters.AddWithValue("computer_name", (object)computer_name);
-                cmd.Parameters.AddWithValue("user_name", (object)user_name);
+                cmd.Parameters.AddWithValue("computer_name", computer_name);
+                cmd.Parameters.AddWithValue("user_name", user_name);
                 // This runs without a transaction, so the flag change stays even if writing the
                 // move log fails.
                 cmd.ExecuteScalar();

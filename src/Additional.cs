@@ -427,7 +427,7 @@ public class Sanad
             // year; otherwise it is counted only per type and year. The year is taken from
             // f_sanad_date, so a voucher dated in another year gets a number from that year's
             // sequence.
-            int num1 = flag ? Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + (object) this.f_sanad_date.Year + " and  f_sanad_type=" + (object) this.f_sanad_type + " and f_branch_id=" + (object) this.f_branch_id).Rows[0][0]) : Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + (object) this.f_sanad_date.Year + " and  f_sanad_type=" + (object) this.f_sanad_type).Rows[0][0]);
+            int num1 = flag ? Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + this.f_sanad_date.Year + " and  f_sanad_type=" + this.f_sanad_type + " and f_branch_id=" + this.f_branch_id).Rows[0][0]) : Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + this.f_sanad_date.Year + " and  f_sanad_type=" + this.f_sanad_type).Rows[0][0]);
             // On the first voucher of a year, max() returns NULL and Convert.ToInt32 throws. The
             // empty catch then leaves num2 at 1, so each sequence starts at 1. For example, if the
             // max is 41, the next number is 42.
@@ -439,20 +439,20 @@ public class Sanad
         // Only the date, notice and iso values go in as parameters; the other values are joined
         // into the SQL text directly. f_user_id comes from frm_login.user_id, not from the
         // f_user_id property. f_is_mad is written as the text 'True' or 'False'.
-        string cmdText = "insert into  tbl_sand (f_sanad_id,f_sanad_date,f_curr_id,f_curr_value,f_mad,f_da,f_client_id,f_notice,f_sanad_type,f_branch_id,f_iso,f_tak_detail_id,f_user_id,f_is_mad,f_bill_id)values(" + (object) num2 + ",@f_sanad_date," + (object) this.f_curr_id + "," + (object) this.f_curr_value + "," + (object) this.f_mad + "," + (object) this.f_da + "," + (object) this.f_client_id + ",@f_notice," + (object) this.f_sanad_type + "," + (object) this.f_branch_id + ",@f_iso," + (object) this.f_tak_detail_id + "," + (object) frm_login.user_id + ",'" + (object) this.f_is_mad + "'," + (object) this.f_bill_id + ")";
+        string cmdText = "insert into  tbl_sand (f_sanad_id,f_sanad_date,f_curr_id,f_curr_value,f_mad,f_da,f_client_id,f_notice,f_sanad_type,f_branch_id,f_iso,f_tak_detail_id,f_user_id,f_is_mad,f_bill_id)values(" + num2 + ",@f_sanad_date," + this.f_curr_id + "," + this.f_curr_value + "," + this.f_mad + "," + this.f_da + "," + this.f_client_id + ",@f_notice," + this.f_sanad_type + "," + this.f_branch_id + ",@f_iso," + this.f_tak_detail_id + "," + frm_login.user_id + ",'" + this.f_is_mad + "'," + this.f_bill_id + ")";
         SqlCommand sqlCommand = new SqlCommand(cmdText, connection);
         try
         {
             connection.Open();
-            SqlParameter sqlParameter1 = sqlCommand.Parameters.AddWithValue("@f_sanad_date", (object) this.f_sanad_date);
-            SqlParameter sqlParameter2 = sqlCommand.Parameters.AddWithValue("@f_notice", (object) this.f_notice);
-            SqlParameter sqlParameter3 = sqlCommand.Parameters.AddWithValue("@f_iso", (object) this.f_iso);
+            SqlParameter sqlParameter1 = sqlCommand.Parameters.AddWithValue("@f_sanad_date", this.f_sanad_date);
+            SqlParameter sqlParameter2 = sqlCommand.Parameters.AddWithValue("@f_notice", this.f_notice);
+            SqlParameter sqlParameter3 = sqlCommand.Parameters.AddWithValue("@f_iso", this.f_iso);
             // AddWithValue with a null value sends no value at all, so a null notice or iso has to
             // be replaced with DBNull to store SQL NULL.
             if (this.f_notice == null)
-                sqlParameter2.Value = (object) DBNull.Value;
+                sqlParameter2.Value = DBNull.Value;
             if (this.f_iso == null)
-                sqlParameter3.Value = (object) DBNull.Value;
+                sqlParameter3.Value = DBNull.Value;
             sqlCommand.ExecuteNonQuery();
             string str1 = "";
             string str2 = "";
@@ -505,7 +505,7 @@ public class Sanad
             }
             // The log entry is written only after the insert has succeeded. Action code 0 is used
             // here, 2 in update and 1 in del.
-            new RegisterMove_class(this.f_branch_id, 0, DateTime.Now, str1 + (object) num2 + str2, "السندات")
+            new RegisterMove_class(this.f_branch_id, 0, DateTime.Now, str1 + num2 + str2, "السندات")
             {
                 db = this.db
             }.add();
@@ -538,7 +538,7 @@ public class Sanad
         bool flag = Convert.ToBoolean(this.db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
         // The branch is read from the stored row before it is overwritten, so a change of branch
         // can be detected. If no row has this id, this throws.
-        int num1 = Convert.ToInt32(this.db.pSelect("select f_branch_id from tbl_sand where id=" + (object) id).Rows[0][0]);
+        int num1 = Convert.ToInt32(this.db.pSelect("select f_branch_id from tbl_sand where id=" + id).Rows[0][0]);
         int num2 = 1;
         string empty = string.Empty;
         // A voucher moved to another branch under per-branch numbering takes the next number in
@@ -546,25 +546,25 @@ public class Sanad
         // this type that year, max() is NULL and the voucher is numbered 1.
         if (flag && num1 != this.f_branch_id)
         {
-            object maxId = this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + (object) this.f_sanad_date.Year + " and  f_sanad_type=" + (object) this.f_sanad_type + " and f_branch_id=" + (object) this.f_branch_id).Rows[0][0];
+            object maxId = this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + this.f_sanad_date.Year + " and  f_sanad_type=" + this.f_sanad_type + " and f_branch_id=" + this.f_branch_id).Rows[0][0];
             num2 = (maxId == DBNull.Value ? 0 : Convert.ToInt32(maxId)) + 1;
             // f_sanad_type and f_tak_detail_id are not in either SET list, so an update never
             // changes them.
-            empty = "update  tbl_sand set f_sanad_id=" + (object) num2 + ", f_sanad_date=@f_sanad_date,f_curr_id=" + (object) this.f_curr_id + ",f_curr_value=" + (object) this.f_curr_value + ",f_mad=" + (object) this.f_mad + ",f_da=" + (object) this.f_da + ",f_client_id=" + (object) this.f_client_id + ",f_notice=@f_notice,f_branch_id=" + (object) this.f_branch_id + ",f_iso=@f_iso,f_user_id=" + (object) frm_login.user_id + ",f_is_mad='" + (object) this.f_is_mad + "' where id=" + (object) id;
+            empty = "update  tbl_sand set f_sanad_id=" + num2 + ", f_sanad_date=@f_sanad_date,f_curr_id=" + this.f_curr_id + ",f_curr_value=" + this.f_curr_value + ",f_mad=" + this.f_mad + ",f_da=" + this.f_da + ",f_client_id=" + this.f_client_id + ",f_notice=@f_notice,f_branch_id=" + this.f_branch_id + ",f_iso=@f_iso,f_user_id=" + frm_login.user_id + ",f_is_mad='" + this.f_is_mad + "' where id=" + id;
         }
         else
-            empty = "update  tbl_sand set f_sanad_date=@f_sanad_date,f_curr_id=" + (object) this.f_curr_id + ",f_curr_value=" + (object) this.f_curr_value + ",f_mad=" + (object) this.f_mad + ",f_da=" + (object) this.f_da + ",f_client_id=" + (object) this.f_client_id + ",f_notice=@f_notice,f_branch_id=" + (object) this.f_branch_id + ",f_iso=@f_iso,f_user_id=" + (object) frm_login.user_id + ",f_is_mad='" + (object) this.f_is_mad + "' where id=" + (object) id;
+            empty = "update  tbl_sand set f_sanad_date=@f_sanad_date,f_curr_id=" + this.f_curr_id + ",f_curr_value=" + this.f_curr_value + ",f_mad=" + this.f_mad + ",f_da=" + this.f_da + ",f_client_id=" + this.f_client_id + ",f_notice=@f_notice,f_branch_id=" + this.f_branch_id + ",f_iso=@f_iso,f_user_id=" + frm_login.user_id + ",f_is_mad='" + this.f_is_mad + "' where id=" + id;
         SqlCommand sqlCommand = new SqlCommand(empty, connection);
         try
         {
             connection.Open();
-            SqlParameter sqlParameter1 = sqlCommand.Parameters.AddWithValue("@f_sanad_date", (object) this.f_sanad_date);
-            SqlParameter sqlParameter2 = sqlCommand.Parameters.AddWithValue("@f_notice", (object) this.f_notice);
-            SqlParameter sqlParameter3 = sqlCommand.Parameters.AddWithValue("@f_iso", (object) this.f_iso);
+            SqlParameter sqlParameter1 = sqlCommand.Parameters.AddWithValue("@f_sanad_date", this.f_sanad_date);
+            SqlParameter sqlParameter2 = sqlCommand.Parameters.AddWithValue("@f_notice", this.f_notice);
+            SqlParameter sqlParameter3 = sqlCommand.Parameters.AddWithValue("@f_iso", this.f_iso);
             if (this.f_notice == null)
-                sqlParameter2.Value = (object) DBNull.Value;
+                sqlParameter2.Value = DBNull.Value;
             if (this.f_iso == null)
-                sqlParameter3.Value = (object) DBNull.Value;
+                sqlParameter3.Value = DBNull.Value;
             sqlCommand.ExecuteNonQuery();
             string str1 = "";
             string str2 = "";
@@ -632,7 +632,7 @@ public class Sanad
     {
         SqlConnection connection = new SqlConnection(this.db.builder.ConnectionString);
         string cmdText = string.Empty;
-        cmdText = !is_kab ? "update tbl_sand set f_da=" + (object) new_value + " where id=" + (object) id : "update tbl_sand set f_mad=" + (object) new_value + " where id=" + (object) id;
+        cmdText = !is_kab ? "update tbl_sand set f_da=" + new_value + " where id=" + id : "update tbl_sand set f_mad=" + new_value + " where id=" + id;
         SqlCommand sqlCommand = new SqlCommand(cmdText, connection);
         try
         {
@@ -662,7 +662,7 @@ public class Sanad
         // f_bill_id is NULL, the empty catch leaves num at 0 and the bill status is left alone.
         try
         {
-            num = Convert.ToInt32(this.db.pSelect("select f_bill_id from tbl_sand where id=" + (object) id).Rows[0][0]);
+            num = Convert.ToInt32(this.db.pSelect("select f_bill_id from tbl_sand where id=" + id).Rows[0][0]);
         }
         catch
         {
@@ -675,16 +675,16 @@ public class Sanad
         client_class.db = this.db;
         partner_class.db = this.db;
         mandob_class.db = this.db;
-        this.db.noneResult("delete from tbl_sand where id=" + (object) id);
+        this.db.noneResult("delete from tbl_sand where id=" + id);
         // Only vouchers linked to a bill change the bill's f_tasdeed_type. It becomes 2 while
         // other vouchers still point at the bill, and 1 once none do.
         if (num > 0)
         {
-            DataTable dataTable = this.db.pSelect("select * from tbl_sand where f_bill_id=" + (object) num);
+            DataTable dataTable = this.db.pSelect("select * from tbl_sand where f_bill_id=" + num);
             if (dataTable.Rows.Count > 0)
-                this.db.noneResult("update tbl_bills set f_tasdeed_type=2  where id=" + (object) num);
+                this.db.noneResult("update tbl_bills set f_tasdeed_type=2  where id=" + num);
             else
-                this.db.noneResult("update tbl_bills set f_tasdeed_type=1 where id=" + (object) num);
+                this.db.noneResult("update tbl_bills set f_tasdeed_type=1 where id=" + num);
         }
         string str1 = "";
         string str2 = "";
@@ -732,7 +732,7 @@ public class Sanad
                 break;
         }
         // The log uses f_sanad_id from the caller, because the row has already been deleted.
-        new RegisterMove_class(f_branch_id, 1, DateTime.Now, str1 + (object) f_sanad_id + str2, "السندات")
+        new RegisterMove_class(f_branch_id, 1, DateTime.Now, str1 + f_sanad_id + str2, "السندات")
         {
             db = this.db
         }.add();
