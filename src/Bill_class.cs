@@ -751,7 +751,7 @@ namespace Melrero
             finally
             {
                 if (cmd != null)
-                    ((IDisposable)cmd).Dispose();
+                    cmd.Dispose();
             }
 
 
@@ -825,7 +825,7 @@ namespace Melrero
             finally
             {
                 if (cmd != null)
-                    ((IDisposable)cmd).Dispose();
+                    cmd.Dispose();
             }
 
 

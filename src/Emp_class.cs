@@ -380,7 +380,7 @@ namespace Melrero
             finally
             {
                  // Only the command is disposed here.
-                 if (c != null) ((IDisposable)c).Dispose();
+                 if (c != null) c.Dispose();
             }
             
         }
@@ -493,7 +493,7 @@ namespace Melrero
             }
             finally
             {
-                if (c != null) ((IDisposable)c).Dispose();
+                if (c != null) c.Dispose();
             }
         }
 

@@ -202,7 +202,7 @@ namespace Melrero
             {
                 // Only the command is disposed here; the connection is closed only on the normal
                 // path.
-                if (cmd != null) ((IDisposable)cmd).Dispose();
+                if (cmd != null) cmd.Dispose();
             }
         }
         /// <summary>

@@ -372,7 +372,7 @@ namespace Melrero
             {
                 // Disposes the command even when Open or Fill throws.
                 if (cmd != null)
-                    ((IDisposable)cmd).Dispose();
+                    cmd.Dispose();
             }
         }
 
@@ -400,7 +400,7 @@ namespace Melrero
             finally
             {
                 if (cmd != null)
-                    ((IDisposable)cmd).Dispose();
+                    cmd.Dispose();
             }
         }
         /// <summary>
@@ -428,7 +428,7 @@ namespace Melrero
             finally
             {
                 if (cmd != null)
-                    ((IDisposable)cmd).Dispose();
+                    cmd.Dispose();
             }
         }
 
