@@ -18,9 +18,9 @@ namespace Melrero
 		private void SetReadonly1(Control ts, bool read_only)
 		{
 			dg_items.ReadOnly = read_only;
-			((Control)this.txtCurrency).Visible = read_only;
+			this.txtCurrency.Visible = read_only;
 			this.cboCurrency.Visible = !read_only;
-			((Control)this.txtTypePayment).Visible = read_only;
+			this.txtTypePayment.Visible = read_only;
 			this.cboTypePayment.Visible = !read_only;
 			dg_items.Columns["cl_n"].ReadOnly = true;
 			dg_items.Columns["cl_item_unit"].ReadOnly = true;
@@ -36,29 +36,29 @@ namespace Melrero
 				{
 					// The simple_groups group and panel1 are skipped entirely, including their
 					// children, so they keep their own state.
-					if (value is ShadiControlLibrary.Shadi_Simple_Group && ((Control)value).Name == "simple_groups")
+					if (value is ShadiControlLibrary.Shadi_Simple_Group && value.Name == "simple_groups")
 					{
 						continue;
 					}
-					if (value is Panel && ((Control)value).Name == "panel1")
+					if (value is Panel && value.Name == "panel1")
 					{
 						continue;
 					}
 					// Containers are recursed into and are not themselves changed. Only leaf
 					// controls are toggled.
-					if (((Control)value).HasChildren)
+					if (value.HasChildren)
 					{
-						SetReadonly1((Control)value, read_only);
+						SetReadonly1(value, read_only);
 					}
 					else if (value is TextBox)
 					{
 						// The search box stays editable so items can be searched while browsing.
-						if (((Control)value).Name == "txt_search")
+						if (value.Name == "txt_search")
 						{
 							continue;
 						}
 						((TextBox)value).ReadOnly = read_only;
-						((Control)value).BackColor = Color.White;
+						value.BackColor = Color.White;
 					}
 					else if (value is DataGridView)
 					{
@@ -66,7 +66,7 @@ namespace Melrero
 					}
 					else if (value is ShadiControlLibrary.Shadi_Round_Button)
 					{
-						((Control)((ShadiControlLibrary.Shadi_Round_Button)value)).Enabled = !read_only;
+						value.Enabled = !read_only;
 					}
 				}
 				return;
@@ -124,39 +124,39 @@ namespace Melrero
 			// type is granted separately.
 			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.cboCurrency.Name, frm_login.user_id))
 			{
-				((Control)this.cboCurrency).Enabled = false;
+				this.cboCurrency.Enabled = false;
 			}
 			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.cboTypePayment.Name, frm_login.user_id))
 			{
-				((Control)this.cboTypePayment).Enabled = false;
+				this.cboTypePayment.Enabled = false;
 			}
 			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtCurValue.Name, frm_login.user_id))
 			{
-				((TextBox)this.txtCurValue).ReadOnly = true;
+				this.txtCurValue.ReadOnly = true;
 			}
 			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtBranch.Name, frm_login.user_id))
 			{
-				((TextBox)this.txtBranch).ReadOnly = true;
-				((Control)this.btn_branch).Enabled = false;
+				this.txtBranch.ReadOnly = true;
+				this.btn_branch.Enabled = false;
 			}
 			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtStore.Name, frm_login.user_id))
 			{
-				((TextBox)this.txtStore).ReadOnly = true;
-				((Control)this.btn_store).Enabled = false;
+				this.txtStore.ReadOnly = true;
+				this.btn_store.Enabled = false;
 			}
 			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtClient.Name, frm_login.user_id))
 			{
-				((TextBox)this.txtClient).ReadOnly = true;
-				((Control)this.btn_client).Enabled = false;
+				this.txtClient.ReadOnly = true;
+				this.btn_client.Enabled = false;
 			}
 			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txt_mandob.Name, frm_login.user_id))
 			{
-				((TextBox)this.txt_mandob).ReadOnly = true;
-				((Control)this.btn_mandob).Enabled = false;
+				this.txt_mandob.ReadOnly = true;
+				this.btn_mandob.Enabled = false;
 			}
 			if (!Users_class.is_active(this.Name + f_bill_type + "_" + this.txtMandobPercent.Name, frm_login.user_id))
 			{
-				((TextBox)this.txtMandobPercent).ReadOnly = true;
+				this.txtMandobPercent.ReadOnly = true;
 			}
 		}
 		private void clearText()
@@ -203,22 +203,22 @@ namespace Melrero
 			this.txt_mandob.Clear();
 			this.txtMandobPercent.Text = "0";
 			this.txtIso.Clear();
-			((ShadiControlLibrary.Shadi_Label)this.txtCreatedBy).Button_Text = "";
-			((ShadiControlLibrary.Shadi_Label)this.txtDateCreated).Button_Text = "";
-			((ShadiControlLibrary.Shadi_Label)this.txtBillDiscount).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.txtBillExtra).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.txtPenDiscount).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.txtPenExtra).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.txtPenSum).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.txtBillSum).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.txtPayment).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.txtRemailn).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.txtCurrArabic).Button_Text = "صفر ";
+			this.txtCreatedBy.Button_Text = "";
+			this.txtDateCreated.Button_Text = "";
+			this.txtBillDiscount.Button_Text = "0";
+			this.txtBillExtra.Button_Text = "0";
+			this.txtPenDiscount.Button_Text = "0";
+			this.txtPenExtra.Button_Text = "0";
+			this.txtPenSum.Button_Text = "0";
+			this.txtBillSum.Button_Text = "0";
+			this.txtPayment.Button_Text = "0";
+			this.txtRemailn.Button_Text = "0";
+			this.txtCurrArabic.Button_Text = "صفر ";
 			this.txt_search.Text = "بحث عن مادة";
-			((ShadiControlLibrary.Shadi_Label)this.lblnumpen).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.lblsumvalue).Button_Text = "0";
-			((ShadiControlLibrary.Shadi_Label)this.lblPriceType).Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
-			((ShadiControlLibrary.Shadi_Label)this.lblIndexPrice).Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
+			this.lblnumpen.Button_Text = "0";
+			this.lblsumvalue.Button_Text = "0";
+			this.lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
+			this.lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + $"{f_bill_type}").Rows[0][0]);
 			clearDataGridView(dg_items);
 		}
 		public void clearDataGridView(DataGridView dg)
@@ -294,28 +294,28 @@ namespace Melrero
 			}
 			id = 0;
 			this.cboCurrency.Visible = true;
-			((Control)this.txtCurrency).Visible = false;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_new)).Enabled = false;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete)).Enabled = false;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_update)).Enabled = false;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_print)).Enabled = false;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov)).Enabled = false;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color2 = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color2 = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color2 = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color2 = Color.Silver;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_save)).Enabled = true;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel)).Enabled = true;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color = Color.FromArgb(228, 228, 248);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color2 = Color.FromArgb(187, 187, 237);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color = Color.FromArgb(228, 228, 248);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color2 = Color.FromArgb(187, 187, 237);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color2 = Color.Silver;
+			this.txtCurrency.Visible = false;
+			this.btn_new.Enabled = false;
+			this.btn_delete.Enabled = false;
+			this.btn_update.Enabled = false;
+			this.btn_print.Enabled = false;
+			this.btn_mov.Enabled = false;
+			this.btn_mov.Up_Color = Color.Silver;
+			this.btn_mov.Up_Color2 = Color.Silver;
+			this.btn_new.Up_Color = Color.Silver;
+			this.btn_new.Up_Color2 = Color.Silver;
+			this.btn_delete.Up_Color = Color.Silver;
+			this.btn_delete.Up_Color2 = Color.Silver;
+			this.btn_update.Up_Color = Color.Silver;
+			this.btn_update.Up_Color2 = Color.Silver;
+			this.btn_save.Enabled = true;
+			this.btn_cancel.Enabled = true;
+			this.btn_save.Up_Color = Color.FromArgb(228, 228, 248);
+			this.btn_save.Up_Color2 = Color.FromArgb(187, 187, 237);
+			this.btn_cancel.Up_Color = Color.FromArgb(228, 228, 248);
+			this.btn_cancel.Up_Color2 = Color.FromArgb(187, 187, 237);
+			this.btn_print.Up_Color = Color.Silver;
+			this.btn_print.Up_Color2 = Color.Silver;
 			// The new id and number are predicted as max + 1 for display only. Two users starting
 			// bills at the same time would both see the same values.
 			DataTable dataTable = db.pSelect("select max(id) from tbl_bills ");
@@ -344,7 +344,7 @@ namespace Melrero
 			catch (Exception)
 			{
 			}
-			((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text = Convert.ToString(num2 + 1);
+			this.txt_id.Button_Text = Convert.ToString(num2 + 1);
 			int tarkeem_bian_bill_number = 0;
 			try
 			{
@@ -353,7 +353,7 @@ namespace Melrero
 			catch (Exception)
 			{
 			}
-			((ShadiControlLibrary.Shadi_Label)this.txt_bill_no).Button_Text = Convert.ToString(tarkeem_bian_bill_number + 1);
+			this.txt_bill_no.Button_Text = Convert.ToString(tarkeem_bian_bill_number + 1);
 			// clearText must run before the read-only and permission steps. It resets the store
 			// and branch boxes, and the branch number above was read from the previous contents.
 			clearText();
@@ -387,7 +387,7 @@ namespace Melrero
 			// Picking a currency loads its value and recalculates the totals. A name missing from
 			// tbl_curr throws on Rows[0].
 			DataTable dataTable = db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, LikeEnable: false);
-			((TextBox)this.txtCurValue).Text = dataTable.Rows[0][0].ToString();
+			this.txtCurValue.Text = dataTable.Rows[0][0].ToString();
 			calculate();
 		}
 		private void btn_update_Click(object sender, EventArgs e)
@@ -400,33 +400,33 @@ namespace Melrero
 				message.ShowDialog();
 				return;
 			}
-			string button_Text = ((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text;
+			string button_Text = this.txt_id.Button_Text;
 			// Editing needs a loaded bill. An empty id label or an id of zero does nothing. A
 			// non-numeric label throws.
 			if (!string.IsNullOrEmpty(button_Text) && Convert.ToInt32(button_Text) != 0)
 			{
-				id = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text);
-				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_new)).Enabled = false;
-				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete)).Enabled = false;
-				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_update)).Enabled = false;
-				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_print)).Enabled = false;
-				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov)).Enabled = false;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color = Color.Silver;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color2 = Color.Silver;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color = Color.Silver;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color2 = Color.Silver;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color = Color.Silver;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color2 = Color.Silver;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color = Color.Silver;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color2 = Color.Silver;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color = Color.Silver;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color2 = Color.Silver;
-				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_save)).Enabled = true;
-				((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel)).Enabled = true;
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color = Color.FromArgb(228, 228, 248);
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color2 = Color.FromArgb(187, 187, 237);
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color = Color.FromArgb(228, 228, 248);
-				((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color2 = Color.FromArgb(187, 187, 237);
+				id = Convert.ToInt32(this.txt_id.Button_Text);
+				this.btn_new.Enabled = false;
+				this.btn_delete.Enabled = false;
+				this.btn_update.Enabled = false;
+				this.btn_print.Enabled = false;
+				this.btn_mov.Enabled = false;
+				this.btn_mov.Up_Color = Color.Silver;
+				this.btn_mov.Up_Color2 = Color.Silver;
+				this.btn_new.Up_Color = Color.Silver;
+				this.btn_new.Up_Color2 = Color.Silver;
+				this.btn_delete.Up_Color = Color.Silver;
+				this.btn_delete.Up_Color2 = Color.Silver;
+				this.btn_update.Up_Color = Color.Silver;
+				this.btn_update.Up_Color2 = Color.Silver;
+				this.btn_print.Up_Color = Color.Silver;
+				this.btn_print.Up_Color2 = Color.Silver;
+				this.btn_save.Enabled = true;
+				this.btn_cancel.Enabled = true;
+				this.btn_save.Up_Color = Color.FromArgb(228, 228, 248);
+				this.btn_save.Up_Color2 = Color.FromArgb(187, 187, 237);
+				this.btn_cancel.Up_Color = Color.FromArgb(228, 228, 248);
+				this.btn_cancel.Up_Color2 = Color.FromArgb(187, 187, 237);
 				SetReadonly1(this, read_only: false);
 				setPrev();
 				setprevRows();
@@ -436,27 +436,27 @@ namespace Melrero
 		}
 		private void btn_cancel_state()
 		{
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_new)).Enabled = true;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete)).Enabled = true;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_update)).Enabled = true;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_save)).Enabled = false;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel)).Enabled = false;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_print)).Enabled = true;
-			((Control)((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov)).Enabled = true;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color = Color.FromArgb(228, 228, 248);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_mov).Up_Color2 = Color.FromArgb(187, 187, 237);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_save).Up_Color2 = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_cancel).Up_Color2 = Color.Silver;
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color = Color.FromArgb(228, 228, 248);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_new).Up_Color2 = Color.FromArgb(187, 187, 237);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color = Color.FromArgb(228, 228, 248);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_update).Up_Color2 = Color.FromArgb(187, 187, 237);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color = Color.FromArgb(228, 228, 248);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_delete).Up_Color2 = Color.FromArgb(187, 187, 237);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color = Color.FromArgb(228, 228, 248);
-			((ShadiControlLibrary.Shadi_Round_Button)this.btn_print).Up_Color2 = Color.FromArgb(187, 187, 237);
+			this.btn_new.Enabled = true;
+			this.btn_delete.Enabled = true;
+			this.btn_update.Enabled = true;
+			this.btn_save.Enabled = false;
+			this.btn_cancel.Enabled = false;
+			this.btn_print.Enabled = true;
+			this.btn_mov.Enabled = true;
+			this.btn_mov.Up_Color = Color.FromArgb(228, 228, 248);
+			this.btn_mov.Up_Color2 = Color.FromArgb(187, 187, 237);
+			this.btn_save.Up_Color = Color.Silver;
+			this.btn_save.Up_Color2 = Color.Silver;
+			this.btn_cancel.Up_Color = Color.Silver;
+			this.btn_cancel.Up_Color2 = Color.Silver;
+			this.btn_new.Up_Color = Color.FromArgb(228, 228, 248);
+			this.btn_new.Up_Color2 = Color.FromArgb(187, 187, 237);
+			this.btn_update.Up_Color = Color.FromArgb(228, 228, 248);
+			this.btn_update.Up_Color2 = Color.FromArgb(187, 187, 237);
+			this.btn_delete.Up_Color = Color.FromArgb(228, 228, 248);
+			this.btn_delete.Up_Color2 = Color.FromArgb(187, 187, 237);
+			this.btn_print.Up_Color = Color.FromArgb(228, 228, 248);
+			this.btn_print.Up_Color2 = Color.FromArgb(187, 187, 237);
 		}
 		private void cancel()
 		{
@@ -479,18 +479,18 @@ namespace Melrero
 				// id. The computed numbers are only used to clear the labels when nothing is left.
 				if (id == 0)
 				{
-					num = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text) - 1;
-					tarkeem_bian_bill_number = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_bill_no).Button_Text) - 1;
+					num = Convert.ToInt32(this.txt_id.Button_Text) - 1;
+					tarkeem_bian_bill_number = Convert.ToInt32(this.txt_bill_no.Button_Text) - 1;
 				}
 				else if (id > 0)
 				{
-					num = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text);
-					tarkeem_bian_bill_number = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.txt_bill_no).Button_Text);
+					num = Convert.ToInt32(this.txt_id.Button_Text);
+					tarkeem_bian_bill_number = Convert.ToInt32(this.txt_bill_no.Button_Text);
 				}
 				if (num == 0)
 				{
-					((ShadiControlLibrary.Shadi_Label)this.txt_id).Button_Text = "";
-					((ShadiControlLibrary.Shadi_Label)this.txt_bill_no).Button_Text = "";
+					this.txt_id.Button_Text = "";
+					this.txt_bill_no.Button_Text = "";
 				}
 				string text = "";
 				int num2 = frm_login.branch_id;
@@ -531,17 +531,17 @@ namespace Melrero
 			if (string.IsNullOrEmpty(this.txt_search.Text))
 			{
 				clear_selection();
-				((ShadiControlLibrary.Shadi_Label)this.lbl_match_num).Button_Text = "";
-				((Control)((ShadiControlLibrary.Shadi_Simple_Group)this.shadi_Simple_Group5)).Visible = false;
-				((Control)this.pic_erase).Visible = false;
-				((Control)this.pic_next).Visible = false;
-				((Control)this.pic_prev).Visible = false;
+				this.lbl_match_num.Button_Text = "";
+				this.shadi_Simple_Group5.Visible = false;
+				this.pic_erase.Visible = false;
+				this.pic_next.Visible = false;
+				this.pic_prev.Visible = false;
 			}
 			else
 			{
-				((Control)this.pic_erase).Visible = true;
-				((Control)this.pic_next).Visible = true;
-				((Control)this.pic_prev).Visible = true;
+				this.pic_erase.Visible = true;
+				this.pic_next.Visible = true;
+				this.pic_prev.Visible = true;
 			}
 		}
 		private void txt_search_Leave(object sender, EventArgs e)
@@ -549,9 +549,9 @@ namespace Melrero
 			if (string.IsNullOrEmpty(this.txt_search.Text))
 			{
 				this.txt_search.Text = "بحث عن مادة";
-				((Control)this.pic_erase).Visible = false;
-				((Control)this.pic_next).Visible = false;
-				((Control)this.pic_prev).Visible = false;
+				this.pic_erase.Visible = false;
+				this.pic_next.Visible = false;
+				this.pic_prev.Visible = false;
 			}
 		}
 		private void txt_search_Enter(object sender, EventArgs e)
@@ -560,7 +560,7 @@ namespace Melrero
 			if (this.txt_search.Text.Equals("بحث عن مادة"))
 			{
 				this.txt_search.Clear();
-				((ShadiControlLibrary.Shadi_Label)this.lbl_match_num).Button_Text = "";
+				this.lbl_match_num.Button_Text = "";
 			}
 		}
 		/// <summary>
@@ -777,7 +777,7 @@ namespace Melrero
 			f_branch_id = ((!string.IsNullOrEmpty(text)) ? Branch_Class.getbranchtId(text) : frm_login.branch_id);
 			// This filter limits the expanded view to the chosen store and branch.
 			string text2 = "where   f_store_id=" + $"{f_store_id}" + " and f_branch_id=" + $"{f_branch_id}";
-			int index_price = Convert.ToInt32(((ShadiControlLibrary.Shadi_Label)this.lblIndexPrice).Button_Text);
+			int index_price = Convert.ToInt32(this.lblIndexPrice.Button_Text);
 			string text3 = this.txtStore.Text;
 			string text4 = "";
 			text4 = ((!string.IsNullOrEmpty(this.txtBranch.Text)) ? this.txtBranch.Text : frm_login.branch_name);
@@ -794,15 +794,15 @@ namespace Melrero
 		}
 		private void pictureBox4_Click(object sender, EventArgs e)
 		{
-			if (((Control)this.panel3).Visible)
+			if (this.panel3.Visible)
 			{
-				((Control)this.panel3).Visible = false;
+				this.panel3.Visible = false;
 			}
 			else
 			{
-				((Control)this.panel3).Visible = true;
-				((Control)this.panel3).Left = ((Control)this.pic_set).Left - ((Control)this.panel3).Width;
-				((Control)this.panel3).Top = ((Control)this.pic_set).Top + ((Control)this.pic_set).Height / 2;
+				this.panel3.Visible = true;
+				this.panel3.Left = this.pic_set.Left - this.panel3.Width;
+				this.panel3.Top = this.pic_set.Top + this.pic_set.Height / 2;
 			}
 			// The column visibility worker is only started when it is idle, because RunWorkerAsync
 			// throws if the worker is already busy.
