@@ -739,7 +739,7 @@ namespace Melrero
         {
             Users_class s = new Users_class(); s.db = db;
             message m;
-            if (!s.is_active(this.Name.ToString() + "_" +((Control)btn_open).Name.ToString(),frm_login.user_id))
+            if (!s.is_active(this.Name.ToString() + "_" +btn_open.Name.ToString(),frm_login.user_id))
             {
                 m = new message("ليس لديك صلاحية الوصول ");
                 m.ShowDialog();
@@ -756,7 +756,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_open_click = true;
-                round_btn_color(((Control)btn_open).Name.ToString());
+                round_btn_color(btn_open.Name.ToString());
             }
         }
 
@@ -764,7 +764,7 @@ namespace Melrero
         {
             Users_class s = new Users_class(); s.db = db;
             message m;
-            if (!s.is_active(this.Name.ToString() + "_" + ((Control)btn_close_table).Name.ToString(), frm_login.user_id))
+            if (!s.is_active(this.Name.ToString() + "_" + btn_close_table.Name.ToString(), frm_login.user_id))
             {
                 m = new message("ليس لديك صلاحية الوصول ");
                 m.ShowDialog();
@@ -781,7 +781,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_close_table_click = true;
-                round_btn_color(((Control)btn_close_table).Name.ToString());
+                round_btn_color(btn_close_table.Name.ToString());
             }
         }
 
@@ -794,7 +794,7 @@ namespace Melrero
             foreach (TabPage tpage in tabControl1.Controls.OfType<TabPage>())
             {
                 foreach (Shadi_Round_Button btn in tpage.Controls.OfType<Shadi_Round_Button>())
-                    if (((Control)btn).Name.Equals(name))
+                    if (btn.Name.Equals(name))
                     {
                         btn.Up_Color = Color.LightSkyBlue;
                         btn.Up_Color2 = Color.LightSkyBlue;
@@ -831,7 +831,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_haj_click = true;
-                round_btn_color(((Control)btn_haj).Name.ToString());
+                round_btn_color(btn_haj.Name.ToString());
             }
         }
 
@@ -859,7 +859,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_delete_table_click = true;
-                round_btn_color(((Control)btn_delete_table).Name.ToString());
+                round_btn_color(btn_delete_table.Name.ToString());
             }
         }
 
@@ -884,7 +884,7 @@ namespace Melrero
         {
             Users_class s = new Users_class(); s.db = db;
             message m;
-            if (!s.is_active(this.Name.ToString() + "_" +((Control)btn_trans).Name.ToString(), frm_login.user_id))
+            if (!s.is_active(this.Name.ToString() + "_" +btn_trans.Name.ToString(), frm_login.user_id))
             {
                 m = new message("ليس لديك صلاحية الوصول ");
                 m.ShowDialog();
@@ -901,7 +901,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_trans_click = true;
-                round_btn_color(((Control)btn_trans).Name.ToString());
+                round_btn_color(btn_trans.Name.ToString());
             }
         }
 
@@ -909,7 +909,7 @@ namespace Melrero
         {
             Users_class s = new Users_class(); s.db = db;
             message m;
-            if (!s.is_active(this.Name.ToString() + "_" +((Control)btn_print).Name.ToString(), frm_login.user_id))
+            if (!s.is_active(this.Name.ToString() + "_" +btn_print.Name.ToString(), frm_login.user_id))
             {
                 m = new message("ليس لديك صلاحية الوصول ");
                 m.ShowDialog();
@@ -926,7 +926,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_print_click = true;
-                round_btn_color(((Control)btn_print).Name.ToString());
+                round_btn_color(btn_print.Name.ToString());
             }
         }
 
@@ -934,7 +934,7 @@ namespace Melrero
         {
             Users_class s = new Users_class(); s.db = db;
             message m;
-            if (!s.is_active(this.Name.ToString() + "_" +((Control)btn_active).Name.ToString(), frm_login.user_id))
+            if (!s.is_active(this.Name.ToString() + "_" +btn_active.Name.ToString(), frm_login.user_id))
             {
                 m = new message("ليس لديك صلاحية الوصول ");
                 m.ShowDialog();
@@ -951,7 +951,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_active_click = true;
-                round_btn_color(((Control)btn_active).Name.ToString());
+                round_btn_color(btn_active.Name.ToString());
             }
         }
 
@@ -959,7 +959,7 @@ namespace Melrero
         {
             Users_class s = new Users_class(); s.db = db;
             message m;
-            if (!s.is_active(this.Name.ToString() + "_" +((Control)btn_nonactive).Name.ToString(), frm_login.user_id))
+            if (!s.is_active(this.Name.ToString() + "_" +btn_nonactive.Name.ToString(), frm_login.user_id))
             {
                 m = new message("ليس لديك صلاحية الوصول ");
                 m.ShowDialog();
@@ -976,7 +976,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_nonactive_click = true;
-                round_btn_color(((Control)btn_nonactive).Name.ToString());
+                round_btn_color(btn_nonactive.Name.ToString());
             }
         }
 
@@ -1004,7 +1004,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_bill_click = true;
-                round_btn_color(((Control)btn_bill).Name.ToString());
+                round_btn_color(btn_bill.Name.ToString());
             }
         }
 
@@ -1013,7 +1013,7 @@ namespace Melrero
 
             Users_class s = new Users_class(); s.db = db;
             message m;
-            if (!s.is_active(this.Name.ToString() + "_" + ((Control)btn_print_old).Name.ToString(), frm_login.user_id))
+            if (!s.is_active(this.Name.ToString() + "_" + btn_print_old.Name.ToString(), frm_login.user_id))
             {
                 m = new message("ليس لديك صلاحية الوصول ");
                 m.ShowDialog();
@@ -1030,7 +1030,7 @@ namespace Melrero
             {
                 cancel_foc();
                 is_btn_print_old_click = true;
-                round_btn_color(((Control)btn_print_old).Name.ToString());
+                round_btn_color(btn_print_old.Name.ToString());
             }
 
         }
@@ -1146,7 +1146,7 @@ namespace Melrero
         {
             Users_class s = new Users_class(); s.db = db;
             message m;
-            if (!s.is_active(this.Name.ToString() + "_" +((Control)btn_opnen_Draw).Name.ToString(), frm_login.user_id))
+            if (!s.is_active(this.Name.ToString() + "_" +btn_opnen_Draw.Name.ToString(), frm_login.user_id))
             {
                 m = new message("ليس لديك صلاحية الوصول ");
                 m.ShowDialog();
