@@ -288,13 +288,13 @@ namespace Melrero
                         this.dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemID, rate);
                         // The total uses the cl_w_safi just written, after the weight discount.
                         // Example: price 3, net 90 with cl_w_safi 81 gives a total of 243.
-                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())));
+                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
                         // Discount and extra are percentages of the rounded total, and the row net
                         // is total + extra - discount. Example: 270 with 10% discount and 5% extra
                         // gives 27 and 14 (13.5 rounded to even by Math.Round), so the net is 257.
-                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())));
+                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()));
                     }
                     else if (currentColumnIndex == 6)
                     {
@@ -380,10 +380,10 @@ namespace Melrero
                         double weightDiscountValue = (netWeight * weightDiscount) / 100.0;
                         this.dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(netWeight - weightDiscountValue);
                         this.dg_items.CurrentRow.Cells["cl_prize"].Value = bill_c.calculate_prize(double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), itemID, currentRate);
-                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())));
-                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())));
+                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
+                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()));
                     }
                     else if (currentColumnIndex == 8)
                     {
@@ -422,10 +422,10 @@ namespace Melrero
                         // On a price edit, only the total chain is recomputed, and here it uses
                         // cl_w_safi, which already has the weight discount taken out, unlike the
                         // count and gross weight branches.
-                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double) (double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * weight));
-                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double) ((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double) ((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double) ((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())));
+                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * weight);
+                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()));
                     }
                     else if (currentColumnIndex == 9)
                     {
@@ -479,7 +479,7 @@ namespace Melrero
                         {
                             if (weight != 0.0)
                             {
-                                this.dg_items.CurrentRow.Cells["cl_price"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentCell.Value.ToString()) / weight));
+                                this.dg_items.CurrentRow.Cells["cl_price"].Value = Math.Round(double.Parse(this.dg_items.CurrentCell.Value.ToString()) / weight);
                             }
                             else
                             {
@@ -488,7 +488,7 @@ namespace Melrero
                         }
                         else if (price != 0.0)
                         {
-                            this.dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentCell.Value.ToString()) / price));
+                            this.dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(double.Parse(this.dg_items.CurrentCell.Value.ToString()) / price);
                         }
                         else
                         {
@@ -496,9 +496,9 @@ namespace Melrero
                         }
                         // Discount and extra are based on the typed total itself (the current
                         // cell), not on a recomputed price × weight.
-                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentCell.Value.ToString()) * discountPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentCell.Value.ToString()) * extraPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentCell.Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())));
+                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(this.dg_items.CurrentCell.Value.ToString()) * discountPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double.Parse(this.dg_items.CurrentCell.Value.ToString()) * extraPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double.Parse(this.dg_items.CurrentCell.Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()));
                     }
                     else if (currentColumnIndex == 10)
                     {
@@ -566,13 +566,13 @@ namespace Melrero
                         }
                         else
                         {
-                            this.dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round((double)(netWeight - weightDiscountValue));
+                            this.dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(netWeight - weightDiscountValue);
                         }
                         // Here the total follows the freshly written cl_w_safi.
-                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round((double)(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString())));
-                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())));
+                        this.dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(this.dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(this.dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
+                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discountPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * extraPercent) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()));
                     }
                     else if (currentColumnIndex == 11)
                     {
@@ -610,8 +610,8 @@ namespace Melrero
                         }
                         // Editing the discount percent rebuilds only the discount and the net. The
                         // total and extra are read as they are.
-                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double)((total * double.Parse(this.dg_items.CurrentRow.Cells["cl_discount_percent"].Value.ToString())) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double)((total + extra) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())));
+                        this.dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((total * double.Parse(this.dg_items.CurrentRow.Cells["cl_discount_percent"].Value.ToString())) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((total + extra) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()));
                     }
                     else if (currentColumnIndex == 12)
                     {
@@ -650,8 +650,8 @@ namespace Melrero
                         // The percent is derived back from the typed amount. Example: 27 on 270
                         // gives 10. A total of 0 gives Infinity or NaN rather than an exception,
                         // because this is double division.
-                        this.dg_items.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100.0) / total));
-                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double)((total + extra) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())));
+                        this.dg_items.CurrentRow.Cells["cl_discount_percent"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()) * 100.0) / total);
+                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((total + extra) - double.Parse(this.dg_items.CurrentRow.Cells["cl_discount"].Value.ToString()));
                     }
                     else if (currentColumnIndex == 13)
                     {
@@ -689,8 +689,8 @@ namespace Melrero
                         }
                         // The extra percent edit mirrors the discount percent edit, with discount
                         // taken as already stored.
-                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((double)((total * double.Parse(this.dg_items.CurrentRow.Cells["cl_extra_percent"].Value.ToString())) / 100.0));
-                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double)((total + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - discount));
+                        this.dg_items.CurrentRow.Cells["cl_extra"].Value = Math.Round((total * double.Parse(this.dg_items.CurrentRow.Cells["cl_extra_percent"].Value.ToString())) / 100.0);
+                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((total + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - discount);
                     }
                     else if (currentColumnIndex == 14)
                     {
@@ -728,8 +728,8 @@ namespace Melrero
                         }
                         // Derives the extra percent from the typed amount, with the same division
                         // by a total that may be 0 as the discount case.
-                        this.dg_items.CurrentRow.Cells["cl_extra_percent"].Value = Math.Round((double)((double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString()) * 100.0) / total));
-                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((double)((total + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - discount));
+                        this.dg_items.CurrentRow.Cells["cl_extra_percent"].Value = Math.Round((double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString()) * 100.0) / total);
+                        this.dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((total + double.Parse(this.dg_items.CurrentRow.Cells["cl_extra"].Value.ToString())) - discount);
                     }
                     else if (currentColumnIndex == 17)
                     {
