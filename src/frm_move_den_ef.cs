@@ -263,8 +263,8 @@ namespace Melrero
                 int num = DateTime.Today.Day - 1;
                 int year = DateTime.Now.Year;
                 int num2 = DateTime.DaysInMonth(year, DateTime.Now.Month);
-                this.first_date = DateTime.Today.AddDays((double)(-(double)num));
-                this.end_date = DateTime.Today.AddDays((double)(num2 - num));
+                this.first_date = DateTime.Today.AddDays(-num);
+                this.end_date = DateTime.Today.AddDays(num2 - num);
                 this.dateTimePicker1.Value = this.first_date;
                 this.dateTimePicker2.Value = this.end_date.AddDays(-1.0);
             }

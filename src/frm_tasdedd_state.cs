@@ -624,8 +624,8 @@ namespace Melrero
                 // On the 15th of a 30-day month, num2 = 14. first_date is the 1st, and end_date is
                 // today + 16, which is the 1st of the next month. The day count is taken from
                 // DateTime.Now, which matches Today's month.
-                this.first_date = System.DateTime.Today.AddDays((double)(-1 * num2));
-                this.end_date = System.DateTime.Today.AddDays((double)(num3 - num2));
+                this.first_date = System.DateTime.Today.AddDays(-1 * num2);
+                this.end_date = System.DateTime.Today.AddDays(num3 - num2);
                 this.dateTimePicker1.Value = first_date;
                 this.dateTimePicker2.Value = end_date.AddDays(-1.0);
             }
