@@ -821,8 +821,7 @@ namespace Melrero
             {
                 Client_class client_Class = new Client_class(this.txtTajer.Text, "", "", "", "", "", "", "", "", "", "", 0.0f, 0.0f, false, 15, "غير محدد");
                 client_Class.db = this.db;
-                string text = client_Class.get_clients(this.txtTajer.Text, 2);
-                this.txtTajer.Text = text;
+                this.txtTajer.Text = client_Class.get_clients(this.txtTajer.Text, 2);
             }
         }
 
@@ -839,8 +838,7 @@ namespace Melrero
             {
                 Mandob_class mandob_Class = new Mandob_class();
                 mandob_Class.db = this.db;
-                string text = mandob_Class.get_mandobs(this.txtMandob.Text);
-                this.txtMandob.Text = text;
+                this.txtMandob.Text = mandob_Class.get_mandobs(this.txtMandob.Text);
             }
         }
 
@@ -857,8 +855,7 @@ namespace Melrero
             {
                 Branch_Class branch_Class = new Branch_Class();
                 branch_Class.db = this.db;
-                string text = branch_Class.get_branches(this.txtBranch.Text);
-                this.txtBranch.Text = text;
+                this.txtBranch.Text = branch_Class.get_branches(this.txtBranch.Text);
             }
         }
 
@@ -911,8 +908,7 @@ namespace Melrero
             // The currency id is concatenated into the SQL text, and a missing id makes Rows[0]
             // throw.
             string text = Convert.ToString(this.db.pSelect("select curr_name from tbl_curr where curr_id=" + num).Rows[0][0]);
-            DataTable dataSource = this.db.pSelect("select curr_name from tbl_curr order by curr_id");
-            this.cboCurrency.DataSource = dataSource;
+            this.cboCurrency.DataSource = this.db.pSelect("select curr_name from tbl_curr order by curr_id");
             this.cboCurrency.DisplayMember = "curr_name";
             this.cboCurrency.Text = text;
             // type_index goes to the receipt/payment box and tasdeed_state_index goes to the
@@ -927,13 +923,11 @@ namespace Melrero
 
         private void frm_tasdedd_state_Load(object sender, EventArgs e)
         {
-            DataTable dataSource = this.db.pSelect("select curr_name from tbl_curr order by curr_id");
-            this.cboCurrency.DataSource = dataSource;
+            this.cboCurrency.DataSource = this.db.pSelect("select curr_name from tbl_curr order by curr_id");
             this.cboCurrency.DisplayMember = "curr_name";
             // SelectedIndex 0 requires at least one currency row. An empty table throws here.
             this.cboCurrency.SelectedIndex = 0;
-            string text = frm_login.branch_name;
-            this.txtBranch.Text = text;
+            this.txtBranch.Text = frm_login.branch_name;
             // Index 4 is "year to date". Setting it raises SelectedIndexChanged, which fills the
             // dates before any query runs.
             this.cboPeriod.SelectedIndex = 4;
