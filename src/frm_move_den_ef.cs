@@ -42,8 +42,7 @@ namespace Melrero
             {
                 Client_class client_class = new Client_class();
                 client_class.db = this.db;
-                string text = client_class.get_clients(this.txtClient.Text, 2);
-                this.txtClient.Text = text;
+                this.txtClient.Text = client_class.get_clients(this.txtClient.Text, 2);
             }
         }
 
@@ -130,8 +129,7 @@ namespace Melrero
                 {
                     Branch_Class branch_Class = new Branch_Class();
                     branch_Class.db = this.db;
-                    int num = branch_Class.getbranchtId(text);
-                    res_con = " f_branch_id=" + num;
+                    res_con = " f_branch_id=" + branch_Class.getbranchtId(text);
                 }
             }
             else
@@ -164,8 +162,7 @@ namespace Melrero
             }
             else
             {
-                int clienttId = client_class.getClienttId(this.txtClient.Text);
-                empty3 = "f_client_id=" + clienttId;
+                empty3 = "f_client_id=" + client_class.getClienttId(this.txtClient.Text);
             }
             // The three conditions are joined into one WHERE prefix; getmove appends " and
             // f_sanad_type=11 ..." to it, so it must always end in a complete condition.
@@ -205,8 +202,7 @@ namespace Melrero
             {
                 Branch_Class branch_Class = new Branch_Class();
                 branch_Class.db = this.db;
-                string text = branch_Class.get_branches(this.txtBranch.Text);
-                this.txtBranch.Text = text;
+                this.txtBranch.Text = branch_Class.get_branches(this.txtBranch.Text);
             }
         }
 
@@ -261,8 +257,7 @@ namespace Melrero
                 // num2=30, so first_date is the 1st and end_date is the 1st of next month (Today +
                 // 16).
                 int num = DateTime.Today.Day - 1;
-                int year = DateTime.Now.Year;
-                int num2 = DateTime.DaysInMonth(year, DateTime.Now.Month);
+                int num2 = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
                 this.first_date = DateTime.Today.AddDays(-num);
                 this.end_date = DateTime.Today.AddDays(num2 - num);
                 this.dateTimePicker1.Value = this.first_date;
@@ -342,8 +337,7 @@ namespace Melrero
                 {
                     dateTime2 = DateTime.Today.AddDays(-1.0);
                 }
-                int num3 = DateTime.Compare(dateTime, dateTime2);
-                if (num3 < 0)
+                if (DateTime.Compare(dateTime, dateTime2) < 0)
                 {
                     this.first_date = dateTime;
                 }
@@ -689,9 +683,8 @@ namespace Melrero
 
         private void load()
         {
-            int value = frm_login.branch_id;
             // Only users logged into branch 1 can see the all-branches option.
-            if (value == 1)
+            if (frm_login.branch_id == 1)
             {
                 this.checkBox1.Visible = true;
             }
@@ -699,13 +692,11 @@ namespace Melrero
             {
                 this.checkBox1.Visible = false;
             }
-            DataTable dataTable = this.db.pSelect("select curr_name from tbl_curr order by curr_id");
-            this.cboCurrency.DataSource = dataTable;
+            this.cboCurrency.DataSource = this.db.pSelect("select curr_name from tbl_curr order by curr_id");
             this.cboCurrency.DisplayMember = "curr_name";
             this.cboCurrency.SelectedIndex = 0;
             this.cboCurrencyType.SelectedIndex = 0;
-            string text = frm_login.branch_name;
-            this.txtBranch.Text = text;
+            this.txtBranch.Text = frm_login.branch_name;
             // Setting the period fires cboPeriod_SelectedIndexChanged, so the dates are ready
             // before any preview; index 4 is year to date.
             this.cboPeriod.SelectedIndex = 4;
