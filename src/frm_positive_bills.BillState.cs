@@ -161,13 +161,9 @@ namespace Melrero
 		}
 		private void clearText()
 		{
-			database database = db;
 			// The currency combo is positioned by the stored curr_index of the currency set for
 			// this bill type. If no settings row exists, Rows[0] throws.
-			object[] values = new object[2] { "select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=", null };
-			int? num = f_bill_type;
-			values[1] = ((num.HasValue) ? num.GetValueOrDefault().ToString() : null) + ")";
-			DataTable dataTable = database.pSelect(string.Concat(values));
+			DataTable dataTable = db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=" + f_bill_type + ")");
 			this.cboCurrency.SelectedIndex = Convert.ToInt32(dataTable.Rows[0]["curr_index"]);
 			this.cboTypePayment.SelectedIndex = 0;
 			dateTimePicker1.Value = DateTime.Now;
@@ -194,8 +190,7 @@ namespace Melrero
 			DataTable dataTable4 = db.pSelect($"select * from tbl_branch where id={frm_login.branch_id}");
 			if (!dataTable4.Equals(null))
 			{
-				string text = dataTable4.Rows[0]["f_branch_name"].ToString();
-				this.txtBranch.Text = text;
+				this.txtBranch.Text = dataTable4.Rows[0]["f_branch_name"].ToString();
 			}
 			this.lbl_tasdeed_state.Button_Text = "مسدد";
 			this.txtBian.Clear();
@@ -225,15 +220,13 @@ namespace Melrero
 		{
 			// The pending cell edit is committed first, so clearing the rows doesn't leave an
 			// active edit pointing at a removed row.
-			DataGridViewDataErrorContexts dataGridViewDataErrorContexts = default(DataGridViewDataErrorContexts);
-			dg.CommitEdit(dataGridViewDataErrorContexts);
+			dg.CommitEdit(default(DataGridViewDataErrorContexts));
 			dg.Rows.Clear();
 		}
 		private void bill_number()
 		{
 			DataTable dataTable = new DataTable();
-			DataTable dataTable2 = db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting");
-			bool flag = Convert.ToBoolean(dataTable2.Rows[0][0]);
+			bool flag = Convert.ToBoolean(db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
 			int num;
 			Branch_Class Branch_Class = new Branch_Class();
 			Branch_Class.db = db;
@@ -320,8 +313,7 @@ namespace Melrero
 			// bills at the same time would both see the same values.
 			DataTable dataTable = db.pSelect("select max(id) from tbl_bills ");
 			DataTable dataTable2 = new DataTable();
-			DataTable dataTable3 = db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting");
-			bool flag = Convert.ToBoolean(dataTable3.Rows[0][0]);
+			bool flag = Convert.ToBoolean(db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
 			string text = this.txtBranch.Text;
 			int num;
 			Branch_Class Branch_Class = new Branch_Class();
@@ -386,8 +378,7 @@ namespace Melrero
 		{
 			// Picking a currency loads its value and recalculates the totals. A name missing from
 			// tbl_curr throws on Rows[0].
-			DataTable dataTable = db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, LikeEnable: false);
-			this.txtCurValue.Text = dataTable.Rows[0][0].ToString();
+			this.txtCurValue.Text = db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, LikeEnable: false).Rows[0][0].ToString();
 			calculate();
 		}
 		private void btn_update_Click(object sender, EventArgs e)
