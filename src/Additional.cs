@@ -444,7 +444,7 @@ public class Sanad
         try
         {
             connection.Open();
-            SqlParameter sqlParameter1 = sqlCommand.Parameters.AddWithValue("@f_sanad_date", this.f_sanad_date);
+            sqlCommand.Parameters.AddWithValue("@f_sanad_date", this.f_sanad_date);
             SqlParameter sqlParameter2 = sqlCommand.Parameters.AddWithValue("@f_notice", this.f_notice);
             SqlParameter sqlParameter3 = sqlCommand.Parameters.AddWithValue("@f_iso", this.f_iso);
             // AddWithValue with a null value sends no value at all, so a null notice or iso has to
@@ -558,7 +558,7 @@ public class Sanad
         try
         {
             connection.Open();
-            SqlParameter sqlParameter1 = sqlCommand.Parameters.AddWithValue("@f_sanad_date", this.f_sanad_date);
+            sqlCommand.Parameters.AddWithValue("@f_sanad_date", this.f_sanad_date);
             SqlParameter sqlParameter2 = sqlCommand.Parameters.AddWithValue("@f_notice", this.f_notice);
             SqlParameter sqlParameter3 = sqlCommand.Parameters.AddWithValue("@f_iso", this.f_iso);
             if (this.f_notice == null)
@@ -631,8 +631,7 @@ public class Sanad
     public void updatesandef(int id, double new_value, bool is_kab)
     {
         SqlConnection connection = new SqlConnection(this.db.builder.ConnectionString);
-        string cmdText = string.Empty;
-        cmdText = !is_kab ? "update tbl_sand set f_da=" + new_value + " where id=" + id : "update tbl_sand set f_mad=" + new_value + " where id=" + id;
+        string cmdText = !is_kab ? "update tbl_sand set f_da=" + new_value + " where id=" + id : "update tbl_sand set f_mad=" + new_value + " where id=" + id;
         SqlCommand sqlCommand = new SqlCommand(cmdText, connection);
         try
         {
