@@ -160,7 +160,7 @@ namespace Melrero {
             {
                 this.txtCurValue.Text = d.Rows[0][0].ToString();
                 currid = Convert.ToInt32(d.Rows[0][1].ToString());
-                current_branch_id = (int)BRC.getbranchtId(txtBranch.Text);
+                current_branch_id = BRC.getbranchtId(txtBranch.Text);
             }
             catch (Exception ex)
             {
@@ -172,7 +172,7 @@ namespace Melrero {
             {
                 Client_class client = new Client_class();
                 client.db = this.db;
-                int c_id = (int)client.getClienttId(this.txtTajer.Text);
+                int c_id = client.getClienttId(this.txtTajer.Text);
                double? mad_da = get_ras(c_id, currid, Convert.ToDouble(this.txtCurValue.Text), current_branch_id);
                 this.shadi_Label10.Button_Text = (Math.Round(Math.Abs(mad_da.Value), 2)) + " " + this.cboCurrency.Text;
 

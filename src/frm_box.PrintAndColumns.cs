@@ -730,7 +730,7 @@ namespace Melrero
             // at a time.
             foreach (CheckBox c in panelV.Controls.OfType<CheckBox>())
             {
-                ((CheckBox)c).Checked = true;
+                c.Checked = true;
             }
         }
 
@@ -738,7 +738,7 @@ namespace Melrero
         {
             foreach (CheckBox c in panelV.Controls.OfType<CheckBox>())
             {
-                ((CheckBox)c).Checked = false;
+                c.Checked = false;
             }
         }
 

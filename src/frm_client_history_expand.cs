@@ -113,7 +113,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_sell_bills frm_r = (frm_sell_bills)new frm_sell_bills(id, 1);
+                        frm_sell_bills frm_r = new frm_sell_bills(id, 1);
                         frm_r.Show();
                     }
                     break;
@@ -126,7 +126,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_sell_bills frm_r = (frm_sell_bills)new frm_sell_bills(id, 19);
+                        frm_sell_bills frm_r = new frm_sell_bills(id, 19);
                         frm_r.Show();
                     }
                     break;
@@ -139,7 +139,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_buy_bills frm_r = (frm_buy_bills)new frm_buy_bills(id, 2);
+                        frm_buy_bills frm_r = new frm_buy_bills(id, 2);
                         frm_r.Show();
                     }
                     break;
@@ -152,7 +152,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_buy_bills frm_r = (frm_buy_bills)new frm_buy_bills(id, 3);
+                        frm_buy_bills frm_r = new frm_buy_bills(id, 3);
                         frm_r.Show();
                     }
                     break;
@@ -165,7 +165,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_sell_bills frm_r = (frm_sell_bills)new frm_sell_bills(id, 4);
+                        frm_sell_bills frm_r = new frm_sell_bills(id, 4);
                         frm_r.Show();
                     }
                     break;
@@ -178,7 +178,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_buy_bills frm_r = (frm_buy_bills)new frm_buy_bills(id, 5);
+                        frm_buy_bills frm_r = new frm_buy_bills(id, 5);
                         frm_r.Show();
                     }
                     break;
@@ -191,7 +191,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_menus_bills frm_r = (frm_menus_bills)new frm_menus_bills(id, 6);
+                        frm_menus_bills frm_r = new frm_menus_bills(id, 6);
                         frm_r.Show();
                     }
                     break;
@@ -204,7 +204,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_positive_bills frm_r = (frm_positive_bills)new frm_positive_bills(id, 7);
+                        frm_positive_bills frm_r = new frm_positive_bills(id, 7);
                         frm_r.Show();
                     }
                     break;
@@ -217,7 +217,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_monakala frm_r = (frm_monakala)new frm_monakala(id, 8);
+                        frm_monakala frm_r = new frm_monakala(id, 8);
                         frm_r.Show();
                     }
                     break;
@@ -230,7 +230,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_sanad frm_r = (frm_sanad)new frm_sanad(id, 9);
+                        frm_sanad frm_r = new frm_sanad(id, 9);
                         frm_r.Show();
                     }
                     break;
@@ -243,7 +243,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_sanad frm_r = (frm_sanad)new frm_sanad(id, 10);
+                        frm_sanad frm_r = new frm_sanad(id, 10);
                         frm_r.Show();
                     }
                     break;
@@ -266,7 +266,7 @@ namespace Melrero
                 case "دين معدوم":
                     if (frm.is_active("frm_sanad_den12", frm_login.user_id))
                     {
-                        frm_sanad_den frm_r = (frm_sanad_den)new frm_sanad_den(id, 12);
+                        frm_sanad_den frm_r = new frm_sanad_den(id, 12);
                         frm_r.Show();
                     }
                     else

@@ -186,7 +186,7 @@ namespace Melrero
             t1 = dateTimeStart.Value;
             // Shift length in hours is the difference between the two time pickers. It can be
             // negative or zero when the end is not after the start; check() rejects that on save.
-            double dwamhour = ((DateTime)dateTimeEnd.Value).Subtract(t1).TotalHours;
+            double dwamhour = dateTimeEnd.Value.Subtract(t1).TotalHours;
             // With no usable day count (empty, non-numeric or zero text leaves this at 0), nothing
             // is derived and the day and hour fields keep whatever they held, which also avoids
             // dividing by zero.
@@ -369,7 +369,7 @@ namespace Melrero
                     txtEmpName.SelectAll();
                     return false;
                 }
-                double dwamhour = ((DateTime)dateTimeEnd.Value).Subtract(dateTimeStart.Value).TotalHours;
+                double dwamhour = dateTimeEnd.Value.Subtract(dateTimeStart.Value).TotalHours;
                 // A shift that ends at or before its start is refused, since hour pay divides by
                 // the shift length.
                 if (dwamhour <= 0)

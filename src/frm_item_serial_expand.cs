@@ -128,7 +128,7 @@ namespace Melrero
                 return;
 
             lbl_match_num.Button_Text = num_match().ToString() + " تطابق";
-            ((Control)shadi_Simple_Group5).Visible = true;
+            shadi_Simple_Group5.Visible = true;
 
             try
             {

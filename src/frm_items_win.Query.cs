@@ -872,7 +872,7 @@ namespace Melrero{
        {
            foreach (var item in panelV.Controls.OfType<CheckBox>())
            {
-               ((CheckBox)item).Checked = true;
+               item.Checked = true;
            }
        }
 
@@ -880,7 +880,7 @@ namespace Melrero{
        {
            foreach (var item in panelV.Controls.OfType<CheckBox>())
            {
-               ((CheckBox)item).Checked = false;
+               item.Checked = false;
            }
        }
 

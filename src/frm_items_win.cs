@@ -942,7 +942,7 @@ namespace Melrero
              // the worker reads only element 0.
              ist_perm.Add(new Myclass(res_con,res_con_without_item,index1,index2,curr_value_to));
 
-             backgroundWorker1.RunWorkerAsync((object)ist_perm);
+             backgroundWorker1.RunWorkerAsync(ist_perm);
 
         }
 

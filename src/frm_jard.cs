@@ -214,7 +214,7 @@ namespace Melrero
         /// </summary>
         private void clear_selection()
         {
-            foreach (DataGridViewRow row in (IEnumerable) this.dg_price.Rows)
+            foreach (DataGridViewRow row in this.dg_price.Rows)
             {
                 row.Cells[1].Style.SelectionBackColor = Color.MediumSlateBlue;
                 row.Cells[1].Style.SelectionForeColor = Color.White;
@@ -282,7 +282,7 @@ namespace Melrero
             try
             {
                 this.dg_price.ClearSelection();
-                foreach (DataGridViewRow row in (IEnumerable) this.dg_price.Rows)
+                foreach (DataGridViewRow row in this.dg_price.Rows)
                 {
                     // A row whose cell holds null throws here; the catch returns the count reached
                     // so far, so the match list can be partial.

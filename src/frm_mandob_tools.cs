@@ -119,7 +119,7 @@ namespace Melrero
                 btn_close_Click(null, null);
             }
             //hotkeys
-            else if (e.Control == true && ((Keys)(e.KeyCode)).ToString() == "S")
+            else if (e.Control == true && e.KeyCode.ToString() == "S")
             {
                 btn_save_Click(null, null);
             }

@@ -182,7 +182,7 @@ namespace Melrero
                                 // for a net of 8.491.
                                 dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((price * discount_precent)/100, 3);
                                 dg_items.CurrentRow.Cells["cl_safi"].Value = Math.Round((price - double.Parse(dg_items.CurrentRow.Cells["cl_discount"].Value.ToString())), 3);
-                                double rate = (double)units.get_unit_Rate(default_unit, item_id);
+                                double rate = units.get_unit_Rate(default_unit, item_id);
 
                                 dg_items.CurrentRow.Cells["cl_prize"].Value = 0;
                                 dg_items.CurrentRow.Cells["cl_w_discount"].Value = 0;
@@ -208,7 +208,7 @@ namespace Melrero
                             item_id=items.getItemtId(dg_items.CurrentRow.Cells["cl_item_name"].Value.ToString());
                         }
                         catch (Exception ex) { }
-                        double rate = (double)units.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
+                        double rate = units.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
                         double price = 0;
                         try
                         {
@@ -287,7 +287,7 @@ namespace Melrero
                             item_id = items.getItemtId(dg_items.CurrentRow.Cells["cl_item_name"].Value.ToString());
                         }
                         catch (Exception ex) { }
-                        double rate = (double)units.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
+                        double rate = units.get_unit_Rate(dg_items.CurrentRow.Cells["cl_item_unit"].Value.ToString(), item_id);
                         double price = 0;
                         try
                         {

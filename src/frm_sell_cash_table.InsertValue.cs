@@ -416,9 +416,9 @@ namespace Melrero
         {
             foreach (var c in shadi_Simple_Group6.Controls.OfType<Shadi_RxButton>())
             {
-                if (!((Shadi_RxButton)c).Name.Equals(name))
+                if (!c.Name.Equals(name))
                 {
-                    ((Shadi_RxButton)c).Is_Down = is_down;
+                    c.Is_Down = is_down;
                 }
             }
         }

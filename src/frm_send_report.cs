@@ -946,7 +946,7 @@ namespace Melrero
                 // Example for the 17th of a 30-day month: begin_select_day is 16, first_date is
                 // the 1st, and end_date is today + 14, which is the 1st of next month.
                 int begin_select_day = DateTime.Today.Day - 1;
-                int days_month = DateTime.DaysInMonth((int)DateTime.Now.Year, DateTime.Now.Month);
+                int days_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
                 first_date = DateTime.Today.AddDays(-begin_select_day);
                 end_date = DateTime.Today.AddDays(days_month - begin_select_day);
                 dateTimePicker1.Value = first_date;
