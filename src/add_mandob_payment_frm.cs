@@ -82,8 +82,7 @@ namespace Melrero
             cboCurrency.SelectedIndex = 0;
             txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
 
-            string branch_name = frm_login.branch_name;
-            txtBranch.Text = branch_name;
+            txtBranch.Text = frm_login.branch_name;
 
             // An id of 0 means a new voucher, prefilled from the constructor arguments. A positive
             // id loads that voucher for editing. A negative id leaves the fields empty.

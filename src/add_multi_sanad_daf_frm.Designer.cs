@@ -186,8 +186,7 @@ namespace Melrero {
             this.cboCurrency.DataSource = d;
             this.cboCurrency.DisplayMember = "curr_name";
             cboCurrency.SelectedIndex = 0;
-            string branch_name = frm_login.branch_name;
-            this.txtBranch.Text = branch_name;
+            this.txtBranch.Text = frm_login.branch_name;
             this.txtTajer.Text = client_name;
            if(!string.IsNullOrEmpty(currency))
                 this.cboCurrency.Text = currency;

@@ -111,8 +111,7 @@ namespace Melrero
 
             // The login branch is shown by default. In edit mode the stored branch name later
             // replaces it.
-            string branch_name = frm_login.branch_name;
-            txtBranch.Text = branch_name;
+            txtBranch.Text = frm_login.branch_name;
             if (id == 0)
             {
                 dateTimePicker1.Value = DateTime.Now;

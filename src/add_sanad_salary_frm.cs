@@ -101,8 +101,7 @@ namespace Melrero
             // Selecting the first currency raises SelectedIndexChanged, which fills the rate box
             // before any voucher data is loaded.
             cboCurrency.SelectedIndex = 0;
-            String s = frm_login.branch_name;
-            txtBranch.Text = s;
+            txtBranch.Text = frm_login.branch_name;
             // An id of 0 means a new voucher and a positive id means editing a stored one. Any
             // other id leaves the title and fields at their designer defaults.
             if (id == 0)

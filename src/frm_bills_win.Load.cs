@@ -31,8 +31,7 @@ namespace Melrero
             // assignment throw.
             cboCurrency.SelectedIndex = 0;
             cboCurrencyType.SelectedIndex = 0;
-            string name = frm_login.branch_name;
-            txtBranch.Text = name;
+            txtBranch.Text = frm_login.branch_name;
             // Index 4 is the default period, so cboPeriod must hold at least five items.
             cboPeriod.SelectedIndex = 4;
             cbobillType.SelectedIndex = 0;

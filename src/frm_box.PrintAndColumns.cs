@@ -779,9 +779,8 @@ namespace Melrero
         {
             if (!backgroundWorkerColVisible.IsBusy) backgroundWorkerColVisible.RunWorkerAsync();
 
-            int branch_id = frm_login.branch_id;
             // Only users of branch 1 see the all-branches option.
-            if (branch_id == 1) checkBox1.Visible = true;
+            if (frm_login.branch_id == 1) checkBox1.Visible = true;
             else checkBox1.Visible = false;
 
             DateTime from_time = dateTimePicker4.Value;

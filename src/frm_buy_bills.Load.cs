@@ -46,8 +46,7 @@ namespace Melrero
             DataTable dt = store.Result;
             if (dt.Rows.Count > 0)
                 txtStore.Text = dt.Rows[0]["f_store_name"].ToString();
-            var d = frm_login.branch_name;
-            txtBranch.Text = d;
+            txtBranch.Text = frm_login.branch_name;
             Users_class user_c = new Users_class();
             user_c.db = db;
 

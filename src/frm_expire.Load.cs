@@ -42,8 +42,7 @@ namespace Melrero
             cboCurrency.DisplayMember = "curr_name";
             cboCurrency.SelectedIndex = 0;
             cboCurrency_SelectedIndexChanged(null, null);
-            string branch = frm_login.branch_name;
-            txtBranch.Text = branch;
+            txtBranch.Text = frm_login.branch_name;
             DataTable dt = db.pSelect("select max(max_count) from (select count(f_item_id) as max_count from tbl_units group by f_item_id)as xx");
             int maximumunit = 0;
             try

@@ -562,8 +562,7 @@ namespace Melrero
             cboCurrency.SelectedIndex = 0;
             cboCurrency_SelectedIndexChanged(null, null);
 
-            string branch = frm_login.branch_name;
-            txtBranch.Text = branch;
+            txtBranch.Text = frm_login.branch_name;
 
             // This finds the largest number of units any one item has, and one choice is offered
             // for each. For example, items with 1, 3 and 2 units give three choices.

@@ -91,9 +91,7 @@ namespace Melrero {
             cboCurrency.SelectedIndex = 0;
             cboCurrency_SelectedIndexChanged(null, null);
 
-            string str = frm_login.branch_name;
-
-            txtBranch.Text = str;
+            txtBranch.Text = frm_login.branch_name;
 
             DataTable sp4 = db.pSelect("select max(max_count) from (select count(f_item_id) as max_count from tbl_units group by f_item_id)as xx");
             int max_unit = 0;

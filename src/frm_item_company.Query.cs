@@ -804,8 +804,7 @@ namespace Melrero
             // The handler is called once by hand so the first currency takes effect before any
             // user choice.
             cboCurrency_SelectedIndexChanged(null, null);
-            string branch = frm_login.branch_name;
-            txtBranch.Text = branch;
+            txtBranch.Text = frm_login.branch_name;
             // This finds the largest number of units any single item has. The unit combo offers
             // that many entries, so if some item has 3 units, the entries run 1 to 3.
             DataTable data_check_unit = db.pSelect("select max(max_count) from (select count(f_item_id) as max_count from tbl_units group by f_item_id)as xx");

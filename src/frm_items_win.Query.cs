@@ -908,8 +908,7 @@ namespace Melrero{
            cboCurrency.SelectedIndex = 0;
            cboCurrency_SelectedIndexChanged(null, null);
 
-           string branch_name = frm_login.branch_name;
-           txtBranch.Text = branch_name;
+           txtBranch.Text = frm_login.branch_name;
 
            cboPeriod.SelectedIndex = 4;
            cbopriceType.SelectedIndex = 0;

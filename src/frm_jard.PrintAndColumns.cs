@@ -657,8 +657,7 @@ namespace Melrero
         {
             if (!backgroundWorkerColVisible.IsBusy)
                 backgroundWorkerColVisible.RunWorkerAsync(); 
-            string Itembarcode = frm_login.branch_name;
-            txtBranch.Text = Itembarcode;
+            txtBranch.Text = frm_login.branch_name;
             // The unit list gets one entry per unit level, up to the largest number of units any
             // single item has. Example: if the item with the most units has 3, the entries are
             // levels 1 to 3. With no units the query gives DBNull, the conversion throws, and

@@ -36,8 +36,7 @@ namespace Melrero
                 String store_name = dt_store.Rows[0]["f_store_name"].ToString();
                 txtStore.Text = store_name;
             }
-            String branch_name = frm_login.branch_name;
-            txtBranch.Text = branch_name;
+            txtBranch.Text = frm_login.branch_name;
 
             
             if (id > 0)

@@ -27,8 +27,7 @@ namespace Melrero
             lblPriceType.Button_Text = "نمط التسعير " + Convert.ToString(db.pSelect("select price_type_name from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
             lblIndexPrice.Button_Text = Convert.ToString(db.pSelect("select index_price from tbl_bills_set where f_bill_type=" + f_bill_type).Rows[0][0]);
             txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
-            string b = frm_login.branch_name;
-            txtBranch.Text = b;
+            txtBranch.Text = frm_login.branch_name;
             // A positive id opens that existing transfer. It is then reset to -1, so a later load
             // starts a new transfer instead.
             if (id > 0)

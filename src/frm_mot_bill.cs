@@ -475,8 +475,7 @@ namespace Melrero
             cboCurrency.DataSource = currtable;
             cboCurrency.DisplayMember = "curr_name";
             cboCurrency.SelectedIndex = 0;
-            string branch_name = frm_login.branch_name;
-            txtBranch.Text = branch_name;
+            txtBranch.Text = frm_login.branch_name;
             // All types start checked, so a preview with no changes covers every type.
             for (int i = 0; i < checkedListBox1.Items.Count; i++) checkedListBox1.SetItemChecked(i, true);
             int alarm_bill_day = Convert.ToInt32(db.pSelect("select alarm_bill_day from tbl_general_setting").Rows[0][0]);

@@ -723,9 +723,8 @@ namespace Melrero
         private void load()
         {
 
-            int current_branch_id = frm_login.branch_id;
             // The "all branches" option is offered only to sessions logged into branch id 1.
-            if (current_branch_id == 1)
+            if (frm_login.branch_id == 1)
                 checkBox1.Visible = true;
             else checkBox1.Visible = false;
 
@@ -736,8 +735,7 @@ namespace Melrero
             cboCurrency.DisplayMember = "curr_name";
             cboCurrency.SelectedIndex = 0;
             cboCurrencyType.SelectedIndex = 0;
-            string branch_name = frm_login.branch_name;
-            txtBranch.Text = branch_name;
+            txtBranch.Text = frm_login.branch_name;
             cboPeriod.SelectedIndex = 4;
 
         }

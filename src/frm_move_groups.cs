@@ -25,8 +25,7 @@ namespace Melrero
             cboCurrency_SelectedValueChanged(null, null);
 
             // اسم الفرع
-            string branch = frm_login.branch_name;
-            txtBranch.Text = branch;
+            txtBranch.Text = frm_login.branch_name;
 
             // الأسعار
             for (int i = 0; i < checkedListBox1.Items.Count; i++)

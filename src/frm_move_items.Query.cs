@@ -1044,8 +1044,7 @@ namespace Melrero
 
 
 
-            string branch = frm_login.branch_name;
-            txtBranch.Text = branch;
+            txtBranch.Text = frm_login.branch_name;
 
 
             for (int x = 0; x < checkedListBox1.Items.Count; x++)

@@ -818,8 +818,7 @@ namespace Melrero
             // index 4 is "this year to date".
             cboCurrency.SelectedIndex = 0;
             cboCurrencyType.SelectedIndex = 0;
-            string branch = frm_login.branch_name;
-            txtBranch.Text = branch;
+            txtBranch.Text = frm_login.branch_name;
             cboPeriod.SelectedIndex = 4;
             comboBox1.SelectedIndex = 0;
 

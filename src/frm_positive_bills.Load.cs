@@ -52,9 +52,7 @@ namespace Melrero
                 txtStore.Text = store_name;
             }
 
-            string branch_name = frm_login.branch_name;
-
-            txtBranch.Text = branch_name;
+            txtBranch.Text = frm_login.branch_name;
 
 
             if (id > 0)

@@ -66,8 +66,7 @@ namespace Melrero
         private void frm_send_report_Load(object sender, System.EventArgs e)
         {
 
-            string st_branch_name = frm_login.branch_name;
-            txtBranch.Text = st_branch_name;
+            txtBranch.Text = frm_login.branch_name;
             cboPeriod.SelectedIndex = 0;
         }
 

@@ -41,8 +41,7 @@ namespace Melrero
                 string store_name = storeTable.Rows[0]["f_store_name"].ToString();
                 txtStore.Text = store_name;
             }
-            string branch_name = frm_login.branch_name;
-            txtBranch.Text = branch_name;
+            txtBranch.Text = frm_login.branch_name;
             if (id > 0)
             {
                 current_bill(id);

@@ -135,8 +135,7 @@ namespace Melrero
             cboCurrency_SelectedIndexChanged(null, null);
 
 
-             string s = frm_login.branch_name;
-            txtBranch.Text = s;
+            txtBranch.Text = frm_login.branch_name;
             // Gives the largest unit count of any single item. For example, items with 2 and 3
             // unit rows give 3.
             DataTable dt2 = db.pSelect("select max(max_count) from (select count(f_item_id) as max_count from tbl_units group by f_item_id)as xx");
