@@ -418,7 +418,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_sanad_salary f17 = new frm_sanad_salary(id, 17);
+                        frm_sanad_salary f17 = new frm_sanad_salary(id, (int)enum_sanad_type.cash);
                         f17.Show();
                         return;
                     }
@@ -431,7 +431,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_sanad_salary f18 = new frm_sanad_salary(id, 18);
+                        frm_sanad_salary f18 = new frm_sanad_salary(id, (int)enum_sanad_type.cashDa);
                         f18.Show();
                         return;
                     }
