@@ -33,12 +33,12 @@ namespace Melrero
         {
             // The heading and the amount caption depend on the voucher type. Any type other than
             // 17 or 18 keeps the designer text.
-            if (f_sanad_type == 17)
+            if (f_sanad_type == (int)enum_sanad_type.cash)
             {
                 shadi_Label3.Button_Text = "مبالغ مستردة";
                 lbl_p.Button_Text = ":دائن";
             }
-            else if (f_sanad_type == 18)
+            else if (f_sanad_type == (int)enum_sanad_type.cashDa)
             {
                 shadi_Label3.Button_Text = "رواتب مسددة";
                 lbl_p.Button_Text = ":مدين";
@@ -77,9 +77,9 @@ namespace Melrero
             
             double f_payment=0;
             // Type 17 shows the f_da column and type 18 the f_mad column. Any other type shows 0.
-            if (f_sanad_type == 17)
+            if (f_sanad_type == (int)enum_sanad_type.cash)
                 f_payment = Convert.ToDouble(dt.Rows[0]["f_da"]);
-            else  if (f_sanad_type == 18)
+            else  if (f_sanad_type == (int)enum_sanad_type.cashDa)
                 f_payment = Convert.ToDouble(dt.Rows[0]["f_mad"]);
 
             string client_name = emp.getEmpName(f_client_id);
@@ -146,9 +146,9 @@ namespace Melrero
             // has its own rights for new, update and delete. For any other type the key is an
             // empty string.
             string form_name="";
-            if (f_sanad_type==17)
+            if (f_sanad_type==(int)enum_sanad_type.cash)
                 form_name = this.Name + "17_" + btn_new.Name;
-            else if (f_sanad_type == 18)
+            else if (f_sanad_type == (int)enum_sanad_type.cashDa)
                 form_name = this.Name + "18_" + btn_new.Name;
             if (!user.is_active(form_name, frm_login.user_id))
             {
@@ -173,9 +173,9 @@ namespace Melrero
             Users_class user = new Users_class();
             user.db = db;
             string form_name="";
-            if (f_sanad_type==17)
+            if (f_sanad_type==(int)enum_sanad_type.cash)
                 form_name = this.Name + "17_" + btn_update.Name;
-            else if (f_sanad_type == 18)
+            else if (f_sanad_type == (int)enum_sanad_type.cashDa)
                 form_name = this.Name + "18_" + btn_update.Name;
             if (!user.is_active(form_name, frm_login.user_id))
             {
@@ -209,9 +209,9 @@ namespace Melrero
             Users_class user = new Users_class();
             user.db = db;
             string form_name="";
-            if (f_sanad_type==17)
+            if (f_sanad_type==(int)enum_sanad_type.cash)
                 form_name = this.Name + "17_" + btn_delete.Name;
-            else if (f_sanad_type == 18)
+            else if (f_sanad_type == (int)enum_sanad_type.cashDa)
                 form_name = this.Name + "18_" + btn_delete.Name;
             if (!user.is_active(form_name, frm_login.user_id))
             {
