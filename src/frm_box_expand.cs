@@ -315,7 +315,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_sanad_salary frm = new frm_sanad_salary(_id, 17);
+                        frm_sanad_salary frm = new frm_sanad_salary(_id, (int)enum_sanad_type.cash);
                         frm.Show();
                         break;
                     }
@@ -329,7 +329,7 @@ namespace Melrero
                     }
                     else
                     {
-                        frm_sanad_salary frm = new frm_sanad_salary(_id, 18);
+                        frm_sanad_salary frm = new frm_sanad_salary(_id, (int)enum_sanad_type.cashDa);
                         frm.Show();
                         break;
                     }

@@ -1005,7 +1005,7 @@ namespace Melrero
             }
             else
             {
-                frm_sanad_salary f = new frm_sanad_salary(-1, 18);
+                frm_sanad_salary f = new frm_sanad_salary(-1, (int)enum_sanad_type.cashDa);
                 f.BringToFront();
                 f.Show(this);
             }
@@ -1022,7 +1022,7 @@ namespace Melrero
             }
             else
             {
-                frm_sanad_salary f = new frm_sanad_salary(-1, 17);
+                frm_sanad_salary f = new frm_sanad_salary(-1, (int)enum_sanad_type.cash);
                 f.BringToFront();
                 f.Show(this);
             }

@@ -997,7 +997,7 @@ namespace Melrero
                     frm.ShowDialog();
                     return;
                 }
-                frm_sanad_salary frm2 = new frm_sanad_salary(-1, 18);
+                frm_sanad_salary frm2 = new frm_sanad_salary(-1, (int)enum_sanad_type.cashDa);
                 frm2.BringToFront();
                 frm2.Show(this);
             }
@@ -1012,7 +1012,7 @@ namespace Melrero
                     frm.ShowDialog();
                     return;
                 }
-                frm_sanad_salary frm2 = new frm_sanad_salary(-1, 17);
+                frm_sanad_salary frm2 = new frm_sanad_salary(-1, (int)enum_sanad_type.cash);
                 frm2.BringToFront();
                 frm2.Show(this);
             }
