@@ -27,7 +27,7 @@ namespace Melrero
         {
             Client_class c = new Client_class();
             c.db = db;
-            txtClient.Text = c.get_clients(txtClient.Text, 0);
+            txtClient.Text = c.get_clients(txtClient.Text, really_clients.client);
             client_id = c.getClienttId(txtClient.Text);
             fill_prices();
             fill_discounts();

@@ -64,12 +64,12 @@ namespace Melrero
             if (e.KeyCode != Keys.Return) return;
             Client_class c = new Client_class();
             c.db = db;
-            txtClient.Text = c.get_clients(txtClient.Text, 0);
+            txtClient.Text = c.get_clients(txtClient.Text, really_clients.client);
         }
 
         private void btn_client_Click(object sender, EventArgs e)
         {
-            select_client_frm f = new select_client_frm(txtClient.Text, 0);
+            select_client_frm f = new select_client_frm(txtClient.Text, really_clients.client);
             f.ShowDialog();
             txtClient.Text = f.client_name;
         }

@@ -1037,7 +1037,7 @@ namespace Melrero
             else
             {
 
-                f = new select_client_frm(txtClient.Text, 0);
+                f = new select_client_frm(txtClient.Text, really_clients.client);
 
             }
             f.ShowDialog();

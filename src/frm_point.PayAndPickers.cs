@@ -491,7 +491,7 @@ namespace Melrero
         /// </summary>
         private void shadi_Round_Button14_Click(object sender, EventArgs e)
         {
-            select_client_frm w = new select_client_frm("",0);
+            select_client_frm w = new select_client_frm("",really_clients.client);
             switch (w.ShowDialog())
             {
                 case DialogResult.Yes:

@@ -402,7 +402,7 @@ namespace Melrero
         }
         private void shadi_Round_Button36_Click(object sender, EventArgs e)
         {
-            select_client_frm s = new select_client_frm("", 0);
+            select_client_frm s = new select_client_frm("", really_clients.client);
             switch (s.ShowDialog())
             {
                 case DialogResult.Yes:

@@ -466,7 +466,7 @@ namespace Melrero
 
         private void shadi_Round_Button36_Click(object sender, EventArgs e)
         {
-            select_client_frm add = new select_client_frm("", 0);
+            select_client_frm add = new select_client_frm("", really_clients.client);
             switch (add.ShowDialog())
             {
                 case DialogResult.Yes:

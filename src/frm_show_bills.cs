@@ -160,7 +160,7 @@ namespace Melrero
         }
         private void btn_client_Click(object sender, EventArgs e)
         {
-            select_client_frm dlg = new select_client_frm(txtClient.Text, 0);
+            select_client_frm dlg = new select_client_frm(txtClient.Text, really_clients.client);
            
                 dlg.ShowDialog();
             
@@ -198,7 +198,7 @@ namespace Melrero
                 cc.db = db;
 
 
-                string result = cc.get_clients(txtClient.Text, 0);
+                string result = cc.get_clients(txtClient.Text, really_clients.client);
                 txtClient.Text = result;
                 int f_client_id = cc.getClienttId(txtClient.Text);
         if (f_client_id > 0)

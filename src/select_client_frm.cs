@@ -42,7 +42,7 @@ namespace Melrero
         {
             // client_type 0 lists customers, 1 suppliers (is_tajer); any other value lists both.
             string shift = "";
-            if (client_type == 0)
+            if (client_type == really_clients.client)
                 shift = " and is_tajer='False'";
             else if (client_type == 1)
                 shift = " and is_tajer='True'";
