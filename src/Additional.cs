@@ -419,19 +419,19 @@ public class Sanad
         SqlConnection connection = new SqlConnection(this.db.builder.ConnectionString);
         // Reads only the first row of tbl_general_setting. If the table is empty, indexing Rows[0]
         // throws before anything is written.
-        bool flag = Convert.ToBoolean(this.db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
-        int num2 = 1;
+        bool is_branch_numbering = Convert.ToBoolean(this.db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
+        int sanad_number = 1;
         try
         {
             // When the setting is true, numbering is counted per branch as well as per type and
             // year; otherwise it is counted only per type and year. The year is taken from
             // f_sanad_date, so a voucher dated in another year gets a number from that year's
             // sequence.
-            int num1 = flag ? Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + this.f_sanad_date.Year + " and  f_sanad_type=" + this.f_sanad_type + " and f_branch_id=" + this.f_branch_id).Rows[0][0]) : Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + this.f_sanad_date.Year + " and  f_sanad_type=" + this.f_sanad_type).Rows[0][0]);
+            int max_sanad_id = is_branch_numbering ? Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + this.f_sanad_date.Year + " and  f_sanad_type=" + this.f_sanad_type + " and f_branch_id=" + this.f_branch_id).Rows[0][0]) : Convert.ToInt32(this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + this.f_sanad_date.Year + " and  f_sanad_type=" + this.f_sanad_type).Rows[0][0]);
             // On the first voucher of a year, max() returns NULL and Convert.ToInt32 throws. The
-            // empty catch then leaves num2 at 1, so each sequence starts at 1. For example, if the
+            // empty catch then leaves sanad_number at 1, so each sequence starts at 1. For example, if the
             // max is 41, the next number is 42.
-            num2 = num1 + 1;
+            sanad_number = max_sanad_id + 1;
         }
         catch (Exception)
         {
@@ -439,7 +439,7 @@ public class Sanad
         // Only the date, notice and iso values go in as parameters; the other values are joined
         // into the SQL text directly. f_user_id comes from frm_login.user_id, not from the
         // f_user_id property. f_is_mad is written as the text 'True' or 'False'.
-        string cmdText = "insert into  tbl_sand (f_sanad_id,f_sanad_date,f_curr_id,f_curr_value,f_mad,f_da,f_client_id,f_notice,f_sanad_type,f_branch_id,f_iso,f_tak_detail_id,f_user_id,f_is_mad,f_bill_id)values(" + num2 + ",@f_sanad_date," + this.f_curr_id + "," + this.f_curr_value + "," + this.f_mad + "," + this.f_da + "," + this.f_client_id + ",@f_notice," + this.f_sanad_type + "," + this.f_branch_id + ",@f_iso," + this.f_tak_detail_id + "," + frm_login.user_id + ",'" + this.f_is_mad + "'," + this.f_bill_id + ")";
+        string cmdText = "insert into  tbl_sand (f_sanad_id,f_sanad_date,f_curr_id,f_curr_value,f_mad,f_da,f_client_id,f_notice,f_sanad_type,f_branch_id,f_iso,f_tak_detail_id,f_user_id,f_is_mad,f_bill_id)values(" + sanad_number + ",@f_sanad_date," + this.f_curr_id + "," + this.f_curr_value + "," + this.f_mad + "," + this.f_da + "," + this.f_client_id + ",@f_notice," + this.f_sanad_type + "," + this.f_branch_id + ",@f_iso," + this.f_tak_detail_id + "," + frm_login.user_id + ",'" + this.f_is_mad + "'," + this.f_bill_id + ")";
         SqlCommand sqlCommand = new SqlCommand(cmdText, connection);
         try
         {
@@ -454,8 +454,8 @@ public class Sanad
             if (this.f_iso == null)
                 sqlParameter3.Value = DBNull.Value;
             sqlCommand.ExecuteNonQuery();
-            string str1 = "";
-            string str2 = "";
+            string log_action = "";
+            string log_party = "";
             // The log text depends on the voucher type. Types 9 to 12 name a client, 13 and 14 a
             // partner, 16 a mandob, and 17 and 18 an employee, all looked up by f_client_id. Type
             // 15 names no party. Any other type logs an empty text, so the number is logged with
@@ -463,49 +463,49 @@ public class Sanad
             switch (this.f_sanad_type)
             {
                 case 9:
-                    str1 = " اضافة سند قبض رقم ";
-                    str2 = "للعميل " + client_class.getClientName(this.f_client_id);
+                    log_action = " اضافة سند قبض رقم ";
+                    log_party = "للعميل " + client_class.getClientName(this.f_client_id);
                     break;
                 case 10:
-                    str1 = " اضافة سند دفع رقم ";
-                    str2 = "للعميل " + client_class.getClientName(this.f_client_id);
+                    log_action = " اضافة سند دفع رقم ";
+                    log_party = "للعميل " + client_class.getClientName(this.f_client_id);
                     break;
                 case 11:
-                    str1 = " اضافة مبلغ افتتاحي رقم ";
-                    str2 = "للعميل " + client_class.getClientName(this.f_client_id);
+                    log_action = " اضافة مبلغ افتتاحي رقم ";
+                    log_party = "للعميل " + client_class.getClientName(this.f_client_id);
                     break;
                 case 12:
-                    str1 = " اضافة  مبلغ معدوم رقم ";
-                    str2 = "للعميل " + client_class.getClientName(this.f_client_id);
+                    log_action = " اضافة  مبلغ معدوم رقم ";
+                    log_party = "للعميل " + client_class.getClientName(this.f_client_id);
                     break;
                 case 13:
-                    str1 = " اضافة سند ايداع رقم ";
-                    str2 = "للشريك  " + partner_class.getpartnerName(this.f_client_id);
+                    log_action = " اضافة سند ايداع رقم ";
+                    log_party = "للشريك  " + partner_class.getpartnerName(this.f_client_id);
                     break;
                 case 14:
-                    str1 = " اضافة سند سحب رقم ";
-                    str2 = "للشريك  " + partner_class.getpartnerName(this.f_client_id);
+                    log_action = " اضافة سند سحب رقم ";
+                    log_party = "للشريك  " + partner_class.getpartnerName(this.f_client_id);
                     break;
                 case 15:
-                    str1 = " اضافة مدفوعات ومفبوضات رقم ";
-                    str2 = "";
+                    log_action = " اضافة مدفوعات ومفبوضات رقم ";
+                    log_party = "";
                     break;
                 case 16:
-                    str1 = " اضافة دفعة لمندوب رقم ";
-                    str2 = "للمندوب  " + mandob_class.getmandobName(this.f_client_id);
+                    log_action = " اضافة دفعة لمندوب رقم ";
+                    log_party = "للمندوب  " + mandob_class.getmandobName(this.f_client_id);
                     break;
                 case 17:
-                    str1 = " استرداد مبلغ بالسند رقم ";
-                    str2 = "للموظف  " + emp_class.getEmpName(this.f_client_id);
+                    log_action = " استرداد مبلغ بالسند رقم ";
+                    log_party = "للموظف  " + emp_class.getEmpName(this.f_client_id);
                     break;
                 case 18:
-                    str1 = " تسديد راتب بالسند رقم ";
-                    str2 = "للموظف  " + emp_class.getEmpName(this.f_client_id);
+                    log_action = " تسديد راتب بالسند رقم ";
+                    log_party = "للموظف  " + emp_class.getEmpName(this.f_client_id);
                     break;
             }
             // The log entry is written only after the insert has succeeded. Action code 0 is used
             // here, 2 in update and 1 in del.
-            new RegisterMove_class(this.f_branch_id, 0, DateTime.Now, str1 + num2 + str2, "السندات")
+            new RegisterMove_class(this.f_branch_id, 0, DateTime.Now, log_action + sanad_number + log_party, "السندات")
             {
                 db = this.db
             }.add();
@@ -535,26 +535,26 @@ public class Sanad
         partner_class.db = this.db;
         mandob_class.db = this.db;
         SqlConnection connection = new SqlConnection(this.db.builder.ConnectionString);
-        bool flag = Convert.ToBoolean(this.db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
+        bool is_branch_numbering = Convert.ToBoolean(this.db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
         // The branch is read from the stored row before it is overwritten, so a change of branch
         // can be detected. If no row has this id, this throws.
-        int num1 = Convert.ToInt32(this.db.pSelect("select f_branch_id from tbl_sand where id=" + id).Rows[0][0]);
-        int num2 = 1;
-        string empty = string.Empty;
+        int old_branch_id = Convert.ToInt32(this.db.pSelect("select f_branch_id from tbl_sand where id=" + id).Rows[0][0]);
+        int sanad_number = 1;
+        string sql = string.Empty;
         // A voucher moved to another branch under per-branch numbering takes the next number in
         // the new branch's sequence for the voucher's year. If the new branch has no vouchers of
         // this type that year, max() is NULL and the voucher is numbered 1.
-        if (flag && num1 != this.f_branch_id)
+        if (is_branch_numbering && old_branch_id != this.f_branch_id)
         {
             object maxId = this.db.pSelect("select max(f_sanad_id) from tbl_sand where  YEAR(f_sanad_date)=" + this.f_sanad_date.Year + " and  f_sanad_type=" + this.f_sanad_type + " and f_branch_id=" + this.f_branch_id).Rows[0][0];
-            num2 = (maxId == DBNull.Value ? 0 : Convert.ToInt32(maxId)) + 1;
+            sanad_number = (maxId == DBNull.Value ? 0 : Convert.ToInt32(maxId)) + 1;
             // f_sanad_type and f_tak_detail_id are not in either SET list, so an update never
             // changes them.
-            empty = "update  tbl_sand set f_sanad_id=" + num2 + ", f_sanad_date=@f_sanad_date,f_curr_id=" + this.f_curr_id + ",f_curr_value=" + this.f_curr_value + ",f_mad=" + this.f_mad + ",f_da=" + this.f_da + ",f_client_id=" + this.f_client_id + ",f_notice=@f_notice,f_branch_id=" + this.f_branch_id + ",f_iso=@f_iso,f_user_id=" + frm_login.user_id + ",f_is_mad='" + this.f_is_mad + "' where id=" + id;
+            sql = "update  tbl_sand set f_sanad_id=" + sanad_number + ", f_sanad_date=@f_sanad_date,f_curr_id=" + this.f_curr_id + ",f_curr_value=" + this.f_curr_value + ",f_mad=" + this.f_mad + ",f_da=" + this.f_da + ",f_client_id=" + this.f_client_id + ",f_notice=@f_notice,f_branch_id=" + this.f_branch_id + ",f_iso=@f_iso,f_user_id=" + frm_login.user_id + ",f_is_mad='" + this.f_is_mad + "' where id=" + id;
         }
         else
-            empty = "update  tbl_sand set f_sanad_date=@f_sanad_date,f_curr_id=" + this.f_curr_id + ",f_curr_value=" + this.f_curr_value + ",f_mad=" + this.f_mad + ",f_da=" + this.f_da + ",f_client_id=" + this.f_client_id + ",f_notice=@f_notice,f_branch_id=" + this.f_branch_id + ",f_iso=@f_iso,f_user_id=" + frm_login.user_id + ",f_is_mad='" + this.f_is_mad + "' where id=" + id;
-        SqlCommand sqlCommand = new SqlCommand(empty, connection);
+            sql = "update  tbl_sand set f_sanad_date=@f_sanad_date,f_curr_id=" + this.f_curr_id + ",f_curr_value=" + this.f_curr_value + ",f_mad=" + this.f_mad + ",f_da=" + this.f_da + ",f_client_id=" + this.f_client_id + ",f_notice=@f_notice,f_branch_id=" + this.f_branch_id + ",f_iso=@f_iso,f_user_id=" + frm_login.user_id + ",f_is_mad='" + this.f_is_mad + "' where id=" + id;
+        SqlCommand sqlCommand = new SqlCommand(sql, connection);
         try
         {
             connection.Open();
@@ -566,53 +566,53 @@ public class Sanad
             if (this.f_iso == null)
                 sqlParameter3.Value = DBNull.Value;
             sqlCommand.ExecuteNonQuery();
-            string str1 = "";
-            string str2 = "";
+            string log_action = "";
+            string log_party = "";
             switch (this.f_sanad_type)
             {
                 case 9:
-                    str1 = " تعديل سند قبض  ";
-                    str2 = "للعميل " + client_class.getClientName(this.f_client_id);
+                    log_action = " تعديل سند قبض  ";
+                    log_party = "للعميل " + client_class.getClientName(this.f_client_id);
                     break;
                 case 10:
-                    str1 = " تعديل سند دفع  ";
-                    str2 = "للعميل " + client_class.getClientName(this.f_client_id);
+                    log_action = " تعديل سند دفع  ";
+                    log_party = "للعميل " + client_class.getClientName(this.f_client_id);
                     break;
                 case 11:
-                    str1 = " تعديل مبلغ افتتاحي  ";
-                    str2 = "للعميل " + client_class.getClientName(this.f_client_id);
+                    log_action = " تعديل مبلغ افتتاحي  ";
+                    log_party = "للعميل " + client_class.getClientName(this.f_client_id);
                     break;
                 case 12:
-                    str1 = " تعديل مبلغ معدوم  ";
-                    str2 = "للعميل " + client_class.getClientName(this.f_client_id);
+                    log_action = " تعديل مبلغ معدوم  ";
+                    log_party = "للعميل " + client_class.getClientName(this.f_client_id);
                     break;
                 case 13:
-                    str1 = " تعديل سند ايداع  ";
-                    str2 = "للشريك  " + partner_class.getpartnerName(this.f_client_id);
+                    log_action = " تعديل سند ايداع  ";
+                    log_party = "للشريك  " + partner_class.getpartnerName(this.f_client_id);
                     break;
                 case 14:
-                    str1 = " تعديل سند سحب  ";
-                    str2 = "للشريك  " + partner_class.getpartnerName(this.f_client_id);
+                    log_action = " تعديل سند سحب  ";
+                    log_party = "للشريك  " + partner_class.getpartnerName(this.f_client_id);
                     break;
                 case 15:
-                    str1 = " تعديل مدفوعات ومفبوضات  ";
-                    str2 = "";
+                    log_action = " تعديل مدفوعات ومفبوضات  ";
+                    log_party = "";
                     break;
                 case 16:
-                    str1 = " تعديل دفعة لمندوب  ";
-                    str2 = "للمندوب  " + mandob_class.getmandobName(this.f_client_id);
+                    log_action = " تعديل دفعة لمندوب  ";
+                    log_party = "للمندوب  " + mandob_class.getmandobName(this.f_client_id);
                     break;
                 case 17:
-                    str1 = " تعديل مبلغ مسترد بالسند  ";
-                    str2 = "للموظف  " + emp_class.getEmpName(this.f_client_id);
+                    log_action = " تعديل مبلغ مسترد بالسند  ";
+                    log_party = "للموظف  " + emp_class.getEmpName(this.f_client_id);
                     break;
                 case 18:
-                    str1 = " تعديل راتب مسدد بالسند  ";
-                    str2 = "للموظف  " + emp_class.getEmpName(this.f_client_id);
+                    log_action = " تعديل راتب مسدد بالسند  ";
+                    log_party = "للموظف  " + emp_class.getEmpName(this.f_client_id);
                     break;
             }
             // The update log text does not include the voucher number.
-            new RegisterMove_class(this.f_branch_id, 2, DateTime.Now, str1 + str2, "السندات")
+            new RegisterMove_class(this.f_branch_id, 2, DateTime.Now, log_action + log_party, "السندات")
             {
                 db = this.db
             }.add();
@@ -656,12 +656,12 @@ public class Sanad
         int f_branch_id,
         int f_sanad_type)
     {
-        int num = 0;
+        int bill_id = 0;
         // The bill link has to be read before the row is deleted. If the row is missing or
-        // f_bill_id is NULL, the empty catch leaves num at 0 and the bill status is left alone.
+        // f_bill_id is NULL, the empty catch leaves bill_id at 0 and the bill status is left alone.
         try
         {
-            num = Convert.ToInt32(this.db.pSelect("select f_bill_id from tbl_sand where id=" + id).Rows[0][0]);
+            bill_id = Convert.ToInt32(this.db.pSelect("select f_bill_id from tbl_sand where id=" + id).Rows[0][0]);
         }
         catch
         {
@@ -677,61 +677,61 @@ public class Sanad
         this.db.noneResult("delete from tbl_sand where id=" + id);
         // Only vouchers linked to a bill change the bill's f_tasdeed_type. It becomes 2 while
         // other vouchers still point at the bill, and 1 once none do.
-        if (num > 0)
+        if (bill_id > 0)
         {
-            DataTable dataTable = this.db.pSelect("select * from tbl_sand where f_bill_id=" + num);
-            if (dataTable.Rows.Count > 0)
-                this.db.noneResult("update tbl_bills set f_tasdeed_type=2  where id=" + num);
+            DataTable remaining = this.db.pSelect("select * from tbl_sand where f_bill_id=" + bill_id);
+            if (remaining.Rows.Count > 0)
+                this.db.noneResult("update tbl_bills set f_tasdeed_type=2  where id=" + bill_id);
             else
-                this.db.noneResult("update tbl_bills set f_tasdeed_type=1 where id=" + num);
+                this.db.noneResult("update tbl_bills set f_tasdeed_type=1 where id=" + bill_id);
         }
-        string str1 = "";
-        string str2 = "";
+        string log_action = "";
+        string log_party = "";
         switch (f_sanad_type)
         {
             case 9:
-                str1 = " حذف سند قبض رقم ";
-                str2 = "للعميل " + client_class.getClientName(f_client_id);
+                log_action = " حذف سند قبض رقم ";
+                log_party = "للعميل " + client_class.getClientName(f_client_id);
                 break;
             case 10:
-                str1 = " حذف سند دفع رقم ";
-                str2 = "للعميل " + client_class.getClientName(f_client_id);
+                log_action = " حذف سند دفع رقم ";
+                log_party = "للعميل " + client_class.getClientName(f_client_id);
                 break;
             case 11:
-                str1 = " حذف مبلغ افتتاحي رقم ";
-                str2 = "للعميل " + client_class.getClientName(f_client_id);
+                log_action = " حذف مبلغ افتتاحي رقم ";
+                log_party = "للعميل " + client_class.getClientName(f_client_id);
                 break;
             case 12:
-                str1 = " حذف مبلغ معدوم رقم ";
-                str2 = "للعميل " + client_class.getClientName(f_client_id);
+                log_action = " حذف مبلغ معدوم رقم ";
+                log_party = "للعميل " + client_class.getClientName(f_client_id);
                 break;
             case 13:
-                str1 = " حذف سند ايداع رقم ";
-                str2 = "للشريك  " + partner_class.getpartnerName(f_client_id);
+                log_action = " حذف سند ايداع رقم ";
+                log_party = "للشريك  " + partner_class.getpartnerName(f_client_id);
                 break;
             case 14:
-                str1 = " حذف سند سحب رقم ";
-                str2 = "للشريك  " + partner_class.getpartnerName(f_client_id);
+                log_action = " حذف سند سحب رقم ";
+                log_party = "للشريك  " + partner_class.getpartnerName(f_client_id);
                 break;
             case 15:
-                str1 = " حذف مدفوعات ومفبوضات رقم ";
-                str2 = "";
+                log_action = " حذف مدفوعات ومفبوضات رقم ";
+                log_party = "";
                 break;
             case 16:
-                str1 = " حذف دفعة لمندوب رقم ";
-                str2 = "للمندوب  " + mandob_class.getmandobName(f_client_id);
+                log_action = " حذف دفعة لمندوب رقم ";
+                log_party = "للمندوب  " + mandob_class.getmandobName(f_client_id);
                 break;
             case 17:
-                str1 = " حذف مبلغ مسترد  رقم ";
-                str2 = "للموظف  " + emp_class.getEmpName(f_client_id);
+                log_action = " حذف مبلغ مسترد  رقم ";
+                log_party = "للموظف  " + emp_class.getEmpName(f_client_id);
                 break;
             case 18:
-                str1 = " حذف راتب مسدد  رقم ";
-                str2 = "للموظف  " + emp_class.getEmpName(f_client_id);
+                log_action = " حذف راتب مسدد  رقم ";
+                log_party = "للموظف  " + emp_class.getEmpName(f_client_id);
                 break;
         }
         // The log uses f_sanad_id from the caller, because the row has already been deleted.
-        new RegisterMove_class(f_branch_id, 1, DateTime.Now, str1 + f_sanad_id + str2, "السندات")
+        new RegisterMove_class(f_branch_id, 1, DateTime.Now, log_action + f_sanad_id + log_party, "السندات")
         {
             db = this.db
         }.add();
