@@ -318,24 +318,24 @@ namespace Melrero
     /// </summary>
     private List<General_report> get_general()
     {
-      List<General_report> abc = new List<General_report>();
+      List<General_report> report_rows = new List<General_report>();
       // All counters start at 0.0 because a failed query is swallowed and the initial value is
       // what gets reported. A missing table, a lost connection or an empty result set therefore
       // shows as a count of zero, not as an error.
-      double num = 0.0;
-      double num2 = 0.0;
-      double num3 = 0.0;
-      double num4 = 0.0;
-      double num5 = 0.0;
-      double num6 = 0.0;
-      double num7 = 0.0;
-      double num8 = 0.0;
-      double num10 = 0.0;
+      double sell_count = 0.0;
+      double buy_count = 0.0;
+      double first_goods_count = 0.0;
+      double sell_return_count = 0.0;
+      double buy_return_count = 0.0;
+      double store_out_count = 0.0;
+      double store_in_count = 0.0;
+      double monakala_count = 0.0;
+      double cash_sell_count = 0.0;
       try
       {
         // Rows[0][0] assumes the query returns at least one row; when it returns none, the
         // IndexOutOfRangeException lands in the empty catch and the count stays zero.
-        num = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=1").Rows[0][0]);
+        sell_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=1").Rows[0][0]);
       }
       catch (Exception ex)
       {
@@ -343,229 +343,229 @@ namespace Melrero
       try
       {
         // Type 19 is counted right after type 1 but is listed last in the bills breakdown, as the
-        // cash sales row; its variable is num10, not num9, so the two bill lists must be matched
+        // cash sales row; its variable is cash_sell_count, so the two bill lists must be matched
         // by name, not by order.
-        num10 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=19").Rows[0][0]);
+        cash_sell_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=19").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num2 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=2").Rows[0][0]);
+        buy_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=2").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num3 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=3").Rows[0][0]);
+        first_goods_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=3").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num4 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=4").Rows[0][0]);
+        sell_return_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=4").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num5 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=5").Rows[0][0]);
+        buy_return_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=5").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num6 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=6").Rows[0][0]);
+        store_out_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=6").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num7 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=7").Rows[0][0]);
+        store_in_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=7").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num8 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=8").Rows[0][0]);
+        monakala_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_bills  where  f_bill_type=8").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       // Voucher counts come from tbl_sand by f_sanad_type, which here runs from 9 to 18, a range
       // separate from the bill types used against tbl_bills.
-      double num11 = 0.0;
-      double num12 = 0.0;
-      double num13 = 0.0;
-      double num14 = 0.0;
-      double num15 = 0.0;
-      double num16 = 0.0;
+      double receipt_count = 0.0;
+      double payment_count = 0.0;
+      double opening_balance_count = 0.0;
+      double bad_debt_count = 0.0;
+      double deposit_count = 0.0;
+      double withdraw_count = 0.0;
       try
       {
-        num11 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=9").Rows[0][0]);
+        receipt_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=9").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num12 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=10").Rows[0][0]);
+        payment_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=10").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num13 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=11").Rows[0][0]);
+        opening_balance_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=11").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num14 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=12").Rows[0][0]);
+        bad_debt_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=12").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num15 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=13").Rows[0][0]);
+        deposit_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=13").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num16 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=14").Rows[0][0]);
+        withdraw_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=14").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       // Types 15 to 18 are declared one at a time but follow the same pattern as 9 to 14; all ten
       // are added into the vouchers header total below.
-      double num17 = 0.0;
+      double income_expense_count = 0.0;
       try
       {
-        num17 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=15").Rows[0][0]);
+        income_expense_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=15").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num18 = 0.0;
+      double mandob_payment_count = 0.0;
       try
       {
-        num18 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=16").Rows[0][0]);
+        mandob_payment_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=16").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num19 = 0.0;
+      double refund_count = 0.0;
       try
       {
-        num19 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=17").Rows[0][0]);
+        refund_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=17").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num20 = 0.0;
+      double salary_count = 0.0;
       try
       {
-        num20 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=18").Rows[0][0]);
+        salary_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_sand  where  f_sanad_type=18").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       // From here on the counts cover whole tables with no type filter: stores, branches, groups,
       // items, clients, agents, partners, users and currencies.
-      double num21 = 0.0;
+      double store_count = 0.0;
       try
       {
-        num21 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_store").Rows[0][0]);
+        store_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_store").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num22 = 0.0;
+      double branch_count = 0.0;
       try
       {
-        num22 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_branch").Rows[0][0]);
+        branch_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_branch").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num23 = 0.0;
+      double group_count = 0.0;
       try
       {
         // Groups, items and currencies count their own key columns (g_id, f_item_id, curr_id), not
         // id; renaming those columns breaks only that count and leaves it silently at zero.
-        num23 = Convert.ToDouble(this.db.pSelect("select count (g_id)as num from tbl_groups").Rows[0][0]);
+        group_count = Convert.ToDouble(this.db.pSelect("select count (g_id)as num from tbl_groups").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num24 = 0.0;
+      double item_count = 0.0;
       try
       {
-        num24 = Convert.ToDouble(this.db.pSelect("select count (f_item_id)as num from tbl_items").Rows[0][0]);
+        item_count = Convert.ToDouble(this.db.pSelect("select count (f_item_id)as num from tbl_items").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num25 = 0.0;
-      double num26 = 0.0;
+      double supplier_count = 0.0;
+      double customer_count = 0.0;
       try
       {
         // is_tajer is compared against the string literals 'true' and 'false'. A client whose
         // value matches neither is counted in neither query and so is left out of the clients
         // total.
-        num25 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_client where is_tajer='true'").Rows[0][0]);
+        supplier_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_client where is_tajer='true'").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
       try
       {
-        num26 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_client where is_tajer='false'").Rows[0][0]);
+        customer_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_client where is_tajer='false'").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num27 = 0.0;
+      double mandob_count = 0.0;
       try
       {
-        num27 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_mandob ").Rows[0][0]);
+        mandob_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_mandob ").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num28 = 0.0;
+      double partner_count = 0.0;
       try
       {
-        num28 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_partner ").Rows[0][0]);
+        partner_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_partner ").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num29 = 0.0;
+      double user_count = 0.0;
       try
       {
-        num29 = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_users ").Rows[0][0]);
+        user_count = Convert.ToDouble(this.db.pSelect("select count (id)as num from tbl_users ").Rows[0][0]);
       }
       catch (Exception ex)
       {
       }
-      double num30 = 0.0;
+      double curr_count = 0.0;
       try
       {
-        num30 = Convert.ToDouble(this.db.pSelect("select count (curr_id)as num from tbl_curr").Rows[0][0]);
+        curr_count = Convert.ToDouble(this.db.pSelect("select count (curr_id)as num from tbl_curr").Rows[0][0]);
       }
       catch (Exception ex)
       {
@@ -574,51 +574,51 @@ namespace Melrero
       // added to the breakdown must also be added to this sum, or the header and its rows will
       // disagree. Example: 40 sales, 12 purchases and 3 cash sales with every other type zero
       // gives a header of 55.
-      abc.Add(new General_report("الفواتير", "", (num + num10 + num2 + num3 + num4 + num5 + num6 + num7 + num8).ToString()));
+      report_rows.Add(new General_report("الفواتير", "", (sell_count + cash_sell_count + buy_count + first_goods_count + sell_return_count + buy_return_count + store_out_count + store_in_count + monakala_count).ToString()));
       // The breakdown order differs from the query order; each label is tied to its variable, so a
       // row must be moved together with its variable, never by its position alone.
-      abc.Add(new General_report("", "فاتورة المبيعات", num.ToString()));
-      abc.Add(new General_report("", "فاتورة المشتريات", num2.ToString()));
-      abc.Add(new General_report("", "بضاعة أول المدة", num3.ToString()));
-      abc.Add(new General_report("", "مرتجع مبيعات", num4.ToString()));
-      abc.Add(new General_report("", "مرتجع مشتريات", num5.ToString()));
-      abc.Add(new General_report("", "اخراج مستودع", num6.ToString()));
-      abc.Add(new General_report("", "ادخال مستودع", num7.ToString()));
-      abc.Add(new General_report("", "مناقلة", num8.ToString()));
-      abc.Add(new General_report("", "فاتورة مبيعات نقدية", num10.ToString()));
-      // The vouchers header adds all ten voucher counts, num11 through num20; the same rule
+      report_rows.Add(new General_report("", "فاتورة المبيعات", sell_count.ToString()));
+      report_rows.Add(new General_report("", "فاتورة المشتريات", buy_count.ToString()));
+      report_rows.Add(new General_report("", "بضاعة أول المدة", first_goods_count.ToString()));
+      report_rows.Add(new General_report("", "مرتجع مبيعات", sell_return_count.ToString()));
+      report_rows.Add(new General_report("", "مرتجع مشتريات", buy_return_count.ToString()));
+      report_rows.Add(new General_report("", "اخراج مستودع", store_out_count.ToString()));
+      report_rows.Add(new General_report("", "ادخال مستودع", store_in_count.ToString()));
+      report_rows.Add(new General_report("", "مناقلة", monakala_count.ToString()));
+      report_rows.Add(new General_report("", "فاتورة مبيعات نقدية", cash_sell_count.ToString()));
+      // The vouchers header adds all ten voucher counts, receipt_count through salary_count; the same rule
       // applies as for the bills total.
-      abc.Add(new General_report("السندات", "", (num11 + num12 + num13 + num14 + num15 + num16 + num17 + num18 + num19 + num20).ToString()));
-      abc.Add(new General_report("", "سند قبض", num11.ToString()));
-      abc.Add(new General_report("", "سند دفع", num12.ToString()));
-      abc.Add(new General_report("", "سند افتتاحي", num13.ToString()));
-      abc.Add(new General_report("", "دين معدوم ", num14.ToString()));
-      abc.Add(new General_report("", "سند ايداع", num15.ToString()));
-      abc.Add(new General_report("", "سند سحب", num16.ToString()));
-      abc.Add(new General_report("", "مقبوضات ومدفوعات", num17.ToString()));
-      abc.Add(new General_report("", "دفعات للمندوب", num18.ToString()));
-      abc.Add(new General_report("", "مبالغ مستردة", num19.ToString()));
-      abc.Add(new General_report("", "رواتب مسددة", num20.ToString()));
+      report_rows.Add(new General_report("السندات", "", (receipt_count + payment_count + opening_balance_count + bad_debt_count + deposit_count + withdraw_count + income_expense_count + mandob_payment_count + refund_count + salary_count).ToString()));
+      report_rows.Add(new General_report("", "سند قبض", receipt_count.ToString()));
+      report_rows.Add(new General_report("", "سند دفع", payment_count.ToString()));
+      report_rows.Add(new General_report("", "سند افتتاحي", opening_balance_count.ToString()));
+      report_rows.Add(new General_report("", "دين معدوم ", bad_debt_count.ToString()));
+      report_rows.Add(new General_report("", "سند ايداع", deposit_count.ToString()));
+      report_rows.Add(new General_report("", "سند سحب", withdraw_count.ToString()));
+      report_rows.Add(new General_report("", "مقبوضات ومدفوعات", income_expense_count.ToString()));
+      report_rows.Add(new General_report("", "دفعات للمندوب", mandob_payment_count.ToString()));
+      report_rows.Add(new General_report("", "مبالغ مستردة", refund_count.ToString()));
+      report_rows.Add(new General_report("", "رواتب مسددة", salary_count.ToString()));
       // Branches are listed before stores even though stores were queried first; only this list
       // order decides what the summary shows.
-      abc.Add(new General_report("الفروع", "", num22.ToString()));
-      abc.Add(new General_report("المستودعات", "", num21.ToString()));
-      abc.Add(new General_report("الأصناف", "", num23.ToString()));
-      abc.Add(new General_report("المواد", "", num24.ToString()));
-      // The clients total is only num25 plus num26, so it matches the two rows under it but can be
+      report_rows.Add(new General_report("الفروع", "", branch_count.ToString()));
+      report_rows.Add(new General_report("المستودعات", "", store_count.ToString()));
+      report_rows.Add(new General_report("الأصناف", "", group_count.ToString()));
+      report_rows.Add(new General_report("المواد", "", item_count.ToString()));
+      // The clients total is only supplier_count plus customer_count, so it matches the two rows under it but can be
       // below the true table size when is_tajer holds some other value.
-      abc.Add(new General_report("العملاء", "", (num25 + num26).ToString()));
+      report_rows.Add(new General_report("العملاء", "", (supplier_count + customer_count).ToString()));
       // The rows counted with is_tajer='true' are the ones shown under the suppliers label, and
       // the 'false' rows under the customers label.
-      abc.Add(new General_report("", "الموردين", num25.ToString()));
-      abc.Add(new General_report("", "الزبائن", num26.ToString()));
-      abc.Add(new General_report("المندوبين", "", num27.ToString()));
-      abc.Add(new General_report("الشركاء", "", num28.ToString()));
-      abc.Add(new General_report("المستخدمين", "", num29.ToString()));
-      abc.Add(new General_report("العملات", "", num30.ToString()));
+      report_rows.Add(new General_report("", "الموردين", supplier_count.ToString()));
+      report_rows.Add(new General_report("", "الزبائن", customer_count.ToString()));
+      report_rows.Add(new General_report("المندوبين", "", mandob_count.ToString()));
+      report_rows.Add(new General_report("الشركاء", "", partner_count.ToString()));
+      report_rows.Add(new General_report("المستخدمين", "", user_count.ToString()));
+      report_rows.Add(new General_report("العملات", "", curr_count.ToString()));
       // Every count is a double turned into text with ToString(), which uses the current culture;
       // whole counts print without a decimal part.
-      return abc;
+      return report_rows;
     }
     private void button1_Click(object sender, EventArgs e)
     {
