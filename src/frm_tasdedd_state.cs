@@ -224,83 +224,83 @@ namespace Melrero
             progressBar1.Step = 1;
             progressBar1.Value = 0;
             progressBar1.Visible = true;
-            Items_class a = new Items_class();
-            Store_Class c = new Store_Class();
-            Groups_class d = new Groups_class();
-            Client_class g = new Client_class();
-            Mandob_class i = new Mandob_class();
-            Users_class m = new Users_class();
-            Table_class n = new Table_class();
-            Hole_class s = new Hole_class();
-            n.db = db;
-            s.db = db;
-            m.db = db;
-            i.db = db;
-            a.db = db;
-            c.db = db;
-            d.db = db;
-            g.db = db;
-            string t = "";
-            int j;
-            int l;
+            Items_class item_obj = new Items_class();
+            Store_Class store_obj = new Store_Class();
+            Groups_class grp_obj = new Groups_class();
+            Client_class client_obj = new Client_class();
+            Mandob_class mandob_obj = new Mandob_class();
+            Users_class user_obj = new Users_class();
+            Table_class table_obj = new Table_class();
+            Hole_class hole_obj = new Hole_class();
+            table_obj.db = db;
+            hole_obj.db = db;
+            user_obj.db = db;
+            mandob_obj.db = db;
+            item_obj.db = db;
+            store_obj.db = db;
+            grp_obj.db = db;
+            client_obj.db = db;
+            string filter_type = "";
+            int i;
+            int index;
             if (checkedListBox1.CheckedItems.Count != 0)
             {
-                j = 0;
-                while (j < checkedListBox1.CheckedItems.Count)
+                i = 0;
+                while (i < checkedListBox1.CheckedItems.Count)
                 {
                     // The position of the checked item's text in the full list picks the bill
                     // type. Positions 5 and 6 map to types 7 and 6, because the list shows
                     // warehouse entry before warehouse exit while the type numbers run the other
                     // way.
-                    l = checkedListBox1.Items.IndexOf(checkedListBox1.CheckedItems[j].ToString());
-                    if (l == 0)
+                    index = checkedListBox1.Items.IndexOf(checkedListBox1.CheckedItems[i].ToString());
+                    if (index == 0)
                     {
-                        t += "f_bill_type=1 or ";
+                        filter_type += "f_bill_type=1 or ";
                     }
-                    else if (l == 1)
+                    else if (index == 1)
                     {
-                        t += "f_bill_type=2 or ";
+                        filter_type += "f_bill_type=2 or ";
                     }
-                    else if (l == 2)
+                    else if (index == 2)
                     {
-                        t += "f_bill_type=3 or ";
+                        filter_type += "f_bill_type=3 or ";
                     }
-                    else if (l == 3)
+                    else if (index == 3)
                     {
-                        t += "f_bill_type=4 or ";
+                        filter_type += "f_bill_type=4 or ";
                     }
-                    else if (l == 4)
+                    else if (index == 4)
                     {
-                        t += "f_bill_type=5 or ";
+                        filter_type += "f_bill_type=5 or ";
                     }
-                    else if (l == 5)
+                    else if (index == 5)
                     {
-                        t += "f_bill_type=7 or ";
+                        filter_type += "f_bill_type=7 or ";
                     }
-                    else if (l == 6)
+                    else if (index == 6)
                     {
-                        t += "f_bill_type=6 or ";
+                        filter_type += "f_bill_type=6 or ";
                     }
-                    else if (l == 7)
+                    else if (index == 7)
                     {
-                        t += "f_bill_type=8 or ";
+                        filter_type += "f_bill_type=8 or ";
                     }
-                    else if (l == 8)
+                    else if (index == 8)
                     {
-                        t += "f_bill_type=19 or ";
+                        filter_type += "f_bill_type=19 or ";
                     }
-                    j++;
+                    i++;
                 }
                 // Drops the trailing "or " from the last term. For example, "f_bill_type=1 or
                 // f_bill_type=2 or " becomes "f_bill_type=1 or f_bill_type=2 " with one space left
                 // over, which SQL ignores.
-                t = t.Remove(t.Length - 3);
+                filter_type = filter_type.Remove(filter_type.Length - 3);
             }
             else
             {
                 // -111 is the sentinel this form uses throughout. "=-111" keeps the clause well
                 // formed, and the "<>-111" conditions below keep every row whose id is not -111.
-                t = "f_bill_type=-111";
+                filter_type = "f_bill_type=-111";
             }
             string sand_con = string.Empty;
             // The receipt/payment choice sets the bill-type list and the voucher type that go into
@@ -308,89 +308,89 @@ namespace Melrero
             // types 2, 3, 4, 7 and 19 with voucher type 10.
             if (comboBox1.SelectedIndex == 0)
             {
-                t = "f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19";
+                filter_type = "f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19";
                 // get_result adds the credit side (f_da) of type 9 vouchers to the paid amount.
                 sand_con = "f_sanad_type=9";
             }
             else
             {
-                t = "f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7 or f_bill_type=19";
+                filter_type = "f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7 or f_bill_type=19";
                 // get_result adds the debit side (f_mad) of type 10 vouchers to the paid amount.
                 sand_con = "f_sanad_type=10";
             }
-            int o = 0;
-            string p = " f_client_id<>-111";
+            int client_id = 0;
+            string filter_client = " f_client_id<>-111";
             Exception ex;
             try
             {
                 // An empty box leaves the match-all condition. If the name lookup throws, the
-                // exception is caught and p keeps the match-all value it already had.
+                // exception is caught and filter_client keeps the match-all value it already had.
                 if (string.IsNullOrEmpty(txtTajer.Text))
                 {
-                    p = " f_client_id<>-111";
+                    filter_client = " f_client_id<>-111";
                 }
                 else
                 {
-                    o = g.getClienttId(txtTajer.Text);
-                    p = "f_client_id=" + o;
+                    client_id = client_obj.getClienttId(txtTajer.Text);
+                    filter_client = "f_client_id=" + client_id;
                 }
             }
             catch (Exception ex2)
             {
                 ex = ex2;
             }
-            int q = 0;
-            string r = " f_mandob_id<>-111";
+            int mandob_id = 0;
+            string filter_mandob = " f_mandob_id<>-111";
             try
             {
                 // Same pattern as the client filter: empty text or a failed lookup leaves the
                 // match-all condition.
                 if (string.IsNullOrEmpty(txtMandob.Text))
                 {
-                    r = " f_mandob_id<>-111";
+                    filter_mandob = " f_mandob_id<>-111";
                 }
                 else
                 {
-                    q = i.getmandobtId(txtMandob.Text);
-                    r = "f_mandob_id=" + q;
+                    mandob_id = mandob_obj.getmandobtId(txtMandob.Text);
+                    filter_mandob = "f_mandob_id=" + mandob_id;
                 }
             }
             catch (Exception ex3)
             {
                 ex = ex3;
             }
-            int u = 0;
-            string v = " f_user_id<>-111";
+            int user_id = 0;
+            string filter_user = " f_user_id<>-111";
             try
             {
                 // Same pattern for the user filter.
                 if (string.IsNullOrEmpty(txtUser.Text))
                 {
-                    v = " f_user_id<>-111";
+                    filter_user = " f_user_id<>-111";
                 }
                 else
                 {
-                    u = m.getUserId(txtUser.Text);
-                    v = "f_user_id=" + u;
+                    user_id = user_obj.getUserId(txtUser.Text);
+                    filter_user = "f_user_id=" + user_id;
                 }
             }
             catch (Exception ex4)
             {
                 ex = ex4;
             }
-            string w = "";
+            string filter_branch = "";
             // There is no match-all branch condition. An empty box falls back to the logged-in
             // branch, so every run is limited to exactly one branch.
             if (!string.IsNullOrEmpty(txtBranch.Text))
             {
-                Branch_Class a2 = new Branch_Class();
-                a2.db = db;
-                int b = a2.getbranchtId(txtBranch.Text);
-                w = " f_branch_id=" + b;
+                Branch_Class branch_obj = new Branch_Class();
+                branch_obj.db = db;
+                int branch_id = branch_obj.getbranchtId(txtBranch.Text);
+                filter_branch = " f_branch_id=" + branch_id;
             }
             else
             {
-                w = " f_branch_id=" + frm_login.branch_id;
+                filter_branch = " f_branch_id=" + frm_login.branch_id;
             }
 
             string bill_con = "";
@@ -409,37 +409,37 @@ namespace Melrero
 
             // Indexes 0 to 2 select one f_tasdeed_type value each. Any other index, including 3
             // ("all"), keeps every type of zero or above.
-            int z = cbotasdeedType.SelectedIndex;
-            string cona = "";
-            if (z == 0)
+            int tasdeed_index = cbotasdeedType.SelectedIndex;
+            string filter_tasdeed = "";
+            if (tasdeed_index == 0)
             {
-                cona = "(f_tasdeed_type=0)";
+                filter_tasdeed = "(f_tasdeed_type=0)";
             }
-            else if (z == 1)
+            else if (tasdeed_index == 1)
             {
-                cona = "(f_tasdeed_type=1 )";
+                filter_tasdeed = "(f_tasdeed_type=1 )";
             }
-            else if (z == 2)
+            else if (tasdeed_index == 2)
             {
-                cona = "( f_tasdeed_type=2)";
+                filter_tasdeed = "( f_tasdeed_type=2)";
             }
             else
             {
-                cona = "( f_tasdeed_type>=0)";
+                filter_tasdeed = "( f_tasdeed_type>=0)";
             }
             // Rows[0] requires the displayed currency name to exist in tbl_curr. This rate is the
             // target that every amount is converted into.
-            double d2 = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", cboCurrency.Text, false).Rows[0][0]);
+            double curr_value_to = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", cboCurrency.Text, false).Rows[0][0]);
             // The clauses are joined with " and ", and the bill-type list is wrapped in
             // parentheses so its ORs do not bind to the other conditions.
-            string res_con2 = " where " + bill_con + " and (" + t + ") and " + p + " and " + r + " and " + v + " and " + w + " and " + cona;
+            string res_con2 = " where " + bill_con + " and (" + filter_type + ") and " + filter_client + " and " + filter_mandob + " and " + filter_user + " and " + filter_branch + " and " + filter_tasdeed;
             // The voucher condition carries only the side, client, user and branch. The rep, bill
             // number and payment-state filters apply to bills only.
-            string res_con_sand = " where  (" + sand_con + ") and " + p + " and " + v + " and " + w;
+            string res_con_sand = " where  (" + sand_con + ") and " + filter_client + " and " + filter_user + " and " + filter_branch;
             List<Myclass> list = new List<Myclass>();
             // A one-element list carries the two WHERE strings and the target rate into the worker
             // as a single argument.
-            list.Add(new Myclass(res_con2, res_con_sand, d2));
+            list.Add(new Myclass(res_con2, res_con_sand, curr_value_to));
             // RunWorkerAsync throws if the worker is busy. The IsBusy check at the top of this
             // method keeps that from happening.
             backgroundWorker1.RunWorkerAsync(list);
@@ -472,122 +472,122 @@ namespace Melrero
             // first_date and end_date are read on the worker thread, so they must not change while
             // it runs. SQL "between" includes both ends, so a bill dated exactly on end_date is
             // included.
-            DataTable dataTable = db.pSelect("select * from tbl_bills  " + res_con + " and  f_is_cash='false' and  f_bill_date between @first_date and @end_date", "@first_date", first_date, "@end_date", end_date);
+            DataTable bills = db.pSelect("select * from tbl_bills  " + res_con + " and  f_is_cash='false' and  f_bill_date between @first_date and @end_date", "@first_date", first_date, "@end_date", end_date);
             Currency_Class currency_Class = new Currency_Class();
             currency_Class.db = db;
             Client_class client_Class = new Client_class();
             client_Class.db = db;
             Mandob_class mandob_Class = new Mandob_class();
             mandob_Class.db = db;
-            for (int i = 0; i < dataTable.Rows.Count; i++)
+            for (int i = 0; i < bills.Rows.Count; i++)
             {
                 // The percent grows with each row. For example, on row 3 of 8, (3 * 100) / 8 = 37.
                 // Integer division means the last row always reports exactly 100. The loop body
                 // never runs when there are no rows, so the division never sees zero.
-                backgroundWorker1.ReportProgress((i + 1) * 100 / dataTable.Rows.Count);
-                int num = Convert.ToInt32(dataTable.Rows[i]["f_bill_type"]);
-                string text = "";
+                backgroundWorker1.ReportProgress((i + 1) * 100 / bills.Rows.Count);
+                int f_bill_type = Convert.ToInt32(bills.Rows[i]["f_bill_type"]);
+                string f_type = "";
                 // The type names follow the same numbering as the type list above. Any other type
                 // leaves the name empty.
-                switch (num)
+                switch (f_bill_type)
                 {
                     case 1:
-                        text = "فاتورة مبيعات";
+                        f_type = "فاتورة مبيعات";
                         break;
                     case 2:
-                        text = "فاتورة مشتريات";
+                        f_type = "فاتورة مشتريات";
                         break;
                     case 3:
-                        text = "بضاعة أول المدة";
+                        f_type = "بضاعة أول المدة";
                         break;
                     case 4:
-                        text = "فاتورة مرتجع مبيعات";
+                        f_type = "فاتورة مرتجع مبيعات";
                         break;
                     case 5:
-                        text = "فاتورة مرتجع مشتريات";
+                        f_type = "فاتورة مرتجع مشتريات";
                         break;
                     case 6:
-                        text = "فاتورة اخراج مستودع";
+                        f_type = "فاتورة اخراج مستودع";
                         break;
                     case 7:
-                        text = "فاتورة ادخال مستودع";
+                        f_type = "فاتورة ادخال مستودع";
                         break;
                     case 8:
-                        text = "مناقلة";
+                        f_type = "مناقلة";
                         break;
                     case 19:
-                        text = "فاتورة مبيعات نقدية";
+                        f_type = "فاتورة مبيعات نقدية";
                         break;
                 }
-                int id = Convert.ToInt32(dataTable.Rows[i]["id"]);
-                string text2 = Convert.ToString(dataTable.Rows[i]["f_bill_number"]);
-                int id2 = Convert.ToInt32(dataTable.Rows[i]["f_user_id"]);
+                int id = Convert.ToInt32(bills.Rows[i]["id"]);
+                string f_sand_no = Convert.ToString(bills.Rows[i]["f_bill_number"]);
+                int f_user_id = Convert.ToInt32(bills.Rows[i]["f_user_id"]);
                 Users_class users_Class = new Users_class();
                 users_Class.db = db;
-                string userName = users_Class.getUserName(id2);
-                int id3 = Convert.ToInt32(dataTable.Rows[i]["f_client_id"]);
-                string clientName = client_Class.getClientName(id3);
-                int id4 = Convert.ToInt32(dataTable.Rows[i]["f_mandob_id"]);
-                string mandobName = mandob_Class.getmandobName(id4);
-                int id5 = Convert.ToInt32(dataTable.Rows[i]["f_branch_id"]);
+                string userName = users_Class.getUserName(f_user_id);
+                int f_client_id = Convert.ToInt32(bills.Rows[i]["f_client_id"]);
+                string clientName = client_Class.getClientName(f_client_id);
+                int f_mandob_id = Convert.ToInt32(bills.Rows[i]["f_mandob_id"]);
+                string mandobName = mandob_Class.getmandobName(f_mandob_id);
+                int f_branch_id = Convert.ToInt32(bills.Rows[i]["f_branch_id"]);
                 Branch_Class branch_Class = new Branch_Class();
                 branch_Class.db = db;
-                string branchtName = branch_Class.getbranchtName(id5);
-                double num2 = Convert.ToDouble(dataTable.Rows[i]["f_curr_value"]);
-                DateTime value = Convert.ToDateTime(dataTable.Rows[i]["f_bill_date"]);
-                bool flag = Convert.ToBoolean(dataTable.Rows[i]["f_is_cash"]);
+                string branchtName = branch_Class.getbranchtName(f_branch_id);
+                double f_curr_value = Convert.ToDouble(bills.Rows[i]["f_curr_value"]);
+                DateTime f_date = Convert.ToDateTime(bills.Rows[i]["f_bill_date"]);
+                bool f_is_cash = Convert.ToBoolean(bills.Rows[i]["f_is_cash"]);
                 // Converts the bill's net total from the bill's own stored rate into the report
                 // currency.
-                double value2 = currency_Class.convertCurrency(Convert.ToDouble(dataTable.Rows[i]["f_bill_safi"]), num2, curr_value_to);
-                double num3 = 0.0;
-                double num4 = 0.0;
-                double num5 = 0.0;
+                double f_value = currency_Class.convertCurrency(Convert.ToDouble(bills.Rows[i]["f_bill_safi"]), f_curr_value, curr_value_to);
+                double bill_value = 0.0;
+                double remain_value = 0.0;
+                double mosdad_value = 0.0;
                 // Age is counted from the current moment and rounded to whole days. For example,
                 // 2.6 days becomes 3.
-                double value3 = Math.Round((DateTime.Now - value).TotalDays);
+                double days = Math.Round((DateTime.Now - f_date).TotalDays);
                 // A cash bill counts as fully paid with nothing remaining.
-                if (flag)
+                if (f_is_cash)
                 {
-                    num3 = value2;
-                    num5 = value2;
-                    num4 = 0.0;
+                    bill_value = f_value;
+                    mosdad_value = f_value;
+                    remain_value = 0.0;
                 }
                 else
                 {
-                    num3 = value2;
+                    bill_value = f_value;
                     // A credit bill starts from its recorded payment. Its remainder is converted
                     // here but not shown, because the displayed remainder is recomputed below.
-                    num5 = currency_Class.convertCurrency(Convert.ToDouble(dataTable.Rows[i]["f_payment"]), num2, curr_value_to);
-                    num4 = currency_Class.convertCurrency(Convert.ToDouble(dataTable.Rows[i]["f_remain"]), num2, curr_value_to);
+                    mosdad_value = currency_Class.convertCurrency(Convert.ToDouble(bills.Rows[i]["f_payment"]), f_curr_value, curr_value_to);
+                    remain_value = currency_Class.convertCurrency(Convert.ToDouble(bills.Rows[i]["f_remain"]), f_curr_value, curr_value_to);
                 }
                 // Each bill's vouchers are fetched in a separate query filtered by the bill id and
                 // by the same date range as the bills.
-                DataTable dataTable2 = db.pSelect("select * from tbl_sand " + res_con_sand + " and  f_bill_id=" + id + " and f_sanad_date between @first_date and @end_date", "@first_date", first_date, "@end_date", end_date);
-                for (int j = 0; j < dataTable2.Rows.Count; j++)
+                DataTable sanads = db.pSelect("select * from tbl_sand " + res_con_sand + " and  f_bill_id=" + id + " and f_sanad_date between @first_date and @end_date", "@first_date", first_date, "@end_date", end_date);
+                for (int j = 0; j < sanads.Rows.Count; j++)
                 {
-                    int num6 = Convert.ToInt32(dataTable2.Rows[j]["id"]);
-                    string text3 = Convert.ToString(dataTable2.Rows[j]["f_sanad_id"]);
-                    int num7 = Convert.ToInt32(dataTable2.Rows[j]["f_sanad_type"]);
-                    string text4 = string.Empty;
+                    int sanad_row_id = Convert.ToInt32(sanads.Rows[j]["id"]);
+                    string sanad_no = Convert.ToString(sanads.Rows[j]["f_sanad_id"]);
+                    int f_sanad_type = Convert.ToInt32(sanads.Rows[j]["f_sanad_type"]);
+                    string sanad_text = string.Empty;
                     // Each voucher is converted at its own stored rate, not at the bill's rate.
-                    double num8 = Convert.ToDouble(dataTable2.Rows[j]["f_curr_value"]);
-                    double value4 = currency_Class.convertCurrency(Convert.ToDouble(dataTable2.Rows[j]["f_mad"]), num8, curr_value_to);
-                    double value5 = currency_Class.convertCurrency(Convert.ToDouble(dataTable2.Rows[j]["f_da"]), num8, curr_value_to);
+                    double sanad_curr_value = Convert.ToDouble(sanads.Rows[j]["f_curr_value"]);
+                    double mad = currency_Class.convertCurrency(Convert.ToDouble(sanads.Rows[j]["f_mad"]), sanad_curr_value, curr_value_to);
+                    double da = currency_Class.convertCurrency(Convert.ToDouble(sanads.Rows[j]["f_da"]), sanad_curr_value, curr_value_to);
                     // Only voucher types 9 and 10 add to the paid amount. Other types are read but
                     // contribute nothing.
-                    if (num7 == 9)
+                    if (f_sanad_type == 9)
                     {
-                        num5 += value5;
+                        mosdad_value += da;
                     }
-                    else if (num7 == 10)
+                    else if (f_sanad_type == 10)
                     {
-                        num5 += value4;
+                        mosdad_value += mad;
                     }
                 }
                 // Numbers are passed as strings and parsed back in RunWorkerCompleted. The
                 // remainder shown is value minus paid. For example, 1000 - (300 + 200 in vouchers)
                 // = 500.
-                list.Add(new Tasdeed_class(id.ToString(), text2, num.ToString(), text, branchtName, clientName, mandobName, userName, value.ToShortDateString(), num3.ToString(), num5.ToString(), (num3 - num5).ToString(), value3.ToString()));
+                list.Add(new Tasdeed_class(id.ToString(), f_sand_no, f_bill_type.ToString(), f_type, branchtName, clientName, mandobName, userName, f_date.ToShortDateString(), bill_value.ToString(), mosdad_value.ToString(), (bill_value - mosdad_value).ToString(), days.ToString()));
             }
             return list;
         }
@@ -598,8 +598,8 @@ namespace Melrero
         /// </summary>
         private void cboPeriod_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int num2;
-            int num3;
+            int days_passed;
+            int days_in_month;
             int num=0;
             if (cboPeriod.SelectedIndex == 0)
             {
@@ -619,13 +619,13 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 2)
             {
-                num2 = System.DateTime.Today.Day - 1;
-                num3 = DateTime.DaysInMonth(DateTime.Now.Year, System.DateTime.Now.Month);
-                // On the 15th of a 30-day month, num2 = 14. first_date is the 1st, and end_date is
+                days_passed = System.DateTime.Today.Day - 1;
+                days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, System.DateTime.Now.Month);
+                // On the 15th of a 30-day month, days_passed = 14. first_date is the 1st, and end_date is
                 // today + 16, which is the 1st of the next month. The day count is taken from
                 // DateTime.Now, which matches Today's month.
-                this.first_date = System.DateTime.Today.AddDays(-1 * num2);
-                this.end_date = System.DateTime.Today.AddDays(num3 - num2);
+                this.first_date = System.DateTime.Today.AddDays(-1 * days_passed);
+                this.end_date = System.DateTime.Today.AddDays(days_in_month - days_passed);
                 this.dateTimePicker1.Value = first_date;
                 this.dateTimePicker2.Value = end_date.AddDays(-1.0);
             }
@@ -684,47 +684,47 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 7)
             {
-                DateTime dateTime;
+                DateTime first_bill_date;
                 try
                 {
                     // If either minimum query fails, that date falls back to yesterday.
-                    dateTime = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
+                    first_bill_date = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
                 }
                 catch (Exception)
                 {
-                    dateTime = DateTime.Today.AddDays(-1.0);
+                    first_bill_date = DateTime.Today.AddDays(-1.0);
                 }
-                DateTime dateTime2;
+                DateTime first_sanad_date;
                 try
                 {
-                    dateTime2 = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
+                    first_sanad_date = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
                 }
                 catch (Exception)
                 {
-                    dateTime2 = DateTime.Today.AddDays(-1.0);
+                    first_sanad_date = DateTime.Today.AddDays(-1.0);
                 }
                 // Uses the earlier of the two minimum dates. A result of zero or more means the
                 // bill date is the same or later, so the voucher date is taken.
-                num = DateTime.Compare(dateTime, dateTime2);
+                num = DateTime.Compare(first_bill_date, first_sanad_date);
                 if (num >= 0)
                 {
-                   this. first_date = dateTime2;
+                   this. first_date = first_sanad_date;
                 }
                 else
                 {
-                    first_date = dateTime;
+                    first_date = first_bill_date;
                 }
                 // "All time" still ends at the end of today.
                 this.end_date = System.DateTime.Today.AddDays(1.0);
                 this.dateTimePicker1.Value = first_date;
                 this.dateTimePicker2.Value = end_date.AddDays(-1.0);
             }
-            StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.Append(this.dateTimePicker1.Value.ToShortDateString());
-            this.txtDatefirst.Button_Text = stringBuilder.ToString();
-            StringBuilder stringBuilder2 = new StringBuilder();
-            stringBuilder2.Append(this.dateTimePicker2.Value.ToShortDateString());
-            this.txtDateend.Button_Text = stringBuilder2.ToString();
+            StringBuilder first_date_text = new StringBuilder();
+            first_date_text.Append(this.dateTimePicker1.Value.ToShortDateString());
+            this.txtDatefirst.Button_Text = first_date_text.ToString();
+            StringBuilder end_date_text = new StringBuilder();
+            end_date_text.Append(this.dateTimePicker2.Value.ToShortDateString());
+            this.txtDateend.Button_Text = end_date_text.ToString();
         }
 
         private void btn_date_Click(object sender, EventArgs e)
@@ -775,9 +775,9 @@ namespace Melrero
 
         private void dateTimePicker1_CloseUp(object sender, EventArgs e)
         {
-            StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.Append(this.dateTimePicker1.Value.ToShortDateString());
-            this.txtDatefirst.Button_Text = stringBuilder.ToString();
+            StringBuilder first_date_text = new StringBuilder();
+            first_date_text.Append(this.dateTimePicker1.Value.ToShortDateString());
+            this.txtDatefirst.Button_Text = first_date_text.ToString();
             // Runs the period handler again so first_date and end_date follow the picked value
             // when the custom option is active.
             this.cboPeriod_SelectedIndexChanged(null, null);
@@ -785,9 +785,9 @@ namespace Melrero
 
         private void dateTimePicker2_CloseUp(object sender, EventArgs e)
         {
-            StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.Append(this.dateTimePicker2.Value.ToShortDateString());
-            this.txtDateend.Button_Text = stringBuilder.ToString();
+            StringBuilder end_date_text = new StringBuilder();
+            end_date_text.Append(this.dateTimePicker2.Value.ToShortDateString());
+            this.txtDateend.Button_Text = end_date_text.ToString();
             // Same as the start picker: the period handler runs again so the fields follow the new
             // end date.
             this.cboPeriod_SelectedIndexChanged(null, null);
@@ -795,8 +795,8 @@ namespace Melrero
 
         private void pictureBox4_Click(object sender, EventArgs e)
         {
-            int num = this.checkedListBox1.Items.Count - 1;
-            for (int i = 0; i <= num; i++)
+            int last_index = this.checkedListBox1.Items.Count - 1;
+            for (int i = 0; i <= last_index; i++)
             {
                 this.checkedListBox1.SetItemChecked(i, true);
             }
@@ -804,8 +804,8 @@ namespace Melrero
 
         private void pictureBox3_Click(object sender, EventArgs e)
         {
-            int num = this.checkedListBox1.Items.Count - 1;
-            for (int i = 0; i <= num; i++)
+            int last_index = this.checkedListBox1.Items.Count - 1;
+            for (int i = 0; i <= last_index; i++)
             {
                 this.checkedListBox1.SetItemChecked(i, false);
             }
@@ -898,27 +898,27 @@ namespace Melrero
             users_Class.db = this.db;
             branch_Class.db = this.db;
             DataTable dataTable = this.db.pSelect("select * from tbl_tasdeed_state_tools");
-            int num = Convert.ToInt32(dataTable.Rows[0]["curr_id"]);
-            int num2 = Convert.ToInt32(dataTable.Rows[0]["client_id"]);
-            int num3 = Convert.ToInt32(dataTable.Rows[0]["mandob_id"]);
-            int num4 = Convert.ToInt32(dataTable.Rows[0]["branch_id"]);
-            int num5 = Convert.ToInt32(dataTable.Rows[0]["user_id"]);
-            int selectedIndex = Convert.ToInt32(dataTable.Rows[0]["tasdeed_state_index"]);
-            int selectedIndex2 = Convert.ToInt32(dataTable.Rows[0]["type_index"]);
+            int _curr_id = Convert.ToInt32(dataTable.Rows[0]["curr_id"]);
+            int _client_id = Convert.ToInt32(dataTable.Rows[0]["client_id"]);
+            int _mandob_id = Convert.ToInt32(dataTable.Rows[0]["mandob_id"]);
+            int _branch_id = Convert.ToInt32(dataTable.Rows[0]["branch_id"]);
+            int _user_id = Convert.ToInt32(dataTable.Rows[0]["user_id"]);
+            int _tasdeed_state_index = Convert.ToInt32(dataTable.Rows[0]["tasdeed_state_index"]);
+            int _type_index = Convert.ToInt32(dataTable.Rows[0]["type_index"]);
             // The currency id is concatenated into the SQL text, and a missing id makes Rows[0]
             // throw.
-            string text = Convert.ToString(this.db.pSelect("select curr_name from tbl_curr where curr_id=" + num).Rows[0][0]);
+            string curr_name = Convert.ToString(this.db.pSelect("select curr_name from tbl_curr where curr_id=" + _curr_id).Rows[0][0]);
             this.cboCurrency.DataSource = this.db.pSelect("select curr_name from tbl_curr order by curr_id");
             this.cboCurrency.DisplayMember = "curr_name";
-            this.cboCurrency.Text = text;
+            this.cboCurrency.Text = curr_name;
             // type_index goes to the receipt/payment box and tasdeed_state_index goes to the
             // payment-state box.
-            this.comboBox1.SelectedIndex = selectedIndex2;
-            this.cbotasdeedType.SelectedIndex = selectedIndex;
-            this.txtTajer.Text = client_Class.getClientName(num2);
-            this.txtMandob.Text = mandob_Class.getmandobName(num3);
-            this.txtUser.Text = users_Class.getUserName(num5);
-            this.txtBranch.Text = branch_Class.getbranchtName(num4);
+            this.comboBox1.SelectedIndex = _type_index;
+            this.cbotasdeedType.SelectedIndex = _tasdeed_state_index;
+            this.txtTajer.Text = client_Class.getClientName(_client_id);
+            this.txtMandob.Text = mandob_Class.getmandobName(_mandob_id);
+            this.txtUser.Text = users_Class.getUserName(_user_id);
+            this.txtBranch.Text = branch_Class.getbranchtName(_branch_id);
         }
 
         private void frm_tasdedd_state_Load(object sender, EventArgs e)
@@ -934,8 +934,8 @@ namespace Melrero
             this.cbotasdeedType.SelectedIndex = 3;
             this.comboBox1.SelectedIndex = 0;
             // Every bill type starts checked.
-            int num = this.checkedListBox1.Items.Count - 1;
-            for (int i = 0; i <= num; i++)
+            int last_index = this.checkedListBox1.Items.Count - 1;
+            for (int i = 0; i <= last_index; i++)
             {
                 this.checkedListBox1.SetItemChecked(i, true);
             }
@@ -974,11 +974,11 @@ namespace Melrero
                 {
                     return;
                 }
-                double num = 0.0;
-                double num2 = 0.0;
-                double num3 = 0.0;
-                int num4 = this.listresult.Count - 1;
-                for (int i = 0; i <= num4; i++)
+                double bill_value = 0.0;
+                double mosdad_value = 0.0;
+                double remain_value = 0.0;
+                int last_index = this.listresult.Count - 1;
+                for (int i = 0; i <= last_index; i++)
                 {
                     this.dg_price.Rows[i].Cells["cl_n"].Value = i + 1;
                     this.dg_price.Rows[i].Cells["cl_id"].Value = this.listresult[i].id;
@@ -994,17 +994,17 @@ namespace Melrero
                     // The totals add up the rounded cell values, so each total equals the sum of
                     // the displayed column. For example, 10.004 + 10.004 is shown as 10 + 10 = 20,
                     // not 20.01.
-                    num += Math.Round(Convert.ToDouble(listresult[i].f_value), 2);
-                    num2 += Math.Round(Convert.ToDouble(listresult[i].f_mosdad_value), 2);
-                    num3 += Math.Round(Convert.ToDouble(listresult[i].f_remain_value), 2);
+                    bill_value += Math.Round(Convert.ToDouble(listresult[i].f_value), 2);
+                    mosdad_value += Math.Round(Convert.ToDouble(listresult[i].f_mosdad_value), 2);
+                    remain_value += Math.Round(Convert.ToDouble(listresult[i].f_remain_value), 2);
                     this.dg_price.Rows[i].Cells["cl_user"].Value = listresult[i].f_user;
                     this.dg_price.Rows[i].Cells["cl_client"].Value = listresult[i].f_client;
                     this.dg_price.Rows[i].Cells["cl_mandob"].Value = listresult[i].f_mandob;
                     this.dg_price.Rows[i].Cells["cl_day"].Value = listresult[i].days;
                 }
-                this.txtbillvalue.Button_Text = num.ToString();
-                this.txtmadmak.Button_Text = num2.ToString();
-                this.txtRas.Button_Text = num3.ToString();
+                this.txtbillvalue.Button_Text = bill_value.ToString();
+                this.txtmadmak.Button_Text = mosdad_value.ToString();
+                this.txtRas.Button_Text = remain_value.ToString();
                 this.progressBar1.Visible = false;
             }
         }
@@ -1025,130 +1025,130 @@ namespace Melrero
         /// </summary>
         private void dg_price_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            int num = 0;
+            int f_bill_id = 0;
             try
             {
                 // With no selected row, SelectedRows[0] throws and the handler returns without
                 // doing anything.
-                num = Convert.ToInt32(this.dg_price.SelectedRows[0].Cells["cl_id"].Value);
+                f_bill_id = Convert.ToInt32(this.dg_price.SelectedRows[0].Cells["cl_id"].Value);
             }
             catch (Exception)
             {
                 return;
             }
-            int num2 = Convert.ToInt32(this.dg_price.SelectedRows[0].Cells["cl_bill_type"].Value);
+            int type_f = Convert.ToInt32(this.dg_price.SelectedRows[0].Cells["cl_bill_type"].Value);
             Users_class users_Class = new Users_class();
             users_Class.db = this.db;
             // The permission key is the form name followed by the bill type. Type 19 opens the
             // sales form with type 19. Unlisted types do nothing.
-            switch (num2)
+            switch (type_f)
             {
                 case 1:
                     if (users_Class.is_active("frm_sell_bills1", frm_login.user_id))
                     {
-                        frm_sell_bills value3 = new frm_sell_bills(num, 1);
-                        value3.Show();
+                        frm_sell_bills f = new frm_sell_bills(f_bill_id, 1);
+                        f.Show();
                     }
                     else
                     {
-                        message message7 = new message("ليس لديك صلاحية الوصول ");
-                        message7.ShowDialog();
+                        message m = new message("ليس لديك صلاحية الوصول ");
+                        m.ShowDialog();
                     }
                     break;
                 case 19:
                     if (users_Class.is_active("frm_sell_bills19", frm_login.user_id))
                     {
-                        frm_sell_bills value4 = new frm_sell_bills(num, 19);
-                        value4.Show();
+                        frm_sell_bills f = new frm_sell_bills(f_bill_id, 19);
+                        f.Show();
                     }
                     else
                     {
-                        message message8 = new message("ليس لديك صلاحية الوصول ");
-                        message8.ShowDialog();
+                        message m = new message("ليس لديك صلاحية الوصول ");
+                        m.ShowDialog();
                     }
                     break;
                 case 2:
                     if (users_Class.is_active("frm_buy_bills2", frm_login.user_id))
                     {
-                        frm_buy_bills value = new frm_buy_bills(num, 2);
-                        value.Show();
+                        frm_buy_bills f = new frm_buy_bills(f_bill_id, 2);
+                        f.Show();
                     }
                     else
                     {
-                        message message = new message("ليس لديك صلاحية الوصول ");
-                        message.ShowDialog();
+                        message m = new message("ليس لديك صلاحية الوصول ");
+                        m.ShowDialog();
                     }
                     break;
                 case 3:
                     if (users_Class.is_active("frm_buy_bills3", frm_login.user_id))
                     {
-                        frm_buy_bills value5 = new frm_buy_bills(num, 3);
-                        value5.Show();
+                        frm_buy_bills f = new frm_buy_bills(f_bill_id, 3);
+                        f.Show();
                     }
                     else
                     {
-                        message message9 = new message("ليس لديك صلاحية الوصول ");
-                        message9.ShowDialog();
+                        message m = new message("ليس لديك صلاحية الوصول ");
+                        m.ShowDialog();
                     }
                     break;
                 case 4:
                     if (users_Class.is_active("frm_sell_bills4", frm_login.user_id))
                     {
-                        frm_sell_bills value6 = new frm_sell_bills(num, 4);
-                        value6.Show();
+                        frm_sell_bills f = new frm_sell_bills(f_bill_id, 4);
+                        f.Show();
                     }
                     else
                     {
-                        message message10 = new message("ليس لديك صلاحية الوصول ");
-                        message10.ShowDialog();
+                        message m = new message("ليس لديك صلاحية الوصول ");
+                        m.ShowDialog();
                     }
                     break;
                 case 5:
                     if (users_Class.is_active("frm_buy_bills5", frm_login.user_id))
                     {
-                        frm_buy_bills value7 = new frm_buy_bills(num, 5);
-                        value7.Show();
+                        frm_buy_bills f = new frm_buy_bills(f_bill_id, 5);
+                        f.Show();
                     }
                     else
                     {
-                        message message11 = new message("ليس لديك صلاحية الوصول ");
-                        message11.ShowDialog();
+                        message m = new message("ليس لديك صلاحية الوصول ");
+                        m.ShowDialog();
                     }
                     break;
                 case 6:
                     if (users_Class.is_active("frm_menus_bills6", frm_login.user_id))
                     {
-                        frm_menus_bills value8 = new frm_menus_bills(num, 6);
-                        value8.Show();
+                        frm_menus_bills f = new frm_menus_bills(f_bill_id, 6);
+                        f.Show();
                     }
                     else
                     {
-                        message message12 = new message("ليس لديك صلاحية الوصول ");
-                        message12.ShowDialog();
+                        message m = new message("ليس لديك صلاحية الوصول ");
+                        m.ShowDialog();
                     }
                     break;
                 case 7:
                     if (users_Class.is_active("frm_positive_bills7", frm_login.user_id))
                     {
-                        frm_positive_bills value9 = new frm_positive_bills(num, 7);
-                        value9.Show();
+                        frm_positive_bills f = new frm_positive_bills(f_bill_id, 7);
+                        f.Show();
                     }
                     else
                     {
-                        message message13 = new message("ليس لديك صلاحية الوصول ");
-                        message13.ShowDialog();
+                        message m = new message("ليس لديك صلاحية الوصول ");
+                        m.ShowDialog();
                     }
                     break;
                 case 8:
                     if (users_Class.is_active("frm_monakala8", frm_login.user_id))
                     {
-                        frm_monakala value10 = new frm_monakala(num, 8);
-                        value10.Show();
+                        frm_monakala f = new frm_monakala(f_bill_id, 8);
+                        f.Show();
                     }
                     else
                     {
-                        message message14 = new message("ليس لديك صلاحية الوصول ");
-                        message14.ShowDialog();
+                        message m = new message("ليس لديك صلاحية الوصول ");
+                        m.ShowDialog();
                     }
                     break;
             }
