@@ -2798,21 +2798,21 @@ namespace Melrero
         /// </summary>
         public class Myclass
         {
-            private string mh;
+            private string _res_con;
 
-            private string mi;
+            private string _res_con_sand;
 
-            private double mj;
+            private double _curr_value_to;
 
             public string res_con
             {
                 get
                 {
-                    return mh;
+                    return _res_con;
                 }
                 set
                 {
-                    mh = value;
+                    _res_con = value;
                 }
             }
 
@@ -2820,11 +2820,11 @@ namespace Melrero
             {
                 get
                 {
-                    return mi;
+                    return _res_con_sand;
                 }
                 set
                 {
-                    mi = value;
+                    _res_con_sand = value;
                 }
             }
 
@@ -2832,11 +2832,11 @@ namespace Melrero
             {
                 get
                 {
-                    return mj;
+                    return _curr_value_to;
                 }
                 set
                 {
-                    mj = value;
+                    _curr_value_to = value;
                 }
             }
 
