@@ -114,14 +114,14 @@ namespace Melrero
             store_Class.db = this.db;
             groups_class.db = this.db;
             client_class.db = this.db;
-            string text = "";
-            text = this.txtBranch.Text;
+            string branch_name = "";
+            branch_name = this.txtBranch.Text;
             // Default branch filter is the logged-in branch; "all branches" uses an always-true
             // condition (<> -111) so the WHERE clause keeps the same "a and b and c" shape.
             string res_con = " f_branch_id=" + frm_login.branch_id;
             if (!this.checkBox1.Checked)
             {
-                if (string.IsNullOrEmpty(text))
+                if (string.IsNullOrEmpty(branch_name))
                 {
                     res_con = " f_branch_id=" + frm_login.branch_id;
                 }
@@ -129,53 +129,53 @@ namespace Melrero
                 {
                     Branch_Class branch_Class = new Branch_Class();
                     branch_Class.db = this.db;
-                    res_con = " f_branch_id=" + branch_Class.getbranchtId(text);
+                    res_con = " f_branch_id=" + branch_Class.getbranchtId(branch_name);
                 }
             }
             else
             {
                 res_con = " f_branch_id<>-111";
             }
-            int num2 = 0;
-            string text2 = " f_user_id<>-111";
-            // If the user lookup throws, text2 keeps its no-filter value, so the report runs for
+            int user_id = 0;
+            string user_id_con = " f_user_id<>-111";
+            // If the user lookup throws, user_id_con keeps its no-filter value, so the report runs for
             // all users instead of failing.
             try
             {
                 if (!string.IsNullOrEmpty(this.txtUser.Text))
                 {
-                    num2 = users_class.getUserId(this.txtUser.Text);
-                    text2 = "f_user_id=" + num2;
+                    user_id = users_class.getUserId(this.txtUser.Text);
+                    user_id_con = "f_user_id=" + user_id;
                 }
                 else
                 {
-                    text2 = " f_user_id<>-111";
+                    user_id_con = " f_user_id<>-111";
                 }
             }
             catch (Exception ex)
             {
             }
-            string empty3 = string.Empty;
+            string client_con = string.Empty;
             if (string.IsNullOrEmpty(this.txtClient.Text))
             {
-                empty3 = "f_client_id<>-111";
+                client_con = "f_client_id<>-111";
             }
             else
             {
-                empty3 = "f_client_id=" + client_class.getClienttId(this.txtClient.Text);
+                client_con = "f_client_id=" + client_class.getClienttId(this.txtClient.Text);
             }
             // The three conditions are joined into one WHERE prefix; getmove appends " and
             // f_sanad_type=11 ..." to it, so it must always end in a complete condition.
-            string res_con2 = " where " + res_con + " and " + text2 + " and " + empty3;
+            string res_con2 = " where " + res_con + " and " + user_id_con + " and " + client_con;
             // Target currency id and rate are looked up by the displayed name; Rows[0] throws if
             // the name is not found in tbl_curr.
-            int dt = Convert.ToInt32(this.db.pSelect("select curr_id from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, false).Rows[0][0]);
+            int f_curr_id_to = Convert.ToInt32(this.db.pSelect("select curr_id from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, false).Rows[0][0]);
             double f_curr_value_to = Convert.ToDouble(this.db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", this.cboCurrency.Text, false).Rows[0][0]);
-            int selectedIndex = this.cboCurrencyType.SelectedIndex;
+            int index_ta = this.cboCurrencyType.SelectedIndex;
             List<frm_move_den_ef.Myclass> list = new List<frm_move_den_ef.Myclass>();
             // Arguments are packed into a single-item list because RunWorkerAsync takes one
             // object; DoWork reads only item 0.
-            list.Add(new frm_move_den_ef.Myclass(res_con2, dt, f_curr_value_to, selectedIndex, this.cboPeriod.SelectedIndex));
+            list.Add(new frm_move_den_ef.Myclass(res_con2, f_curr_id_to, f_curr_value_to, index_ta, this.cboPeriod.SelectedIndex));
             this.backgroundWorker1.RunWorkerAsync(list);
         }
 
@@ -253,13 +253,13 @@ namespace Melrero
             }
             else if (this.cboPeriod.SelectedIndex == 2)
             {
-                // Days already elapsed this month, e.g. on the 15th of a 30-day month num=14 and
-                // num2=30, so first_date is the 1st and end_date is the 1st of next month (Today +
+                // Days already elapsed this month, e.g. on the 15th of a 30-day month days_passed=14 and
+                // days_in_month=30, so first_date is the 1st and end_date is the 1st of next month (Today +
                 // 16).
-                int num = DateTime.Today.Day - 1;
-                int num2 = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
-                this.first_date = DateTime.Today.AddDays(-num);
-                this.end_date = DateTime.Today.AddDays(num2 - num);
+                int days_passed = DateTime.Today.Day - 1;
+                int days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                this.first_date = DateTime.Today.AddDays(-days_passed);
+                this.end_date = DateTime.Today.AddDays(days_in_month - days_passed);
                 this.dateTimePicker1.Value = this.first_date;
                 this.dateTimePicker2.Value = this.end_date.AddDays(-1.0);
             }
@@ -319,42 +319,42 @@ namespace Melrero
                 // Whole period starts at the earlier of the first bill date and the first voucher
                 // date. If either query fails or returns no date, yesterday is used for that side,
                 // so an empty table never pushes the start later than yesterday.
-                DateTime dateTime;
+                DateTime first_bill_date;
                 try
                 {
-                    dateTime = Convert.ToDateTime(this.db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
+                    first_bill_date = Convert.ToDateTime(this.db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
                 }
                 catch (Exception ex)
                 {
-                    dateTime = DateTime.Today.AddDays(-1.0);
+                    first_bill_date = DateTime.Today.AddDays(-1.0);
                 }
-                DateTime dateTime2;
+                DateTime first_sanad_date;
                 try
                 {
-                    dateTime2 = Convert.ToDateTime(this.db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
+                    first_sanad_date = Convert.ToDateTime(this.db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
                 }
                 catch (Exception ex2)
                 {
-                    dateTime2 = DateTime.Today.AddDays(-1.0);
+                    first_sanad_date = DateTime.Today.AddDays(-1.0);
                 }
-                if (DateTime.Compare(dateTime, dateTime2) < 0)
+                if (DateTime.Compare(first_bill_date, first_sanad_date) < 0)
                 {
-                    this.first_date = dateTime;
+                    this.first_date = first_bill_date;
                 }
                 else
                 {
-                    this.first_date = dateTime2;
+                    this.first_date = first_sanad_date;
                 }
                 this.end_date = DateTime.Today.AddDays(1.0);
                 this.dateTimePicker1.Value = this.first_date;
                 this.dateTimePicker2.Value = this.end_date.AddDays(-1.0);
             }
-            StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.Append(this.dateTimePicker1.Value.ToShortDateString());
-            this.txtDatefirst.Button_Text = stringBuilder.ToString();
-            StringBuilder stringBuilder2 = new StringBuilder();
-            stringBuilder2.Append(this.dateTimePicker2.Value.ToShortDateString());
-            this.txtDateend.Button_Text = stringBuilder2.ToString();
+            StringBuilder first_date_text = new StringBuilder();
+            first_date_text.Append(this.dateTimePicker1.Value.ToShortDateString());
+            this.txtDatefirst.Button_Text = first_date_text.ToString();
+            StringBuilder end_date_text = new StringBuilder();
+            end_date_text.Append(this.dateTimePicker2.Value.ToShortDateString());
+            this.txtDateend.Button_Text = end_date_text.ToString();
         }
 
         private void btn_date_Click(object sender, EventArgs e)
@@ -398,9 +398,9 @@ namespace Melrero
 
         private void dateTimePicker1_CloseUp(object sender, EventArgs e)
         {
-            StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.Append(this.dateTimePicker1.Value.ToShortDateString());
-            this.txtDatefirst.Button_Text = stringBuilder.ToString();
+            StringBuilder first_date_text = new StringBuilder();
+            first_date_text.Append(this.dateTimePicker1.Value.ToShortDateString());
+            this.txtDatefirst.Button_Text = first_date_text.ToString();
             // Re-runs the period logic so first_date and end_date follow the picked date. Only
             // index 6 reads the pickers; any other period overwrites the pick with its own bounds.
             this.cboPeriod_SelectedIndexChanged(null, null);
@@ -408,9 +408,9 @@ namespace Melrero
 
         private void dateTimePicker2_CloseUp(object sender, EventArgs e)
         {
-            StringBuilder stringBuilder = new StringBuilder();
-            stringBuilder.Append(this.dateTimePicker2.Value.ToShortDateString());
-            this.txtDateend.Button_Text = stringBuilder.ToString();
+            StringBuilder end_date_text = new StringBuilder();
+            end_date_text.Append(this.dateTimePicker2.Value.ToShortDateString());
+            this.txtDateend.Button_Text = end_date_text.ToString();
             this.cboPeriod_SelectedIndexChanged(null, null);
         }
 
@@ -444,61 +444,61 @@ namespace Melrero
             users_class.db = this.db;
             Client_class client_class = new Client_class();
             client_class.db = this.db;
-            double num = 1.0;
+            double f_curr_value = 1.0;
             List<MoveDen> list = new List<MoveDen>();
             // Half-open range: end_date is always set one day past the last shown day (e.g.
             // "today" gives Today..Today+1), so the range covers the whole last day; the end is
             // excluded, so a voucher stamped exactly at midnight of the next day does not match.
             // Type 11 is the voucher type that the double-click handler reopens with
-            // frm_sanad_den(num, 11).
-            DataTable dataTable = this.db.pSelect(string.Concat(new object[]
+            // frm_sanad_den(current_value, 11).
+            DataTable dt = this.db.pSelect(string.Concat(new object[]
             {
                 "select * from tbl_sand ",
                 res_con,
                 " and f_sanad_type=11 and  (f_sanad_date >= @first_date and f_sanad_date < @end_date)"
             }), "@first_date", this.first_date, "@end_date", this.end_date);
-            for (int i = 0; i < dataTable.Rows.Count; i++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 // Percent done after each row, e.g. row 3 of 4 gives 75; the loop runs only when
                 // Count > 0, so there is no division by zero.
-                this.backgroundWorker1.ReportProgress((i + 1) * 100 / dataTable.Rows.Count);
-                int id = Convert.ToInt32(dataTable.Rows[i]["id"]);
-                int num2 = Convert.ToInt32(dataTable.Rows[i]["f_client_id"]);
-                int num3 = Convert.ToInt32(dataTable.Rows[i]["f_user_id"]);
-                int num4 = Convert.ToInt32(dataTable.Rows[i]["f_curr_id"]);
-                int num5 = Convert.ToInt32(dataTable.Rows[i]["f_sanad_id"]);
-                int num6 = Convert.ToInt32(dataTable.Rows[i]["f_branch_id"]);
-                string iso = Convert.ToString(dataTable.Rows[i]["f_iso"]);
-                string empty = Convert.ToString(dataTable.Rows[i]["f_notice"]);
-                DateTime dateTime = Convert.ToDateTime(dataTable.Rows[i]["f_sanad_date"]);
+                this.backgroundWorker1.ReportProgress((i + 1) * 100 / dt.Rows.Count);
+                int id = Convert.ToInt32(dt.Rows[i]["id"]);
+                int f_client_id = Convert.ToInt32(dt.Rows[i]["f_client_id"]);
+                int user_id = Convert.ToInt32(dt.Rows[i]["f_user_id"]);
+                int curr_id = Convert.ToInt32(dt.Rows[i]["f_curr_id"]);
+                int sanad_id = Convert.ToInt32(dt.Rows[i]["f_sanad_id"]);
+                int branch_id = Convert.ToInt32(dt.Rows[i]["f_branch_id"]);
+                string iso = Convert.ToString(dt.Rows[i]["f_iso"]);
+                string notice = Convert.ToString(dt.Rows[i]["f_notice"]);
+                DateTime sanad_date = Convert.ToDateTime(dt.Rows[i]["f_sanad_date"]);
                 // index_ta 0 means current rate: the currency's value today from tbl_curr.
                 // Otherwise the historical rate stored on the voucher is used.
                 if (index_ta == 0)
                 {
-                    num = Convert.ToDouble(this.db.pSelect("select curr_value from tbl_curr where curr_id=" + num4).Rows[0][0]);
+                    f_curr_value = Convert.ToDouble(this.db.pSelect("select curr_value from tbl_curr where curr_id=" + curr_id).Rows[0][0]);
                 }
                 else
                 {
-                    num = Convert.ToDouble(dataTable.Rows[i]["f_curr_value"]);
+                    f_curr_value = Convert.ToDouble(dt.Rows[i]["f_curr_value"]);
                 }
-                double num7 = 0.0;
-                double num8 = 0.0;
+                double da = 0.0;
+                double mad = 0.0;
                 // Same currency as the target: amounts are taken as-is with no rate applied.
-                if (num4 == f_curr_id_to)
+                if (curr_id == f_curr_id_to)
                 {
-                    num8 = Convert.ToDouble(dataTable.Rows[i]["f_mad"]);
-                    num7 = Convert.ToDouble(dataTable.Rows[i]["f_da"]);
+                    mad = Convert.ToDouble(dt.Rows[i]["f_mad"]);
+                    da = Convert.ToDouble(dt.Rows[i]["f_da"]);
                 }
                 else
                 {
-                    num8 = currency_Class.convertCurrency(Convert.ToDouble(dataTable.Rows[i]["f_mad"]), num, f_curr_value_to);
-                    num7 = currency_Class.convertCurrency(Convert.ToDouble(dataTable.Rows[i]["f_da"]), num, f_curr_value_to);
+                    mad = currency_Class.convertCurrency(Convert.ToDouble(dt.Rows[i]["f_mad"]), f_curr_value, f_curr_value_to);
+                    da = currency_Class.convertCurrency(Convert.ToDouble(dt.Rows[i]["f_da"]), f_curr_value, f_curr_value_to);
                 }
-                string userName = users_class.getUserName(num3);
-                string branchtName = branch_Class.getbranchtName(num6);
-                string clientName = client_class.getClientName(num2);
+                string userName = users_class.getUserName(user_id);
+                string branchtName = branch_Class.getbranchtName(branch_id);
+                string clientName = client_class.getClientName(f_client_id);
                 // f_iso is passed in the position that the grid later shows as cl_bian.
-                list.Add(new MoveDen(id.ToString(), num5.ToString(), clientName, iso, num8.ToString(), num7.ToString(), dateTime, branchtName, userName, empty));
+                list.Add(new MoveDen(id.ToString(), sanad_id.ToString(), clientName, iso, mad.ToString(), da.ToString(), sanad_date, branchtName, userName, notice));
             }
             return list;
         }
@@ -552,23 +552,23 @@ namespace Melrero
 
         public void calculate_mad_da()
         {
-            double num = 0.0;
-            double num2 = 0.0;
+            double f_win = 0.0;
+            double f_lose = 0.0;
             // Totals are summed from the grid cells rather than listresult; a cell that fails to
             // parse is skipped, not counted as zero-and-error.
             for (int i = 0; i < this.dg_price.Rows.Count; i++)
             {
                 try
                 {
-                    num += Convert.ToDouble(this.dg_price.Rows[i].Cells["cl_win"].Value);
-                    num2 += Convert.ToDouble(this.dg_price.Rows[i].Cells["cl_lose"].Value);
+                    f_win += Convert.ToDouble(this.dg_price.Rows[i].Cells["cl_win"].Value);
+                    f_lose += Convert.ToDouble(this.dg_price.Rows[i].Cells["cl_lose"].Value);
                 }
                 catch (Exception ex)
                 {
                 }
             }
-            this.txtwin.Button_Text = Math.Round(num, 3).ToString();
-            this.txtlose.Button_Text = Math.Round(num2, 3).ToString();
+            this.txtwin.Button_Text = Math.Round(f_win, 3).ToString();
+            this.txtlose.Button_Text = Math.Round(f_lose, 3).ToString();
             // The currency's index is used to pick from the list below, so that list must stay in
             // the same order as getCurrencyindex returns for each currency.
             int currencyindex = new Currency_Class
@@ -621,22 +621,22 @@ namespace Melrero
 
         private void dg_price_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            int num = 0;
+            int current_value = 0;
             try
             {
                 // Opens the selected row's voucher by its hidden id; no selection or an empty id
                 // silently does nothing.
-                num = Convert.ToInt32(this.dg_price.SelectedRows[0].Cells["cl_id"].Value);
+                current_value = Convert.ToInt32(this.dg_price.SelectedRows[0].Cells["cl_id"].Value);
             }
             catch (Exception ex)
             {
                 return;
             }
-            bool flag = new Users_class
+            bool is_allowed = new Users_class
             {
                 db = this.db
             }.is_active("frm_sanad_den11", frm_login.user_id);
-            if (!flag)
+            if (!is_allowed)
             {
                 message message = new message("ليس لديك صلاحية الوصول ");
                 message.ShowDialog();
@@ -644,7 +644,7 @@ namespace Melrero
             }
             // Shown modeless with this form as owner, so several vouchers can be open while the
             // list stays usable.
-            frm_sanad_den frm_sanad_den = new frm_sanad_den(num, 11);
+            frm_sanad_den frm_sanad_den = new frm_sanad_den(current_value, 11);
             frm_sanad_den.BringToFront();
             frm_sanad_den.Show(this);
         }
