@@ -163,34 +163,34 @@ namespace Melrero
 		{
 			// The currency combo is positioned by the stored curr_index of the currency set for
 			// this bill type. If no settings row exists, Rows[0] throws.
-			DataTable dataTable = db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=" + f_bill_type + ")");
-			this.cboCurrency.SelectedIndex = Convert.ToInt32(dataTable.Rows[0]["curr_index"]);
+			DataTable dt_curr = db.pSelect("select * from tbl_curr where curr_id=(select f_curr_id from tbl_bills_set where f_bill_type=" + f_bill_type + ")");
+			this.cboCurrency.SelectedIndex = Convert.ToInt32(dt_curr.Rows[0]["curr_index"]);
 			this.cboTypePayment.SelectedIndex = 0;
 			dateTimePicker1.Value = DateTime.Now;
 			this.txtDate.Button_Text = dateTimePicker1.Value.ToShortDateString();
 			// The current time is set again after the date label is formatted.
 			dateTimePicker1.Value = DateTime.Now;
-			Store_Class Store_Class = new Store_Class();
-			Store_Class.db = db;
-			int tarkeem_bian_store_id = 1;
-			DataTable dataTable2 = db.pSelect("select * from tbl_store_branch where f_branch_id=" + $"{frm_login.branch_id}");
-			DataTable dataTable3 = db.pSelect("select * from tbl_bills_set where f_bill_type=" + $"{f_bill_type}");
+			Store_Class store = new Store_Class();
+			store.db = db;
+			int store_id = 1;
+			DataTable dt_store = db.pSelect("select * from tbl_store_branch where f_branch_id=" + $"{frm_login.branch_id}");
+			DataTable dt_set = db.pSelect("select * from tbl_bills_set where f_bill_type=" + $"{f_bill_type}");
 			// The store comes from the branch's store link. If the branch has none, the bill
 			// type's default store is used instead.
 			try
 			{
-				tarkeem_bian_store_id = Convert.ToInt32(dataTable2.Rows[0]["f_store_id"]);
+				store_id = Convert.ToInt32(dt_store.Rows[0]["f_store_id"]);
 			}
 			catch (Exception)
 			{
-				tarkeem_bian_store_id = Convert.ToInt32(dataTable3.Rows[0]["f_store_id"]);
+				store_id = Convert.ToInt32(dt_set.Rows[0]["f_store_id"]);
 			}
-			string storetName = Store_Class.getStoretName(tarkeem_bian_store_id);
-			this.txtStore.Text = storetName;
-			DataTable dataTable4 = db.pSelect($"select * from tbl_branch where id={frm_login.branch_id}");
-			if (!dataTable4.Equals(null))
+			string store_name = store.getStoretName(store_id);
+			this.txtStore.Text = store_name;
+			DataTable dt_branch = db.pSelect($"select * from tbl_branch where id={frm_login.branch_id}");
+			if (!dt_branch.Equals(null))
 			{
-				this.txtBranch.Text = dataTable4.Rows[0]["f_branch_name"].ToString();
+				this.txtBranch.Text = dt_branch.Rows[0]["f_branch_name"].ToString();
 			}
 			this.lbl_tasdeed_state.Button_Text = "مسدد";
 			this.txtBian.Clear();
@@ -225,30 +225,30 @@ namespace Melrero
 		}
 		private void bill_number()
 		{
-			DataTable dataTable = new DataTable();
-			bool flag = Convert.ToBoolean(db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
-			int num;
-			Branch_Class Branch_Class = new Branch_Class();
-			Branch_Class.db = db;
-			string text = this.txtBranch.Text;
+			DataTable dt_max = new DataTable();
+			bool is_branch_numbering = Convert.ToBoolean(db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
+			int branch_id;
+			Branch_Class branch_class = new Branch_Class();
+			branch_class.db = db;
+			string branch_name = this.txtBranch.Text;
 			// An empty branch box falls back to the logged-in user's branch.
-			num = ((!string.IsNullOrEmpty(text)) ? Branch_Class.getbranchtId(text) : frm_login.branch_id);
+			branch_id = ((!string.IsNullOrEmpty(branch_name)) ? branch_class.getbranchtId(branch_name) : frm_login.branch_id);
 			// With independent numbering per branch, the next number is the maximum within this
 			// bill type and branch. Without it, the maximum is taken across all branches.
-			if (flag)
+			if (is_branch_numbering)
 			{
 				if (id == 0)
 				{
-					dataTable = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={num}");
+					dt_max = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={branch_id}");
 				}
 				else if (id > 0)
 				{
 					// The branch of the bill being edited is read from the stored record that
 					// txt_id points to.
-					int num2 = Convert.ToInt32(db.pSelect("select f_branch_id from tbl_bills where id=" + $"{Convert.ToInt32(this.txt_id.Button_Text)}").Rows[0][0]);
-					if (num2 != num)
+					int bill_branch_id = Convert.ToInt32(db.pSelect("select f_branch_id from tbl_bills where id=" + $"{Convert.ToInt32(this.txt_id.Button_Text)}").Rows[0][0]);
+					if (bill_branch_id != branch_id)
 					{
-						dataTable = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={num}");
+						dt_max = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={branch_id}");
 					}
 					else
 					{
@@ -259,19 +259,19 @@ namespace Melrero
 			}
 			else
 			{
-				dataTable = db.pSelect($"select max(f_bill_number) from tbl_bills where  f_bill_type={f_bill_type}");
+				dt_max = db.pSelect($"select max(f_bill_number) from tbl_bills where  f_bill_type={f_bill_type}");
 			}
-			int num3 = 0;
+			int max_bill_number = 0;
 			// An empty result (no bills yet) or a NULL maximum throws here and leaves the value at
 			// zero, so the first bill is numbered 1.
 			try
 			{
-				num3 = Convert.ToInt32(dataTable.Rows[0][0].ToString());
+				max_bill_number = Convert.ToInt32(dt_max.Rows[0][0].ToString());
 			}
 			catch (Exception)
 			{
 			}
-			this.txt_bill_no.Button_Text = Convert.ToString(num3 + 1);
+			this.txt_bill_no.Button_Text = Convert.ToString(max_bill_number + 1);
 		}
 		private void btn_new_Click(object sender, EventArgs e)
 		{
@@ -311,36 +311,36 @@ namespace Melrero
 			this.btn_print.Up_Color2 = Color.Silver;
 			// The new id and number are predicted as max + 1 for display only. Two users starting
 			// bills at the same time would both see the same values.
-			DataTable dataTable = db.pSelect("select max(id) from tbl_bills ");
-			DataTable dataTable2 = new DataTable();
-			bool flag = Convert.ToBoolean(db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
-			string text = this.txtBranch.Text;
-			int num;
-			Branch_Class Branch_Class = new Branch_Class();
-			Branch_Class.db = db;
-			num = ((!string.IsNullOrEmpty(text)) ? Branch_Class.getbranchtId(text) : frm_login.branch_id);
-			if (flag)
+			DataTable dt_max_id = db.pSelect("select max(id) from tbl_bills ");
+			DataTable dt_max_number = new DataTable();
+			bool is_branch_numbering = Convert.ToBoolean(db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting").Rows[0][0]);
+			string branch_name = this.txtBranch.Text;
+			int branch_id;
+			Branch_Class branch_class = new Branch_Class();
+			branch_class.db = db;
+			branch_id = ((!string.IsNullOrEmpty(branch_name)) ? branch_class.getbranchtId(branch_name) : frm_login.branch_id);
+			if (is_branch_numbering)
 			{
-				dataTable2 = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={num}");
+				dt_max_number = db.pSelect("select max(f_bill_number) from tbl_bills where  " + $"f_bill_type={f_bill_type}" + $" and f_branch_id={branch_id}");
 			}
 			else
 			{
-				dataTable2 = db.pSelect($"select max(f_bill_number) from tbl_bills where f_bill_type={f_bill_type}");
+				dt_max_number = db.pSelect($"select max(f_bill_number) from tbl_bills where f_bill_type={f_bill_type}");
 			}
-			int num2 = 0;
+			int max_id = 0;
 			// With no bills yet, max(id) comes back NULL, the parse fails, and the id starts at 1.
 			try
 			{
-				num2 = Convert.ToInt32(dataTable.Rows[0][0].ToString());
+				max_id = Convert.ToInt32(dt_max_id.Rows[0][0].ToString());
 			}
 			catch (Exception)
 			{
 			}
-			this.txt_id.Button_Text = Convert.ToString(num2 + 1);
+			this.txt_id.Button_Text = Convert.ToString(max_id + 1);
 			int tarkeem_bian_bill_number = 0;
 			try
 			{
-				tarkeem_bian_bill_number = Convert.ToInt32(dataTable2.Rows[0][0].ToString());
+				tarkeem_bian_bill_number = Convert.ToInt32(dt_max_number.Rows[0][0].ToString());
 			}
 			catch (Exception)
 			{
@@ -462,7 +462,7 @@ namespace Melrero
 			btn_cancel_state();
 			SetReadonly1(this, read_only: true);
 			clearText();
-			int num = 0;
+			int bill_id = 0;
 			int tarkeem_bian_bill_number = 0;
 			try
 			{
@@ -470,42 +470,42 @@ namespace Melrero
 				// id. The computed numbers are only used to clear the labels when nothing is left.
 				if (id == 0)
 				{
-					num = Convert.ToInt32(this.txt_id.Button_Text) - 1;
+					bill_id = Convert.ToInt32(this.txt_id.Button_Text) - 1;
 					tarkeem_bian_bill_number = Convert.ToInt32(this.txt_bill_no.Button_Text) - 1;
 				}
 				else if (id > 0)
 				{
-					num = Convert.ToInt32(this.txt_id.Button_Text);
+					bill_id = Convert.ToInt32(this.txt_id.Button_Text);
 					tarkeem_bian_bill_number = Convert.ToInt32(this.txt_bill_no.Button_Text);
 				}
-				if (num == 0)
+				if (bill_id == 0)
 				{
 					this.txt_id.Button_Text = "";
 					this.txt_bill_no.Button_Text = "";
 				}
-				string text = "";
-				int num2 = frm_login.branch_id;
+				string branch_con = "";
+				int branch_id = frm_login.branch_id;
 				// Branch ids above 1 see only their own bills. Branch 1 sees bills from every
 				// branch.
-				if (num2 > 1)
+				if (branch_id > 1)
 				{
-					text = " and f_branch_id=" + $"{num2}";
+					branch_con = " and f_branch_id=" + $"{branch_id}";
 				}
 				else
 				{
-					text = " and f_branch_id>=1";
+					branch_con = " and f_branch_id>=1";
 				}
-				DataTable dataTable = db.pSelect("SELECT MAX(id) from tbl_bills where f_bill_type=" + $"{f_bill_type}" + text);
-				int num3 = 0;
+				DataTable dt_max = db.pSelect("SELECT MAX(id) from tbl_bills where f_bill_type=" + $"{f_bill_type}" + branch_con);
+				int last_id = 0;
 				try
 				{
-					num3 = Convert.ToInt32(dataTable.Rows[0][0].ToString());
-					current_bill(num3);
+					last_id = Convert.ToInt32(dt_max.Rows[0][0].ToString());
+					current_bill(last_id);
 				}
 				catch (Exception)
 				{
 				}
-				current_bill(num3);
+				current_bill(last_id);
 			}
 			catch (Exception)
 			{
@@ -560,10 +560,10 @@ namespace Melrero
 		/// </summary>
 		private List<Bill_detail_class> fill_list(DataTable dat, double curr_value_to)
 		{
-			Items_class Items_class = new Items_class();
-			Items_class.db = db;
-			Units_class Units_class = new Units_class();
-			Units_class.db = db;
+			Items_class items_class = new Items_class();
+			items_class.db = db;
+			Units_class units = new Units_class();
+			units.db = db;
 			List<Bill_detail_class> list = new List<Bill_detail_class>();
 			for (int i = 0; i < dat.Rows.Count; i++)
 			{
@@ -572,9 +572,9 @@ namespace Melrero
 				// always keeps.
 				try
 				{
-					int f_item_id = Items_class.getItemtId(Convert.ToString(dat.Rows[i]["item"]));
-					int f_item_unit_id = Units_class.get_unit_id(Convert.ToString(dat.Rows[i]["unit"]), f_item_id);
-					double f_item_unit_value = Units_class.get_unit_Rate(dat.Rows[i]["unit"].ToString(), f_item_id);
+					int f_item_id = items_class.getItemtId(Convert.ToString(dat.Rows[i]["item"]));
+					int f_item_unit_id = units.get_unit_id(Convert.ToString(dat.Rows[i]["unit"]), f_item_id);
+					double f_item_unit_value = units.get_unit_Rate(dat.Rows[i]["unit"].ToString(), f_item_id);
 					double f_count = Convert.ToDouble(dat.Rows[i]["count"]);
 					double f_w_ka = Convert.ToDouble(dat.Rows[i]["w_ka"]);
 					double f_w_safi = Convert.ToDouble(dat.Rows[i]["w_safi"]);
@@ -613,9 +613,9 @@ namespace Melrero
 					catch (Exception)
 					{
 					}
-					double num = 0.0;
-					double num2 = 0.0;
-					double num3 = 0.0;
+					double new_safi = 0.0;
+					double total_safi_price = 0.0;
+					double new_value_inbill = 0.0;
 					string item_name = Convert.ToString(dat.Rows[i]["item"]);
 					// For each row, the loop totals every earlier row with the same item name up
 					// to and including this one: the net quantity (safi), net price times weighted
@@ -628,22 +628,22 @@ namespace Melrero
 						{
 							continue;
 						}
-						num += Convert.ToDouble(dat.Rows[j]["safi"]);
-						double num4 = Units_class.get_unit_Rate(dat.Rows[j]["unit"].ToString(), f_item_id);
-						double num5 = 0.0;
-						double num6 = 0.0;
+						new_safi += Convert.ToDouble(dat.Rows[j]["safi"]);
+						double unit_rate = units.get_unit_Rate(dat.Rows[j]["unit"].ToString(), f_item_id);
+						double w_safi = 0.0;
+						double prize = 0.0;
 						// A missing or non-numeric w_safi or prize counts as zero here, so the row
 						// still adds its safi to the running total.
 						try
 						{
-							num5 = Convert.ToDouble(dat.Rows[j]["w_safi"]);
+							w_safi = Convert.ToDouble(dat.Rows[j]["w_safi"]);
 						}
 						catch (Exception)
 						{
 						}
 						try
 						{
-							num6 = Convert.ToDouble(dat.Rows[j]["prize"]);
+							prize = Convert.ToDouble(dat.Rows[j]["prize"]);
 						}
 						catch (Exception)
 						{
@@ -651,14 +651,14 @@ namespace Melrero
 						// The net price is multiplied by the weighted quantity plus the prize
 						// quantity. With safiprice 5, w_safi 3 and prize 1, this row adds 5 * (3 +
 						// 1) = 20.
-						num2 += Convert.ToDouble(dat.Rows[j]["safiprice"]) * (num5 + num6);
+						total_safi_price += Convert.ToDouble(dat.Rows[j]["safiprice"]) * (w_safi + prize);
 						// The quantity is converted by the unit rate. With w_safi 3, prize 1 and a
 						// unit rate of 12, this row adds (3 + 1) * 12 = 48 to the total.
-						num3 += (num5 + num6) * num4;
+						new_value_inbill += (w_safi + prize) * unit_rate;
 					}
 					// The cost is computed at the picker's date, so a bill dated in the past is
 					// costed at that date and not at today's.
-					double f_cost = Units_class.get_average_buy_prices(f_bill_type, Convert.ToString(dat.Rows[i]["unit"]), dateTimePicker1.Value, f_item_id, curr_value_to, num3, num, num2);
+					double f_cost = units.get_average_buy_prices(f_bill_type, Convert.ToString(dat.Rows[i]["unit"]), dateTimePicker1.Value, f_item_id, curr_value_to, new_value_inbill, new_safi, total_safi_price);
 					Bill_detail_class item = new Bill_detail_class(f_item_id, f_item_unit_id, f_item_unit_value, f_count, f_w_ka, f_w_safi, f_item_price, f_total, f_w_discount, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, f_cost, 0, 0);
 					list.Add(item);
 				}
@@ -678,18 +678,18 @@ namespace Melrero
 			for (int i = 0; i < list.Count; i++)
 			{
 				dg_items.Rows.Add();
-				string text = Items_class.get_item(list[i].f_item_id);
-				string empty = string.Empty;
+				string item_name = Items_class.get_item(list[i].f_item_id);
+				string item_symbol = string.Empty;
 				// Item text in the form "symbol-name" is split into the symbol and name columns.
 				// Text with no dash is all name, with an empty symbol.
-				if (text.Contains('-'))
+				if (item_name.Contains('-'))
 				{
-					string[] array = text.Split('-');
-					text = array[1];
-					empty = array[0];
+					string[] parts = item_name.Split('-');
+					item_name = parts[1];
+					item_symbol = parts[0];
 				}
-				dg_items.Rows[i].Cells["cl_item_name"].Value = text;
-				dg_items.Rows[i].Cells["cl_item_symbol"].Value = empty;
+				dg_items.Rows[i].Cells["cl_item_name"].Value = item_name;
+				dg_items.Rows[i].Cells["cl_item_symbol"].Value = item_symbol;
 				string unit_name = Units_class.get_unit_name(list[i].f_item_unit_id);
 				dg_items.Rows[i].Cells["cl_item_unit"].Value = unit_name;
 				dg_items.Rows[i].Cells["cl_w_safi"].Value = list[i].f_w_safi;
@@ -761,24 +761,24 @@ namespace Melrero
 			{
 				db = db
 			}.getStoretId(this.txtStore.Text);
-			string text = this.txtBranch.Text;
+			string branch_name = this.txtBranch.Text;
 			int f_branch_id;
 			Branch_Class Branch_Class = new Branch_Class();
 			Branch_Class.db = db;
-			f_branch_id = ((!string.IsNullOrEmpty(text)) ? Branch_Class.getbranchtId(text) : frm_login.branch_id);
+			f_branch_id = ((!string.IsNullOrEmpty(branch_name)) ? Branch_Class.getbranchtId(branch_name) : frm_login.branch_id);
 			// This filter limits the expanded view to the chosen store and branch.
-			string text2 = "where   f_store_id=" + $"{f_store_id}" + " and f_branch_id=" + $"{f_branch_id}";
+			string res_con = "where   f_store_id=" + $"{f_store_id}" + " and f_branch_id=" + $"{f_branch_id}";
 			int index_price = Convert.ToInt32(this.lblIndexPrice.Button_Text);
-			string text3 = this.txtStore.Text;
-			string text4 = "";
-			text4 = ((!string.IsNullOrEmpty(this.txtBranch.Text)) ? this.txtBranch.Text : frm_login.branch_name);
-			frm_positive_expand frm_positive_expand = new frm_positive_expand(this.Name, text4, text3, list, double.Parse(this.txtBillDiscount.Button_Text), double.Parse(this.txtBillExtra.Button_Text), id, curr_value_to, text2, f_bill_type, index_price);
-			frm_positive_expand.ShowDialog();
+			string store_name = this.txtStore.Text;
+			string branch = "";
+			branch = ((!string.IsNullOrEmpty(this.txtBranch.Text)) ? this.txtBranch.Text : frm_login.branch_name);
+			frm_positive_expand f = new frm_positive_expand(this.Name, branch, store_name, list, double.Parse(this.txtBillDiscount.Button_Text), double.Parse(this.txtBillExtra.Button_Text), id, curr_value_to, res_con, f_bill_type, index_price);
+			f.ShowDialog();
 			// The expanded view's list is only taken back when a bill is open (id 0 or above).
 			// Browse mode only views the items.
 			if (id >= 0)
 			{
-				list = frm_positive_expand.list;
+				list = f.list;
 				fill_dg(list);
 				dg_items.Rows.Add();
 			}
