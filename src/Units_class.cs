@@ -684,53 +684,53 @@ namespace Melrero
         public double round_value(double value)
         {
                 value = Math.Round(value, 0);
-                double value2 = 0;
+                double rounded = 0;
                 // The decision is made on the decimal text, so it counts characters rather than
                 // magnitude.
-                string text = value.ToString();
-                if (text.Length == 1)
+                string digits = value.ToString();
+                if (digits.Length == 1)
                 {
                 if (value == 0)
                 {
-                    value2 = 0.0;
+                    rounded = 0.0;
                 }
                 else if (value <= 5.0)
                 {
-                    value2 = 5;
+                    rounded = 5;
                 }
                 else
                 {
-                    value2 = 10.0;
+                    rounded = 10.0;
                 }
                 }
                 else
                 {
-                    double num2 = Convert.ToDouble(text.Substring(text.Length - 2, 2));
-                    if (num2 == 0.0)
+                    double last_two = Convert.ToDouble(digits.Substring(digits.Length - 2, 2));
+                    if (last_two == 0.0)
                     {
-                        num2 = 0.0;
+                        last_two = 0.0;
                     }
-                    else if (num2 > 75.0)
+                    else if (last_two > 75.0)
                     {
-                        num2 = 100.0;
+                        last_two = 100.0;
                     }
-                    else if (num2 > 50.0)
+                    else if (last_two > 50.0)
                     {
-                        num2 = 75.0;
+                        last_two = 75.0;
                     }
-                    else if (num2 > 25.0)
+                    else if (last_two > 25.0)
                     {
-                        num2 = 50.0;
+                        last_two = 50.0;
                     }
                     else
                     {
-                        num2 = 25.0;
+                        last_two = 25.0;
                     }
                     // Replaces the last two digits with 00 and adds the step. A step of 100
                     // carries into the hundreds, so 1299 becomes 1300.
-                    value2 = Convert.ToDouble(text.Remove(text.Length - 2) + "00") + Convert.ToDouble(num2);
+                    rounded = Convert.ToDouble(digits.Remove(digits.Length - 2) + "00") + Convert.ToDouble(last_two);
                 }
-                return Math.Round(value2, 0);
+                return Math.Round(rounded, 0);
         }
         #endregion
     }

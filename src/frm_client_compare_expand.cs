@@ -76,58 +76,58 @@ namespace Melrero
 			// An empty list leaves the grid cleared and skips the database query entirely.
 			if (listresult.Count != 0)
 			{
-				// num is the running grid row index across all clients, and it counts both invoice
+				// row is the running grid row index across all clients, and it counts both invoice
 				// rows and balance rows, so the serial column keeps rising through the summary
 				// rows too.
-				int num = 0;
+				int row = 0;
 				// Rows are grouped by walking every client in tbl_client and matching list entries
 				// by name, so an entry whose client name is not in the table is never shown, and a
 				// client listed twice in the table gets its invoices shown twice.
-				System.Data.DataTable dataTable = db.pSelect("select * from tbl_client ");
-				for (int i = 0; i < dataTable.Rows.Count; i++)
+				System.Data.DataTable clients = db.pSelect("select * from tbl_client ");
+				for (int i = 0; i < clients.Rows.Count; i++)
 				{
-					string text = Convert.ToString(dataTable.Rows[i]["client_name"]);
-					double num2 = 0.0;
-					double num3 = 0.0;
+					string client_name = Convert.ToString(clients.Rows[i]["client_name"]);
+					double total_input = 0.0;
+					double total_output = 0.0;
 					for (int j = 0; j < listresult.Count; j++)
 					{
-						if (!text.Equals(listresult[j].client))
+						if (!client_name.Equals(listresult[j].client))
 						{
 							continue;
 						}
-						// The row is appended and then addressed by num, which works only because
+						// The row is appended and then addressed by row, which works only because
 						// the grid starts empty and every Add goes through this counter.
 						dg_price.Rows.Add();
-						dg_price.Rows[num].DefaultCellStyle.BackColor = Color.FromArgb(223, 225, 227);
-						dg_price.Rows[num].Cells["cl_n"].Value = num + 1;
-						dg_price.Rows[num].Cells["cl_client"].Value = listresult[j].client;
-						dg_price.Rows[num].Cells["cl_client_type"].Value = listresult[j].client_type;
-						dg_price.Rows[num].Cells["cl_bill_no"].Value = listresult[j].bill_no;
-						dg_price.Rows[num].Cells["cl_id"].Value = listresult[j].id;
-						dg_price.Rows[num].Cells["cl_bill_type"].Value = listresult[j].bill_type;
-						dg_price.Rows[num].Cells["cl_bill_date"].Value = listresult[j].bill_date;
-						dg_price.Rows[num].Cells["cl_input"].Value = listresult[j].input;
-						dg_price.Rows[num].Cells["cl_output"].Value = listresult[j].output;
-						dg_price.Rows[num].Cells["cl_ras"].Value = listresult[j].ras;
-						num2 += Convert.ToDouble(listresult[j].input);
-						num3 += Convert.ToDouble(listresult[j].output);
-						num++;
+						dg_price.Rows[row].DefaultCellStyle.BackColor = Color.FromArgb(223, 225, 227);
+						dg_price.Rows[row].Cells["cl_n"].Value = row + 1;
+						dg_price.Rows[row].Cells["cl_client"].Value = listresult[j].client;
+						dg_price.Rows[row].Cells["cl_client_type"].Value = listresult[j].client_type;
+						dg_price.Rows[row].Cells["cl_bill_no"].Value = listresult[j].bill_no;
+						dg_price.Rows[row].Cells["cl_id"].Value = listresult[j].id;
+						dg_price.Rows[row].Cells["cl_bill_type"].Value = listresult[j].bill_type;
+						dg_price.Rows[row].Cells["cl_bill_date"].Value = listresult[j].bill_date;
+						dg_price.Rows[row].Cells["cl_input"].Value = listresult[j].input;
+						dg_price.Rows[row].Cells["cl_output"].Value = listresult[j].output;
+						dg_price.Rows[row].Cells["cl_ras"].Value = listresult[j].ras;
+						total_input += Convert.ToDouble(listresult[j].input);
+						total_output += Convert.ToDouble(listresult[j].output);
+						row++;
 					}
 					// A client whose matched invoices sum to zero or less on both sides gets no
 					// balance row; a client with only negative amounts is listed without a total.
-					if (num2 > 0.0 || num3 > 0.0)
+					if (total_input > 0.0 || total_output > 0.0)
 					{
 						dg_price.Rows.Add();
-						dg_price.Rows[num].Cells["cl_n"].Value = num + 1;
-						dg_price.Rows[num].DefaultCellStyle.BackColor = Color.FromArgb(241, 224, 214);
-						dg_price.Rows[num].DefaultCellStyle.ForeColor = Color.Maroon;
-						dg_price.Rows[num].Cells["cl_client"].Value = text;
-						dg_price.Rows[num].Cells["cl_input"].Value = num2;
-						dg_price.Rows[num].Cells["cl_output"].Value = num3;
+						dg_price.Rows[row].Cells["cl_n"].Value = row + 1;
+						dg_price.Rows[row].DefaultCellStyle.BackColor = Color.FromArgb(241, 224, 214);
+						dg_price.Rows[row].DefaultCellStyle.ForeColor = Color.Maroon;
+						dg_price.Rows[row].Cells["cl_client"].Value = client_name;
+						dg_price.Rows[row].Cells["cl_input"].Value = total_input;
+						dg_price.Rows[row].Cells["cl_output"].Value = total_output;
 						// The balance is input minus output; for example, input 500 and output 320
 						// show a balance of 180.
-						dg_price.Rows[num].Cells["cl_ras"].Value = num2 - num3;
-						num++;
+						dg_price.Rows[row].Cells["cl_ras"].Value = total_input - total_output;
+						row++;
 					}
 				}
 				progressBar1.Visible = false;

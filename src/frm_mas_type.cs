@@ -85,17 +85,17 @@ namespace Melrero
                 this.dg_currency.Rows[i].Cells["cl_name"].Value = Convert.ToString(table.Rows[i]["f_name"]);
                 // f_is_mad selects the kind shown: true shows the payments label, false shows the
                 // receipts label.
-                bool flag = Convert.ToBoolean(table.Rows[i]["f_is_mad"]);
-                string str = "";
-                if (flag)
+                bool is_mad = Convert.ToBoolean(table.Rows[i]["f_is_mad"]);
+                string kind_text = "";
+                if (is_mad)
                 {
-                    str = "مدفوعات";
+                    kind_text = "مدفوعات";
                 }
                 else
                 {
-                    str = "مقبوضات";
+                    kind_text = "مقبوضات";
                 }
-                this.dg_currency.Rows[i].Cells["cl_type"].Value = str;
+                this.dg_currency.Rows[i].Cells["cl_type"].Value = kind_text;
             }
         }
 
