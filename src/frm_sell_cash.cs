@@ -426,9 +426,9 @@ namespace Melrero
         /// </summary>
         private void clear()
         {
-            Currency_Class c = new Currency_Class();
-            c.db = db;
-            DataTable a = db.pSelect("select * from tbl_bills_set where f_bill_type=19");
+            Currency_Class currency = new Currency_Class();
+            currency.db = db;
+            DataTable bill_set = db.pSelect("select * from tbl_bills_set where f_bill_type=19");
             txtPenDiscount.Button_Text = "0";
             txtCurrArabic.Button_Text = "0";
             txtPenExtra.Button_Text = "0";
@@ -440,28 +440,28 @@ namespace Melrero
             lblnumpen.Button_Text = "0";
             // Throws if tbl_bills_set has no row for bill type 19. The price level, currency and
             // fallback store all come from that row.
-            lbl_price_type.Button_Text = Convert.ToString(a.Rows[0]["price_type_name"]);
-            int b = Convert.ToInt32(a.Rows[0]["f_curr_id"]);
-            txtCurrency.Button_Text = c.getCurrencyname(b);
+            lbl_price_type.Button_Text = Convert.ToString(bill_set.Rows[0]["price_type_name"]);
+            int curr = Convert.ToInt32(bill_set.Rows[0]["f_curr_id"]);
+            txtCurrency.Button_Text = currency.getCurrencyname(curr);
             txtBranch.Button_Text = frm_login.branch_name;
             txtUser.Button_Text = frm_login.user_name;
             txtClient.Button_Text = "";
-            Store_Class Store = new Store_Class();
-            Store.db = db;
-            int n = 1;
-            DataTable m = db.pSelect("select * from tbl_store_branch where f_branch_id=" + frm_login.branch_id.ToString());
+            Store_Class store = new Store_Class();
+            store.db = db;
+            int store_id = 1;
+            DataTable t_store = db.pSelect("select * from tbl_store_branch where f_branch_id=" + frm_login.branch_id.ToString());
             // The store mapped to the login branch wins. When the branch has none, the store from
             // the type-19 bill settings is used instead.
             try
             {
-                n = Convert.ToInt32(m.Rows[0]["f_store_id"]);
+                store_id = Convert.ToInt32(t_store.Rows[0]["f_store_id"]);
             }
             catch (Exception)
             {
-                n = Convert.ToInt32(a.Rows[0]["f_store_id"]);
+                store_id = Convert.ToInt32(bill_set.Rows[0]["f_store_id"]);
             }
-            string ss = Store.getStoretName(n);
-            txtStore.Button_Text = ss;
+            string store_name = store.getStoretName(store_id);
+            txtStore.Button_Text = store_name;
         }
 
         private void frm_sell_cash_Load(object sender, EventArgs e)

@@ -406,32 +406,32 @@ namespace Melrero
                 // The restaurant settings name up to five items to offer on a new bill. The first
                 // row must exist, because Rows[0] throws on an empty table. An id of 0 or less
                 // means the slot is unused and is skipped below.
-                DataTable m = db.pSelect("select f_item_id1,f_item_id2,f_item_id3,f_item_id4,f_item_id5 from tbl_rest_setting");
-                Items_class i = new Items_class();
-                i.db = db;
-                List<string> l = new List<string>();
-                int m1 = Convert.ToInt32(m.Rows[0]["f_item_id1"]);
-                int m2 = Convert.ToInt32(m.Rows[0]["f_item_id2"]);
-                int m3 = Convert.ToInt32(m.Rows[0]["f_item_id3"]);
-                int m4 = Convert.ToInt32(m.Rows[0]["f_item_id4"]);
-                int m5 = Convert.ToInt32(m.Rows[0]["f_item_id5"]);
-                string s1 = i.get_item(m1);
-                string s2 = i.get_item(m2);
-                string s3 = i.get_item(m3);
-                string s4 = i.get_item(m4);
-                string s5 = i.get_item(m5);
+                DataTable rest_setting = db.pSelect("select f_item_id1,f_item_id2,f_item_id3,f_item_id4,f_item_id5 from tbl_rest_setting");
+                Items_class items_class = new Items_class();
+                items_class.db = db;
+                List<string> items_list = new List<string>();
+                int item_id1 = Convert.ToInt32(rest_setting.Rows[0]["f_item_id1"]);
+                int item_id2 = Convert.ToInt32(rest_setting.Rows[0]["f_item_id2"]);
+                int item_id3 = Convert.ToInt32(rest_setting.Rows[0]["f_item_id3"]);
+                int item_id4 = Convert.ToInt32(rest_setting.Rows[0]["f_item_id4"]);
+                int item_id5 = Convert.ToInt32(rest_setting.Rows[0]["f_item_id5"]);
+                string item1 = items_class.get_item(item_id1);
+                string item2 = items_class.get_item(item_id2);
+                string item3 = items_class.get_item(item_id3);
+                string item4 = items_class.get_item(item_id4);
+                string item5 = items_class.get_item(item_id5);
                 // get_item is called for all five ids above, even unused ones. Only ids above zero
                 // are passed to get_items.
-                if (m1 > 0)
-                    get_items(s1, l);
-                if (m2 > 0)
-                    get_items(s2, l);
-                if (m3 > 0)
-                    get_items(s3, l);
-                if (m4 > 0)
-                    get_items(s4, l);
-                if (m5 > 0)
-                    get_items(s5, l);
+                if (item_id1 > 0)
+                    get_items(item1, items_list);
+                if (item_id2 > 0)
+                    get_items(item2, items_list);
+                if (item_id3 > 0)
+                    get_items(item3, items_list);
+                if (item_id4 > 0)
+                    get_items(item4, items_list);
+                if (item_id5 > 0)
+                    get_items(item5, items_list);
             }
             // This snapshot is taken last, after the bill rows or default items are in place. That
             // way it reflects the table as it was on opening.
