@@ -67,16 +67,16 @@ namespace Melrero
             if (items_name.Contains('-'))
             {
                 // Split('-') returns every piece, so a name holding a second dash keeps only the
-                // text before that dash in bars.
-                string[] bar_code = items_name.Split('-');
-                string symbol = bar_code[0];
-                string bars = bar_code[1];
+                // text before that dash in item_name.
+                string[] parts = items_name.Split('-');
+                string symbol = parts[0];
+                string item_name = parts[1];
                 int index_row = -1;
                 try
                 {
                     // If the lookup throws, item_id stays 0 and the following queries run against
                     // item 0.
-                    item_id = _Items_class.getItemtId(bars);
+                    item_id = _Items_class.getItemtId(item_name);
                 }
                 catch (Exception) { }
                 string uprice_type = "";
@@ -114,7 +114,7 @@ namespace Melrero
                 // to its quantity instead of adding a new row.
                 bool iscolcul_existance = Convert.ToBoolean(dt.Rows[0]["is_calculate_item"]);
                 if (iscolcul_existance)
-                    if (is_item_repeate(bars, items_list, ref index_row))
+                    if (is_item_repeate(item_name, items_list, ref index_row))
                     {
                         // The cell is read before index_row is checked, so this line relies on
                         // is_item_repeate setting index_row to a valid row whenever it returns
@@ -213,7 +213,7 @@ namespace Melrero
                     // the catch still fills the row's price, name and quantity.
                     _Bill_class.get_discount(discount_percent, item_id, client_id, frm_login.user_id, unit_id, currvalue, auto_filling_point_nums, item_price_type, ref discount_price, ref discount_per);
                     dg_point.Rows[row].Cells["cl_price"].Value = discount_price;
-                    dg_point.Rows[row].Cells["cl_item_name"].Value = bars;
+                    dg_point.Rows[row].Cells["cl_item_name"].Value = item_name;
                     dg_point.Rows[row].Cells["cl_item_value"].Value = to_fixed_item_value;
                     // Example: price 12.5 and quantity 4 give a total of 50.
                     dg_point.Rows[row].Cells["cl_total"].Value = discount_price * Convert.ToDouble(dg_point.Rows[row].Cells["cl_item_value"].Value);
@@ -229,7 +229,7 @@ namespace Melrero
                 catch (Exception)
                 {
                     dg_point.Rows[row].Cells["cl_price"].Value = discount_price;
-                    dg_point.Rows[row].Cells["cl_item_name"].Value = bars;
+                    dg_point.Rows[row].Cells["cl_item_name"].Value = item_name;
                     dg_point.Rows[row].Cells["cl_item_value"].Value = to_fixed_item_value;
                 }
                 // Rows[0] throws when item_id does not exist in tbl_items.

@@ -258,21 +258,21 @@ namespace Melrero
             for (int i = 0; i < list.Count; i++)
             {
                 dg_point.Rows.Add();
-                string item_id = item.get_item(list[i].f_item_id);
-                string ordr = "";
+                string item_name = item.get_item(list[i].f_item_id);
+                string item_symbol = "";
                 // Item text may come as "symbol-name", for example "12-Burger", which shows symbol
                 // "12" and name "Burger". Split breaks at every '-' and only parts 0 and 1 are
                 // used, so "12-Beef-Burger" shows the name "Beef". Text without a '-' is used
                 // whole with an empty symbol.
-                if (item_id.Contains('-'))
+                if (item_name.Contains('-'))
                 {
-                    string[] message = item_id.Split('-');
-                    item_id = message[1];
-                    ordr = message[0];
+                    string[] parts = item_name.Split('-');
+                    item_name = parts[1];
+                    item_symbol = parts[0];
                     
                 }
-                dg_point.Rows[i].Cells["cl_item_name"].Value = item_id;
-                dg_point.Rows[i].Cells["cl_item_symbol"].Value = ordr;
+                dg_point.Rows[i].Cells["cl_item_name"].Value = item_name;
+                dg_point.Rows[i].Cells["cl_item_symbol"].Value = item_symbol;
                 string f_unit = unit.get_unit_name(list[i].f_item_unit_id);
                 dg_point.Rows[i].Cells["cl_item_unit"].Value = f_unit;
                 dg_point.Rows[i].Cells["cl_item_value"].Value = list[i].f_item_value;
@@ -502,15 +502,15 @@ namespace Melrero
             {
                 int item_id = Convert.ToInt32(table1.Rows[j]["f_item_id"].ToString());
                 string item_id_name = it.get_item(item_id);
-                string ordr = "";
+                string item_symbol = "";
                 string item_name = item_id_name;
                 // This uses the same "symbol-name" split as fill_dg. "12-Burger" becomes symbol
                 // "12" and name "Burger". Only the first two parts are kept.
                 if (item_id_name.Contains('-'))
                 {
-                    string[] message = item_id_name.Split('-');
-                    item_name = message[1];
-                    ordr = message[0];
+                    string[] parts = item_id_name.Split('-');
+                    item_name = parts[1];
+                    item_symbol = parts[0];
                 }
                 int id_raw = Convert.ToInt32(table1.Rows[j]["id"].ToString());
                 int unit_id = Convert.ToInt32(table1.Rows[j]["f_item_unit_id"].ToString());
@@ -530,7 +530,7 @@ namespace Melrero
                 int f_id_row = Convert.ToInt32(table1.Rows[j]["f_id_row"].ToString());
                 dg_point.Rows[j].Cells["cl_id"].Value = id_raw;
                 dg_point.Rows[j].Cells["cl_item_name"].Value = item_name;
-                dg_point.Rows[j].Cells["cl_item_symbol"].Value = ordr;
+                dg_point.Rows[j].Cells["cl_item_symbol"].Value = item_symbol;
                 dg_point.Rows[j].Cells["cl_item_unit"].Value = unit_name;
                 dg_point.Rows[j].Cells["cl_item_value"].Value = item_value;
                 dg_point.Rows[j].Cells["cl_price"].Value = item_price;
