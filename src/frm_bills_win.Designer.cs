@@ -145,7 +145,7 @@ namespace Melrero
             this.tool_tip_clear = new System.Windows.Forms.ToolTip(this.components);
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
             this.menu_dg_tools = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.sdfdsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openBillToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             this.backgroundWorkerColVisible = new System.ComponentModel.BackgroundWorker();
             this.tableLayoutPanel1.SuspendLayout();
@@ -1880,16 +1880,16 @@ namespace Melrero
             // menu_dg_tools
             // 
             this.menu_dg_tools.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.sdfdsToolStripMenuItem});
+            this.openBillToolStripMenuItem});
             this.menu_dg_tools.Name = "menu_dg_tools";
             this.menu_dg_tools.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.menu_dg_tools.Size = new System.Drawing.Size(160, 28);
             // 
-            // sdfdsToolStripMenuItem
+            // openBillToolStripMenuItem
             // 
-            this.sdfdsToolStripMenuItem.Name = "sdfdsToolStripMenuItem";
-            this.sdfdsToolStripMenuItem.Size = new System.Drawing.Size(159, 24);
-            this.sdfdsToolStripMenuItem.Text = "فتح الفاتورة";
+            this.openBillToolStripMenuItem.Name = "openBillToolStripMenuItem";
+            this.openBillToolStripMenuItem.Size = new System.Drawing.Size(159, 24);
+            this.openBillToolStripMenuItem.Text = "فتح الفاتورة";
             // 
             // backgroundWorker1
             // 

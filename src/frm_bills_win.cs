@@ -605,7 +605,7 @@ namespace Melrero
         private System.Windows.Forms.ToolTip tool_tip_next;
         private System.ComponentModel.BackgroundWorker backgroundWorker1;
         private System.Windows.Forms.ToolTip toolTip1;
-        private System.Windows.Forms.ToolStripMenuItem sdfdsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openBillToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip menu_dg_tools;
         private System.Windows.Forms.ToolTip tool_tip_perv;
         private System.Windows.Forms.ToolTip tool_tip_max;

@@ -98,7 +98,7 @@ namespace Melrero
         private PictureBox pic_next;
         private PictureBox pic_erase;
         private ContextMenuStrip menu_dg_tools;
-        private ToolStripMenuItem sdfdsToolStripMenuItem;
+        private ToolStripMenuItem dgToolsToolStripMenuItem;
         private PictureBox pictureBox10;
         private ShadiControlLibrary.Shadi_Round_Button btn_mov;
         private ShadiControlLibrary.Shadi_Label txt_id;

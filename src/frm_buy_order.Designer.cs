@@ -55,7 +55,7 @@ namespace Melrero
 			this.shadi_Simple_Group11 = new global::ShadiControlLibrary.Shadi_Simple_Group(this.components);
 			this.txtCurrency = new global::ShadiControlLibrary.Shadi_Label();
 			this.menu_dg_tools = new global::System.Windows.Forms.ContextMenuStrip(this.components);
-			this.sdfdsToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+			this.dgToolsToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
 			this.tool_tip_next = new global::System.Windows.Forms.ToolTip(this.components);
 			this.pic_next = new global::System.Windows.Forms.PictureBox();
 			this.tool_tip_perv = new global::System.Windows.Forms.ToolTip(this.components);
@@ -793,16 +793,16 @@ namespace Melrero
 			this.menu_dg_tools.ImageScalingSize = new global::System.Drawing.Size(20, 20);
 			this.menu_dg_tools.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[]
 			{
-				this.sdfdsToolStripMenuItem
+				this.dgToolsToolStripMenuItem
 			});
 			this.menu_dg_tools.Name = "menu_dg_tools";
 			this.menu_dg_tools.RenderMode = global::System.Windows.Forms.ToolStripRenderMode.Professional;
 			this.menu_dg_tools.ShowCheckMargin = true;
 			this.menu_dg_tools.Size = new global::System.Drawing.Size(136, 28);
-			this.sdfdsToolStripMenuItem.CheckOnClick = true;
-			this.sdfdsToolStripMenuItem.Name = "sdfdsToolStripMenuItem";
-			this.sdfdsToolStripMenuItem.Size = new global::System.Drawing.Size(135, 24);
-			this.sdfdsToolStripMenuItem.Text = "sdfds";
+			this.dgToolsToolStripMenuItem.CheckOnClick = true;
+			this.dgToolsToolStripMenuItem.Name = "dgToolsToolStripMenuItem";
+			this.dgToolsToolStripMenuItem.Size = new global::System.Drawing.Size(135, 24);
+			this.dgToolsToolStripMenuItem.Text = "sdfds";
 			this.tool_tip_next.IsBalloon = true;
 			this.pic_next.Cursor = global::System.Windows.Forms.Cursors.Hand;
 			this.pic_next.Image = global::Melrero.Properties.Resources.next2;

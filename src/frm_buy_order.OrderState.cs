@@ -81,7 +81,7 @@ namespace Melrero
         private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group11;
         private ShadiControlLibrary.Shadi_Label txtCurrency;
         private System.Windows.Forms.ContextMenuStrip menu_dg_tools;
-        private System.Windows.Forms.ToolStripMenuItem sdfdsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dgToolsToolStripMenuItem;
         private System.Windows.Forms.ToolTip tool_tip_next;
         private System.Windows.Forms.PictureBox pic_next;
         private System.Windows.Forms.ToolTip tool_tip_perv;

@@ -630,7 +630,7 @@ namespace Melrero
         private ToolTip tool_tip_max;
         private ToolTip tool_tip_perv;
         private ToolTip tool_tip_next;
-        private ToolStripMenuItem sdfdsToolStripMenuItem;
+        private ToolStripMenuItem dgToolsToolStripMenuItem;
         private ContextMenuStrip menu_dg_tools;
         private ShadiControlLibrary.Shadi_Label shadi_Label2;
         private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group8;
@@ -708,7 +708,7 @@ namespace Melrero
             tool_tip_max = new ToolTip(components);
             tool_tip_perv = new ToolTip(components);
             tool_tip_next = new ToolTip(components);
-            sdfdsToolStripMenuItem = new ToolStripMenuItem();
+            dgToolsToolStripMenuItem = new ToolStripMenuItem();
             menu_dg_tools = new ContextMenuStrip(components);
             toolTip7 = new ToolTip(components);
             shadi_Simple_Group4.SuspendLayout();
@@ -1233,16 +1233,16 @@ namespace Melrero
             tool_tip_perv.IsBalloon = true;
             tool_tip_next.IsBalloon = true;
             // 
-            // sdfdsToolStripMenuItem
+            // dgToolsToolStripMenuItem
             // 
-            sdfdsToolStripMenuItem.CheckOnClick = true;
-            sdfdsToolStripMenuItem.Name = "sdfdsToolStripMenuItem";
-            sdfdsToolStripMenuItem.Size = new Size(135, 24);
-            sdfdsToolStripMenuItem.Text = "sdfds";
+            dgToolsToolStripMenuItem.CheckOnClick = true;
+            dgToolsToolStripMenuItem.Name = "dgToolsToolStripMenuItem";
+            dgToolsToolStripMenuItem.Size = new Size(135, 24);
+            dgToolsToolStripMenuItem.Text = "sdfds";
             // 
             // menu_dg_tools
             // 
-            menu_dg_tools.Items.AddRange(new ToolStripItem[] { sdfdsToolStripMenuItem });
+            menu_dg_tools.Items.AddRange(new ToolStripItem[] { dgToolsToolStripMenuItem });
             menu_dg_tools.Name = "menu_dg_tools";
             menu_dg_tools.RenderMode = ToolStripRenderMode.Professional;
             menu_dg_tools.ShowCheckMargin = true;

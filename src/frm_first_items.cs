@@ -60,7 +60,7 @@ namespace Melrero
         private System.Windows.Forms.ToolTip tool_tip_max;
         private System.Windows.Forms.ToolTip tool_tip_perv;
         private System.Windows.Forms.ToolTip tool_tip_next;
-        private System.Windows.Forms.ToolStripMenuItem sdfdsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dgToolsToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip menu_dg_tools;
         private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group15;
         private ShadiControlLibrary.Shadi_Label shadi_Label8;

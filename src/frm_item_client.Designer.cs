@@ -100,7 +100,7 @@ namespace Melrero
             tool_tip_max = new System.Windows.Forms.ToolTip(components);
             tool_tip_perv = new System.Windows.Forms.ToolTip(components);
             tool_tip_next = new System.Windows.Forms.ToolTip(components);
-            sdfdsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            dgToolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             menu_dg_tools = new System.Windows.Forms.ContextMenuStrip(components);
             menu_items = new System.Windows.Forms.ContextMenuStrip(components);
             toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -2131,18 +2131,18 @@ namespace Melrero
             tool_tip_perv.IsBalloon = true;
             tool_tip_next.IsBalloon = true;
             // 
-            // sdfdsToolStripMenuItem
+            // dgToolsToolStripMenuItem
             // 
-            sdfdsToolStripMenuItem.CheckOnClick = true;
-            sdfdsToolStripMenuItem.Name = "sdfdsToolStripMenuItem";
-            sdfdsToolStripMenuItem.Size = new System.Drawing.Size(135, 24);
-            sdfdsToolStripMenuItem.Text = "sdfds";
+            dgToolsToolStripMenuItem.CheckOnClick = true;
+            dgToolsToolStripMenuItem.Name = "dgToolsToolStripMenuItem";
+            dgToolsToolStripMenuItem.Size = new System.Drawing.Size(135, 24);
+            dgToolsToolStripMenuItem.Text = "sdfds";
             // 
             // menu_dg_tools
             // 
             menu_dg_tools.ImageScalingSize = new System.Drawing.Size(20, 20);
             menu_dg_tools.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            sdfdsToolStripMenuItem});
+            dgToolsToolStripMenuItem});
             menu_dg_tools.Name = "menu_dg_tools";
             menu_dg_tools.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             menu_dg_tools.ShowCheckMargin = true;

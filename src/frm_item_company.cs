@@ -22,7 +22,7 @@ namespace Melrero
         private ToolStripMenuItem toolStripMenuItem1;
         private ContextMenuStrip menu_items;
         private ContextMenuStrip menu_dg_tools;
-        private ToolStripMenuItem sdfdsToolStripMenuItem;
+        private ToolStripMenuItem dgToolsToolStripMenuItem;
         private ToolTip tool_tip_next;
         private ToolTip tool_tip_perv;
         private ToolTip tool_tip_max;

@@ -66,7 +66,7 @@ namespace Melrero
         private TextBox txtStore;
         private ToolTip tool_tip_perv;
         private ContextMenuStrip menu_dg_tools;
-        private ToolStripMenuItem sdfdsToolStripMenuItem;
+        private ToolStripMenuItem dgToolsToolStripMenuItem;
         private ToolTip toolTip1;
         private BackgroundWorker backgroundWorker1;
         private ToolTip tool_tip_next;

@@ -112,7 +112,7 @@ namespace Melrero
         private PictureBox pic_next;
         private PictureBox pic_erase;
         private ContextMenuStrip menu_dg_tools;
-        private ToolStripMenuItem sdfdsToolStripMenuItem;
+        private ToolStripMenuItem dgToolsToolStripMenuItem;
         private Panel panel3;
         private CheckBox check_safi_price;
         private CheckBox check_safi;

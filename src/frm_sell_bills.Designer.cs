@@ -173,7 +173,7 @@ namespace Melrero
             txtBian = new System.Windows.Forms.TextBox();
             shadi_Label10 = new ShadiControlLibrary.Shadi_Label();
             menu_dg_tools = new System.Windows.Forms.ContextMenuStrip(components);
-            sdfdsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            dgToolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             tool_tip_next = new System.Windows.Forms.ToolTip(components);
             tool_tip_perv = new System.Windows.Forms.ToolTip(components);
             tool_tip_max = new System.Windows.Forms.ToolTip(components);
@@ -2896,18 +2896,18 @@ namespace Melrero
             // 
             menu_dg_tools.ImageScalingSize = new System.Drawing.Size(20, 20);
             menu_dg_tools.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            sdfdsToolStripMenuItem});
+            dgToolsToolStripMenuItem});
             menu_dg_tools.Name = "menu_dg_tools";
             menu_dg_tools.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             menu_dg_tools.ShowCheckMargin = true;
             menu_dg_tools.Size = new System.Drawing.Size(136, 28);
             // 
-            // sdfdsToolStripMenuItem
+            // dgToolsToolStripMenuItem
             // 
-            sdfdsToolStripMenuItem.CheckOnClick = true;
-            sdfdsToolStripMenuItem.Name = "sdfdsToolStripMenuItem";
-            sdfdsToolStripMenuItem.Size = new System.Drawing.Size(135, 24);
-            sdfdsToolStripMenuItem.Text = "sdfds";
+            dgToolsToolStripMenuItem.CheckOnClick = true;
+            dgToolsToolStripMenuItem.Name = "dgToolsToolStripMenuItem";
+            dgToolsToolStripMenuItem.Size = new System.Drawing.Size(135, 24);
+            dgToolsToolStripMenuItem.Text = "sdfds";
             // 
             // tool_tip_next
             // 

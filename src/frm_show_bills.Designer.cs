@@ -151,7 +151,7 @@ namespace Melrero
             this.txtBian = new System.Windows.Forms.TextBox();
             this.shadi_Label10 = new ShadiControlLibrary.Shadi_Label();
             this.menu_dg_tools = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.sdfdsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dgToolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tool_tip_next = new System.Windows.Forms.ToolTip(this.components);
             this.tool_tip_perv = new System.Windows.Forms.ToolTip(this.components);
             this.tool_tip_max = new System.Windows.Forms.ToolTip(this.components);
@@ -2106,18 +2106,18 @@ namespace Melrero
             // menu_dg_tools
             // 
             this.menu_dg_tools.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.sdfdsToolStripMenuItem});
+            this.dgToolsToolStripMenuItem});
             this.menu_dg_tools.Name = "menu_dg_tools";
             this.menu_dg_tools.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.menu_dg_tools.ShowCheckMargin = true;
             this.menu_dg_tools.Size = new System.Drawing.Size(136, 28);
             // 
-            // sdfdsToolStripMenuItem
+            // dgToolsToolStripMenuItem
             // 
-            this.sdfdsToolStripMenuItem.CheckOnClick = true;
-            this.sdfdsToolStripMenuItem.Name = "sdfdsToolStripMenuItem";
-            this.sdfdsToolStripMenuItem.Size = new System.Drawing.Size(135, 24);
-            this.sdfdsToolStripMenuItem.Text = "sdfds";
+            this.dgToolsToolStripMenuItem.CheckOnClick = true;
+            this.dgToolsToolStripMenuItem.Name = "dgToolsToolStripMenuItem";
+            this.dgToolsToolStripMenuItem.Size = new System.Drawing.Size(135, 24);
+            this.dgToolsToolStripMenuItem.Text = "sdfds";
             // 
             // tool_tip_next
             // 
@@ -2551,7 +2551,7 @@ namespace Melrero
         private ShadiControlLibrary.Shadi_Round_Button btn_search;
         private ShadiControlLibrary.Shadi_Round_Button shadi_Round_Button2;
         private System.Windows.Forms.ContextMenuStrip menu_dg_tools;
-        private System.Windows.Forms.ToolStripMenuItem sdfdsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dgToolsToolStripMenuItem;
         private ShadiControlLibrary.Shadi_Label lblPriceType;
         private ShadiControlLibrary.Shadi_Label txtCurrArabic;
         private System.Windows.Forms.Panel panel4;

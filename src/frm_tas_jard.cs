@@ -71,7 +71,7 @@ namespace Melrero
         private ToolTip tool_tip_max;
         private ToolTip tool_tip_perv;
         private ToolTip tool_tip_next;
-        private ToolStripMenuItem sdfdsToolStripMenuItem;
+        private ToolStripMenuItem dgToolsToolStripMenuItem;
         private ContextMenuStrip menu_dg_tools;
         private Shadi_Simple_Group shadi_Simple_Group13;
         private Shadi_Simple_Group shadi_Simple_Group14;

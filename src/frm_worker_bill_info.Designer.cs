@@ -38,7 +38,7 @@ namespace Melrero
             this.shadi_Simple_Group18 = new ShadiControlLibrary.Shadi_Simple_Group(this.components);
             this.shadi_Simple_Group21 = new ShadiControlLibrary.Shadi_Simple_Group(this.components);
             this.menu_dg_tools = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.sdfdsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dgToolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.shadi_Simple_Group5 = new ShadiControlLibrary.Shadi_Simple_Group(this.components);
             this.shadi_Label3 = new ShadiControlLibrary.Shadi_Label();
             this.btn_close = new ShadiControlLibrary.Shadi_Round_Button(this.components);
@@ -298,18 +298,18 @@ namespace Melrero
             // menu_dg_tools
             // 
             this.menu_dg_tools.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.sdfdsToolStripMenuItem});
+            this.dgToolsToolStripMenuItem});
             this.menu_dg_tools.Name = "menu_dg_tools";
             this.menu_dg_tools.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
             this.menu_dg_tools.ShowCheckMargin = true;
             this.menu_dg_tools.Size = new System.Drawing.Size(136, 28);
             // 
-            // sdfdsToolStripMenuItem
+            // dgToolsToolStripMenuItem
             // 
-            this.sdfdsToolStripMenuItem.CheckOnClick = true;
-            this.sdfdsToolStripMenuItem.Name = "sdfdsToolStripMenuItem";
-            this.sdfdsToolStripMenuItem.Size = new System.Drawing.Size(135, 24);
-            this.sdfdsToolStripMenuItem.Text = "sdfds";
+            this.dgToolsToolStripMenuItem.CheckOnClick = true;
+            this.dgToolsToolStripMenuItem.Name = "dgToolsToolStripMenuItem";
+            this.dgToolsToolStripMenuItem.Size = new System.Drawing.Size(135, 24);
+            this.dgToolsToolStripMenuItem.Text = "sdfds";
             // 
             // shadi_Simple_Group5
             // 
@@ -490,7 +490,7 @@ namespace Melrero
         private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group18;
         private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group21;
         private System.Windows.Forms.ContextMenuStrip menu_dg_tools;
-        private System.Windows.Forms.ToolStripMenuItem sdfdsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dgToolsToolStripMenuItem;
         private ShadiControlLibrary.Shadi_Simple_Group shadi_Simple_Group5;
         private ShadiControlLibrary.Shadi_Label shadi_Label3;
         private ShadiControlLibrary.Shadi_Round_Button btn_close;
