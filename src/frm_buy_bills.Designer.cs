@@ -2924,7 +2924,7 @@ namespace Melrero
             multiselcet.Name = "multiselcet";
             multiselcet.Size = new System.Drawing.Size(255, 24);
             multiselcet.Text = "اختيار العديد";
-            multiselcet.Click += fdfToolStripMenuItem_Click;
+            multiselcet.Click += multiselcet_Click;
             // 
             // المجاميعحتىالسطرالمحددToolStripMenuItem
             // 

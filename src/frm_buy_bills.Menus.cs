@@ -828,7 +828,7 @@ namespace Melrero
 
         }
 
-        private void fdfToolStripMenuItem_Click(object sender, EventArgs e)
+        private void multiselcet_Click(object sender, EventArgs e)
         {
 
             // Focus moves to column index 2 of the last grid row before multi-select runs. The
