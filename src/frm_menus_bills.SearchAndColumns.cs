@@ -457,7 +457,7 @@ namespace Melrero
         {
         }
 
-        public void xx(ref double value, ref double price, ref double total,
+        public void calculate_line(ref double value, ref double price, ref double total,
             double discount_percent, ref double discount,
             double extra_percent, ref double extra,
             ref double safi, ref double safi_price)

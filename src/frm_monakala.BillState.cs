@@ -898,7 +898,7 @@ namespace Melrero
        /// round(3.15)=3, net round(28.5)=28, net unit price round(9.33)=9. A value of 0 makes the
        /// division by value yield infinity or NaN, not an exception.
        /// </summary>
-       public void xx(ref double value, ref double price,ref double total,double discount_percent, ref double discount,double extra_percent,ref double extra,ref double safi, ref double safi_price)
+       public void calculate_line(ref double value, ref double price,ref double total,double discount_percent, ref double discount,double extra_percent,ref double extra,ref double safi, ref double safi_price)
         {
             total = value * price;            
             discount = Math.Round(total * discount_percent/100);

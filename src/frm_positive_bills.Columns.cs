@@ -208,7 +208,7 @@ namespace Melrero
         /// 100, discount 10, extra 5, safi 95 and safi_price 23.75. Amounts are rounded to 3
         /// decimals, but total is not.
         /// </summary>
-        public void xx(ref double value, ref double price, ref double total, double discount_percent, ref double discount, double extra_percent, ref double extra, ref double safi,ref double safi_price)
+        public void calculate_line(ref double value, ref double price, ref double total, double discount_percent, ref double discount, double extra_percent, ref double extra, ref double safi,ref double safi_price)
         {
             total = value * price;
             discount = Math.Round(total * discount_percent / 100,3);

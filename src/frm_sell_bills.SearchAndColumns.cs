@@ -819,7 +819,7 @@ namespace Melrero
         /// discount 50 and 4% extra 20, safi 470 and safi_price 47. A value of 0 divides by zero,
         /// and Math.Round of the result throws.
         /// </summary>
-        public void xx(ref double value, ref double price, ref double total,
+        public void calculate_line(ref double value, ref double price, ref double total,
             double discount_percent, ref double discount
             , double extra_percent, ref double extra, ref double safi, ref double safi_price)
         {
@@ -1402,7 +1402,7 @@ namespace Melrero
 
 
 
-                    // Here the discount is total times percent, as in xx().
+                    // Here the discount is total times percent, as in calculate_line().
                     dg_items.Rows[x].Cells["cl_discount"].Value = Math.Round(
                      Convert.ToDouble(dg_items.Rows[x].Cells["cl_total"].Value)
                      *
