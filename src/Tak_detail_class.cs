@@ -11,7 +11,7 @@ namespace Melrero
     class Tak_detail_class
     {
 
-        int did;
+        int _id;
 
         int f_tak_id;
 
@@ -25,8 +25,8 @@ namespace Melrero
 
         public int id
         {
-            get { return did; }
-            set { did = value; }
+            get { return _id; }
+            set { _id = value; }
         }
         public int tak_id
         {

@@ -9,17 +9,17 @@ namespace Melrero
     {
        
         database db;
-        private int va;
+        private int _id;
         public int id
         {
-            get { return va; }
-            set { va = value; }
+            get { return _id; }
+            set { _id = value; }
         }
-        private int vb;
+        private int _client_id;
         public int client_id 
         {
-            get { return vb; }
-            set { vb = value; }
+            get { return _client_id; }
+            set { _client_id = value; }
         }
         /// <summary>
         /// id selects add (0) or edit (&gt;0); client_id is the customer the discount is saved for.

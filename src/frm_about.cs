@@ -5,11 +5,11 @@ namespace Melrero
 {
     public partial class frm_about : Form
     {
-        private string xr;
+        private string _ver;
         public string ver
         {
-            get { return xr; }
-            set { xr = value; }
+            get { return _ver; }
+            set { _ver = value; }
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -27,21 +27,21 @@ namespace Melrero
         private List<Col_Form_class> listcoltools = new List<Col_Form_class>();
 
         #region properties
-        List<Firstitems> wq;
+        List<Firstitems> _list;
         public List<Firstitems> list
         {
-            get { return wq; }
-            set { wq = value; }
+            get { return _list; }
+            set { _list = value; }
         }
 
-        string wr;
+        string _branch;
         public string branch
         {
-            get { return wr; }
-            set { wr = value; }
+            get { return _branch; }
+            set { _branch = value; }
         }
 
-        int ws;
+        int _index_price;
         /// <summary>
         ///='price_avg'+ - sell - buy - ng - g - 
         ///export - moaz - last_buy - last_buy_safi - max_buy - min_buy
@@ -49,8 +49,8 @@ namespace Melrero
         /// </summary>
         public int index_price
         {
-            get { return ws; }
-            set { ws = value; }
+            get { return _index_price; }
+            set { _index_price = value; }
         }
         #endregion
         /// <summary>

@@ -32,18 +32,18 @@ namespace Melrero
         private System.Windows.Forms.DataGridViewTextBoxColumn cl_prev_ras;
         private System.Windows.Forms.DataGridViewTextBoxColumn cl_total;
 
-        private System.Collections.Generic.List<Jard> bby;
+        private System.Collections.Generic.List<Jard> _list;
         public System.Collections.Generic.List<Jard> list
         {
-            get => bby;
-            set => bby = value;
+            get => _list;
+            set => _list = value;
         }
 
-        private string bbz;
+        private string _branch;
         public string branch
         {
-            get => bbz;
-            set => bbz = value;
+            get => _branch;
+            set => _branch = value;
         }
 
         private System.Collections.Generic.List<int> index_match_list = new();

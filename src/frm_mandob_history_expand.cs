@@ -24,11 +24,11 @@ namespace Melrero
             this.Close();
         }
 
-        List<MandobHistory> anf;
+        List<MandobHistory> _listresult;
         public List<MandobHistory> listresult
         {
-            get { return anf; }
-            set { anf = value; }
+            get { return _listresult; }
+            set { _listresult = value; }
         }
 
         /// <summary>

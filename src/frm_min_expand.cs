@@ -10,12 +10,12 @@ namespace Melrero
 {
     public partial class frm_min_expand : Form
     {
-        String bct;
+        String _branch;
 
         public String branch
         {
-            get { return bct; }
-            set { bct = value; }
+            get { return _branch; }
+            set { _branch = value; }
         }
         List<int> index_match_list = new List<int>();
         int i = -1;

@@ -11,8 +11,8 @@ namespace Melrero
     /// </summary>
     public class frm_move_den_ef_expand : Form
     {
-        List<MoveDen> xf;
-        public List<MoveDen> listresult { get => xf; set => xf = value; }
+        List<MoveDen> _listresult;
+        public List<MoveDen> listresult { get => _listresult; set => _listresult = value; }
        
 
         System.ComponentModel.IContainer components = null;

@@ -10,8 +10,8 @@ namespace Melrero
     {
         // تعريف قاعدة البيانات 
         database db;
-        public List<MoveDen> listresult { get => ya; set => ya = value; }
-        private List<MoveDen> ya;
+        public List<MoveDen> listresult { get => _listresult; set => _listresult = value; }
+        private List<MoveDen> _listresult;
 
         public frm_move_den_expand(List<MoveDen> listresult)
         {

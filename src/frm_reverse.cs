@@ -15,43 +15,43 @@ namespace Melrero
         /// branch on it.
         /// </summary>
         database db;
-        private int abn;
+        private int _id;
 
         public int id
         {
             get
             {
-                return abn;
+                return _id;
             }
             set
             {
-                abn = value;
+                _id = value;
             }
         }
-        private string abo;
+        private string _table_name;
 
         public string table_name
         {
             get
             {
-                return abo;
+                return _table_name;
             }
             set
             {
-                abo = value;
+                _table_name = value;
             }
         }
-        private string abp;
+        private string _hole_name;
 
         public string hole_name
         {
             get
             {
-                return abp;
+                return _hole_name;
             }
             set
             {
-                abp = value;
+                _hole_name = value;
             }
         }
         /// <summary>
