@@ -293,9 +293,9 @@ namespace Melrero
                 }
                 else
                 {
-                    // ix stops the logout and backup from running a second time if closing is
+                    // close_count stops the logout and backup from running a second time if closing is
                     // entered again.
-                    if (ix == 0)
+                    if (close_count == 0)
                     {
 
                         string u_name = frm_login.user_name;
@@ -329,7 +329,7 @@ namespace Melrero
                                     backup();
                                 }
                             }
-                        ix++;
+                        close_count++;
                     }
                     // Environment.Exit ends the process straight away, so no closing handlers run
                     // after this point.
@@ -648,7 +648,7 @@ namespace Melrero
 
             DataTable dt = db.pSelect("select id,point_name from tbl_point_sell");
             toolstripmenuitemArr = new ToolStripMenuItem[dt.Rows.Count];
-            c = new Control[dt.Rows.Count];
+            point_buttons = new Control[dt.Rows.Count];
             // Buttons are stacked 43 pixels apart, starting at y = 69. For example, the third
             // button sits at 69 + 2 × 43 = 155.
             int po = 69;
@@ -681,7 +681,7 @@ namespace Melrero
                 btn.Text = Convert.ToString(dt.Rows[i]["point_name"]);
                 btn.UseVisualStyleBackColor = false;
                 btn.Click += new EventHandler(btn_click);
-                c[i] = btn;
+                point_buttons[i] = btn;
                 // end create button
 
 

@@ -376,13 +376,13 @@ namespace Melrero
                 return;
             الفواتيرToolStripMenuItem.DropDownItems.AddRange(toolstripmenuitemArr);
             int top = button39.Bottom;
-            for (int i = 0; i < c.Length; i++)
+            for (int i = 0; i < point_buttons.Length; i++)
             {
-                c[i].Location = new System.Drawing.Point(button39.Left, top);
-                c[i].Width = button39.Width;
-                top += c[i].Height;
+                point_buttons[i].Location = new System.Drawing.Point(button39.Left, top);
+                point_buttons[i].Width = button39.Width;
+                top += point_buttons[i].Height;
             }
-            panelBill.Controls.AddRange(c);
+            panelBill.Controls.AddRange(point_buttons);
             panelBill.MaximumSize = new System.Drawing.Size(panelBill.MaximumSize.Width, panelBill.MaximumSize.Height + top - button39.Bottom);
         }
 

@@ -952,8 +952,8 @@ namespace Melrero
             // empty string. The bill worker therefore starts only on databases that have the
             // alarm_bill_day column.
             string sql2_ = "SELECT COL_LENGTH('tbl_general_setting', 'alarm_bill_day')";
-            DataTable xxx = db.pSelect(sql2_);
-            if (!string.IsNullOrEmpty(xxx.Rows[0][0].ToString()))
+            DataTable alarm_col = db.pSelect(sql2_);
+            if (!string.IsNullOrEmpty(alarm_col.Rows[0][0].ToString()))
             {
                 if (!backgroundWorkerBill.IsBusy)
                     backgroundWorkerBill.RunWorkerAsync();

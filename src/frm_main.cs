@@ -21,7 +21,7 @@ namespace Melrero
     private FunctionClass func_c;
     private ToolStripMenuItem[] toolstripmenuitemArr;
     private ToolStripMenuItem toolstripmenuitem;
-    private Control[] c;
+    private Control[] point_buttons;
     private Button btn;
     private BackgroundWorker backgroundWorker1;
     private ContextMenuStrip contextMenuStrip1;
@@ -288,7 +288,7 @@ namespace Melrero
     public List<General_report> listresult = new List<General_report>();
     public List<DenGrid> listresultDen = new List<DenGrid>();
     public List<OrderSearch> listresultOrder = new List<OrderSearch>();
-    private int ix = 0;
+    private int close_count = 0;
     private int count = 0;
     private System.Version newVersion = null;
     private bool is_delapp = false;
