@@ -295,16 +295,16 @@ namespace Melrero
             {
                 Groups_class gg = new Groups_class();
                 gg.db = db;
-                string rtrt = gg.get_groups(txt_group.Text);
-                txt_group.Text = rtrt;
+                string group_text = gg.get_groups(txt_group.Text);
+                txt_group.Text = group_text;
                 string g_sym = "";
                 string g_name = "";
 
                 // The item symbol is regenerated only when the lookup returned a "symbol-name"
                 // text. Any other text leaves the symbol unchanged.
-                if (rtrt.Contains('-'))
+                if (group_text.Contains('-'))
                 {
-                    string[] splited = rtrt.Split('-');
+                    string[] splited = group_text.Split('-');
                     g_sym = splited[0];
                     g_name = splited[1];
                     int group_id = gg.getGrouptId(g_name);
@@ -336,8 +336,8 @@ namespace Melrero
             {
                 Company_Factory_class cfc = new Company_Factory_class(txt_company.Text,"","","","","","","","","");
                 cfc.db = db;
-                string rtrt = cfc.get_companies(txt_company.Text);
-                txt_company.Text = rtrt;
+                string company_text = cfc.get_companies(txt_company.Text);
+                txt_company.Text = company_text;
                 txt_raf.Focus();
                 txt_raf.SelectAll();
             }

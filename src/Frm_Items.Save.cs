@@ -112,7 +112,7 @@ namespace Melrero
             // first '-' names an existing group. Only strr[0] and strr[1] are used, so any later
             // '-' segments are ignored. For example, "12-Drinks-Cold" gives "12" and "Drinks".
             string[] strr = txt_group.Text.Split('-');
-            string foda = strr[0];
+            string f_group_symbol = strr[0];
             int f_group_id = db.Get_id(strr[1], "tbl_groups", "g_name");
 
             // If the company lookup throws, the company id stays 0. An unknown or empty
@@ -318,9 +318,9 @@ namespace Melrero
             }
             // The number on txt_bill_no must parse as an integer, or the save throws here before
             // anything is written.
-            int ff = Convert.ToInt32(txt_bill_no.Button_Text);
+            int f_item_no = Convert.ToInt32(txt_bill_no.Button_Text);
             Items_class item_s = new Items_class(
-                ff, foda, f_item_symbol, f_item_name, f_notice, f_raf, f_degree, f_tarkeeb,
+                f_item_no, f_group_symbol, f_item_symbol, f_item_name, f_notice, f_raf, f_degree, f_tarkeeb,
           f_style, f_has_serial, f_has_expire, f_is_maz,
           f_gift_percent, f_gift_percent_for_others, f_rest_points, f_rest_points_value, f_is_notactive,
           f_curr_id, f_group_id, f_company_id, check_is_Tas.Checked, lis, lis_merge, maxminlist, barcodelist, merge_del, unit_del

@@ -195,7 +195,7 @@ namespace Melrero
         /// </summary>
         public int add()
         {
-            int golden_idxx = 0;
+            int new_tak_id = 0;
             
             // If the table is empty, max() returns NULL, Convert throws and the catch leaves
             // id_cal at 0, so the first plan gets number 1. Any other read failure also yields 1.
@@ -235,17 +235,17 @@ namespace Melrero
 
                     cmd2.Parameters.AddWithValue("notice", notice);
 
-                    golden_idxx = Convert.ToInt32(cmd2.ExecuteScalar().ToString());
+                    new_tak_id = Convert.ToInt32(cmd2.ExecuteScalar().ToString());
 
                     // An empty list stores a header with no installment rows.
                     for (int i = 0; i < list.Count; i++)
                     {
-                        string ssss = "insert into tbl_tak_detail(f_tak_id, f_payment, f_date, f_bian)values(" + golden_idxx +
+                        string detail_sql = "insert into tbl_tak_detail(f_tak_id, f_payment, f_date, f_bian)values(" + new_tak_id +
                                  "," + list[i].payment.ToString(CultureInfo.InvariantCulture) + ",@f_date" + (i + 1) + ",@bian" + (i + 1) + ")";
 
                         cmd2.Parameters.AddWithValue("f_date" + (i + 1), list[i].date);
                         cmd2.Parameters.AddWithValue("bian" + (i + 1), list[i].bian);
-                        cmd2.CommandText = ssss;
+                        cmd2.CommandText = detail_sql;
                         cmd2.ExecuteNonQuery();
                     }
 
@@ -260,7 +260,7 @@ namespace Melrero
                 }
             }
 
-            return golden_idxx;
+            return new_tak_id;
         }
 
 
@@ -297,12 +297,12 @@ namespace Melrero
                     cmd2.ExecuteNonQuery();
                     for (int i = 0; i < list.Count; i++)
                     {
-                        string ssss = "insert into tbl_tak_detail(f_tak_id, f_payment, f_date, f_bian)values(" + f_tak_id +
+                        string detail_sql = "insert into tbl_tak_detail(f_tak_id, f_payment, f_date, f_bian)values(" + f_tak_id +
                                  "," + list[i].payment.ToString(CultureInfo.InvariantCulture) + ",@f_date" + (i + 1) + ",@bian" + (i + 1) + ")";
 
                         cmd2.Parameters.AddWithValue("f_date" + (i + 1), list[i].date);
                         cmd2.Parameters.AddWithValue("bian" + (i + 1), list[i].bian);
-                        cmd2.CommandText = ssss;
+                        cmd2.CommandText = detail_sql;
                         cmd2.ExecuteNonQuery();
                     }
 
@@ -341,21 +341,21 @@ namespace Melrero
                     cmd2.ExecuteNonQuery();
                     for (int i = 0; i < list.Count; i++)
                     {
-                        string ssss = "update  tbl_tak_detail set f_tak_id=" + f_tak_id +
+                        string detail_sql = "update  tbl_tak_detail set f_tak_id=" + f_tak_id +
                                 ", f_payment=" + list[i].payment.ToString(CultureInfo.InvariantCulture) + ", f_date=@f_date" + (i + 1) + ", f_bian=@bian" + (i + 1) +
 
                                 " where id=" + list[i].id;
                         cmd2.Parameters.AddWithValue("f_date" + (i + 1), list[i].date);
                         cmd2.Parameters.AddWithValue("bian" + (i + 1), list[i].bian);
-                        cmd2.CommandText = ssss;
+                        cmd2.CommandText = detail_sql;
                         cmd2.ExecuteNonQuery();
                     }
 
                     for (int i = 0; i < tak_delete.Count; i++)
                     {
-                        string ssss = "delete from tbl_tak_detail where id=" + tak_delete[i];
+                        string detail_sql = "delete from tbl_tak_detail where id=" + tak_delete[i];
 
-                        cmd2.CommandText = ssss;
+                        cmd2.CommandText = detail_sql;
                         cmd2.ExecuteNonQuery();
                     }
 

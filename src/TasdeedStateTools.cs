@@ -87,12 +87,12 @@ namespace Melrero
         /// </summary>
         public void save()
         {
-            string asd = "update tbl_tasdeed_state_tools set client_id=" + client_id + ",mandob_id=" + mandob_id + ",branch_id=" + branch_id +
+            string sql = "update tbl_tasdeed_state_tools set client_id=" + client_id + ",mandob_id=" + mandob_id + ",branch_id=" + branch_id +
                 ",type_index=" + type_index + ",user_id=" + user_id + ", curr_id=" + curr_id + ",tasdeed_state_index=" + tasdeed_state_index;
             // The connection is opened inside the using block of the command, but only the command
             // is disposed. If ExecuteNonQuery throws, Close is skipped.
             var conn = new SqlConnection(db.builder.ConnectionString);
-            using (var cmd = new SqlCommand(asd, conn))
+            using (var cmd = new SqlCommand(sql, conn))
             {
                 conn.Open();
                 cmd.ExecuteNonQuery();

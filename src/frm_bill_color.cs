@@ -213,12 +213,12 @@ namespace Melrero
             color = Color.FromArgb(rightbtm);
             lbl_bottom_r.BackColor = color;
 
-            int btml = listcolor[4].colorvalue;
-            color = Color.FromArgb(btml);
+            int bottom_left = listcolor[4].colorvalue;
+            color = Color.FromArgb(bottom_left);
             lbl_bottom_l.BackColor = color;
 
-            int btml2 = listcolor[5].colorvalue;
-            color = Color.FromArgb(btml2);
+            int bottom_left2 = listcolor[5].colorvalue;
+            color = Color.FromArgb(bottom_left2);
             lbl_bottom_l2.BackColor = color;
         }
 
@@ -340,10 +340,10 @@ namespace Melrero
             ReportParameter[] param = new ReportParameter[29];
             Currency_Class currency_Class = new Currency_Class();
             currency_Class.db = db;
-            string bsrc = "دينار عراقي";
-            // dbc indexes myCurrencies, so the order of the list below decides which currency that
+            string curr_name = "دينار عراقي";
+            // curr_index indexes myCurrencies, so the order of the list below decides which currency that
             // index picks.
-            int dbc =currency_Class.getCurrencyindex(bsrc);
+            int curr_index =currency_Class.getCurrencyindex(curr_name);
             List<CurrencyInfo> myCurrencies = new List<CurrencyInfo>();
             myCurrencies.Add(new CurrencyInfo(CurrencyInfo.Currencies.Iraq));
             myCurrencies.Add(new CurrencyInfo(CurrencyInfo.Currencies.USA));
@@ -351,11 +351,11 @@ namespace Melrero
             myCurrencies.Add(new CurrencyInfo(CurrencyInfo.Currencies.UAE));
             myCurrencies.Add(new CurrencyInfo(CurrencyInfo.Currencies.SaudiArabia));
             string billvalue;
-            // myCurrencies[dbc] is inside the try, so an index out of range, like any failure in
+            // myCurrencies[curr_index] is inside the try, so an index out of range, like any failure in
             // the conversion, leaves the Arabic text empty instead of stopping the preview.
             try
             {
-                ToWord toWord = new ToWord(Convert.ToDecimal("2000"), myCurrencies[dbc]);
+                ToWord toWord = new ToWord(Convert.ToDecimal("2000"), myCurrencies[curr_index]);
                 billvalue = toWord.ConvertToArabic();
             }
             catch (Exception)

@@ -518,16 +518,16 @@ namespace Melrero
 
             // Only the values 0, 1 and 2 set the label; any other value leaves the text from the
             // bill shown before.
-            int tss = Convert.ToInt32(dt_bill.Rows[0]["f_tasdeed_type"]);
-            if (tss == 0)
+            int tasdeed_type = Convert.ToInt32(dt_bill.Rows[0]["f_tasdeed_type"]);
+            if (tasdeed_type == 0)
             {
                 lbl_tasdeed_state.Button_Text = "مسدد ";
             }
-            else if (tss == 1)
+            else if (tasdeed_type == 1)
             {
                 lbl_tasdeed_state.Button_Text = "غير مسدد ";
             }
-            else if (tss == 2)
+            else if (tasdeed_type == 2)
             {
                 lbl_tasdeed_state.Button_Text = " غير مسدد جزئي ";
             }

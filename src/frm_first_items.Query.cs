@@ -549,56 +549,56 @@ namespace Melrero
             Users_class useclass = new Users_class();
             useclass.db = db;
             index_price = cbopriceType.SelectedIndex;
-            string st_w = string.Empty;
+            string price_prev_name = string.Empty;
             switch (index_price)
             {
                 case 0://متوسط الكلفة
-                    st_w = "price_avg";
+                    price_prev_name = "price_avg";
                     break;
                 case 1://سعر بيع
-                    st_w = "price_sell";
+                    price_prev_name = "price_sell";
                     break;
                 case 2://سعر شراء
-                    st_w = "price_buy";
+                    price_prev_name = "price_buy";
                     break;
                 case 3://سعر بيع نقدي
-                    st_w = "price_ng";
+                    price_prev_name = "price_ng";
                     break;
                 case 4://سعر بيع كرمالة
-                    st_w = "price_g";
+                    price_prev_name = "price_g";
                     break;
                 case 5://سعر تصدير
-                    st_w = "price_export";
+                    price_prev_name = "price_export";
                     break;
                 case 6://سعر معاد
-                    st_w = "price_moaz";
+                    price_prev_name = "price_moaz";
                     break;
                 case 7:///آخر سعر شراء
-                    st_w = "price_last_buy";
+                    price_prev_name = "price_last_buy";
                     break;
                 case 8:///آخر سعر شراء صافي
-                    st_w = "price_last_buy_safi";
+                    price_prev_name = "price_last_buy_safi";
                     break;
                 case 9:///أكبر سعر شراء
-                    st_w = "price_max_buy";
+                    price_prev_name = "price_max_buy";
                     break;
                 case 10:///أصغر سعر شراء
-                    st_w = "price_min_buy";
+                    price_prev_name = "price_min_buy";
                     break;
                 case 11:///آخر سعر مبيع
-                    st_w = "price_last_sell";
+                    price_prev_name = "price_last_sell";
                     break;
                 case 12:///آخر سعر مبيع صافي
-                    st_w = "price_last_sell_safi";
+                    price_prev_name = "price_last_sell_safi";
                     break;
                 case 13:///أكبر سعر مبيع
-                    st_w = "price_max_sell";
+                    price_prev_name = "price_max_sell";
                     break;
                 case 14:///أصغر سعر مبيع
-                    st_w = "price_min_sell";
+                    price_prev_name = "price_min_sell";
                     break;
             }
-            if (!useclass.is_active(st_w, frm_login.user_id))
+            if (!useclass.is_active(price_prev_name, frm_login.user_id))
             {
                 dg_price.Columns[8].Visible = false;
                 dg_price.Columns[9].Visible = false;

@@ -808,16 +808,16 @@ namespace Melrero
             // This finds the largest number of units any single item has. The unit combo offers
             // that many entries, so if some item has 3 units, the entries run 1 to 3.
             DataTable data_check_unit = db.pSelect("select max(max_count) from (select count(f_item_id) as max_count from tbl_units group by f_item_id)as xx");
-            int xx = 0;
+            int max_units = 0;
             try
             {
-                // If the query returns no usable number, xx stays 0 and no unit entries are added.
-                xx = Convert.ToInt32(data_check_unit.Rows[0][0]);
+                // If the query returns no usable number, max_units stays 0 and no unit entries are added.
+                max_units = Convert.ToInt32(data_check_unit.Rows[0][0]);
             }
             catch (Exception)
             {
             }
-            for (int i = 1; i <= xx; i++)
+            for (int i = 1; i <= max_units; i++)
             {
                 cboUnits.Items.Add("الواحدة " + i);
             }

@@ -478,57 +478,57 @@ namespace Melrero
             }
 
             // lblIndexPrice holds the selected price-list index, from 0 to 14, and the index picks
-            // the price column passed to get_discount. An index outside 0..14 leaves sorr empty. A
+            // the price column passed to get_discount. An index outside 0..14 leaves price_field empty. A
             // non-numeric label makes Convert.ToInt32 throw before the loop starts.
             int pr = Convert.ToInt32(lblIndexPrice.Button_Text);
-            string sorr = "";
+            string price_field = "";
             switch (pr)
             {
                 case 0:
-                    sorr = "f_avg_price";
+                    price_field = "f_avg_price";
                     break;
                 case 1:
-                    sorr = "f_sell_price";
+                    price_field = "f_sell_price";
                     break;
                        
                 case 2:
-                    sorr = "f_buy_price";
+                    price_field = "f_buy_price";
                     break;
                 case 3:
-                    sorr = "f_ngmla_price";
+                    price_field = "f_ngmla_price";
                     break;
                 case 4:
-                    sorr = "f_gmla_price";
+                    price_field = "f_gmla_price";
                     break;
                 case 5:
-                    sorr = "f_export_price";
+                    price_field = "f_export_price";
                     break;
                 case 6:
-                    sorr = "f_moaz_price";
+                    price_field = "f_moaz_price";
                     break;
                 case 7:
-                    sorr = "f_last_price_buy";
+                    price_field = "f_last_price_buy";
                     break;
                 case 8:
-                    sorr = "f_last_price_buy_safi";
+                    price_field = "f_last_price_buy_safi";
                     break;
                 case 9:
-                    sorr = "f_max_price_buy";
+                    price_field = "f_max_price_buy";
                     break;
                 case 10:
-                    sorr = "f_min_price_buy";
+                    price_field = "f_min_price_buy";
                     break;
                 case 11:
-                    sorr = "f_last_price_sell";
+                    price_field = "f_last_price_sell";
                     break;
                 case 12:
-                    sorr = "f_last_price_sell_safi";
+                    price_field = "f_last_price_sell_safi";
                     break;
                 case 13:
-                    sorr = "f_max_price_sell";
+                    price_field = "f_max_price_sell";
                     break;
                 case 14:
-                    sorr = "f_min_price_sell";
+                    price_field = "f_min_price_sell";
                     break;
 
             }
@@ -554,7 +554,7 @@ namespace Melrero
                     catch(Exception ex) { }
 
                             int unit_id = units.get_unit_id(Convert.ToString(dg_items.Rows[i].Cells["cl_item_unit"].Value), item_id);
-                            bill_n.get_discount(r, item_id, client_id, frm_login.user_id, unit_id, curr_value, discount_active,sorr, ref price, ref disc);
+                            bill_n.get_discount(r, item_id, client_id, frm_login.user_id, unit_id, curr_value, discount_active,price_field, ref price, ref disc);
 
 
                             // A blank or unparsable cell reads as 0 for each of these four values,

@@ -626,8 +626,8 @@ namespace Melrero
             if (txtItemName.Text.Contains('-'))
             {
 
-                string[] xx = txtItemName.Text.Split('-');
-                itemname = xx[1];
+                string[] parts = txtItemName.Text.Split('-');
+                itemname = parts[1];
             }
             else
                 itemname = txtItemName.Text;

@@ -487,9 +487,9 @@ namespace Melrero
                 // and the name is "Milk". Parts after a second '-' are dropped.
                 if (item_name.Contains('-'))
                 {
-                    string[] shr = item_name.Split('-');
-                    item_name = shr[1];
-                    item_symbol = shr[0];
+                    string[] parts = item_name.Split('-');
+                    item_name = parts[1];
+                    item_symbol = parts[0];
                 }
                 dg_point.Rows[i].Cells["cl_item_name"].Value = item_name;
                 dg_point.Rows[i].Cells["cl_item_symbol"].Value = item_symbol;
@@ -624,9 +624,9 @@ namespace Melrero
                                 // Cost of the component is the average price on the latest
                                 // purchase-type bill (types 2, 3, 5, 7) dated before now. If no
                                 // such bill exists, the catch leaves cost 0 and the rate 1.
-                                DataTable Tdt2 = db.pSelect("select f_ave_price,f_curr_value from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_item_id=" + fin_id + " and   f_bill_date= (select max(f_bill_date) from  bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_bill_date<@date and f_item_id=" + fin_id + ")", "@date", DateTime.Now);
-                                avg_price_t = Convert.ToDouble(Tdt2.Rows[0][0].ToString());
-                                curr_t = Convert.ToDouble(Tdt2.Rows[0]["f_curr_value"].ToString());
+                                DataTable dt_ave = db.pSelect("select f_ave_price,f_curr_value from bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_item_id=" + fin_id + " and   f_bill_date= (select max(f_bill_date) from  bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_bill_date<@date and f_item_id=" + fin_id + ")", "@date", DateTime.Now);
+                                avg_price_t = Convert.ToDouble(dt_ave.Rows[0][0].ToString());
+                                curr_t = Convert.ToDouble(dt_ave.Rows[0]["f_curr_value"].ToString());
                                 convert_curr_t = cu_class.convertCurrency(avg_price_t, curr_t, curr_val);
 
 
@@ -634,8 +634,8 @@ namespace Melrero
                             catch (Exception es) { }
                             // Component quantity is the per-unit recipe amount times the sold
                             // quantity plus the free (prize) quantity, converted by the sold
-                            // unit's rate. Example: vin 2, value 3, prize 1, rate 1 gives qq 8.
-                            double qq = vin * un_class.convertUnits(f_item_value + f_prize, f_unit_rate, 1);
+                            // unit's rate. Example: vin 2, value 3, prize 1, rate 1 gives component_qty 8.
+                            double component_qty = vin * un_class.convertUnits(f_item_value + f_prize, f_unit_rate, 1);
                             bool is_expire = Convert.ToBoolean(db.pSelect("select f_has_expire from tbl_items where f_item_id=" + fin_id).Rows[0][0]);
                             // Expiring components are drawn from stock batch by batch through
                             // get_expire. Each returned batch becomes its own line with that
@@ -663,7 +663,7 @@ namespace Melrero
                                     branch_id = branch_class.getbranchtId(branch_name);
                                 }
                                 string str = "where f_item_id=" + fin_id + " and f_store_id=" + store_id + " and f_branch_id=" + branch_id + "";
-                                List<MyExpire> mylist = bil_class.get_expire(str, qq, unin_rate);
+                                List<MyExpire> mylist = bil_class.get_expire(str, component_qty, unin_rate);
                                 for (int k = 0; k < mylist.Count; k++)
                                 {
                                     DateTime myexpire = mylist[k].expire;
@@ -679,7 +679,7 @@ namespace Melrero
                             {
 
                                 // Non-expiring components take the parent row's expiry value.
-                                list.Add(new Bill_detail_class(fin_id, fun_id, unin_rate, qq, 0, 0, 0, 0, 0, 0, 0, 0, 0, f_expire, f_serial, f_raf, f_weight, f_degree, f_tarkeeb, f_style, convert_curr_t, f_item_id, 0));
+                                list.Add(new Bill_detail_class(fin_id, fun_id, unin_rate, component_qty, 0, 0, 0, 0, 0, 0, 0, 0, 0, f_expire, f_serial, f_raf, f_weight, f_degree, f_tarkeeb, f_style, convert_curr_t, f_item_id, 0));
                             }
                         }
 
@@ -697,9 +697,9 @@ namespace Melrero
                         try
                         {
 
-                            DataTable Tdt2 = db.pSelect("select f_ave_price,f_curr_value from bills_view where  (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and f_item_id=" + f_item_id + " and   f_bill_date= (select max(f_bill_date) from  bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_bill_date<@date and f_item_id=" + f_item_id + ")", "@date", DateTime.Now);
-                            avg_price = Convert.ToDouble(Tdt2.Rows[0][0].ToString());
-                            curr = Convert.ToDouble(Tdt2.Rows[i]["f_curr_value"].ToString());
+                            DataTable dt_ave = db.pSelect("select f_ave_price,f_curr_value from bills_view where  (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and f_item_id=" + f_item_id + " and   f_bill_date= (select max(f_bill_date) from  bills_view where (f_bill_type=2 or f_bill_type=3 or f_bill_type=5 or f_bill_type=7) and  f_bill_date<@date and f_item_id=" + f_item_id + ")", "@date", DateTime.Now);
+                            avg_price = Convert.ToDouble(dt_ave.Rows[0][0].ToString());
+                            curr = Convert.ToDouble(dt_ave.Rows[i]["f_curr_value"].ToString());
                             convert_curr = cu_class.convertCurrency(avg_price, curr, curr_val);
 
                         }

@@ -405,8 +405,8 @@ namespace Melrero
         /// </summary>
         private void btn_store_Click(object sender, EventArgs e)
         {
-            Branch_Class fsd = new Branch_Class();
-            fsd.db = db;
+            Branch_Class branch_class = new Branch_Class();
+            branch_class.db = db;
             string f_branch_name = this.txtBranch.Text;
             int branch_id = 1;
             if (String.IsNullOrEmpty(f_branch_name))
@@ -414,7 +414,7 @@ namespace Melrero
                 branch_id = frm_login.branch_id;
             }
             else
-                branch_id = fsd.getbranchtId(f_branch_name);
+                branch_id = branch_class.getbranchtId(f_branch_name);
 
             select_store_frm f = new select_store_frm(this.txtStore.Text,branch_id);
             f.ShowDialog();
@@ -429,8 +429,8 @@ namespace Melrero
         {
             if (e.KeyCode == Keys.Return)
             {
-                Branch_Class fsd = new Branch_Class();
-                fsd.db = db;
+                Branch_Class branch_class = new Branch_Class();
+                branch_class.db = db;
                 string f_branch_name = this.txtBranch.Text;
                 int branch_id = 1;
                 if (String.IsNullOrEmpty(f_branch_name))
@@ -438,7 +438,7 @@ namespace Melrero
                     branch_id = frm_login.branch_id;
                 }
                 else
-                    branch_id = fsd.getbranchtId(f_branch_name);
+                    branch_id = branch_class.getbranchtId(f_branch_name);
 
                 Store_Class store = new Store_Class();
                 store.db = db;
@@ -457,9 +457,9 @@ namespace Melrero
             select_client_frm f = new select_client_frm(this.txtClient.Text, 2);
             f.ShowDialog();
             this.txtClient.Text = f.client_name;
-            Client_class clasd = new Client_class();
-            clasd.db = db;
-            int f_client_id = clasd.getClienttId(f.client_name);
+            Client_class client_class = new Client_class();
+            client_class.db = db;
+            int f_client_id = client_class.getClienttId(f.client_name);
             // No price change happens when no client id is found, and the previous level stays in
             // effect.
             if (f_client_id > 0)
@@ -487,11 +487,11 @@ namespace Melrero
         {
             if (e.KeyCode == Keys.Return)
             {
-                Client_class clasd = new Client_class(txt_search.Text, "", "", "", "", "", "", "", "", "", "", 0f, 0f, false, 15, "غير محدد");
-                clasd.db = db;
-                var client_name = clasd.get_clients(this.txtClient.Text, 2);
+                Client_class client_class = new Client_class(txt_search.Text, "", "", "", "", "", "", "", "", "", "", 0f, 0f, false, 15, "غير محدد");
+                client_class.db = db;
+                var client_name = client_class.get_clients(this.txtClient.Text, 2);
                 this.txtClient.Text = client_name;
-                int f_client_id = clasd.getClienttId(client_name);
+                int f_client_id = client_class.getClienttId(client_name);
                 if (f_client_id > 0)
                 {
                     int index_p = Convert.ToInt32(db.pSelect("select index_price from tbl_client where id=" + f_client_id + "").Rows[0][0]);

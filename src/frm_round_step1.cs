@@ -75,12 +75,12 @@ namespace Melrero
                         sett = true;
                 }
                 // The flags must follow the constructor's parameter order.
-                frm_round_card_only ww = new frm_round_card_only(mat,divis,tans_div,
+                frm_round_card_only card_only_form = new frm_round_card_only(mat,divis,tans_div,
                     action_branch,
                     manufa,Art,Art_unit,
                     acc,bar,rep,partn,cur,sett);
-                ww.BringToFront();
-                ww.Show(this);
+                card_only_form.BringToFront();
+                card_only_form.Show(this);
                 // This form is hidden, not closed, so it stays alive while the next step runs.
                 Hide();
                 FormState.PreviousPage = this;
@@ -88,9 +88,9 @@ namespace Melrero
             }
             else if (radioButton2.Checked == true)
             {
-                frm_round wrww = new frm_round();
-                wrww.BringToFront();
-                wrww.Show(this);
+                frm_round round_form = new frm_round();
+                round_form.BringToFront();
+                round_form.Show(this);
                 Hide();
                 FormState.PreviousPage = this;
                 FormState.PreviousPage2 = this;
@@ -171,8 +171,8 @@ namespace Melrero
 
         private void btn_cancel_Click(object sender, EventArgs e)
         {
-            MyDialogResult_frm fff = new MyDialogResult_frm("تقوم بإغلاق النافذة .هل ترغب بالمتابعة؟");
-            DialogResult dr = fff.ShowDialog();
+            MyDialogResult_frm dlg = new MyDialogResult_frm("تقوم بإغلاق النافذة .هل ترغب بالمتابعة؟");
+            DialogResult dr = dlg.ShowDialog();
             // Any answer other than Yes, including closing the dialog, keeps the wizard open.
             if (dr != System.Windows.Forms.DialogResult.Yes)
                 return;

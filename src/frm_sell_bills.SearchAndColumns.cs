@@ -199,25 +199,25 @@ namespace Melrero
             // A row whose item, unit or required numbers fail to convert is dropped whole by the
             // outer catch. The output list can therefore be shorter than the table, for example it
             // never holds the grid's trailing blank row.
-            for (int xx = 0; xx < dat.Rows.Count; xx++)
+            for (int row_index = 0; row_index < dat.Rows.Count; row_index++)
             {
 
                 try
                 {
-                    int item_id = i.getItemtId(Convert.ToString(dat.Rows[xx]["item"]));
+                    int item_id = i.getItemtId(Convert.ToString(dat.Rows[row_index]["item"]));
 
 
-                    int unit_id = u.get_unit_id(Convert.ToString(dat.Rows[xx]["unit"]), item_id);
-                    double unit_rate = u.get_unit_Rate(dat.Rows[xx]["unit"].ToString(), item_id);
+                    int unit_id = u.get_unit_id(Convert.ToString(dat.Rows[row_index]["unit"]), item_id);
+                    double unit_rate = u.get_unit_Rate(dat.Rows[row_index]["unit"].ToString(), item_id);
 
 
-                    double count = Convert.ToDouble(dat.Rows[xx]["count"]);
-                    double w_saf = Convert.ToDouble(dat.Rows[xx]["w_safi"]);
-                    double w_ka = Convert.ToDouble(dat.Rows[xx]["w_ka"]);
-                    double w_discount = Convert.ToDouble(dat.Rows[xx]["w_discount"]);
+                    double count = Convert.ToDouble(dat.Rows[row_index]["count"]);
+                    double w_saf = Convert.ToDouble(dat.Rows[row_index]["w_safi"]);
+                    double w_ka = Convert.ToDouble(dat.Rows[row_index]["w_ka"]);
+                    double w_discount = Convert.ToDouble(dat.Rows[row_index]["w_discount"]);
 
-                    double price = Convert.ToDouble(dat.Rows[xx]["price"]);
-                    double total = Convert.ToDouble(dat.Rows[xx]["total"]);
+                    double price = Convert.ToDouble(dat.Rows[row_index]["price"]);
+                    double total = Convert.ToDouble(dat.Rows[row_index]["total"]);
 
 
                     double discount_percent = 0;
@@ -227,8 +227,8 @@ namespace Melrero
                     // value stays at 0 and the row is kept.
                     try
                     {
-                        discount_percent = Convert.ToDouble(dat.Rows[xx]["discountpercent"]);
-                        discount = Convert.ToDouble(dat.Rows[xx]["discount"]);
+                        discount_percent = Convert.ToDouble(dat.Rows[row_index]["discountpercent"]);
+                        discount = Convert.ToDouble(dat.Rows[row_index]["discount"]);
 
                     }
                     catch (Exception ex) { }
@@ -239,24 +239,24 @@ namespace Melrero
 
                     try
                     {
-                        extra_percent = Convert.ToDouble(dat.Rows[xx]["extrapercent"]);
-                        extra = Convert.ToDouble(dat.Rows[xx]["extra"]);
+                        extra_percent = Convert.ToDouble(dat.Rows[row_index]["extrapercent"]);
+                        extra = Convert.ToDouble(dat.Rows[row_index]["extra"]);
 
                     }
                     catch (Exception ex) { }
 
 
 
-                    double safi = Convert.ToDouble(Convert.ToString(dat.Rows[xx]["safi"]));
+                    double safi = Convert.ToDouble(Convert.ToString(dat.Rows[row_index]["safi"]));
 
 
-                    double safi_price = Double.Parse(Convert.ToString(dat.Rows[xx]["safiprice"]));
+                    double safi_price = Double.Parse(Convert.ToString(dat.Rows[row_index]["safiprice"]));
 
                     double prize = 0;
 
                     try
                     {
-                        prize = Convert.ToDouble(dat.Rows[xx]["prize"]);
+                        prize = Convert.ToDouble(dat.Rows[row_index]["prize"]);
 
                     }
                     catch (Exception ex) { }

@@ -1084,8 +1084,8 @@ namespace Melrero
                     catch (Exception E) { }
                     // The weight discount is a percentage of the net weight. The total on the next
                     // lines uses the stored cl_w_safi, after this discount.
-                    double vv = f_w_safi_d * f_w_discount_d / 100;
-                    dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi_d - vv, 3);
+                    double w_discount_value = f_w_safi_d * f_w_discount_d / 100;
+                    dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi_d - w_discount_value, 3);
                     dg_items.CurrentRow.Cells["cl_prize"].Value = b.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id1, rate);
 
 
@@ -1171,8 +1171,8 @@ namespace Melrero
                         f_w_discount_d = double.Parse(dg_items.CurrentRow.Cells["cl_w_discount"].Value.ToString());
                     }
                     catch (Exception E) { }
-                    double vv = f_w_safi_d * f_w_discount_d / 100;
-                    dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi_d - vv, 3);
+                    double w_discount_value = f_w_safi_d * f_w_discount_d / 100;
+                    dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(f_w_safi_d - w_discount_value, 3);
                     dg_items.CurrentRow.Cells["cl_prize"].Value = b.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), f_item_id1, rate);
 
                     // As in the count branch, the total uses the net weight after the weight

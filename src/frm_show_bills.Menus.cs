@@ -566,9 +566,9 @@ namespace Melrero
                 this.dg_items.Controls.Add(dateTimePickercell);
                 dateTimePickercell.Format = DateTimePickerFormat.Short;
                 dateTimePickercell.RightToLeftLayout = true;
-                var abc = dg_items.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true);
-                dateTimePickercell.Size = new Size(abc.Width, abc.Height);
-                dateTimePickercell.Location = new Point(abc.X, abc.Y);
+                var cell_rect = dg_items.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, true);
+                dateTimePickercell.Size = new Size(cell_rect.Width, cell_rect.Height);
+                dateTimePickercell.Location = new Point(cell_rect.X, cell_rect.Y);
                 dateTimePickercell.TextChanged += new EventHandler(DateTimePickerChange);
                 dateTimePickercell.CloseUp += new EventHandler(DateTimePickerClose);
             }

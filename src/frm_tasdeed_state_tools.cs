@@ -57,12 +57,12 @@ namespace Melrero
                 int currencyId = currencyClass.getCurrencyId(this.cboCurrency.Text);
                 int mandobtId = mandobClass.getmandobtId(this.txtMandob.Text);
                 int clienttId = clientClass.getClienttId(this.txtTajer.Text);
-                int bRANCH_ID = branchClass.getbranchtId(this.txtBranch.Text);
+                int branchId = branchClass.getbranchtId(this.txtBranch.Text);
                 int userId = usersClass.getUserId(this.txtUser.Text);
                 // The arguments go in a different order from the load step: comboBox1's index is
                 // passed before cbotasdeedType's, while on load bookIndex came from
                 // tasdeed_state_index and went to cbotasdeedType.
-                new TasdeedStateTools(clienttId, mandobtId, bRANCH_ID, userId, currencyId, this.comboBox1.SelectedIndex, this.cbotasdeedType.SelectedIndex) { db = this.db }.save();
+                new TasdeedStateTools(clienttId, mandobtId, branchId, userId, currencyId, this.comboBox1.SelectedIndex, this.cbotasdeedType.SelectedIndex) { db = this.db }.save();
                 // Setting DialogResult to Yes lets the caller tell a saved close from a plain
                 // close.
                 this.DialogResult = DialogResult.Yes;

@@ -152,12 +152,12 @@ namespace Melrero
             }
             else
             {
-                string aa = String.Empty;
+                string question = String.Empty;
                 if(f_is_mad)
-                    aa = "هذا النوع من المدفوعات غير موجود .هل تريد اضافته؟";
+                    question = "هذا النوع من المدفوعات غير موجود .هل تريد اضافته؟";
                 else
-                    aa = "هذا النوع من المقبوضات غير موجود .هل تريد اضافته؟";
-                MyDialogResult_frm frm2 = new MyDialogResult_frm(aa);
+                    question = "هذا النوع من المقبوضات غير موجود .هل تريد اضافته؟";
+                MyDialogResult_frm frm2 = new MyDialogResult_frm(question);
                 DialogResult dr = frm2.ShowDialog();
                 switch (dr)
                 {
