@@ -398,7 +398,7 @@ namespace Melrero
                     pp = Convert.ToInt32(dt.Rows[0][0].ToString());
                     current_item(pp);
                 }
-                catch (Exception eee) { }
+                catch (Exception ex) { }
             }
             catch (Exception error2)
             {
@@ -842,7 +842,7 @@ namespace Melrero
             {
                 dg.Rows.Clear();
             }
-            catch (Exception exxx)
+            catch (Exception ex)
             {
 
             }
@@ -1004,7 +1004,7 @@ namespace Melrero
                         dg_units.CurrentCell.Value = или[i];
                         i++;
                     }
-                    catch (Exception wqs)
+                    catch (Exception ex)
                     {
 
                         i = 0;

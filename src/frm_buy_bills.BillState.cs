@@ -402,7 +402,7 @@ namespace Melrero
             {
                 new_id = Convert.ToInt32(dt.Rows[0][0].ToString());
             }
-            catch (Exception xxx) { }
+            catch (Exception ex) { }
             txt_id.Button_Text = Convert.ToString(new_id +1 );
 
             //------- get bill number from id----------------//
@@ -442,7 +442,7 @@ namespace Melrero
             {
                 bill_number = Convert.ToInt32(dt1.Rows[0][0].ToString());
             }
-            catch (Exception xxx) { }
+            catch (Exception ex) { }
             txt_bill_no.Button_Text = Convert.ToString(bill_number + 1);
 
             // clearText runs after the numbers are set. It does not touch txt_id or txt_bill_no,
@@ -631,7 +631,7 @@ namespace Melrero
 
                               
                               
-                          catch (Exception vvv)
+                          catch (Exception ex)
                           {
                               // When no bill exists, the id and number fields are blanked instead
                               // of being left showing stale values.
@@ -643,7 +643,7 @@ namespace Melrero
                           }
                       }
 
-                      catch (Exception aaa) { }
+                      catch (Exception ex) { }
                   
               }
             // id is set to -1 last, so that pictureBox3_Click will not write back results from the

@@ -813,7 +813,7 @@ namespace Melrero
                                 }
 
                             }
-                            catch (Exception aa)
+                            catch (Exception ex)
                             {
                                 message MessageForm = new message("قيمة غير صالحة في السطر رقم : " + (dr.Index + 1));
                                 MessageForm.ShowDialog();
@@ -858,7 +858,7 @@ namespace Melrero
                         // All rows are collected, including empty ones, whose names become "".
                         items.Add(Convert.ToString(dg_items.Rows[l].Cells["cl_item_name"].Value));
                     }
-                    catch (Exception aa)
+                    catch (Exception ex)
                     {
                          
                     }
@@ -895,7 +895,7 @@ namespace Melrero
                                 if (is_repeat) bs.Append("المادة "+f_item_name+" مكررة" + System.Environment.NewLine);
                             }
                         }
-                        catch (Exception aa)
+                        catch (Exception ex)
                         {
 
                         }

@@ -24,9 +24,9 @@ namespace Melrero
                 // does nothing at all.
                 value = Convert.ToDouble(db.pSelect("select curr_value from tbl_curr where curr_name=@a", "@a", cboCurrency.Text, false).Rows[0][0].ToString());
             }
-            catch (Exception frr)
+            catch (Exception err)
             {
-                ex = frr;
+                ex = err;
                 return;
             }
             Bill_class bill = new Bill_class();
@@ -105,9 +105,9 @@ namespace Melrero
                                 // queries below then look for units of item 0.
                                 f_item_id = itm.getItemtId(f_item_name);
                             }
-                            catch (Exception ftgg)
+                            catch (Exception err)
                             {
-                                ex = ftgg;
+                                ex = err;
                             }
 
                             string f_item_unit = "";
@@ -121,9 +121,9 @@ namespace Melrero
                                 {
                                     f_item_unit = (db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + f_item_id + " and( f_default=N'" + listBillType[0] + "' or f_default=N'" + listBillType[1] + "')").Rows[0][0].ToString());
                                 }
-                                catch (Exception fffg)
+                                catch (Exception err)
                                 {
-                                    ex = fffg;
+                                    ex = err;
                                     f_item_unit = (db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + f_item_id + " and f_unit_rate=1").Rows[0][0].ToString());
                                 }
                             }
@@ -203,9 +203,9 @@ namespace Melrero
                                         break;
                                 }
                             }
-                            catch (Exception fergt)
+                            catch (Exception err)
                             {
-                                ex = fergt;
+                                ex = err;
                             }
                             double f_ras = 0;
                             bool f_is_active = false;
@@ -216,17 +216,17 @@ namespace Melrero
                                 // missing row or a failed conversion leaves the flag false.
                                 f_is_active = Convert.ToBoolean(db.pSelect("select is_active from tbl_customize_range").Rows[0][0]);
                             }
-                            catch (Exception ferff)
+                            catch (Exception err)
                             {
-                                ex = ferff;
+                                ex = err;
                             }
                             try
                             {
                                 is_ras_sales = Convert.ToBoolean(db.pSelect("select is_point from tbl_customize_range").Rows[0][0]);
                             }
-                            catch (Exception fergt)
+                            catch (Exception err)
                             {
-                                ex = fergt;
+                                ex = err;
                             }
                             // f_ras stays 0 unless the customize range is active. get_discount
                             // also receives the active flag.
@@ -285,9 +285,9 @@ namespace Melrero
                         // A missing name leaves f_item_id at 0.
                         f_item_id = itm.getItemtId(Convert.ToString(dg_items.CurrentRow.Cells["cl_item_name"].Value));
                     }
-                    catch (Exception fergt)
+                    catch (Exception err)
                     {
-                        ex = fergt;
+                        ex = err;
                     }
                     DataTable dt_units;
                     string value_r;
@@ -379,9 +379,9 @@ namespace Melrero
                                     break;
                             }
                         }
-                        catch (Exception fergt)
+                        catch (Exception err)
                         {
-                            ex = fergt;
+                            ex = err;
                         }
                         dg_items.CurrentRow.Cells["cl_price"].Value = f_price;
                         double count = 0;
@@ -391,27 +391,27 @@ namespace Melrero
                             // 0, so a blank quantity gives a total of 0.
                             count = double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString());
                         }
-                        catch (Exception ffg)
+                        catch (Exception err)
                         {
-                            ex = ffg;
+                            ex = err;
                         }
                         double dis_percent = 0;
                         try
                         {
                             dis_percent = double.Parse(dg_items.CurrentRow.Cells["cl_discount_percent"].Value.ToString());
                         }
-                        catch (Exception fer)
+                        catch (Exception err)
                         {
-                            ex = fer;
+                            ex = err;
                         }
                         double extra_percent = 0;
                         try
                         {
                             extra_percent = double.Parse(dg_items.CurrentRow.Cells["cl_extra_percent"].Value.ToString());
                         }
-                        catch (Exception fer)
+                        catch (Exception err)
                         {
-                            ex = fer;
+                            ex = err;
                         }
                         // For example, price 50 and quantity 4 give total 200. A 10 percent
                         // discount gives 20 and a 5 percent extra gives 10, so cl_safi is 200 + 10
@@ -432,9 +432,9 @@ namespace Melrero
                 {
                     dg_items.CurrentCell = dg_items[getnextcol(dg_items.CurrentCell.OwningColumn.Name), iRow];
                 }
-                catch (Exception frt)
+                catch (Exception err)
                 {
-                    ex = frt;
+                    ex = err;
                     if (dg_items.Rows.Count - 1 == iRow)
                     {
                         dg_items.Rows.Add(1);
@@ -834,7 +834,7 @@ namespace Melrero
                         {
                             dis = Convert.ToDouble(dg_items.Rows[iRow].Cells["cl_discount_percent"].Value);
                         }
-                        catch (Exception fg)
+                        catch (Exception ex)
                         {
                         }
                         // A max_discount of 0 means the user has no discount limit.

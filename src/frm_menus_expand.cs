@@ -149,7 +149,7 @@ namespace Melrero
                                         discount_percent = double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_discount_percent"].Value));
                                         discount = double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_discount"].Value));
                     }
-                    catch (Exception EZZ) { }
+                    catch (Exception ex) { }
                     double extra_percent = 0;
                     double extra = 0;
                     try
@@ -157,7 +157,7 @@ namespace Melrero
                                         extra_percent = double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_extra_percent"].Value));
                                         extra = double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_extra"].Value));
                     }
-                    catch (Exception EZZ) { }
+                    catch (Exception ex) { }
                     double safi = Convert.ToDouble(Convert.ToString(dg_items.Rows[i].Cells["cl_safi"].Value));
                     double safi_price = Double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_safi_price"].Value));
                     // Gift quantity is read from the cl_prize column, and 0 is used if it does
@@ -167,12 +167,12 @@ namespace Melrero
                     {
                         prize = double.Parse(Convert.ToString(dg_items.Rows[i].Cells["cl_prize"].Value));
                     }
-                    catch (Exception EZZ) { }
+                    catch (Exception ex) { }
                     list.Add(new Bill_detail_class(item_id , unit_id , unit_id_rate, item_count
                                                         , w_ka , w_safi, item_price, total, w_discount, discount_percent, discount,
                                                          extra_percent, extra, safi , safi_price , prize,0,0,0));
                 }
-                catch (Exception EZ) { }
+                catch (Exception ex) { }
             }
             return list;
         }
@@ -815,7 +815,7 @@ namespace Melrero
 
                     }
                 }
-                catch (Exception EZE)
+                catch (Exception ex)
                 {
                 }
             }
@@ -894,7 +894,7 @@ namespace Melrero
 
 
             }
-            catch (Exception ezzz)
+            catch (Exception ex)
             { 
             }
 
@@ -984,7 +984,7 @@ namespace Melrero
                         {
                             item_id = items.getItemtId(name);
                         }
-                        catch (Exception EZZ) { }
+                        catch (Exception ex) { }
 
 
                         string unit_to_fill = "";
@@ -997,7 +997,7 @@ namespace Melrero
                             {
                                 unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[1] + "')").Rows[0][0].ToString();
                             }
-                            catch (Exception EZZZ)
+                            catch (Exception ex)
                             {
                                 unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1").Rows[0][0].ToString();
                             }
@@ -1046,14 +1046,14 @@ namespace Melrero
                         {
                             bill_setting = Convert.ToBoolean(db.pSelect("select is_active from tbl_customize_range").Rows[0][0]);
                         }
-                        catch (Exception EEE)
+                        catch (Exception ex)
                         { }
 
                         try
                         {
                             is_point = Convert.ToBoolean(db.pSelect("select is_point from tbl_customize_range").Rows[0][0]);
                         }
-                        catch (Exception EEE)
+                        catch (Exception ex)
                         { }
 
                         // The range-based discount percentage only applies when
@@ -1673,7 +1673,7 @@ namespace Melrero
                     }
                 }
             }
-            catch (Exception EEE)
+            catch (Exception ex)
             {
 
             }
@@ -1830,7 +1830,7 @@ namespace Melrero
                             {
                                 item_id = items.getItemtId(name);
                             }
-                            catch (Exception EZZ) { }
+                            catch (Exception ex) { }
                           
 
                             string unit_to_fill = "";
@@ -1840,7 +1840,7 @@ namespace Melrero
                                 {
                                     unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[1] + "')").Rows[0][0].ToString();
                                 }
-                                catch (Exception EZZZ)
+                                catch (Exception ex)
                                 {
                                     unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id="+item_id+" and f_unit_rate=1").Rows[0][0].ToString();
                                 }
@@ -1887,14 +1887,14 @@ namespace Melrero
                             {
                                 bill_setting = Convert.ToBoolean(db.pSelect("select is_active from tbl_customize_range").Rows[0][0]);
                             }
-                            catch (Exception EEE)
+                            catch (Exception ex)
                             { }
 
                             try
                             {
                                 is_point = Convert.ToBoolean(db.pSelect("select is_point from tbl_customize_range").Rows[0][0]);
                             }
-                            catch (Exception EEE)
+                            catch (Exception ex)
                             { }
 
                             if (bill_setting)
@@ -2861,7 +2861,7 @@ namespace Melrero
                                 {
                                     item_id = items_c.getItemtId(name);
                                 }
-                                catch (Exception EZZ) { }
+                                catch (Exception ex) { }
 
 
                                 string unit_to_fill = "";
@@ -2871,7 +2871,7 @@ namespace Melrero
                                     {
                                         unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and( f_default=N'" + list[0] + "' or f_default=N'" + list[1] + "')").Rows[0][0].ToString();
                                     }
-                                    catch (Exception EZZZ)
+                                    catch (Exception ex)
                                     {
                                         unit_to_fill = db.pSelect("select f_unit_name from tbl_units where  f_item_id=" + item_id + " and f_unit_rate=1").Rows[0][0].ToString();
                                     }
@@ -2918,14 +2918,14 @@ namespace Melrero
                                 {
                                     bill_setting = Convert.ToBoolean(db.pSelect("select is_active from tbl_customize_range").Rows[0][0]);
                                 }
-                                catch (Exception EEE)
+                                catch (Exception ex)
                                 { }
 
                                 try
                                 {
                                     is_point = Convert.ToBoolean(db.pSelect("select is_point from tbl_customize_range").Rows[0][0]);
                                 }
-                                catch (Exception EEE)
+                                catch (Exception ex)
                                 { }
 
                                 if (bill_setting)

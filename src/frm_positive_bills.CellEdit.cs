@@ -399,7 +399,7 @@ namespace Melrero
 
                 }
             }
-            catch (Exception errr)
+            catch (Exception ex)
             {
 
             }

@@ -307,7 +307,7 @@ namespace Melrero
                 dg_items.Rows[ind].Cells[2].Style.SelectionBackColor = Color.Yellow;
                 dg_items.Rows[ind].Cells[2].Style.SelectionForeColor = Color.Green;
             }
-            catch (Exception rr) { }
+            catch (Exception ex) { }
         }
         private void txt_search_KeyUp(object sender, KeyEventArgs e)
         {
