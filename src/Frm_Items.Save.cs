@@ -968,7 +968,7 @@ namespace Melrero
 
         private void dg_units_KeyDown(object sender, KeyEventArgs e)
         {
-            List<string> или = new List<string>();
+            List<string> roles = new List<string>();
             if (e.KeyCode == Keys.Return)
             {
                 e.SuppressKeyPress = true;
@@ -998,10 +998,10 @@ namespace Melrero
             {
                 if (id >= 0)
                 {
-                    или = return_unit_dafault(dg_units.CurrentCell.RowIndex);
+                    roles = return_unit_dafault(dg_units.CurrentCell.RowIndex);
                     try
                     {
-                        dg_units.CurrentCell.Value = или[i];
+                        dg_units.CurrentCell.Value = roles[i];
                         i++;
                     }
                     catch (Exception ex)
@@ -1024,10 +1024,10 @@ namespace Melrero
         /// </summary>
         public List<string> return_unit_dafault(int row_index)
         {
-            List<string> или = new List<string>();
-            или.Add("مبيع_شراء");
-            или.Add("مبيع");
-            или.Add("شراء");
+            List<string> roles = new List<string>();
+            roles.Add("مبيع_شراء");
+            roles.Add("مبيع");
+            roles.Add("شراء");
             for (int i = 0; i < dg_units.Rows.Count; i++)
             {
                 try
@@ -1035,29 +1035,29 @@ namespace Melrero
                     if (i == row_index)
                         continue;
                     string a = Convert.ToString(dg_units.Rows[i].Cells["cl_default"].Value);
-                    if (a.Equals(или[0]))
+                    if (a.Equals(roles[0]))
                     {
-                        или.Clear();
+                        roles.Clear();
 
-                        или.Add("مبيع_شراء");
-                        или.Add("مبيع");
-                        или.Add("شراء");
+                        roles.Add("مبيع_شراء");
+                        roles.Add("مبيع");
+                        roles.Add("شراء");
                         break;
                     }
-                    else if (a.Equals(или[1]))
+                    else if (a.Equals(roles[1]))
                     {
-                        или.Clear();
-                        или.Add("مبيع_شراء");
-                        или.Add("شراء");
+                        roles.Clear();
+                        roles.Add("مبيع_شراء");
+                        roles.Add("شراء");
                     
                         break;
 
                     }
-                    else if (a.Equals(или[2]))
+                    else if (a.Equals(roles[2]))
                     {
-                        или.Clear();
-                        или.Add("مبيع_شراء");
-                        или.Add("مبيع");
+                        roles.Clear();
+                        roles.Add("مبيع_شراء");
+                        roles.Add("مبيع");
                         break;
 
                     }
@@ -1069,7 +1069,7 @@ namespace Melrero
 
             }
 
-            return или;
+            return roles;
         }
 
         private void Frm_Items_Activated(object sender, EventArgs e)
