@@ -130,13 +130,13 @@ namespace Melrero
             }
             else if (this.cboPeriod.SelectedIndex == 2)//هذا الشهر
             {
-                // i is the number of days since the 1st of the month. For example, on the 17th of
-                // a 30-day month i is 16 and t is 30. first_date is then the 1st, and end_date is
+                // days_passed is the number of days since the 1st of the month. For example, on the 17th of
+                // a 30-day month days_passed is 16 and days_in_month is 30. first_date is then the 1st, and end_date is
                 // today plus 14, which is the 1st of next month.
-                int i = DateTime.Today.Day - 1;
-                int t = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
-                first_date = DateTime.Today.AddDays(-i);
-                end_date = DateTime.Today.AddDays(t - i);
+                int days_passed = DateTime.Today.Day - 1;
+                int days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                first_date = DateTime.Today.AddDays(-days_passed);
+                end_date = DateTime.Today.AddDays(days_in_month - days_passed);
                 this.dateTimePicker1.Value = first_date;
                 this.dateTimePicker2.Value = this.end_date.AddDays(-1);
             }
@@ -144,23 +144,23 @@ namespace Melrero
             {
                 // Each quarter's end is the 1st of the month after it. For the last quarter this
                 // moves into next year.
-                int m = DateTime.Today.Month;
-                if (m <= 3)
+                int month = DateTime.Today.Month;
+                if (month <= 3)
                 {
                     this.first_date = new DateTime(DateTime.Today.Year, 1, 1, 0, 0, 0);
                     this.end_date = new DateTime(DateTime.Today.Year, 4, 1, 0, 0, 0);
                 }
-                else if (m <= 6 && m > 3)
+                else if (month <= 6 && month > 3)
                 {
                     this.first_date = new DateTime(DateTime.Today.Year, 4, 1, 0, 0, 0);
                     this.end_date = new DateTime(DateTime.Today.Year, 7, 1, 0, 0, 0);
                 }
-                else if (m <= 9 && m > 6)
+                else if (month <= 9 && month > 6)
                 {
                     this.first_date = new DateTime(DateTime.Today.Year, 7, 1, 0, 0, 0);
                     this.end_date = new DateTime(DateTime.Today.Year, 10, 1, 0, 0, 0);
                 }
-                else if (m <= 12 && m > 9)
+                else if (month <= 12 && month > 9)
                 {
                     this.first_date = new DateTime(DateTime.Today.Year, 10, 1, 0, 0, 0);
                     this.end_date = new DateTime(DateTime.Today.Year + 1, 1, 1, 0, 0, 0);
@@ -195,34 +195,34 @@ namespace Melrero
             }
             else if (this.cboPeriod.SelectedIndex == 7)
             {
-                DateTime d1;
+                DateTime first_bill_date;
                 try
                 {
                      // Both queries fall back to yesterday if they fail, including when the table
                      // is empty and min returns null. The earlier of the two dates becomes the
                      // start, so the range covers both bills and vouchers.
-                     d1 = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
+                     first_bill_date = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
                 }
                 catch (Exception ex)
                 {
-                     d1 = DateTime.Today.AddDays(-1);
+                     first_bill_date = DateTime.Today.AddDays(-1);
                 }
-                DateTime d2;
+                DateTime first_sanad_date;
                 try
                 {
-                    d2 = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
+                    first_sanad_date = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
                 }
                 catch (Exception ex)
                 {
-                     d2 = DateTime.Today.AddDays(-1);
+                     first_sanad_date = DateTime.Today.AddDays(-1);
                 }
              
-                // On equal dates, d2 is used, which is the same value.
-                int cm = DateTime.Compare(d1, d2);
-                if (cm < 0)
-                    first_date = d1;
+                // On equal dates, first_sanad_date is used, which is the same value.
+                int compare = DateTime.Compare(first_bill_date, first_sanad_date);
+                if (compare < 0)
+                    first_date = first_bill_date;
                 else
-                    first_date = d2;
+                    first_date = first_sanad_date;
                 this.end_date = DateTime.Today.AddDays(1);
                 this.dateTimePicker1.Value = this.first_date;
                 this.dateTimePicker2.Value = this.end_date.AddDays(-1);

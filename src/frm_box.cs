@@ -696,17 +696,17 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 2)
             {
-                // index is the number of days since the 1st of this month. Example: on 14 March,
-                // index is 13 and day_number is 31, so first_date = 1 March and end_date = 14 +
+                // days_passed is the number of days since the 1st of this month. Example: on 14 March,
+                // days_passed is 13 and days_in_month is 31, so first_date = 1 March and end_date = 14 +
                 // (31 - 13) = 1 April, which is exclusive.
-                int index = DateTime.Today.Day;
-                index = index - 1;
+                int days_passed = DateTime.Today.Day;
+                days_passed = days_passed - 1;
                 // DateTime.Now is used here while Today is used elsewhere. The two always share
                 // the same year and month.
-                int day_number = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month); //عدد الايام لشهر معين
+                int days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month); //عدد الايام لشهر معين
 
-                first_date = DateTime.Today.AddDays(-index);
-                end_date = DateTime.Today.AddDays(day_number - index);
+                first_date = DateTime.Today.AddDays(-days_passed);
+                end_date = DateTime.Today.AddDays(days_in_month - days_passed);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);
             }

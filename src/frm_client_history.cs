@@ -322,20 +322,20 @@ namespace Melrero
             //-----------------------------------------
             else if (cboPeriod.SelectedIndex == 2)
             {
-                // x is the number of days since the 1st of the month. On the 17th of a 30-day
-                // month, x is 16. first_date is then the 1st, and end_date is today + (30 - 16),
+                // days_passed is the number of days since the 1st of the month. On the 17th of a 30-day
+                // month, days_passed is 16. first_date is then the 1st, and end_date is today + (30 - 16),
                 // which is the 1st of next month.
-                int x = DateTime.Today.Day - 1;
+                int days_passed = DateTime.Today.Day - 1;
 
-                int y = DateTime.Now.Year;
+                int year = DateTime.Now.Year;
 
-                int z = DateTime.Now.Month;
+                int month = DateTime.Now.Month;
 
-                int number = DateTime.DaysInMonth(y, z);
+                int days_in_month = DateTime.DaysInMonth(year, month);
 
-                first_date = DateTime.Today.AddDays(-x);
+                first_date = DateTime.Today.AddDays(-days_passed);
 
-                end_date = DateTime.Today.AddDays(number - x);
+                end_date = DateTime.Today.AddDays(days_in_month - days_passed);
 
                 dateTimePicker1.Value = first_date;
 

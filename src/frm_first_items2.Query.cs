@@ -564,14 +564,14 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 2)//هذا الشهر
             {
-                int i = DateTime.Today.Day - 1;
+                int days_passed = DateTime.Today.Day - 1;
                 int daysInMonth = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
 
-                first_date = DateTime.Today.AddDays(-i);
-                // For example, on the 10th of a 30-day month, i is 9. That gives a start on the
+                first_date = DateTime.Today.AddDays(-days_passed);
+                // For example, on the 10th of a 30-day month, days_passed is 9. That gives a start on the
                 // 1st and an end on the 1st of the next month, which is 30 minus 9 equals 21 days
                 // ahead.
-                end_date = DateTime.Today.AddDays(daysInMonth - i);
+                end_date = DateTime.Today.AddDays(daysInMonth - days_passed);
 
 
                 dateTimePicker1.Value = first_date;
@@ -634,34 +634,34 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 7)//الكل
             {
-                DateTime pruchaseDate;
+                DateTime first_bill_date;
                 try
                 {
-                    pruchaseDate = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
+                    first_bill_date = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
 
                 }
                 catch (Exception er)
                 {
-                    pruchaseDate = DateTime.Today.AddDays(-1);
+                    first_bill_date = DateTime.Today.AddDays(-1);
                 }
-                DateTime deleverDate;
+                DateTime first_sanad_date;
                 try
                 {
-                    deleverDate = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
+                    first_sanad_date = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
                 }
                 catch (Exception er)
                 {
-                    deleverDate = DateTime.Today.AddDays(-1);
+                    first_sanad_date = DateTime.Today.AddDays(-1);
                 }
 
                 // All dates start at the earliest bill date or the earliest voucher date,
                 // whichever comes first. Either value falls back to yesterday if its query throws,
                 // for example when the table is empty.
-                int result = DateTime.Compare(pruchaseDate, deleverDate);
+                int result = DateTime.Compare(first_bill_date, first_sanad_date);
                 if (result < 0)
-                    first_date = pruchaseDate;
+                    first_date = first_bill_date;
                 else
-                    first_date = deleverDate;
+                    first_date = first_sanad_date;
 
                 end_date = DateTime.Today.AddDays(1);
                 dateTimePicker1.Value = first_date;

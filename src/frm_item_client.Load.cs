@@ -383,12 +383,12 @@ namespace Melrero
             //هذا الشهر
             else if (cboPeriod.SelectedIndex == 2)
             {
-                // For example, on the 15th of a 30-day month, xedo is 14. first_date is then the
+                // For example, on the 15th of a 30-day month, days_passed is 14. first_date is then the
                 // 1st, and end_date is today plus 16, which is the 1st of the next month.
-                int xedo = DateTime.Today.Day - 1;
+                int days_passed = DateTime.Today.Day - 1;
                 int daysInMonth = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
-                first_date = DateTime.Today.AddDays(-xedo);
-                end_date = DateTime.Today.AddDays(daysInMonth - xedo);
+                first_date = DateTime.Today.AddDays(-days_passed);
+                end_date = DateTime.Today.AddDays(daysInMonth - days_passed);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);
 
@@ -398,23 +398,23 @@ namespace Melrero
             {
                 // Each quarter ends at the first day of the next quarter. The fourth quarter rolls
                 // into January 1 of the next year.
-                var f_month = DateTime.Today.Month;
-                if (f_month <= 3)
+                var month = DateTime.Today.Month;
+                if (month <= 3)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 1, 1);
                     end_date = new DateTime(DateTime.Today.Year, 4, 1);
                 }
-                else if (f_month <= 6 && f_month > 3)
+                else if (month <= 6 && month > 3)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 4, 1);
                     end_date = new DateTime(DateTime.Today.Year, 7, 1);
                 }
-                else if (f_month <= 9 && f_month > 6)
+                else if (month <= 9 && month > 6)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 7, 1);
                     end_date = new DateTime(DateTime.Today.Year, 10, 1);
                 }
-                else if (f_month <= 12 && f_month > 9)
+                else if (month <= 12 && month > 9)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 10, 1);
                     end_date = new DateTime(DateTime.Today.Year + 1, 1, 1);
@@ -453,32 +453,32 @@ namespace Melrero
                 // Covers all data from the earliest bill or voucher date up to today. An empty
                 // table yields DBNull, whose conversion throws, so that side falls back to
                 // yesterday.
-                DateTime dt = new DateTime();
+                DateTime first_bill_date = new DateTime();
                 try
                 {
-                    dt = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
+                    first_bill_date = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
                 }
                 catch (Exception ex)
                 {
-                    dt = DateTime.Today.AddDays(-1);
+                    first_bill_date = DateTime.Today.AddDays(-1);
                 }
 
-                DateTime dt2 = new DateTime();
+                DateTime first_sanad_date = new DateTime();
                 try
                 {
-                    dt2 = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
+                    first_sanad_date = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
                 }
                 catch (Exception ex)
                 {
-                    dt2 = DateTime.Today.AddDays(-1);
+                    first_sanad_date = DateTime.Today.AddDays(-1);
                 }
 
-                // Takes the earlier of the two dates. Ties go to dt2.
-                int result = DateTime.Compare(dt, dt2);
+                // Takes the earlier of the two dates. Ties go to first_sanad_date.
+                int result = DateTime.Compare(first_bill_date, first_sanad_date);
                 if (result < 0)
-                    first_date = dt;
+                    first_date = first_bill_date;
                 else
-                    first_date = dt2;
+                    first_date = first_sanad_date;
                 end_date = DateTime.Today.AddDays(1);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);

@@ -368,14 +368,14 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 2)
             {
-                // Example: on the 17th of a 30-day month, i = 16 and j = 30. first_date is the 1st
+                // Example: on the 17th of a 30-day month, days_passed = 16 and days_in_month = 30. first_date is the 1st
                 // and end_date is 14 days ahead, which is the 1st of the next month.
-                int i = DateTime.Today.Day - 1;
+                int days_passed = DateTime.Today.Day - 1;
                 // The month length comes from DateTime.Now while the day comes from
                 // DateTime.Today. The two agree except at a midnight crossing.
-                int j = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
-                first_date = DateTime.Today.AddDays(-i);
-                end_date = DateTime.Today.AddDays(j - i);
+                int days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                first_date = DateTime.Today.AddDays(-days_passed);
+                end_date = DateTime.Today.AddDays(days_in_month - days_passed);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);
             }
@@ -455,8 +455,8 @@ namespace Melrero
                 }
                 // On equal dates, the voucher date is used. Both dates are the same then, so the
                 // result does not change.
-                int i = DateTime.Compare(first_date_bills, first_date_sanad);
-                if (i < 0)
+                int compare = DateTime.Compare(first_date_bills, first_date_sanad);
+                if (compare < 0)
                     first_date = first_date_bills;
                 else
                     first_date = first_date_sanad;

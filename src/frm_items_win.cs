@@ -401,26 +401,26 @@ namespace Melrero
             {
                 // Quarters are months 1-3, 4-6, 7-9 and 10-12; each end is the first day of the
                 // next quarter, and Q4 rolls over into January of next year.
-                int m = DateTime.Today.Month;
-                if (m <= 3)
+                int month = DateTime.Today.Month;
+                if (month <= 3)
                 {
                      first_date= new DateTime(DateTime.Today.Year, 1, 1, 0, 0, 0);
 
                      end_date= new DateTime(DateTime.Today.Year, 4, 1, 0, 0, 0);
                 }
-                else if (m <= 6 && m > 3)
+                else if (month <= 6 && month > 3)
                 {
                      first_date= new DateTime(DateTime.Today.Year, 4, 1, 0, 0, 0);
 
                      end_date= new DateTime(DateTime.Today.Year, 7, 1, 0, 0, 0);
                 }
-                else if (m <= 9 && m > 6)
+                else if (month <= 9 && month > 6)
                 {
                      first_date= new DateTime(DateTime.Today.Year, 7, 1, 0, 0, 0);
 
                      end_date= new DateTime(DateTime.Today.Year, 10, 1, 0, 0, 0);
                 }
-                else if (m <= 12 && m > 9)
+                else if (month <= 12 && month > 9)
                 {
                      first_date= new DateTime(DateTime.Today.Year, 10, 1, 0, 0, 0);
 
@@ -483,8 +483,8 @@ namespace Melrero
                     minsanad=DateTime.Today.AddDays(-1);
                 }
                 // On a tie the voucher date is used, and it is the same date.
-                int f= DateTime.Compare(minbill, minsanad);
-               if (f>=0)
+                int compare= DateTime.Compare(minbill, minsanad);
+               if (compare>=0)
                 first_date = minsanad;
                else
                first_date = minbill;

@@ -35,13 +35,13 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 2)//هذا الشهر
             {
-                // x is the number of days already gone this month and y is the month's length.
-                // Example on 15 March: x = 14, y = 31, so first_date is 1 March, end_date is 1
+                // days_passed is the number of days already gone this month and days_in_month is the month's length.
+                // Example on 15 March: days_passed = 14, days_in_month = 31, so first_date is 1 March, end_date is 1
                 // April and the end picker shows 31 March.
-                int x = DateTime.Today.Day - 1;
-                int y = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
-                first_date = DateTime.Today.AddDays(-x);
-                end_date = DateTime.Today.AddDays(y - x);
+                int days_passed = DateTime.Today.Day - 1;
+                int days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                first_date = DateTime.Today.AddDays(-days_passed);
+                end_date = DateTime.Today.AddDays(days_in_month - days_passed);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);
             }
@@ -113,8 +113,8 @@ namespace Melrero
                 try { mindatesanad = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]); }
                 catch (Exception ex) { mindatesanad = DateTime.Today.AddDays(-1); } 
                 // When the two dates are equal, the voucher date is used; the result is the same.
-                int y = DateTime.Compare(mindatebill, mindatesanad);
-                if (y < 0)
+                int compare = DateTime.Compare(mindatebill, mindatesanad);
+                if (compare < 0)
                     first_date = mindatebill;
                 else
                     first_date = mindatesanad;

@@ -282,12 +282,12 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 2)
             {
-                // This month: on the 14th of a 30-day month, currentDays is 13. So first_date is
+                // This month: on the 14th of a 30-day month, days_passed is 13. So first_date is
                 // the 1st and end_date is today + 17, which is the 1st of next month.
-                int currentDays = DateTime.Today.Day - 1;
-                int days = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
-                first_date = DateTime.Today.AddDays(-currentDays);
-                end_date = DateTime.Today.AddDays(days - currentDays);
+                int days_passed = DateTime.Today.Day - 1;
+                int days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                first_date = DateTime.Today.AddDays(-days_passed);
+                end_date = DateTime.Today.AddDays(days_in_month - days_passed);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);
             }
@@ -295,24 +295,24 @@ namespace Melrero
             {
                 // Quarter by month number: months 1–3 map to Jan 1 to Apr 1, and so on. Q4 ends on
                 // Jan 1 of the following year.
-                int currentDays = DateTime.Today.Month;
-                if (currentDays <= 3)
+                int month = DateTime.Today.Month;
+                if (month <= 3)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 1, 1, 0, 0, 0);
                     end_date = new DateTime(DateTime.Today.Year, 4, 1, 0, 0, 0);
                 }
-                else if (currentDays <= 6 && currentDays > 3)
+                else if (month <= 6 && month > 3)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 4, 1, 0, 0, 0);
                     end_date = new DateTime(DateTime.Today.Year, 7, 1, 0, 0, 0);
                 }
-                else if (currentDays <= 9 && currentDays > 6)
+                else if (month <= 9 && month > 6)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 7, 1, 0, 0, 0);
                     end_date = new DateTime(DateTime.Today.Year, 10, 1, 0, 0, 0);
 
                 }
-                else if (currentDays <= 12 && currentDays > 9)
+                else if (month <= 12 && month > 9)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 10, 1, 0, 0, 0);
                     end_date = new DateTime(DateTime.Today.Year + 1, 1, 1, 0, 0, 0);

@@ -354,13 +354,13 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 2)
             {
-                // Current month: on the 10th of a 30-day month, c = 9 and d = 30. That gives
+                // Current month: on the 10th of a 30-day month, days_passed = 9 and days_in_month = 30. That gives
                 // first_date as the 1st and end_date as the 1st of the next month, because 10 +
                 // (30 − 9) = 31, which rolls over to the next day.
-                int c = DateTime.Today.Day - 1;
-                int d = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
-                first_date = DateTime.Today.AddDays(-c);
-                end_date = DateTime.Today.AddDays(d - c);
+                int days_passed = DateTime.Today.Day - 1;
+                int days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                first_date = DateTime.Today.AddDays(-days_passed);
+                end_date = DateTime.Today.AddDays(days_in_month - days_passed);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);
             }
@@ -369,23 +369,23 @@ namespace Melrero
                 // Quarters run Jan to Mar, Apr to Jun, Jul to Sep and Oct to Dec. The end is the
                 // first day of the next quarter, and the fourth quarter rolls into January of the
                 // next year.
-                int c = DateTime.Today.Month;
-                if (c <= 3)
+                int month = DateTime.Today.Month;
+                if (month <= 3)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 1, 1);
                     end_date = new DateTime(DateTime.Today.Year, 4, 1);
                 }
-                else if (c <= 6 && c > 3)
+                else if (month <= 6 && month > 3)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 4, 1);
                     end_date = new DateTime(DateTime.Today.Year, 7, 1);
                 }
-                else if (c <= 9 && c > 6)
+                else if (month <= 9 && month > 6)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 7, 1);
                     end_date = new DateTime(DateTime.Today.Year, 10, 1);
                 }
-                else if (c <= 12 && c > 9)
+                else if (month <= 12 && month > 9)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 10, 1);
                     end_date = new DateTime(DateTime.Today.Year + 1, 1, 1);
@@ -421,38 +421,38 @@ namespace Melrero
             {
                 // From the first record: this takes the earlier of the oldest bill date and the
                 // oldest voucher date. A failed or empty query falls back to yesterday.
-                DateTime a, b;
+                DateTime first_bill_date, first_sanad_date;
                 try
                 {
-                    a = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
+                    first_bill_date = Convert.ToDateTime(db.pSelect("select min(f_bill_date) from bills_view").Rows[0][0]);
                 }
                 catch (Exception ex)
                 {
-                    a = DateTime.Today.AddDays(-1);
+                    first_bill_date = DateTime.Today.AddDays(-1);
                 }
                 try
                 {
-                    b = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
+                    first_sanad_date = Convert.ToDateTime(db.pSelect("select min(f_sanad_date) from tbl_sand").Rows[0][0]);
                 }
                 catch (Exception ex)
                 {
-                    b = DateTime.Today.AddDays(-1);
+                    first_sanad_date = DateTime.Today.AddDays(-1);
                 }
-                int c = DateTime.Compare(a, b);
-                if (c < 0)
-                    first_date = a;
+                int compare = DateTime.Compare(first_bill_date, first_sanad_date);
+                if (compare < 0)
+                    first_date = first_bill_date;
                 else
-                    first_date = b;
+                    first_date = first_sanad_date;
                 end_date = DateTime.Today.AddDays(1);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);
             }
-            StringBuilder bilded = new StringBuilder();
-            bilded.Append(dateTimePicker1.Value.ToShortDateString());
-            txtDatefirst.Button_Text = bilded.ToString();
-            StringBuilder nt = new StringBuilder();
-            nt.Append(dateTimePicker2.Value.ToShortDateString());
-            txtDateend.Button_Text = nt.ToString();
+            StringBuilder sb = new StringBuilder();
+            sb.Append(dateTimePicker1.Value.ToShortDateString());
+            txtDatefirst.Button_Text = sb.ToString();
+            StringBuilder sb2 = new StringBuilder();
+            sb2.Append(dateTimePicker2.Value.ToShortDateString());
+            txtDateend.Button_Text = sb2.ToString();
         }
 
         private void frm_move_items_Load(object sender, EventArgs e)

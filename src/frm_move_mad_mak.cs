@@ -137,13 +137,13 @@ namespace Melrero
             else if (cboPeriod.SelectedIndex == 2)
             {
                 // For period "this month", first_date is the first of the month and end_date is
-                // the first of next month. Example: on 15 June, today = 14 and curr_month = 30.
+                // the first of next month. Example: on 15 June, days_passed = 14 and days_in_month = 30.
                 // first_date = 15 − 14 = 1 June, and end_date = 15 June + 16 days = 1 July.
-                var today = DateTime.Today.Day - 1;
-                var curr_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                var days_passed = DateTime.Today.Day - 1;
+                var days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
 
-                first_date = DateTime.Today.AddDays(-today);
-                end_date = DateTime.Today.AddDays(curr_month - today);
+                first_date = DateTime.Today.AddDays(-days_passed);
+                end_date = DateTime.Today.AddDays(days_in_month - days_passed);
                 dateTimePicker1.Value = first_date;
                 // The picker shows the inclusive last day, so it is end_date minus one day (30
                 // June in the example above).
@@ -155,24 +155,24 @@ namespace Melrero
             {
                 // The quarter is chosen by month: 1–3, 4–6, 7–9 or 10–12. end_date is the first
                 // day of the next quarter, which for Q4 is 1 January of the next year.
-                var today = DateTime.Today.Month;
-                if (today <= 3)
+                var month = DateTime.Today.Month;
+                if (month <= 3)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 1, 1);
                     end_date = new DateTime(DateTime.Today.Year, 4, 1);
                 }
 
-                else if (today > 3 && today <= 6)
+                else if (month > 3 && month <= 6)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 4, 1);
                     end_date = new DateTime(DateTime.Today.Year, 7, 1);
                 }
-                else if (today > 6 && today <= 9)
+                else if (month > 6 && month <= 9)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 7, 1);
                     end_date = new DateTime(DateTime.Today.Year, 10, 1);
                 }
-                else if (today > 9 && today <= 12)
+                else if (month > 9 && month <= 12)
                 {
                     first_date = new DateTime(DateTime.Today.Year, 10, 1);
                     end_date = new DateTime(DateTime.Today.Year + 1, 1, 1);
