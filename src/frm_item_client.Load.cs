@@ -115,13 +115,13 @@ namespace Melrero
 
                     // Indexes 3 and up pick the (index_cbo - 2)th unit in f_unit_id order, capped
                     // at the item's unit count. For example, index 5 on an item with 2 units gives
-                    // xedo 3, capped to 2, which selects the second unit.
+                    // unit_index 3, capped to 2, which selects the second unit.
                     DataTable dt_count = db.pSelect("select count(f_unit_id)as countid from tbl_units where f_item_id=" + f_item_id);
                     int countt = Convert.ToInt32(dt_count.Rows[0][0]);
-                    int xedo = index_cbo - 2;
-                    if (xedo > countt)
-                        xedo = countt;
-                    f_unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " order by f_unit_id ASC").Rows[xedo - 1][0]);
+                    int unit_index = index_cbo - 2;
+                    if (unit_index > countt)
+                        unit_index = countt;
+                    f_unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " order by f_unit_id ASC").Rows[unit_index - 1][0]);
 
                 }
 

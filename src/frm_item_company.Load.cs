@@ -111,17 +111,17 @@ namespace Melrero
                 {
                     // For index_cbo of 3 or more, the item's units are taken in ascending
                     // f_unit_id order, and index_cbo - 2 is used as a 1-based position, capped at
-                    // the unit count. Example: index_cbo 5 with 2 units gives x = 3, capped to 2,
-                    // so the second unit is used. An item with no units gives x = 0, and Rows[-1]
+                    // the unit count. Example: index_cbo 5 with 2 units gives unit_index = 3, capped to 2,
+                    // so the second unit is used. An item with no units gives unit_index = 0, and Rows[-1]
                     // throws.
                     DataTable dt = db.pSelect("select count(f_unit_id)as countid from tbl_units where f_item_id=" + f_item_id);
                     int cc = Convert.ToInt32(dt.Rows[0][0]);
-                    int x = index_cbo - 2;
-                    if (x > cc )
+                    int unit_index = index_cbo - 2;
+                    if (unit_index > cc )
                     {
-                        x = cc;
+                        unit_index = cc;
                     }
-                    f_unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " order by f_unit_id ASC").Rows[x - 1][0]);
+                    f_unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " order by f_unit_id ASC").Rows[unit_index - 1][0]);
                 }
                 #endregion
                 int f_branch_id = Convert.ToInt32(dt_item.Rows[i]["f_branch_id"]);

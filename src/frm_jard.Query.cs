@@ -133,10 +133,10 @@ namespace Melrero
                     // and an item with only 2 units gets its 2nd.
                     DataTable count_units = db.pSelect("select count(f_unit_id)as countid from tbl_units where f_item_id=" + item_id);
                     int max_count = Convert.ToInt32(count_units.Rows[0][0]);
-                    int number_id = index_cbo - 2;
-                    if (number_id > max_count)
-                        number_id = max_count;
-                    unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + item_id + " order by f_unit_id ASC").Rows[number_id - 1][0]);
+                    int unit_index = index_cbo - 2;
+                    if (unit_index > max_count)
+                        unit_index = max_count;
+                    unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + item_id + " order by f_unit_id ASC").Rows[unit_index - 1][0]);
                 }
                 int branch_id = Convert.ToInt32(rt.Rows[j]["f_branch_id"]);
                 int mandob_id = 0;

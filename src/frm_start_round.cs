@@ -1783,16 +1783,16 @@ namespace Melrero
                     {
                         // When index_cbo is 3 or more, it selects the (index_cbo-2)th unit of the
                         // item in f_unit_id order, capped at the item's unit count. For example,
-                        // index_cbo 5 on an item with 2 units gives zz = 2, which is row index 1,
+                        // index_cbo 5 on an item with 2 units gives unit_index = 2, which is row index 1,
                         // the second unit.
                         DataTable dtt = db.pSelect("select count(f_unit_id)as countid from tbl_units where f_item_id=" + f_item_id + "");
                         int countid = Convert.ToInt32(dtt.Rows[0][0]);
-                        int zz = index_cbo - 2;
-                        if (zz > countid)
+                        int unit_index = index_cbo - 2;
+                        if (unit_index > countid)
                         {
-                            zz = countid;
+                            unit_index = countid;
                         }
-                        f_unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " order by f_unit_id ASC").Rows[zz - 1][0]);
+                        f_unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " order by f_unit_id ASC").Rows[unit_index - 1][0]);
                     }
                     String f_unit_name = units_Class.get_unit_name(f_unit_id);
                     // The rate is looked up again by unit name, so an item with two units of the

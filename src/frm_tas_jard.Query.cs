@@ -170,15 +170,15 @@ namespace Melrero
                     DataTable dt_c=db.pSelect("select count(f_unit_id)as countid from tbl_units where f_item_id=" + f_item_id);
                     int countid = Convert.ToInt32(dt_c.Rows[0][0]);
                     // Indexes from 3 upward pick the n-th unit row of the item, counting from 1
-                    // and capped at the item's unit count. For example, index 5 gives in_c 3, and
+                    // and capped at the item's unit count. For example, index 5 gives unit_index 3, and
                     // an item with 2 units uses its 2nd row. The row order is whatever the
                     // database returns, because the query has no ORDER BY.
-                    int in_c = index_cbo - 2;
-                    if(in_c> countid)
+                    int unit_index = index_cbo - 2;
+                    if(unit_index> countid)
                     {
-                        in_c = countid;
+                        unit_index = countid;
                     }
-                    unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id).Rows[in_c-1][0]);
+                    unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id).Rows[unit_index-1][0]);
                 }
 
 
