@@ -194,7 +194,7 @@ namespace Melrero
             }
 
             watch.Stop();
-            xx = watch.Elapsed.Milliseconds;
+            elapsed_ms = watch.Elapsed.Milliseconds;
 
             return result;
         }

@@ -22,7 +22,7 @@ namespace Melrero
         private List<Jard> listresult = new List<Jard>();
         private List<Jard> listresultexpand = new List<Jard>();
         private List<int> resultID = new List<int>();
-        private int xx = 0;
+        private int elapsed_ms = 0;
 
         private TextBox txtStore;
         private TextBox txtItemName;

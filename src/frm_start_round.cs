@@ -1716,7 +1716,7 @@ namespace Melrero
             for (int i1 = 0; i1 < dtb.Rows.Count; i1++)
             {
                 double sum_all = 0;
-                List<Bill_detail_class> lbd = new List<Bill_detail_class>();
+                List<Bill_detail_class> bill_details = new List<Bill_detail_class>();
                 int f_store_id1 = Convert.ToInt32(dtb.Rows[i1]["f_store_id"]);
                 int f_branch_id1 = Convert.ToInt32(dtb.Rows[i1]["f_branch_id"]);
                 // This selects every item with a bill of type 2, 3, 4 or 7 in this pair. The union
@@ -1732,7 +1732,7 @@ namespace Melrero
                                    + " (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7))" +
                                    " group by  f_item_id ,f_store_id,f_item_name,f_item_symbol,f_group_id,f_branch_id,f_mandob_id";
                 DataTable dta = db.pSelect(s);
-                List<move_bill_class> lmb = new List<move_bill_class>();
+                List<move_bill_class> bill_moves = new List<move_bill_class>();
                 for (int a = 0; a < dta.Rows.Count; a++)
                 {
                     int f_item_id = Convert.ToInt32(dta.Rows[a]["f_item_id"]);
@@ -1892,21 +1892,21 @@ namespace Melrero
                             sum_all = sum_all + bill_safi;
                             // The price per base unit is stored as price / rate, to two places.
                             // For example, 3.5 / 12 gives 0.29.
-                            lbd.Add(new Bill_detail_class(f_item_id, f_unit_id, f_unit_rate, countbox_out, w_ka_out, Math.Round(f_count_out, 2), price, bill_safi, 0, 0, 0, 0, 0, bill_safi, price,
+                            bill_details.Add(new Bill_detail_class(f_item_id, f_unit_id, f_unit_rate, countbox_out, w_ka_out, Math.Round(f_count_out, 2), price, bill_safi, 0, 0, 0, 0, 0, bill_safi, price,
                             0, Math.Round((price / f_unit_rate), 2), 0, 0));
                         }
                     }
                 }
                 // Every bill gets a move record for the logged-in user with the current time. The
                 // record is built even when the bill itself is skipped.
-                lmb.Add(new move_bill_class(frm_login.user_id, 0, DateTime.Now));
+                bill_moves.Add(new move_bill_class(frm_login.user_id, 0, DateTime.Now));
                 // The bill is type 3, dated the day before end_date, and given the chosen currency
                 // and rate. The same store id is used for both store fields. The bill's total and
                 // net are sum_all, and its description names that date.
-                if (lbd.Count == 0) { }
+                if (bill_details.Count == 0) { }
                 else
                     lb.Add(new Bill_class((i1 + 1), 3, sum_all, 0, 0, sum_all, true, end_date.AddDays(-1), "فاتورة مولدة عن بضاعة آخر المدة قبل تاريخ  " + end_date.AddDays(-1), "", -11, curr_id,
-                    curr_value_to, f_store_id1, f_store_id1, 0, 0, 0, f_branch_id1, 0, 0, 0, 0, 0, 0, lbd, lmb));
+                    curr_value_to, f_store_id1, f_store_id1, 0, 0, 0, f_branch_id1, 0, 0, 0, 0, 0, 0, bill_details, bill_moves));
             }
             return lb;
         }
@@ -2335,14 +2335,14 @@ namespace Melrero
                 IEnumerable<string> commandStrings = Regex.Split(testScript,
                                         @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase);
                 conn.Open();
-                int fff = 0;
+                int batch_index = 0;
                 foreach (string commandString in commandStrings)
                 {
                     // This reports the share of batches reached so far, counting empty ones. With
                     // 10 batches the first report is 10 and the last is 100. The ProgressChanged
                     // handler for this worker does nothing with the value.
-                    backgroundWorker2.ReportProgress(((fff + 1) * 100 / commandStrings.Count()));
-                    fff++;
+                    backgroundWorker2.ReportProgress(((batch_index + 1) * 100 / commandStrings.Count()));
+                    batch_index++;
                     // Splitting leaves empty or whitespace-only pieces, for example after the
                     // final GO. Sending one to SqlCommand would fail, so those pieces are skipped.
                     if (commandString.Trim() != "")
