@@ -168,22 +168,22 @@ namespace Melrero
             {
             }
             int f_group_id = 0;
-            string g_id = " f_group_id<>-1";
+            string group_con = " f_group_id<>-1";
             try
             {
                 if (string.IsNullOrEmpty(g_name))
-                    g_id = " f_group_id<>-1";
+                    group_con = " f_group_id<>-1";
                 else
                 {
                     f_group_id = gc.getGrouptId(g_name);
-                    g_id = "(f_group_id=" + f_group_id + ")";
+                    group_con = "(f_group_id=" + f_group_id + ")";
                     resultID = new List<int>();
                     // The chosen group and all of its subgroups are or-ed together. The whole list
                     // is wrapped in parentheses in res_con, so the or does not escape into the
                     // and-chain.
                     PopulateTreeView(f_group_id);
                     for (int i = 0; i < resultID.Count; i++)
-                        g_id = g_id + "or (f_group_id=" + resultID[i] + ") ";
+                        group_con = group_con + "or (f_group_id=" + resultID[i] + ") ";
                 }
             }
             catch (Exception err1)
@@ -191,19 +191,19 @@ namespace Melrero
 
             }
             int f_store_id = 0;
-            string store_id = " f_group_id<>-1";
+            string store_con = " f_group_id<>-1";
             try
             {
                 if (string.IsNullOrEmpty(f_store_name))
                 {
-                    store_id = " f_store_id<>-1";
+                    store_con = " f_store_id<>-1";
 
                 }
 
                 else
                 {
                     f_store_id = stc.getStoretId(f_store_name);
-                    store_id = "f_store_id=" + f_store_id;
+                    store_con = "f_store_id=" + f_store_id;
 
                 }
             }
@@ -212,19 +212,19 @@ namespace Melrero
 
             }
             int f_client_id = 0;
-            string client_id = " f_client_id<>-1";
+            string client_con = " f_client_id<>-1";
             try
             {
                 if (string.IsNullOrEmpty(f_client_name))
                 {
-                    client_id = " f_client_id<>-1";
+                    client_con = " f_client_id<>-1";
 
                 }
 
                 else
                 {
                     f_client_id = cc.getClienttId(f_client_name);
-                    client_id = "f_client_id=" + f_client_id;
+                    client_con = "f_client_id=" + f_client_id;
 
                 }
             }
@@ -234,15 +234,15 @@ namespace Melrero
             }
             //فلتر المندوبين
             int f_mandob_id = 0;
-            string man_id = " f_mandob_id<>-1";
+            string mandob_con = " f_mandob_id<>-1";
             try
             {
                 if (string.IsNullOrEmpty(f_mandob))
-                    man_id = " f_mandob_id<>-1";
+                    mandob_con = " f_mandob_id<>-1";
                 else
                 {
                     f_mandob_id = mc.getmandobtId(f_mandob);
-                    man_id = " f_mandob_id=" + f_mandob_id;
+                    mandob_con = " f_mandob_id=" + f_mandob_id;
                 }
             }
             catch (Exception err2)
@@ -254,24 +254,24 @@ namespace Melrero
             branchname = txtBranch.Text;
             // With no branch chosen and "all branches" unticked, the report uses the logged-in
             // user's branch.
-            string branch_id1 = " f_branch_id=" + frm_login.branch_id;
+            string branch_con = " f_branch_id=" + frm_login.branch_id;
             if (!checkAllBranch.Checked)
             {
                 if (string.IsNullOrEmpty(branchname))
-                    branch_id1 = " f_branch_id=" + frm_login.branch_id;
+                    branch_con = " f_branch_id=" + frm_login.branch_id;
                 else
                 {
                     Branch_Class bc = new Branch_Class();
                     bc.db = db;
                     int f_branch_id = bc.getbranchtId(branchname);
-                    branch_id1 = " f_branch_id=" + f_branch_id;
+                    branch_con = " f_branch_id=" + f_branch_id;
                 }
             }
             else
             {
-                branch_id1 = " f_branch_id<>-111";
+                branch_con = " f_branch_id<>-111";
             }
-            string res_con = "where " + item_con + " and (" + g_id + ") and " + store_id + " and " + client_id + " and " + branch_id1 + " and " + man_id;
+            string res_con = "where " + item_con + " and (" + group_con + ") and " + store_con + " and " + client_con + " and " + branch_con + " and " + mandob_con;
 
             List<Myclass> list = new List<Myclass>();
 

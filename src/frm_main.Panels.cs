@@ -971,7 +971,7 @@ namespace Melrero
             }
             if (!backgroundWorkerOrder.IsBusy)
             {
-                 string is_complete = "f_is_complete='false'";
+                 string complete_con = "f_is_complete='false'";
                                 string f_branch_con = " f_branch_id=" + frm_login.branch_id;
                                 string client_con = " f_client_id<>-1";
 
@@ -981,7 +981,7 @@ namespace Melrero
 
                                 // The @first_date and @end_date parameters are left in the string.
                                 // The order worker has to supply them when it runs the query.
-                                string res_con = " where " + client_con + " and " + f_branch_con + " and (" + orderType_con + ") and (" + is_complete + ") and " + order_con + " and (f_order_date between @first_date and @end_date)";
+                                string res_con = " where " + client_con + " and " + f_branch_con + " and (" + orderType_con + ") and (" + complete_con + ") and " + order_con + " and (f_order_date between @first_date and @end_date)";
                 backgroundWorkerOrder.RunWorkerAsync(res_con);
             }
             if (!backgroundWorkerTAk.IsBusy)

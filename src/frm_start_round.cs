@@ -2313,9 +2313,9 @@ namespace Melrero
                 // SERVERPROPERTY('InstanceDefaultDataPath') gives the folder SQL Server uses for
                 // new data files. It can be NULL on instances that do not report it, which is why
                 // the next check exists.
-                string dt = "select  CONVERT(sysname,SERVERPROPERTY('InstanceDefaultDataPath'))";
-                DataTable d = pSelect(dt, builder);
-                string data_dir_path = Convert.ToString(d.Rows[0][0]);
+                string sql = "select  CONVERT(sysname,SERVERPROPERTY('InstanceDefaultDataPath'))";
+                DataTable dt_data_dir = pSelect(sql, builder);
+                string data_dir_path = Convert.ToString(dt_data_dir.Rows[0][0]);
                 // Without a data folder the file paths cannot be built, so the method returns
                 // early and creates nothing.
                 if (string.IsNullOrEmpty(data_dir_path)) return;
