@@ -1092,8 +1092,8 @@ namespace Melrero
 
                  int f_curr_id  = Convert.ToInt32(dt1.Rows[i]["f_curr_id"]);
                  double curr_value_main =  Convert.ToDouble(dt1.Rows[i]["f_curr_value"] );
-                 int is_bill_type =  Convert.ToInt32(dt1.Rows[i]["f_bill_type"]  );
-                 if (is_bill_type == 1 || is_bill_type == 19) // 1 فواتير المبيعات
+                 int bill_type =  Convert.ToInt32(dt1.Rows[i]["f_bill_type"]  );
+                 if (bill_type == 1 || bill_type == 19) // 1 فواتير المبيعات
                  {
 
                      // Bills already in the target currency are added as stored. Others are
@@ -1114,7 +1114,7 @@ namespace Melrero
 
 
                  }
-                 else if (is_bill_type == 4) // 4 مرتجع المبيعات
+                 else if (bill_type == 4) // 4 مرتجع المبيعات
                  {
 
 

@@ -129,21 +129,21 @@ namespace Melrero
             #endregion
 
             #region check_if_res
-            string f_branch_id = "";
-            f_branch_id = txtBranch.Text;
+            string branch_name = "";
+            branch_name = txtBranch.Text;
 
             string res_con = " f_branch_id=" + frm_login.branch_id;
             if (checkBox1.Checked == false)
             {
 
                 //if there is not a branch select the selected  branch 
-                if (f_branch_id.Length == 0)
+                if (branch_name.Length == 0)
                     res_con = " f_branch_id=" + frm_login.branch_id;
                 else
                 {
                     Branch_Class br = new Branch_Class();
                     br.db = db;
-                    int branch_id = br.getbranchtId(f_branch_id);
+                    int branch_id = br.getbranchtId(branch_name);
 
                     res_con = " f_branch_id=" + branch_id;
                 }

@@ -76,7 +76,7 @@ namespace Melrero
             string strStoreName = txtStore.Text;
             int unit_index = cboUnits.SelectedIndex;
 
-            int intItemName = 0;
+            int itemId = 0;
             string itemNameWhere = " f_item_id<>-1";
             try
             {
@@ -87,8 +87,8 @@ namespace Melrero
                 }
                 else
                 {
-                    intItemName = display_item_class.getItemtId(strItemName);
-                    itemNameWhere = "f_item_id=" + intItemName;
+                    itemId = display_item_class.getItemtId(strItemName);
+                    itemNameWhere = "f_item_id=" + itemId;
                 }
             }
             catch (Exception ee)
@@ -97,7 +97,7 @@ namespace Melrero
                 ee1 = ee.Message;
             }
 
-            int intGroupName = 0;
+            int groupId = 0;
             string strGroupNameWhere = " f_group_id<>-1";
             try
             {
@@ -107,13 +107,13 @@ namespace Melrero
                 }
                 else
                 {
-                    intGroupName = groupsClass.getGrouptId(strGroupName);
-                    strGroupNameWhere = "(f_group_id=" + intGroupName + ")";
+                    groupId = groupsClass.getGrouptId(strGroupName);
+                    strGroupNameWhere = "(f_group_id=" + groupId + ")";
                     resultID = new List<int>();
                     // PopulateTreeView fills resultID with the groups beneath the chosen one, so a
                     // parent group also reports the items of its subgroups. resultID is reset just
                     // above so ids from an earlier run are not carried over.
-                    PopulateTreeView(intGroupName);
+                    PopulateTreeView(groupId);
                     for (int i = 0; i < resultID.Count; i++)
                     {
                         // Each subgroup adds one OR term. For example, a group 5 with subgroups 7
@@ -144,7 +144,7 @@ namespace Melrero
                 int branch_id = branch_Class.getbranchtId(branch_name);
                 whereBranch = " f_branch_id=" + branch_id;
             }
-            int intStoreName = 0;
+            int storeId = 0;
             string strStoreNameWhere = " f_group_id<>-1";
             try
             {
@@ -154,8 +154,8 @@ namespace Melrero
                 }
                 else
                 {
-                    intStoreName = display_store_class.getStoretId(strStoreName);
-                    strStoreNameWhere = "f_store_id=" + intStoreName;
+                    storeId = display_store_class.getStoretId(strStoreName);
+                    strStoreNameWhere = "f_store_id=" + storeId;
                 }
             }
             catch (Exception ee)

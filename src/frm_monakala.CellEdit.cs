@@ -899,17 +899,17 @@ namespace Melrero
         {
             Branch_Class Branch_Class_class = new Branch_Class();
             Branch_Class_class.db = db;
-            string branch_id = txtBranch.Text;
+            string branch_name = txtBranch.Text;
 
             // With an empty branch box the store list is limited to the logged-in user's branch.
-            int branch_id1 = 1;
-            if (string.IsNullOrEmpty(branch_id))
+            int branch_id = 1;
+            if (string.IsNullOrEmpty(branch_name))
             {
-                branch_id1 = frm_login.branch_id;
+                branch_id = frm_login.branch_id;
             }
-            else branch_id1 = Branch_Class_class.getbranchtId(branch_id);
+            else branch_id = Branch_Class_class.getbranchtId(branch_name);
 
-            select_store_frm select_store_frm_frm = new select_store_frm(txtStore.Text, branch_id1);
+            select_store_frm select_store_frm_frm = new select_store_frm(txtStore.Text, branch_id);
             // ShowDialog blocks until the picker closes, so f_store_name is read only after the
             // user has chosen a store.
             select_store_frm_frm.ShowDialog();
@@ -922,21 +922,21 @@ namespace Melrero
             {
                 Branch_Class Branch_Class_class = new Branch_Class();
                 Branch_Class_class.db = db;
-                string branch_id = txtBranch.Text;
+                string branch_name = txtBranch.Text;
 
-                int branch_id1 = 1;
-                if (string.IsNullOrEmpty(branch_id))
+                int branch_id = 1;
+                if (string.IsNullOrEmpty(branch_name))
                 {
-                    branch_id1 = frm_login.branch_id;
+                    branch_id = frm_login.branch_id;
                 }
-                else branch_id1 = Branch_Class_class.getbranchtId(branch_id);
+                else branch_id = Branch_Class_class.getbranchtId(branch_name);
 
 
                 Store_Class Store_Class_class = new Store_Class();
                 Store_Class_class.db = db;
                 // The typed text is replaced by the name get_stories returns for the branch that
                 // was worked out above.
-                string store_name = Store_Class_class.get_stories(txtStore.Text, branch_id1);
+                string store_name = Store_Class_class.get_stories(txtStore.Text, branch_id);
                
                 txtStore.Text = store_name;
             }

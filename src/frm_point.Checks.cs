@@ -21,18 +21,18 @@ namespace Melrero
              // With no grid rows there is nothing to bill, so no dialog opens and the tab's lists
              // stay as they are.
              if (dg_point.Rows.Count == 0) return;
-            int ManName = 0;
-            string sManName = txtMandob.Button_Text;
+            int mandob_id = 0;
+            string mandob_name = txtMandob.Button_Text;
             Mandob_class manc = new Mandob_class();
             manc.db = db;
 
-            if (string.IsNullOrEmpty(sManName))
-                ManName = 0;
+            if (string.IsNullOrEmpty(mandob_name))
+                mandob_id = 0;
             else
             {
                 // The rep is resolved by display name. An empty name leaves id 0, which is passed
                 // on as "no rep".
-                ManName = manc.getmandobtId(sManName);
+                mandob_id = manc.getmandobtId(mandob_name);
             }
 
 
@@ -42,7 +42,7 @@ namespace Melrero
             // the bill opens with no rep percentage.
             try
             {
-                mandop = Convert.ToDouble(db.pSelect("select mandob_percent from tbl_mandob where id=" + ManName.ToString()).Rows[0][0]);
+                mandop = Convert.ToDouble(db.pSelect("select mandob_percent from tbl_mandob where id=" + mandob_id.ToString()).Rows[0][0]);
             }
             catch (Exception ex)
             { }
