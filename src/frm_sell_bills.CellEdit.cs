@@ -92,11 +92,11 @@ namespace Melrero
                     // below.
                     if (remove_barcode.Contains('-'))
                     {
-                        // Only the first two dash-separated parts are used: works[0] is the symbol
-                        // and works[1] is the item name.
-                        string[] works = remove_barcode.Split('-');
-                        string symbol = works[0];
-                        string item_name = works[1];
+                        // Only the first two dash-separated parts are used: parts[0] is the symbol
+                        // and parts[1] is the item name.
+                        string[] parts = remove_barcode.Split('-');
+                        string symbol = parts[0];
+                        string item_name = parts[1];
                         int item_id = 0;
                         // An item that cannot be resolved keeps item_id 0. The unit queries below
                         // then run against id 0.

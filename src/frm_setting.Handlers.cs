@@ -360,8 +360,8 @@ namespace Melrero
             // only the piece between the first and second dash.
             if (txtItemName1.Text.Contains('-'))
             {
-                string[] barcode = txtItemName1.Text.Split('-');
-                ss1 = barcode[1];
+                string[] parts = txtItemName1.Text.Split('-');
+                ss1 = parts[1];
             }
             // The last argument passes the text to pSelect as a LIKE pattern, through the @a
             // parameter.
@@ -393,8 +393,8 @@ namespace Melrero
             string ss2 = txtItemName2.Text;
             if (txtItemName2.Text.Contains('-'))
             {
-                string[] barcode = txtItemName2.Text.Split('-');
-                ss2 = barcode[1];
+                string[] parts = txtItemName2.Text.Split('-');
+                ss2 = parts[1];
             }
             DataTable dt = db.pSelect("select f_item_id,f_item_symbol,f_item_name from tbl_items where f_item_name like @a", "@a", ss2, true);
             select_item_frm frm = new select_item_frm(dt,ss2);
@@ -418,8 +418,8 @@ namespace Melrero
             string ss3 = txtItemName3.Text;
             if (txtItemName3.Text.Contains('-'))
             {
-                string[] barcode = txtItemName3.Text.Split('-');
-                ss3 = barcode[1];
+                string[] parts = txtItemName3.Text.Split('-');
+                ss3 = parts[1];
             }
             DataTable dt = db.pSelect("select f_item_id,f_item_symbol,f_item_name from tbl_items where f_item_name like @a", "@a", ss3, true);
             select_item_frm frm = new select_item_frm(dt, ss3);
@@ -444,8 +444,8 @@ namespace Melrero
             string ss4 = txtItemName4.Text;
             if (txtItemName4.Text.Contains('-'))
             {
-                string[] barcode = txtItemName4.Text.Split('-');
-                ss4 = barcode[1];
+                string[] parts = txtItemName4.Text.Split('-');
+                ss4 = parts[1];
             }
             DataTable dt = db.pSelect("select f_item_id,f_item_symbol,f_item_name from tbl_items where f_item_name like @a", "@a", ss4, true);
             select_item_frm frm = new select_item_frm(dt, ss4);
@@ -469,8 +469,8 @@ namespace Melrero
             string ss5 = txtItemName5.Text;
             if (txtItemName5.Text.Contains('-'))
             {
-                string[] barcode = txtItemName5.Text.Split('-');
-                ss5 = barcode[1];
+                string[] parts = txtItemName5.Text.Split('-');
+                ss5 = parts[1];
             }
             DataTable dt = db.pSelect("select f_item_id,f_item_symbol,f_item_name from tbl_items where f_item_name like @a", "@a", ss5, true);
             select_item_frm frm = new select_item_frm(dt, ss5);
