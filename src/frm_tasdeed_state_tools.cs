@@ -60,7 +60,7 @@ namespace Melrero
                 int bRANCH_ID = branchClass.getbranchtId(this.txtBranch.Text);
                 int userId = usersClass.getUserId(this.txtUser.Text);
                 // The arguments go in a different order from the load step: comboBox1's index is
-                // passed before cbotasdeedType's, while on load bookIndex came from
+                // passed before cbotasdeedType's, while on load tasdeedStateIndex came from
                 // tasdeed_state_index and went to cbotasdeedType.
                 new TasdeedStateTools(clienttId, mandobtId, bRANCH_ID, userId, currencyId, this.comboBox1.SelectedIndex, this.cbotasdeedType.SelectedIndex) { db = this.db }.save();
                 // Setting DialogResult to Yes lets the caller tell a saved close from a plain
@@ -105,7 +105,7 @@ namespace Melrero
             int mandobtId = Convert.ToInt32(table.Rows[0]["mandob_id"]);
             int branchId = Convert.ToInt32(table.Rows[0]["branch_id"]);
             int userId = Convert.ToInt32(table.Rows[0]["user_id"]);
-            int bookIndex = Convert.ToInt32(table.Rows[0]["tasdeed_state_index"]);
+            int tasdeedStateIndex = Convert.ToInt32(table.Rows[0]["tasdeed_state_index"]);
             int typeIndex = Convert.ToInt32(table.Rows[0]["type_index"]);
             // currencyId goes straight into the SQL text, and the query must return a row,
             // otherwise Rows[0] throws.
@@ -121,7 +121,7 @@ namespace Melrero
             // (0..1), cbotasdeedType has four (0..3). Any other value, including -1, makes
             // SelectedIndex throw.
             this.comboBox1.SelectedIndex = typeIndex;
-            this.cbotasdeedType.SelectedIndex = bookIndex;
+            this.cbotasdeedType.SelectedIndex = tasdeedStateIndex;
             this.txtTajer.Text = clientClass.getClientName(tajerId);
             this.txtMandob.Text = mandobClass.getmandobName(mandobtId);
             this.txtUser.Text = usersClass.getUserName(userId);
