@@ -111,17 +111,17 @@ namespace Melrero
                 {
                     // For index_cbo of 3 or more, the item's units are taken in ascending
                     // f_unit_id order, and index_cbo - 2 is used as a 1-based position, capped at
-                    // the unit count. Example: index_cbo 5 with 2 units gives x = 3, capped to 2,
-                    // so the second unit is used. An item with no units gives x = 0, and Rows[-1]
+                    // the unit count. Example: index_cbo 5 with 2 units gives unit_index = 3, capped to 2,
+                    // so the second unit is used. An item with no units gives unit_index = 0, and Rows[-1]
                     // throws.
                     DataTable dt = db.pSelect("select count(f_unit_id)as countid from tbl_units where f_item_id=" + f_item_id);
                     int cc = Convert.ToInt32(dt.Rows[0][0]);
-                    int x = index_cbo - 2;
-                    if (x > cc )
+                    int unit_index = index_cbo - 2;
+                    if (unit_index > cc )
                     {
-                        x = cc;
+                        unit_index = cc;
                     }
-                    f_unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " order by f_unit_id ASC").Rows[x - 1][0]);
+                    f_unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " order by f_unit_id ASC").Rows[unit_index - 1][0]);
                 }
                 #endregion
                 int f_branch_id = Convert.ToInt32(dt_item.Rows[i]["f_branch_id"]);
@@ -368,14 +368,14 @@ namespace Melrero
             }
             else if (cboPeriod.SelectedIndex == 2)
             {
-                // Example: on the 17th of a 30-day month, i = 16 and j = 30. first_date is the 1st
+                // Example: on the 17th of a 30-day month, days_passed = 16 and days_in_month = 30. first_date is the 1st
                 // and end_date is 14 days ahead, which is the 1st of the next month.
-                int i = DateTime.Today.Day - 1;
+                int days_passed = DateTime.Today.Day - 1;
                 // The month length comes from DateTime.Now while the day comes from
                 // DateTime.Today. The two agree except at a midnight crossing.
-                int j = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
-                first_date = DateTime.Today.AddDays(-i);
-                end_date = DateTime.Today.AddDays(j - i);
+                int days_in_month = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                first_date = DateTime.Today.AddDays(-days_passed);
+                end_date = DateTime.Today.AddDays(days_in_month - days_passed);
                 dateTimePicker1.Value = first_date;
                 dateTimePicker2.Value = end_date.AddDays(-1);
             }
@@ -455,8 +455,8 @@ namespace Melrero
                 }
                 // On equal dates, the voucher date is used. Both dates are the same then, so the
                 // result does not change.
-                int i = DateTime.Compare(first_date_bills, first_date_sanad);
-                if (i < 0)
+                int compare = DateTime.Compare(first_date_bills, first_date_sanad);
+                if (compare < 0)
                     first_date = first_date_bills;
                 else
                     first_date = first_date_sanad;
