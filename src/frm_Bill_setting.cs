@@ -27,14 +27,14 @@ namespace Melrero
 
         private void frm_point_setting_Load(object sender, EventArgs e)
         {
-            // Setting the index raises listBox1_SelectedIndexChanged, so bill type 1 is loaded
-            // before the currency list below is bound.
-            listBox1.SelectedIndex = 0;
             // load curr_tbl
             DataTable curr = db.pSelect("select * from tbl_curr");
             cboCurrency.DataSource = curr;
             cboCurrency.DisplayMember = "curr_name";
             cboCurrency.SelectedIndex = 0;
+            // Setting the index raises listBox1_SelectedIndexChanged, so bill type 1 is loaded
+            // after the currency list above is bound.
+            listBox1.SelectedIndex = 0;
 
         }
         private void btn_new_Click(object sender, EventArgs e)
@@ -219,19 +219,20 @@ namespace Melrero
 
             Store_Class store = new Store_Class();
             store.db = db;
-            // Any failure here, such as no tbl_bills_set row for the type, is swallowed and leaves
-            // the controls showing the previously loaded settings.
+            // Any failure here, such as no tbl_bills_set row for the type, is reported and leaves
+            // the bill type and controls at the previously loaded settings.
             try
             {
                 // List position 8 is the cash-sales invoice, which is stored as bill type 19;
                 // every other position maps to position + 1 (position 0 gives type 1, position 7
                 // gives type 8).
+                int bill_type;
                 if (listBox1.SelectedIndex == 8)
-                    f_bill_type = 19;
+                    bill_type = 19;
                 else
-                    f_bill_type = listBox1.SelectedIndex+1;
+                    bill_type = listBox1.SelectedIndex+1;
             
-            DataTable dt = db.pSelect($"select * from tbl_bills_set where f_bill_type={f_bill_type}");
+            DataTable dt = db.pSelect($"select * from tbl_bills_set where f_bill_type={bill_type}");
             int store_id =Convert.ToInt32( dt.Rows[0]["f_store_id"]);
             string store_name = store.getStoretName(store_id);
             int curr_id =Convert.ToInt32( dt.Rows[0]["f_curr_id"]);
@@ -248,10 +249,12 @@ namespace Melrero
 
             // Only the column rows found for this type are applied; a checkbox with no matching
             // row keeps its current state.
-            col_visible(f_bill_type);
+            col_visible(bill_type);
+            f_bill_type = bill_type;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
 
              
             }
