@@ -268,7 +268,6 @@ namespace Melrero
             result.ContinueWith((calc_list) =>
 
                      {
-                         txt_bill_no.Button_Text = calc_list.Result[0].pen_discount.ToString();
                          txtPenDiscount.Button_Text = calc_list.Result[0].pen_discount.ToString();
 
 
