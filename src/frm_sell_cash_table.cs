@@ -372,11 +372,11 @@ namespace Melrero
         {
             
             clear();
-            // Bill numbers start again each day. The query filters on the day of the month and
-            // bill type 19 only. When no bill matches, MAX returns NULL, the conversion below
+            // Bill numbers start again each day. The query filters on today's day, month and year
+            // and bill type 19. When no bill matches, MAX returns NULL, the conversion below
             // throws, and the catch leaves max at 0, so the first bill gets number 1. If today's
             // highest is 41, the new bill gets 42.
-            DataTable dt = db.pSelect("select max(f_bill_number) from tbl_bills where Day(f_bill_date)=" + DateTime.Now.Day + " and f_bill_type=19");
+            DataTable dt = db.pSelect("select max(f_bill_number) from tbl_bills where Day(f_bill_date)=" + DateTime.Now.Day + " and Month(f_bill_date)=@month and Year(f_bill_date)=@year and f_bill_type=19", new object[] { "@month", DateTime.Now.Month, "@year", DateTime.Now.Year });
             // An id above zero reopens the table's existing bill and keeps the number passed in.
             // Zero or less starts a new bill with id 0 and the next daily number.
             if (f_bill_id > 0)
@@ -497,7 +497,8 @@ namespace Melrero
             
             // All rows are added in one call before the loop, so grid row j always matches detail
             // row j.
-            dg_point.Rows.Add(table1.Rows.Count);
+            if (table1.Rows.Count > 0)
+                dg_point.Rows.Add(table1.Rows.Count);
             for (int j = 0; j < table1.Rows.Count; j++)
             {
                 int item_id = Convert.ToInt32(table1.Rows[j]["f_item_id"].ToString());
