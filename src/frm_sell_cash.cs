@@ -467,10 +467,9 @@ namespace Melrero
         private void frm_sell_cash_Load(object sender, EventArgs e)
         {
             clear();
-            // The next number is the highest type-19 bill number whose day of month matches today,
-            // plus one. When there is no such bill, the null result fails to convert and numbering
-            // starts at 1.
-            DataTable a = db.pSelect("select max(f_bill_number) from tbl_bills where Day(f_bill_date)=" + DateTime.Now.Day.ToString() + " and f_bill_type=19");
+            // The next number is the highest type-19 bill number dated today, plus one. When there
+            // is no such bill, the null result fails to convert and numbering starts at 1.
+            DataTable a = db.pSelect("select max(f_bill_number) from tbl_bills where Day(f_bill_date)=" + DateTime.Now.Day.ToString() + " and Month(f_bill_date)=@month and Year(f_bill_date)=@year and f_bill_type=19", new object[] { "@month", DateTime.Now.Month, "@year", DateTime.Now.Year });
             int num = 0;
             try
             {
