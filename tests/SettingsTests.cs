@@ -134,6 +134,12 @@ namespace Melrero.Tests
             new Store_Class(store, "", "", "", "", 0, "") { db = db }.add();
             int store_id = new Store_Class { db = db }.getStoretId(store);
             int before = scalar("select f_store_id from tbl_bills_set where f_bill_type=1");
+            // The sales bill's own currency, not the first of the list, is shown and saved again.
+            string currency = "عملة " + tag;
+            db.pSelect("insert into tbl_curr(curr_name,curr_symbol,curr_value,curr_index) values(@a,'C',2,1)", new object[] { "@a", currency });
+            int curr_id = scalar("select curr_id from tbl_curr where curr_name=@a", "@a", currency);
+            int curr_before = scalar("select f_curr_id from tbl_bills_set where f_bill_type=1");
+            db.noneResult("update tbl_bills_set set f_curr_id=" + curr_id + " where f_bill_type=1");
             Ui.Run(() =>
             {
                 using (Answers answers = new Answers())
@@ -142,11 +148,14 @@ namespace Melrero.Tests
                     f.Show();
                     // The first entry of the list is the sales bill, type 1.
                     Ui.Find<ListBox>(f, "listBox1").SelectedIndex = 0;
+                    Assert.Equal(currency, Ui.Find<ComboBox>(f, "cboCurrency").Text);
                     Ui.Set(f, "txtStore", store);
                     Ui.Click(f, "btn_save");
                     f.Dispose();
 
                     Assert.Equal(store_id, scalar("select f_store_id from tbl_bills_set where f_bill_type=1"));
+                    Assert.Equal(curr_id, scalar("select f_curr_id from tbl_bills_set where f_bill_type=1"));
+                    db.noneResult("update tbl_bills_set set f_curr_id=" + curr_before + " where f_bill_type=1");
                     frm_sell_bills bill = new frm_sell_bills(-1, 1);
                     bill.Show();
                     Ui.Pump(() => Ui.Find<TextBox>(bill, "txtStore").Text != "");
