@@ -289,6 +289,30 @@ namespace Melrero.Tests
             Assert.Equal(before, Convert.ToInt32(db.pSelect("select count(*) from tbl_bills").Rows[0][0]));
         }
 
+        /// <summary>
+        /// The counter numbers the bills of each day from one: a bill of the same day of another
+        /// year doesn't count.
+        /// </summary>
+        [Fact]
+        public void CounterSale_TheNextNumberIsTheDays()
+        {
+            db.pSelect("insert into tbl_bills (f_bill_number, f_bill_type, f_store_id, f_branch_id, f_bill_date) values (9000, 19, 1, 1, @d)", new object[] { "@d", DateTime.Today.AddYears(-1) });
+            try
+            {
+                object today = db.pSelect("select max(f_bill_number) from tbl_bills where f_bill_type=19 and f_bill_date>=@d", new object[] { "@d", DateTime.Today }).Rows[0][0];
+                Ui.Run(() =>
+                {
+                    frm_sell_cash f = OpenCounterSale();
+                    Assert.Equal(Convert.ToString((today == DBNull.Value ? 0 : Convert.ToInt32(today)) + 1), Find<Shadi_Label>(f, "txtBillNo").Button_Text);
+                    f.Close();
+                });
+            }
+            finally
+            {
+                db.noneResult("delete from tbl_bills where f_bill_type=19 and f_bill_number=9000");
+            }
+        }
+
         [Fact]
         public void CounterSale_TheLineMenuGivesAFreeQuantityAndDeletesALine()
         {

@@ -456,6 +456,32 @@ namespace Melrero.Tests
             });
         }
 
+        /// <summary>
+        /// A new table's bill takes the next number of the day: a bill of the same day of another
+        /// year doesn't count.
+        /// </summary>
+        [Fact]
+        public void ANewTablesBillTakesTheNextNumberOfTheDay()
+        {
+            int table = hall("1")[0];
+            db.pSelect("insert into tbl_bills (f_bill_number, f_bill_type, f_store_id, f_branch_id, f_bill_date) values (9000, 19, 1, 1, @d)", new object[] { "@d", DateTime.Today.AddYears(-1) });
+            try
+            {
+                object today = db.pSelect("select max(f_bill_number) from tbl_bills where f_bill_type=19 and f_bill_date>=@d", new object[] { "@d", DateTime.Today }).Rows[0][0];
+                Ui.Run(() =>
+                {
+                    frm_table_order tables = Menu<frm_table_order>("الطاولاتToolStripMenuItem");
+                    OpenAndOrder(tables, table, tea);
+                    tables.Dispose();
+                });
+                Assert.Equal((today == DBNull.Value ? 0 : Convert.ToInt32(today)) + 1, Convert.ToInt32(open_bill(table)["f_bill_number"]));
+            }
+            finally
+            {
+                db.noneResult("delete from tbl_bills where f_bill_type=19 and f_bill_number=9000");
+            }
+        }
+
         [Fact]
         public void OpeningAnOccupiedTableAgainKeepsItsBillAndItsOrder()
         {
