@@ -392,11 +392,11 @@ namespace Melrero
                 // After a cancel, the form shows the item with the highest id. If the table is
                 // empty, MAX returns NULL, the conversion throws, and nothing is shown.
                 dt = db.pSelect(@"SELECT MAX(f_item_id) from tbl_items");
-                int pp = 0;
+                int item_id = 0;
                 try
                 {
-                    pp = Convert.ToInt32(dt.Rows[0][0].ToString());
-                    current_item(pp);
+                    item_id = Convert.ToInt32(dt.Rows[0][0].ToString());
+                    current_item(item_id);
                 }
                 catch (Exception ex) { }
             }
@@ -937,15 +937,15 @@ namespace Melrero
 
         private void dg_units_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            int hh = e.ColumnIndex;
-            int ff = e.RowIndex;
+            int column_index = e.ColumnIndex;
+            int row_index = e.RowIndex;
             try
             {
                 // After an edit the cursor moves one column right. SendKeys {UP} then undoes the
                 // grid's own move down, except on the last row or when column 2 was edited.
-                dg_units.CurrentCell = dg_units[hh + 1, ff];
-                if (!(dg_units.Rows.Count - 1 == ff))
-                    if (!(hh == 2))
+                dg_units.CurrentCell = dg_units[column_index + 1, row_index];
+                if (!(dg_units.Rows.Count - 1 == row_index))
+                    if (!(column_index == 2))
                         System.Windows.Forms.SendKeys.Send("{UP}");
             }
             catch (InvalidOperationException es)

@@ -115,11 +115,11 @@ namespace Melrero
                     // so the second unit is used. An item with no units gives unit_index = 0, and Rows[-1]
                     // throws.
                     DataTable dt = db.pSelect("select count(f_unit_id)as countid from tbl_units where f_item_id=" + f_item_id);
-                    int cc = Convert.ToInt32(dt.Rows[0][0]);
+                    int unit_count = Convert.ToInt32(dt.Rows[0][0]);
                     int unit_index = index_cbo - 2;
-                    if (unit_index > cc )
+                    if (unit_index > unit_count )
                     {
-                        unit_index = cc;
+                        unit_index = unit_count;
                     }
                     f_unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + f_item_id + " order by f_unit_id ASC").Rows[unit_index - 1][0]);
                 }

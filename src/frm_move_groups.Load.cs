@@ -365,24 +365,24 @@ namespace Melrero
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 backgroundWorker1.ReportProgress((i + 1) * 100 / dt.Rows.Count);
-                int nn = Convert.ToInt32(dt.Rows[i]["f_item_id"]);
+                int item_id = Convert.ToInt32(dt.Rows[i]["f_item_id"]);
                 int unit_id;
                 if (index_cbo <= 2)
                 {
-                    DataTable tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_default=@default", new object[] { "@item", nn, "@default", ls[index_cbo] });
+                    DataTable tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_default=@default", new object[] { "@item", item_id, "@default", ls[index_cbo] });
                     if (tu.Rows.Count == 0)
-                        tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_default=@default", new object[] { "@item", nn, "@default", ls[0] });
+                        tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_default=@default", new object[] { "@item", item_id, "@default", ls[0] });
                     if (tu.Rows.Count == 0)
-                        tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_unit_rate=1", new object[] { "@item", nn });
+                        tu = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item and f_unit_rate=1", new object[] { "@item", item_id });
                     unit_id = Convert.ToInt32(tu.Rows[0][0]);
                 }
                 else
                 {
-                    DataTable units = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item order by f_unit_id ASC", new object[] { "@item", nn });
+                    DataTable units = db.pSelect("select f_unit_id from tbl_units where f_item_id=@item order by f_unit_id ASC", new object[] { "@item", item_id });
                     unit_id = Convert.ToInt32(units.Rows[Math.Min(index_cbo - 2, units.Rows.Count) - 1]["f_unit_id"]);
                 }
                 string unit_name = cu.get_unit_name(unit_id);
-                double unit_rate = cu.get_unit_Rate(unit_name, nn);
+                double unit_rate = cu.get_unit_Rate(unit_name, item_id);
                 double unit_rate_pill = Convert.ToDouble(dt.Rows[i]["f_unit_rate"]);
 
                 string mandob_name = "";
@@ -425,9 +425,9 @@ namespace Melrero
                     case 19: btn = "مبيعات نقدية"; sell_bill = w_safi; un_sell_bill = item_price; break;
                 }
                 double raseed;
-                raseeds.TryGetValue(nn, out raseed);
+                raseeds.TryGetValue(item_id, out raseed);
                 raseed += buy_bill - sell_bill;
-                raseeds[nn] = raseed;
+                raseeds[item_id] = raseed;
                 li.Add(new Move_items_Class(Convert.ToInt32(dt.Rows[i]["bill_id"]), dt.Rows[i]["f_bill_number"].ToString(), btn, Convert.ToDateTime(dt.Rows[i]["f_bill_date"]),
                     dt.Rows[i]["f_item_name"].ToString(), dt.Rows[i]["f_item_symbol"].ToString(), unit_name, cg.getGrouptName(Convert.ToInt32(dt.Rows[i]["f_group_id"])),
                     cs.getStoretName(Convert.ToInt32(dt.Rows[i]["f_store_id"])), prize, count, value_btn, buy_bill, sell_bill, raseed, un_buy_bill, un_sell_bill, price,

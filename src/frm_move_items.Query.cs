@@ -68,7 +68,7 @@ namespace Melrero
 
                 int id = Convert.ToInt32(dt.Rows[i]["bill_id"]);
 
-                int nn = Convert.ToInt32(dt.Rows[i]["f_item_id"]);
+                int item_id = Convert.ToInt32(dt.Rows[i]["f_item_id"]);
                 DateTime bill_date = Convert.ToDateTime(dt.Rows[i]["f_bill_date"]);
 
                 string name_item = dt.Rows[i]["f_item_name"].ToString();
@@ -87,14 +87,14 @@ namespace Melrero
                     {
                         // Uses the unit whose f_default equals ls[0]. If no row matches, Rows[0]
                         // throws and the catch falls back to the unit whose rate is 1.
-                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + nn + " and f_default=@default", "@default", ls[0], false).Rows[0][0]);
+                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + item_id + " and f_default=@default", "@default", ls[0], false).Rows[0][0]);
 
                     }
                     catch (Exception)
                     {
                         
                         // الوحدة صغرى
-                        unit_id = Convert.ToInt32(db.pSelect ("select f_unit_id from tbl_units where f_item_id=" + nn + " and  f_unit_rate=1").Rows[0][0]);
+                        unit_id = Convert.ToInt32(db.pSelect ("select f_unit_id from tbl_units where f_item_id=" + item_id + " and  f_unit_rate=1").Rows[0][0]);
                     }
                 }
                 else if (index_cbo == 1)
@@ -105,12 +105,12 @@ namespace Melrero
                         // Uses the unit flagged with ls[1]. If the item has none, the catch falls
                         // back to the unit flagged with ls[0]. That fallback throws out of the
                         // method when that unit is also missing.
-                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id ="+nn+" and  f_default=@default", "@default", ls[1], false).Rows[0][0]);
+                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id ="+item_id+" and  f_default=@default", "@default", ls[1], false).Rows[0][0]);
 
                     }
                     catch (Exception)
                     {
-                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + nn + " and   f_default=@default", "@default", ls[0], false).Rows[0][0]);
+                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + item_id + " and   f_default=@default", "@default", ls[0], false).Rows[0][0]);
                     }
                 }
                 else if (index_cbo == 2)
@@ -121,18 +121,18 @@ namespace Melrero
 
                         // Uses the unit flagged with ls[2], with the same ls[0] fallback as the
                         // branch above.
-                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + nn + " and  f_default=@default", "@default", ls[2], false).Rows[0][0]);
+                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + item_id + " and  f_default=@default", "@default", ls[2], false).Rows[0][0]);
 
                     }
                     catch (Exception)
                     {
-                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where  f_item_id=" + nn + " and f_default=@default", "@default", ls[0], false).Rows[0][0]);
+                        unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where  f_item_id=" + item_id + " and f_default=@default", "@default", ls[0], false).Rows[0][0]);
                     }
                 }else{
                     // Entries from the fourth onward select a unit by position rather than by its
                     // default flag. cboUnits is filled in load() with one entry per unit of the
                     // item that has the most units.
-                    DataTable tb = db.pSelect("select count(f_unit_id)as countid from tbl_units where f_item_id=" + nn);
+                    DataTable tb = db.pSelect("select count(f_unit_id)as countid from tbl_units where f_item_id=" + item_id);
                     int countid = Convert.ToInt32(tb.Rows[0][0]);
                     int index = index_cbo - 2;
                     if (index > countid)
@@ -143,14 +143,14 @@ namespace Melrero
                     // If the item has only two units, index is capped at 2 and its last unit is
                     // used. A capped index of 0 would fail, so this relies on every item having at
                     // least one unit row.
-                    unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + nn + " order by f_unit_id ASC").Rows[index - 1]["f_unit_id"]);
+                    unit_id = Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + item_id + " order by f_unit_id ASC").Rows[index - 1]["f_unit_id"]);
 
 
                 }
                  string unit_name = cu.get_unit_name(unit_id);
                 // The rate is looked up from the unit name together with the item, not from
                 // unit_id.
-                double unit_rate = cu.get_unit_Rate(unit_name, nn);
+                double unit_rate = cu.get_unit_Rate(unit_name, item_id);
                
                 // This is the rate of the unit the bill itself was entered in, used as the source
                 // of every conversion below.
