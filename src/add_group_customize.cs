@@ -130,8 +130,8 @@ namespace Melrero
               }
 
             // It checks this client's rows with is_item='false' only.
-            string ss = "select * from tbl_customize_client_discount where is_item='false' and item_group_id=" + group_id + " and client_id=@client_id";
-           DataTable dt = db.pSelect(ss, new object[] { "@client_id", client_id });
+            string sql = "select * from tbl_customize_client_discount where is_item='false' and item_group_id=" + group_id + " and client_id=@client_id";
+           DataTable dt = db.pSelect(sql, new object[] { "@client_id", client_id });
            // In edit mode (id > 0) an existing row is expected, since the record being edited
            // matches itself, so the refusal only applies when adding.
            if (dt.Rows.Count > 0 && id==0) {

@@ -1095,26 +1095,26 @@ namespace Melrero
                 Client_class cclient_class = new Client_class();
                 cclient_class.db = db;
 
-                string ss = "";
+                string client_name = "";
                 // Both order types pass 2 to get_clients.
                 if (f_order_type == 0)
                 {
-                     ss = cclient_class.get_clients(txtClient.Text, 2);
+                     client_name = cclient_class.get_clients(txtClient.Text, 2);
 
                 }
                 else
                 {
-                     ss = cclient_class.get_clients(txtClient.Text, 2);
+                     client_name = cclient_class.get_clients(txtClient.Text, 2);
 
                 }
 
-                txtClient.Text = ss;
+                txtClient.Text = client_name;
 
 
                 Client_class c_class = new Client_class();
                 c_class.db = db;
 
-                int client_id = c_class.getClienttId(ss);
+                int client_id = c_class.getClienttId(client_name);
 
                 if (client_id > 0)
                 {

@@ -254,17 +254,17 @@ namespace Melrero
 
         private void shadi_Round_Button3_Click(object sender, EventArgs e)
         {
-            string gg = txtGroup.Text;
+            string group_name = txtGroup.Text;
             // Same "symbol-name" split as for items: only the text between the first and second
             // dash is searched.
             if (txtGroup.Text.Contains('-'))
             {
                 string[] parts = txtGroup.Text.Split('-');
-                gg = parts[1];
+                group_name = parts[1];
             }
             System.Data.DataTable d = db.pSelect("select g_id,g_symbol,g_name from tbl_groups where g_name like @a",
-                "@a", gg, true);
-            groups_frm n = new groups_frm(d,gg);
+                "@a", group_name, true);
+            groups_frm n = new groups_frm(d,group_name);
             DialogResult q = n.ShowDialog();
             if (q == DialogResult.Yes)
             {

@@ -568,8 +568,8 @@ namespace Melrero{
 
            if (string.IsNullOrEmpty(item_name)) return;
 
-           string ss = item_symbol + "-" + item_name;
-           frm_move_items f = new frm_move_items(ss ,  branch_name ,store_name);
+           string item_text = item_symbol + "-" + item_name;
+           frm_move_items f = new frm_move_items(item_text ,  branch_name ,store_name);
 
            f.Show();
        }

@@ -361,21 +361,21 @@ namespace Melrero
 
 
 
-                string ss = i.get_item(list[x].f_item_id);
+                string item_text = i.get_item(list[x].f_item_id);
                 string symbol = "";
 
                 // An item name stored as "symbol-name" is split into the symbol and name columns.
                 // With more than one '-', only the first two parts are used and the rest is
                 // dropped.
-                if (ss.Contains('-'))
+                if (item_text.Contains('-'))
                 {
-                    string[] parts = ss.Split('-');
-                    ss = parts[1];
+                    string[] parts = item_text.Split('-');
+                    item_text = parts[1];
                     symbol = parts[0];
                 }
 
 
-                dg_items.Rows[x].Cells["cl_item_name"].Value = ss;
+                dg_items.Rows[x].Cells["cl_item_name"].Value = item_text;
                 dg_items.Rows[x].Cells["cl_item_symbol"].Value = symbol;
 
 

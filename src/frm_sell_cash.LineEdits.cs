@@ -214,10 +214,10 @@ namespace Melrero
                                     dg_point.Rows[originalBuyList.Count + s_row + i].Cells["cl_item_degree"].Value = item_degree;
                                     dg_point.Rows[originalBuyList.Count + s_row + i].Cells["cl_item_tarkeeb"].Value = item_tarkeeb;
                                     dg_point.Rows[originalBuyList.Count + s_row + i].Cells["cl_item_style"].Value = item_style;
-                                    string bb = Convert.ToString(dg_point.Rows[originalBuyList.Count + s_row + i].Cells["cl_item_unit"].Value);
+                                    string unit_name = Convert.ToString(dg_point.Rows[originalBuyList.Count + s_row + i].Cells["cl_item_unit"].Value);
                                     // This rate is read from the new row's unit. The unit was
                                     // copied from the original row, so it matches unitrate.
-                                    double rate = Unit_c.get_unit_Rate(bb, item_id);
+                                    double rate = Unit_c.get_unit_Rate(unit_name, item_id);
                                     dg_point.Rows[originalBuyList.Count + s_row + i].Cells["cl_prize"].Value = Unit_c.convertUnits(returned_item[i].count, 1, rate);
                                     row++;
                                 }

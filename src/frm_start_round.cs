@@ -2009,10 +2009,10 @@ namespace Melrero
                     int f_client_id = Convert.ToInt32(dt.Rows[i]["id"]);
                   
                     bool is_tajer = Convert.ToBoolean(dt.Rows[i]["is_tajer"]);
-                    string tt = string.Empty;
-                    // The computed tt label is not passed to the voucher.
-                    if (is_tajer) tt = "مورد";
-                    else tt = "زبون";
+                    string client_kind = string.Empty;
+                    // The computed client_kind label is not passed to the voucher.
+                    if (is_tajer) client_kind = "مورد";
+                    else client_kind = "زبون";
                     string client_name = Convert.ToString(dt.Rows[i]["client_name"]);
                     double sum_mad = 0;
                     double sum_da = 0;
