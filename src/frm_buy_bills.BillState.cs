@@ -722,44 +722,44 @@ namespace Melrero
         /// </summary>
         private DataTable getDataTable()
         {
-            DataTable tt = new DataTable();
-            tt.TableName = "xx";
-            tt.Columns.Add("id");
-            tt.Columns.Add("n");
-            tt.Columns.Add("item");
-            tt.Columns.Add("symbol");
+            DataTable table = new DataTable();
+            table.TableName = "xx";
+            table.Columns.Add("id");
+            table.Columns.Add("n");
+            table.Columns.Add("item");
+            table.Columns.Add("symbol");
            
-            tt.Columns.Add("unit");
-            tt.Columns.Add("count");
-            tt.Columns.Add("w_ka");
-            tt.Columns.Add("w_safi");
-            tt.Columns.Add("price");
-            tt.Columns.Add("total");
-            tt.Columns.Add("w_discount");
+            table.Columns.Add("unit");
+            table.Columns.Add("count");
+            table.Columns.Add("w_ka");
+            table.Columns.Add("w_safi");
+            table.Columns.Add("price");
+            table.Columns.Add("total");
+            table.Columns.Add("w_discount");
 
-            tt.Columns.Add("discountpercent");
-            tt.Columns.Add("discount");
+            table.Columns.Add("discountpercent");
+            table.Columns.Add("discount");
             
-            tt.Columns.Add("extarpercent");
-            tt.Columns.Add("extra");
+            table.Columns.Add("extarpercent");
+            table.Columns.Add("extra");
 
 
-            tt.Columns.Add("safi");
-            tt.Columns.Add("safiprice");
-            tt.Columns.Add("prize");
+            table.Columns.Add("safi");
+            table.Columns.Add("safiprice");
+            table.Columns.Add("prize");
             foreach (DataGridViewRow row in dg_items.Rows)
             {
-                DataRow ro = tt.NewRow();
+                DataRow ro = table.NewRow();
                 foreach (DataGridViewCell cell in row.Cells)
                 {
                     // Cells are copied by column index, not by name. The column order added above
                     // must match the grid's column order, or values land under the wrong names.
                     ro[cell.ColumnIndex ] = cell.Value;
                 }
-                tt.Rows.Add(ro);
+                table.Rows.Add(ro);
             }
 
-            return tt;
+            return table;
         }
         private List<Bill_detail_class> fill_list(DataTable dat, double curr_value_to, DateTime date )
         {

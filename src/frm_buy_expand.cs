@@ -744,9 +744,9 @@ namespace Melrero
                 }
                 catch (Exception e) { }
 
-                // The divisor is net weight plus prize. For example, w 8 and prize 2 give ss 10,
+                // The divisor is net weight plus prize. For example, w 8 and prize 2 give divisor 10,
                 // so a prize spreads the line net over more units.
-                double ss = w + p;
+                double divisor = w + p;
 
                 double total = double.Parse(dg_items.Rows[i].Cells["cl_safi"].Value.ToString());
 
@@ -758,13 +758,13 @@ namespace Melrero
                 double safi_price;
                 // If either divisor is zero, the net price is set to 0 instead of producing
                 // infinity or NaN.
-                if (x != 0 && ss != 0)
+                if (x != 0 && divisor != 0)
                 {
                     // This is the line's net weight price with the bill level discount and extra
                     // spread in proportion to the line's share of the bill. For example, cl_safi
-                    // 100, ss 10, bill_discount 20, bill_extra 0 and x 400 give 10 - 10*20/400 =
+                    // 100, divisor 10, bill_discount 20, bill_extra 0 and x 400 give 10 - 10*20/400 =
                     // 9.5.
-                    safi_price = total / ss - total / ss * bill_discount / x + total / ss * bill_extra / x;
+                    safi_price = total / divisor - total / divisor * bill_discount / x + total / divisor * bill_extra / x;
                 }
                 else
                     safi_price = 0;

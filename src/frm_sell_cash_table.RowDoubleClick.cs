@@ -1260,9 +1260,9 @@ namespace Melrero
                         // The serials already on the bill are passed to the picker.
                         mySerials = getserialBill(row_index);
                         select_serial_frm mm = new select_serial_frm(cond, f_unit_val, "", Convert.ToDouble(dg_point.CurrentRow.Cells["cl_item_value"].Value), mySerials, 19);
-                        var ss = mm.ShowDialog();
+                        var answer = mm.ShowDialog();
                         // The cell is updated only when the picker closes with Yes.
-                        if (ss == DialogResult.Yes)
+                        if (answer == DialogResult.Yes)
                             dg_point.CurrentCell.Value = mm.f_serial;
                     }
 
