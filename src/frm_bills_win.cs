@@ -511,8 +511,8 @@ namespace Melrero
                 bool is_d = this.checkBox1.Checked;
                 
                 // The worker gets one packed argument, so the background thread never reads
-                // controls. index_ta comes from the constructor value, not from cboCurrencyType.
-                list.Add(new Myclass(where, res_bil_type_no,index_pric,f_curr_id_to,curr_value_t,is_d,index_ta));
+                // controls. The rate type is the one chosen in cboCurrencyType.
+                list.Add(new Myclass(where, res_bil_type_no,index_pric,f_curr_id_to,curr_value_t,is_d,this.cboCurrencyType.SelectedIndex));
                 // This returns at once. listresult is only filled when DoWork finishes, so nothing
                 // after this call may read it.
                 backgroundWorker1.RunWorkerAsync(list);
