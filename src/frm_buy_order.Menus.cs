@@ -232,7 +232,7 @@ namespace Melrero
             reportParameter[4] = new Microsoft.Reporting.WinForms.ReportParameter("billno", "رقم الطلبية : " + txt_bill_no.Button_Text);
             reportParameter[5] = new Microsoft.Reporting.WinForms.ReportParameter("orderdate", "تاريخ الطلبية : " + dateTimePicker1.Value.ToShortDateString());
             reportParameter[6] = new Microsoft.Reporting.WinForms.ReportParameter("sumpen", "ممجموع الأقلام : " + txtPenSum.Button_Text);
-            reportParameter[7] = new Microsoft.Reporting.WinForms.ReportParameter("ordervalue", "قيمة الطلبية : " + txtPenExtra.Button_Text);
+            reportParameter[7] = new Microsoft.Reporting.WinForms.ReportParameter("ordervalue", "قيمة الطلبية : " + txtBillSum.Button_Text);
             reportParameter[8] = new Microsoft.Reporting.WinForms.ReportParameter("remain", "الكمية المتبقية : " + txtRemain.Button_Text);
            reportParameter[9] = new Microsoft.Reporting.WinForms.ReportParameter("pendiscount", "خصم الأقلام : " + txtPenDiscount.Button_Text);
             reportParameter[10] = new Microsoft.Reporting.WinForms.ReportParameter("penextra", "إضافي الأقلام " + txtPenExtra.Button_Text);
