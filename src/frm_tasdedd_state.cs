@@ -303,18 +303,18 @@ namespace Melrero
                 filter_type = "f_bill_type=-111";
             }
             string sand_con = string.Empty;
-            // The receipt/payment choice sets the bill-type list and the voucher type that go into
-            // the query. Index 0 pairs types 1, 5, 6, 8 and 19 with voucher type 9. Index 1 pairs
-            // types 2, 3, 4, 7 and 19 with voucher type 10.
+            // The receipt/payment choice keeps only the checked bill types of its side and sets the
+            // voucher type that goes into the query. Index 0 pairs types 1, 5, 6, 8 and 19 with
+            // voucher type 9. Index 1 pairs types 2, 3, 4, 7 and 19 with voucher type 10.
             if (comboBox1.SelectedIndex == 0)
             {
-                filter_type = "f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19";
+                filter_type = "(" + filter_type + ") and (f_bill_type=1 or f_bill_type=5 or f_bill_type=6 or f_bill_type=8 or f_bill_type=19)";
                 // get_result adds the credit side (f_da) of type 9 vouchers to the paid amount.
                 sand_con = "f_sanad_type=9";
             }
             else
             {
-                filter_type = "f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7 or f_bill_type=19";
+                filter_type = "(" + filter_type + ") and (f_bill_type=2 or f_bill_type=3 or f_bill_type=4 or f_bill_type=7 or f_bill_type=19)";
                 // get_result adds the debit side (f_mad) of type 10 vouchers to the paid amount.
                 sand_con = "f_sanad_type=10";
             }
