@@ -55,6 +55,43 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void BillProfits_ValueAForeignBillAtTheRateTypeChosenInTheBox()
+        {
+            Money.Run(() =>
+            {
+                // 3 pieces at 10 sold in a currency worth 2 on the bill and 4 today.
+                database db = new database();
+                string currency = "عملة الأرباح " + Money.Stamp;
+                db.pSelect("insert into tbl_curr(curr_name,curr_symbol,curr_value,curr_index) values(@a,'W',4,1)", "@a", currency, false);
+                int curr = Money.Scalar("select curr_id from tbl_curr where curr_name=N'" + currency + "'");
+                int item = Money.AddItem(10);
+                new Groups_class("أصناف العملات " + Money.Stamp, "C" + Money.Stamp, 0, true) { db = db }.add();
+                db.noneResult("update tbl_items set f_group_id=" + Money.Scalar("select max(g_id) from tbl_groups where g_symbol=N'C" + Money.Stamp + "'") + " where f_item_id=" + item);
+                int unit = Money.Scalar("select f_unit_id from tbl_units where f_item_id=" + item);
+                List<Bill_detail_class> lines = new List<Bill_detail_class> { new Bill_detail_class(item, unit, 1, 3, 3, 3, 10, 30, 0, 0, 0, 0, 0, 30, 10, 0, 10, 0, 1) };
+                int number = Money.Scalar("select max(f_bill_number) from tbl_bills where f_bill_type=1") + 1;
+                new Bill_class(number, 1, 30, 0, 0, 30, true, DateTime.Now, "", "", Money.ClientId, curr, 2, 1, 1, 30, 0, 0, 1, 0, 0, 0, 0, 0, 0,
+                    lines, new List<move_bill_class> { new move_bill_class(frm_login.user_id, 0, DateTime.Now) }) { db = db }.add();
+
+                frm_bills_win f = new frm_bills_win(false, "", 0, 0, 1, 0, 4, string.Empty);
+                f.Show();
+                Ui.Find<ComboBox>(f, "cbopriceType").SelectedIndex = 1;
+                Ui.Set(f, "txtBillNo", number.ToString());
+                // Today's rate, as the box shows when the screen opens.
+                Assert.Equal(0, Ui.Find<ComboBox>(f, "cboCurrencyType").SelectedIndex);
+                Ui.Click(f, "btn_preview");
+                Money.WaitWorker(f);
+                Assert.Equal(120, Money.Number(f, "txtTotalSell"));
+                // The bill's own rate.
+                Ui.Find<ComboBox>(f, "cboCurrencyType").SelectedIndex = 1;
+                Ui.Click(f, "btn_preview");
+                Money.WaitWorker(f);
+                Assert.Equal(60, Money.Number(f, "txtTotalSell"));
+                f.Close();
+            });
+        }
+
+        [Fact]
         public void CollectionAndUnpaidAges_ListACreditBillLessItsReceipt()
         {
             Money.Run(() =>
@@ -96,6 +133,26 @@ namespace Melrero.Tests
                 Assert.Equal(number.ToString(), Convert.ToString(rows.Rows[0].Cells["cl_sanad_no"].Value));
                 Assert.Equal(60, Convert.ToDouble(rows.Rows[0].Cells["cl_remain"].Value));
                 ages.Close();
+            });
+        }
+
+        [Fact]
+        public void CollectionAndUnpaidAges_LeaveOutAnUncheckedBillType()
+        {
+            Money.Run(() =>
+            {
+                int number = Money.Scalar("select max(f_bill_number) from tbl_bills where f_bill_type=1") + 1;
+                CreditSale(number, 50);
+
+                frm_tasdedd_state state = new frm_tasdedd_state();
+                state.Show();
+                Ui.Set(state, "txtBillNo", number.ToString());
+                // Sales bills unticked in the list of bill types.
+                Ui.Find<CheckedListBox>(state, "checkedListBox1").SetItemChecked(0, false);
+                Ui.Click(state, "btn_preview");
+                Money.WaitWorker(state);
+                Assert.Equal(0, Ui.Find<DataGridView>(state, "dg_price").Rows.Count);
+                state.Close();
             });
         }
 

@@ -159,6 +159,31 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void PurchaseOrder_PrintsItsValue()
+        {
+            Orders.Run(() =>
+            {
+                frm_buy_order f = Orders.NewOrder(0);
+                Orders.Type(f, 0, "cl_item_name", Orders.Item1);
+                Orders.Type(f, 0, "cl_item_value", "5");
+                Ui.Click(f, "btn_save");
+                Dictionary<string, string> printed = null;
+                Ui.OnDialog<reportviewOrder>(r =>
+                {
+                    Microsoft.Reporting.WinForms.LocalReport report = ((Microsoft.Reporting.WinForms.ReportViewer)r.Controls.Find("reportViewer1", true)[0]).LocalReport;
+                    printed = ((IList<Microsoft.Reporting.WinForms.ReportParameter>)typeof(Microsoft.Reporting.WinForms.LocalReport)
+                        .GetProperty("Parameters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .GetValue(report)).ToDictionary(p => p.Name, p => p.Values[0]);
+                    r.Close();
+                });
+                Ui.Click(f, "btn_print");
+                // 5 x 10 at the buy price
+                Assert.Equal("قيمة الطلبية : 50", printed["ordervalue"]);
+                f.Close();
+            });
+        }
+
+        [Fact]
         public void SalesOrderBilledInPart_KeepsTheRestToBill()
         {
             Orders.Run(() =>
