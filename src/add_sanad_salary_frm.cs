@@ -130,8 +130,10 @@ namespace Melrero
                     // the value passed to the constructor.
                     this.f_calculate_id = listresult[0].id;
                     txtEmp.Text = listresult[0].emp;
-                    txtCurValue.Text = Convert.ToString(listresult[0].curr_value);
+                    // The currency goes first: its change handler fills the table's rate, which
+                    // the calculated row's own rate then replaces.
                     cboCurrency.Text = listresult[0].curr_name;
+                    txtCurValue.Text = Convert.ToString(listresult[0].curr_value);
                     DateTime dt = listresult[0].date;
                     double va = listresult[0].payment;
                     txtPayment.Text = va.ToString();
