@@ -102,14 +102,18 @@ namespace Melrero
          
             try
             {
-                // Text that does not parse leaves d at 0 and the save goes on with a 0% discount.
-                // The KeyPress filter still lets through input such as "1.2.3" or an empty box.
+                // The KeyPress filter still lets through input such as "1.2.3" or an empty box;
+                // such text is refused and nothing is saved.
                 d = float.Parse(txtClientDiscount.Text);
 
             }
             catch (Exception)
             {
-               
+                message msg = new message("الرجاء ادخال نسبة صحيحة");
+                msg.ShowDialog();
+                txtClientDiscount.Focus();
+                txtClientDiscount.SelectAll();
+                return;
             }
           
              Groups_class group = new Groups_class();
