@@ -355,6 +355,34 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void SalaryIsPaidAtTheRateItsCalculationWasMadeAt()
+        {
+            string name = "محاسب" + tag;
+            int emp = new_employee(name, 1000);
+            string currency = "عملة" + tag;
+            db.pSelect("insert into tbl_curr(curr_name,curr_symbol,curr_value,curr_index) values(@a,'C',2500,1)", new object[] { "@a", currency });
+            int curr_id = (int)scalar("select curr_id from tbl_curr where curr_name=@a", "@a", currency);
+            // The month is calculated in that currency at a rate of 2400, not the card's 2500.
+            int calc = new Calculate_class(emp, 400, 6, 2031, 0, 0, 0, 1, curr_id, 2400, new List<CalculateDetail_class>()) { db = db }.add();
+            Ui.Run(() =>
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    frm_salary f = salaries(6, 2031);
+                    DataGridView grid = Ui.Find<DataGridView>(f, "dg_salary");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["cl_emp"].Value) == name).Cells["cl_emp"];
+                    dialogs.On<add_sanad_salary_frm>(a => Ui.Click(a, "btn_save"));
+                    Ui.Click(f, "btn_pay");
+                    f.Dispose();
+                }
+            });
+            DataTable paid = rows("select * from tbl_sand where f_sanad_type=18 and f_tak_detail_id=@c", "@c", calc);
+            Assert.Equal(1, paid.Rows.Count);
+            Assert.Equal(curr_id, Convert.ToInt32(paid.Rows[0]["f_curr_id"]));
+            Assert.Equal(2400, Convert.ToDouble(paid.Rows[0]["f_curr_value"]));
+        }
+
+        [Fact]
         public void SalaryStatementShowsTheMonthAndPrintsIt()
         {
             string name = "مندوب" + tag;

@@ -223,6 +223,51 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void GroupDiscountOfAClientRefusesAPercentThatIsNoNumber()
+        {
+            string client = "زبون" + tag;
+            db.pSelect("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'False',1,N'سعر المبيع')", new object[] { "@a", client });
+            new_group("أدوات" + tag, "G" + tag);
+            int client_id = scalar("select id from tbl_client where client_name=@a", "@a", client);
+            List<string> seen = null;
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (Answers answers = new Answers())
+                    {
+                        Ui.OnDialog<customize_client_price_frm>(c =>
+                        {
+                            Ui.Set(c, "txtClient", client);
+                            Ui.Click(c, "btn_client");
+                            Ui.OnDialog<add_group_customize>(d =>
+                            {
+                                Ui.Set(d, "txtGroupName", "G" + tag + "-أدوات" + tag);
+                                Ui.Set(d, "txtClientDiscount", "1.2.3");
+                                Ui.Click(d, "btn_save");
+                                Ui.Set(d, "txtClientDiscount", "7.5");
+                                Ui.Click(d, "btn_save");
+                                if (d.Visible) d.Close();
+                            });
+                            Ui.Click(c, "btn_group_discount");
+                            c.Close();
+                        });
+                        Sales.Menu("تخصيصأسعارللعملاءToolStripMenuItem").PerformClick();
+                        seen = answers.Seen;
+                    }
+                });
+                Assert.Equal(new[] { "الرجاء ادخال نسبة صحيحة" }, seen);
+                DataTable rows = db.pSelect("select discount_percent from tbl_customize_client_discount where client_id=@c", new object[] { "@c", client_id });
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal(7.5, Convert.ToDouble(rows.Rows[0][0]));
+            }
+            finally
+            {
+                db.pSelect("delete from tbl_customize_client_discount where client_id=@c", new object[] { "@c", client_id });
+            }
+        }
+
+        [Fact]
         public void StoreCardAddsAndEditsAStore()
         {
             Ui.Run(() =>
