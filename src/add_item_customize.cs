@@ -90,8 +90,7 @@ namespace Melrero
 
         private void btn_save_Click(object sender, EventArgs e)
         {
-            // If the discount text does not parse (empty, or "1.2.3"), the failure is ignored and
-            // f stays 0, so a 0% discount is saved.
+            // Discount text that does not parse (empty, or "1.2.3") is refused and nothing is saved.
             float f = 0;
             try
             {
@@ -99,6 +98,11 @@ namespace Melrero
             }
             catch (Exception)
             {
+                message msg = new message("الرجاء ادخال نسبة صحيحة");
+                msg.ShowDialog();
+                txtClientDiscount.Focus();
+                txtClientDiscount.SelectAll();
+                return;
             }
             Items_class it = new Items_class();
             it.db = db;

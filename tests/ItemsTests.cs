@@ -223,7 +223,7 @@ namespace Melrero.Tests
         }
 
         [Fact]
-        public void GroupDiscountOfAClientRefusesAPercentThatIsNoNumber()
+        public void GroupAndItemDiscountsOfAClientRefuseAPercentThatIsNoNumber()
         {
             string client = "زبون" + tag;
             db.pSelect("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'False',1,N'سعر المبيع')", new object[] { "@a", client });
@@ -250,13 +250,20 @@ namespace Melrero.Tests
                                 if (d.Visible) d.Close();
                             });
                             Ui.Click(c, "btn_group_discount");
+                            Ui.OnDialog<add_item_customize>(d =>
+                            {
+                                Ui.Set(d, "txtClientDiscount", "1.2.3");
+                                Ui.Click(d, "btn_save");
+                                if (d.Visible) d.Close();
+                            });
+                            Ui.Click(c, "btn_item_discount");
                             c.Close();
                         });
                         Sales.Menu("تخصيصأسعارللعملاءToolStripMenuItem").PerformClick();
                         seen = answers.Seen;
                     }
                 });
-                Assert.Equal(new[] { "الرجاء ادخال نسبة صحيحة" }, seen);
+                Assert.Equal(new[] { "الرجاء ادخال نسبة صحيحة", "الرجاء ادخال نسبة صحيحة" }, seen);
                 DataTable rows = db.pSelect("select discount_percent from tbl_customize_client_discount where client_id=@c", new object[] { "@c", client_id });
                 Assert.Equal(1, rows.Rows.Count);
                 Assert.Equal(7.5, Convert.ToDouble(rows.Rows[0][0]));
