@@ -83,7 +83,7 @@ namespace Melrero
 
             int last_f_bill_id = 0;
 
-            string str_bills = "insert into tbl_table_order( f_order_number,f_bill_type,f_bill_total, f_bill_discount, f_bill_extra,  f_bill_safi, f_is_cash, f_bill_date,f_bill_bian,  f_bill_iso,  f_client_id,  f_curr_id,  f_curr_value,  f_store_id,f_store_id2,f_payment,f_remain,f_mandob_id,f_branch_id,f_input_id,f_order_id,f_mandob_discount,f_user_id,f_table_id,f_hole_id)values(" + this.f_order_number + "," + this.f_bill_type + "," + this.f_bill_total + "," + this.f_bill_discount + "," + this.f_bill_extra + "," + this.f_bill_safi + ",'" + this.f_is_cash + "',@bill_date,@bian,@iso," + this.f_client_id + "," + this.f_curr_id + "," + this.f_curr_value + "," + this.f_store_id + "," + this.f_store_id2 + "," + this.f_payment + "," + this.f_remain + "," + this.f_mandob_id + "," + this.f_branch_id + "," + this.f_input_id + "," + this.f_order_id + "," + this.f_mandob_discount + "," + frm_login.user_id + "," + this.f_table_id + "," + this.f_hole_id + ");SELECT SCOPE_IDENTITY() AS [id];";
+            string str_bills = "insert into tbl_bills( f_bill_number,f_bill_type,f_bill_total, f_bill_discount, f_bill_extra,  f_bill_safi, f_is_cash, f_bill_date,f_bill_bian,  f_bill_iso,  f_client_id,  f_curr_id,  f_curr_value,  f_store_id,f_store_id2,f_payment,f_remain,f_mandob_id,f_branch_id,f_input_id,f_order_id,f_mandob_discount,f_user_id,f_table_id,f_hole_id)values(" + this.f_order_number + "," + this.f_bill_type + "," + this.f_bill_total + "," + this.f_bill_discount + "," + this.f_bill_extra + "," + this.f_bill_safi + ",'" + this.f_is_cash + "',@bill_date,@bian,@iso," + this.f_client_id + "," + this.f_curr_id + "," + this.f_curr_value + "," + this.f_store_id + "," + this.f_store_id2 + "," + this.f_payment + "," + this.f_remain + "," + this.f_mandob_id + "," + this.f_branch_id + "," + this.f_input_id + "," + this.f_order_id + "," + this.f_mandob_discount + "," + frm_login.user_id + "," + this.f_table_id + "," + this.f_hole_id + ");SELECT SCOPE_IDENTITY() AS [id];";
 
             SqlConnection conn = new SqlConnection(db.builder.ConnectionString);
             conn.Open();
@@ -129,8 +129,8 @@ namespace Melrero
         public void del(int f_bill_id , int f_bill_number, int f_bill_type , List<move_bill_class> bill_move)
         {
             
-            string del_bills = "delete from tbl_order_table where id=" + f_bill_id + "";
-            string del_bills_detail = "delete from tbl_order_table_detail where f_bill_id=" + f_bill_id + "";
+            string del_bills = "delete from tbl_bills where id=" + f_bill_id + "";
+            string del_bills_detail = "delete from tbl_bills_detail where f_bill_id=" + f_bill_id + "";
 
             SqlConnection conn = new SqlConnection(db.builder.ConnectionString);
             conn.Open();
@@ -161,7 +161,7 @@ namespace Melrero
             Hole_class _Hole_class = new Hole_class();
             _Hole_class.db = db;
 
-            string str_bills = "update tbl_order_table set f_order_number=" + this.f_order_number + ",f_bill_type=" + this.f_bill_type + ",f_bill_total=" + this.f_bill_total + ", f_bill_discount=" + this.f_bill_discount + ", f_bill_extra=" + this.f_bill_extra + ",  f_bill_safi=" + this.f_bill_safi + ", f_is_cash='" + this.f_is_cash + "', f_bill_date=@bill_date,f_bill_bian=@bian,  f_bill_iso=@iso,  f_client_id=" + this.f_client_id + ",  f_curr_id=" + this.f_curr_id + ",  f_curr_value=" + this.f_curr_value + ",  f_store_id=" + this.f_store_id + ",f_store_id2=" + this.f_store_id2 + ",f_payment=" + this.f_payment + ",f_remain=" + this.f_remain + ",f_mandob_id=" + this.f_mandob_id + ",f_branch_id=" + this.f_branch_id + ",f_input_id=" + this.f_input_id + ",f_mandob_discount=" + f_mandob_discount + ",f_user_id=" + frm_login.user_id + ",f_table_id=" + this.f_table_id + ",f_hole_id=" + this.f_hole_id + "  where id=" + f_order_id + "";
+            string str_bills = "update tbl_bills set f_bill_number=" + this.f_order_number + ",f_bill_type=" + this.f_bill_type + ",f_bill_total=" + this.f_bill_total + ", f_bill_discount=" + this.f_bill_discount + ", f_bill_extra=" + this.f_bill_extra + ",  f_bill_safi=" + this.f_bill_safi + ", f_is_cash='" + this.f_is_cash + "', f_bill_date=@bill_date,f_bill_bian=@bian,  f_bill_iso=@iso,  f_client_id=" + this.f_client_id + ",  f_curr_id=" + this.f_curr_id + ",  f_curr_value=" + this.f_curr_value + ",  f_store_id=" + this.f_store_id + ",f_store_id2=" + this.f_store_id2 + ",f_payment=" + this.f_payment + ",f_remain=" + this.f_remain + ",f_mandob_id=" + this.f_mandob_id + ",f_branch_id=" + this.f_branch_id + ",f_input_id=" + this.f_input_id + ",f_mandob_discount=" + f_mandob_discount + ",f_user_id=" + frm_login.user_id + ",f_table_id=" + this.f_table_id + ",f_hole_id=" + this.f_hole_id + "  where id=" + f_order_id + "";
 
             SqlConnection conn = new SqlConnection(db.builder.ConnectionString);
             conn.Open();
@@ -177,7 +177,7 @@ namespace Melrero
                     command.ExecuteNonQuery();
                     //---------------delete old items-------------
 
-                    var str_del = "delete from tbl_order_table_detail where f_order_id=" + f_order_id + "";
+                    var str_del = "delete from tbl_bills_detail where f_bill_id=" + f_order_id + "";
                     command.CommandText = str_del;
                     command.ExecuteNonQuery();
                     //---------------insert new items-------------
