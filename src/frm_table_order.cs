@@ -429,13 +429,13 @@ namespace Melrero
             }
             else if (is_select_another_table)
             {
-                // Any table click is taken as the destination. A disabled destination cancels the
-                // whole transfer without a message.
+                // Any table click is taken as the destination. A disabled destination, or the
+                // source table itself, cancels the whole transfer without a message.
                 table_id_to = table_id;
                 f_hole_id_to = Convert.ToInt32(db.pSelect("select f_hole_id from tbl_table where id=" + table_id_to).Rows[0][0]);
                 string text = ((Button)sender).Text;
                 bool is_damage = Convert.ToBoolean(db.pSelect("select is_damage from tbl_table where id=" + table_id_to).Rows[0][0]);
-                if (is_damage)
+                if (is_damage || table_id_to == table_id_from)
                 {
                     table_id_from = 0;
                     table_id_to = 0;
@@ -1298,7 +1298,7 @@ namespace Melrero
                     s.update_active(rev_id, false);
                 }
             }
-            refresh();
+            this.Invoke((MethodInvoker)delegate { refresh(); });
         }
 
         /// <summary>
