@@ -374,6 +374,52 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void ATableMovedOntoItselfKeepsItsBill()
+        {
+            int table = hall("1")[0];
+            Ui.Run(() =>
+            {
+                frm_table_order tables = Menu<frm_table_order>("الطاولاتToolStripMenuItem");
+                OpenAndOrder(tables, table, tea, coffee);
+                using (new Answers())
+                {
+                    Ui.Click(tables, "btn_trans");
+                    Click(Table(tables, table));
+                    Click(Table(tables, table));
+                }
+                tables.Dispose();
+            });
+            DataRow bill = open_bill(table);
+            Assert.Equal(3500, Convert.ToDouble(bill["f_bill_total"]));
+            Assert.Equal(2, db.pSelect("select id from tbl_bills_detail where f_bill_id=" + bill["id"]).Rows.Count);
+            Assert.True(Convert.ToBoolean(db.pSelect("select is_open from tbl_table where id=" + table).Rows[0][0]));
+        }
+
+        /// <summary>
+        /// A table's order through Order_table_class: added, changed and deleted, its header and
+        /// its lines are read together, as the tables screen and the bills read a table's bill.
+        /// </summary>
+        [Fact]
+        public void ATablesOrderIsAddedChangedAndDeletedWithItsLines()
+        {
+            int table = hall("1")[0];
+            int hole = Convert.ToInt32(db.pSelect("select f_hole_id from tbl_table where id=" + table).Rows[0][0]);
+            List<move_bill_class> moves = new List<move_bill_class> { new move_bill_class(1, 0, DateTime.Now) };
+            Func<int, double, Order_table_class> order = (item, price) => new Order_table_class(1, 19, price, 0, 0, price, true, DateTime.Today, "", "", 0, 1, 1, 1, 1, price, 0, 0, 1, 0, 0, 0, table, hole,
+                new List<Order_table_detail> { new Order_table_detail(item, Convert.ToInt32(db.pSelect("select f_unit_id from tbl_units where f_item_id=" + item).Rows[0][0]), 1, 1, price, price, 0, 0, 0, 0, price, price, 0, DateTime.Today, "", "", "", "", "", "", 0, 0, DateTime.Today) },
+                moves);
+            Func<int, string[]> lines = id => db.pSelect("select f_item_id,f_safi,f_bill_safi from bills_view where bill_id=" + id).Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToDouble(r[1]) + " " + Convert.ToDouble(r[2])).ToArray();
+
+            int added = order(tea, 1000).add();
+            Assert.Equal(new[] { tea + " 1000 1000" }, lines(added));
+            order(coffee, 2500).update(added);
+            Assert.Equal(new[] { coffee + " 2500 2500" }, lines(added));
+            new Order_table_class().del(added, 1, 19, moves);
+            Assert.Equal(0, db.pSelect("select id from tbl_bills where id=" + added).Rows.Count);
+            Assert.Equal(0, db.pSelect("select id from tbl_bills_detail where f_bill_id=" + added).Rows.Count);
+        }
+
+        [Fact]
         public void AReservationIsMadeFromTheTablesScreenListedAndCancelled()
         {
             int table = hall("7")[0];
