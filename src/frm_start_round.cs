@@ -2294,9 +2294,9 @@ namespace Melrero
         }
         /// <summary>
         /// Builds a new database from the SQL script on the given server, connecting to master as
-        /// sa. It writes the data and log files into the instance's default data folder. Every
-        /// exception is swallowed, so the caller cannot tell whether the database was created, and
-        /// the next stage runs regardless.
+        /// sa. It writes the data and log files into the instance's default data folder. A missing
+        /// script or a batch the server refuses goes to the caller as an exception, so the company
+        /// is not registered on a database that was not made.
         /// </summary>
         internal void create_Database(string servername, string databasfile1, string databasfile2, string databasename, string scriptname)
         {
@@ -2358,7 +2358,7 @@ namespace Melrero
             }
             catch (Exception)
             {
-               
+                throw;
             }
            
         }
@@ -2405,11 +2405,18 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Registers the new company file in tbl_company, then starts the data-writing stage. This
-        /// runs even if create_Database failed silently.
+        /// Registers the new company file in tbl_company, then starts the data-writing stage. If
+        /// create_Database failed, it shows the error and stops here instead.
         /// </summary>
         private void backgroundWorker2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                timer2.Stop();
+                is_btn_start_click = false;
+                MessageBox.Show(this, "تعذر انشاء قاعدة البيانات\n" + e.Error.Message);
+                return;
+            }
             database2 db2 = new database2();
             // company_number is put directly into the SQL text as an integer. All the other values
             // go in as parameters. Fields that this form does not collect are stored as empty
