@@ -1078,7 +1078,7 @@ namespace Melrero
                         generalSettings_list[i].is_alarm_neg + "','" +
                         generalSettings_list[i].is_prevent_neg + "'," + generalSettings_list[i].order_day + "," + generalSettings_list[i].expire_day + "," +
                         generalSettings_list[i].tak_day + ",'" + generalSettings_list[i].is_alarm_when_sell_expire + "','" +
-                        generalSettings_list[i].is_alarm_when_sell_expire + "'," + generalSettings_list[i].sell_expire_day + ",'" +
+                        generalSettings_list[i].is_prevent_when_sell_expire + "'," + generalSettings_list[i].sell_expire_day + ",'" +
                         generalSettings_list[i].is_alarm_when_buy_expire + "','" + generalSettings_list[i].is_prevent_when_buy_expire + "'," + generalSettings_list[i].buy_expire_day + ",'" +
                         generalSettings_list[i].is_alarm_repeate + "'," +
                         generalSettings_list[i].g_w + "," + generalSettings_list[i].g_h + "," + generalSettings_list[i].i_w + "," + generalSettings_list[i].i_h + "," + generalSettings_list[i].g_size + "," +
@@ -1310,7 +1310,7 @@ namespace Melrero
                        "(" + "period_index,curr_id,index_ta,index_bill_type,index_coast,is_all_branch" +
                        ")" +
                        "values(" + safiWinTools_list[i].period_index + "," + safiWinTools_list[i].curr_id + "," + safiWinTools_list[i].index_ta +
-                        "," + safiWinTools_list[i].index_bill_type + "," + safiWinTools_list[i].index_coast + ",'" + moneyTools_list[i].is_all_branch +
+                        "," + safiWinTools_list[i].index_bill_type + "," + safiWinTools_list[i].index_coast + ",'" + safiWinTools_list[i].is_all_branch +
                         "')";
                     cmd.CommandText = query;
                     cmd.ExecuteNonQuery();
@@ -2239,7 +2239,7 @@ namespace Melrero
                         generalSettings_list[i].is_alarm_neg + "','" +
                         generalSettings_list[i].is_prevent_neg + "'," + generalSettings_list[i].order_day + "," + generalSettings_list[i].expire_day + "," +
                         generalSettings_list[i].tak_day + ",'" + generalSettings_list[i].is_alarm_when_sell_expire + "','" +
-                        generalSettings_list[i].is_alarm_when_sell_expire + "'," + generalSettings_list[i].sell_expire_day + ",'" +
+                        generalSettings_list[i].is_prevent_when_sell_expire + "'," + generalSettings_list[i].sell_expire_day + ",'" +
                         generalSettings_list[i].is_alarm_when_buy_expire + "','" + generalSettings_list[i].is_prevent_when_buy_expire + "'," + generalSettings_list[i].buy_expire_day + ",'" +
                         generalSettings_list[i].is_alarm_repeate + "'," +
                         generalSettings_list[i].g_w + "," + generalSettings_list[i].g_h + "," + generalSettings_list[i].i_w + "," + generalSettings_list[i].i_h + "," + generalSettings_list[i].g_size + "," +
