@@ -317,6 +317,10 @@ namespace Melrero.Tests
             {
                 int item, client;
                 database old = NewCompany(name, out item, out client);
+                // Settings rows go over as they are: selling expired items is prevented without the
+                // alarm, and the profit report's tools take every branch while the capital's don't.
+                old.noneResult("update tbl_general_setting set is_alarm_when_sell_expire='False', is_prevent_when_sell_expire='True'");
+                old.noneResult("update tbl_safi_win_tools set is_all_branch='True'");
                 Ui.Run(() =>
                 {
                     using (Answers answers = new Answers())
@@ -346,6 +350,11 @@ namespace Melrero.Tests
                 DataTable debt = next.pSelect("select f_mad, f_da from tbl_sand where f_client_id=" + client);
                 Assert.Equal(1, debt.Rows.Count);
                 Assert.Equal(48, Math.Abs(Convert.ToDouble(debt.Rows[0]["f_mad"]) - Convert.ToDouble(debt.Rows[0]["f_da"])));
+                DataRow general = next.pSelect("select is_alarm_when_sell_expire, is_prevent_when_sell_expire from tbl_general_setting").Rows[0];
+                Assert.False(Convert.ToBoolean(general["is_alarm_when_sell_expire"]));
+                Assert.True(Convert.ToBoolean(general["is_prevent_when_sell_expire"]));
+                Assert.True(Convert.ToBoolean(next.pSelect("select is_all_branch from tbl_safi_win_tools").Rows[0][0]));
+                Assert.False(Convert.ToBoolean(next.pSelect("select is_all_branch from tbl_money_tools").Rows[0][0]));
             }
             finally
             {
@@ -398,6 +407,44 @@ namespace Melrero.Tests
             finally
             {
                 select_company_file.set_company(home);
+            }
+        }
+
+        /// <summary>
+        /// A rollover whose new database can't be made, here because a database of the next
+        /// company's name is already on the server: the error is shown, and no company is listed
+        /// and no data written.
+        /// </summary>
+        [Fact]
+        public void ARolloverWhoseDatabaseCannotBeMadeStopsWithItsError()
+        {
+            string name = "ملف بلا قاعدة " + tag;
+            string taken = "orange_db" + (Convert.ToInt32(new database2().pSelect("select max(company_number) from tbl_company").Rows[0][0]) + 1);
+            new database2().noneResult("CREATE DATABASE [" + taken + "]");
+            try
+            {
+                bool written = false;
+                Ui.Run(() =>
+                {
+                    using (Answers answers = new Answers())
+                    {
+                        frm_start_round start = new frm_start_round(name, true, false, false, false, false, false, false, false, false, false, false, false, false, false);
+                        start.Show();
+                        BackgroundWorker last = (BackgroundWorker)typeof(frm_start_round).GetField("backgroundWorker3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(start);
+                        last.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), start, "backgroundWorker3_RunWorkerCompleted");
+                        last.RunWorkerCompleted += (s, e) => written = true;
+                        Ui.Click(start, "btn_next");
+                        Ui.Pump(() => written || answers.Seen.Count > 0, 120000);
+                        Assert.Equal(new[] { "MessageBox" }, answers.Seen);
+                        start.Dispose();
+                    }
+                });
+                Assert.False(written);
+                Assert.Equal(0, new database2().pSelect("select * from tbl_company where company_name=@a", "@a", name, false).Rows.Count);
+            }
+            finally
+            {
+                new database2().noneResult("DROP DATABASE [" + taken + "]");
             }
         }
 
