@@ -68,8 +68,18 @@ namespace Melrero
                 company_number++;
                 company_database = company_number == 1 ? "orange_db" : "orange_db" + company_number;
                 Cursor = Cursors.WaitCursor;
-                using (frm_start_round creator = new frm_start_round(name, true, false, false, false, false, false, false, false, false, false, false, false, false, false))
-                    creator.create_Database(frm_welcom.servername, company_database + ".mdf", company_database + "_log.ldf", company_database, "generate_db.sql");
+                try
+                {
+                    using (frm_start_round creator = new frm_start_round(name, true, false, false, false, false, false, false, false, false, false, false, false, false, false))
+                        creator.create_Database(frm_welcom.servername, company_database + ".mdf", company_database + "_log.ldf", company_database, "generate_db.sql");
+                }
+                catch (Exception ex)
+                {
+                    // The company is not registered on a database that was not made.
+                    Cursor = Cursors.Default;
+                    new message("تعذر انشاء قاعدة البيانات\n" + ex.Message).ShowDialog();
+                    return;
+                }
                 Cursor = Cursors.Default;
                 sql = "insert into tbl_company (company_number,company_name,company_database,company_type,company_activity,company_city,company_address,company_phone,company_mobile,company_fax,company_email,company_web,company_owner,company_notice) values("
                     + "@number,@name,@database,@type,'','',@address,'',@mobile,'',@email,'','','')";

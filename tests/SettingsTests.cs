@@ -437,6 +437,13 @@ namespace Melrero.Tests
                         Ui.Pump(() => written || answers.Seen.Count > 0, 120000);
                         Assert.Equal(new[] { "MessageBox" }, answers.Seen);
                         start.Dispose();
+                        // The company card makes its file the same way.
+                        frm_create_company create = new frm_create_company(0, false);
+                        create.Show();
+                        Ui.Set(create, "txt_company_name", name);
+                        Ui.Click(create, "btn_save");
+                        create.Dispose();
+                        Assert.StartsWith("تعذر انشاء قاعدة البيانات", answers.Seen.Last());
                     }
                 });
                 Assert.False(written);
