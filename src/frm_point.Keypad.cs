@@ -465,10 +465,13 @@ namespace Melrero
 
         /// <summary>
         /// Rebuilds the grid from saved detail lines, one grid row per line, in list order, then
-        /// renumbers the rows.
+        /// renumbers the rows. The component lines that fill_list adds under a composite (those
+        /// carrying its id) are taken out of the list first: the composite's own row brings them
+        /// back on the next fill_list.
         /// </summary>
         private void fill_dg(List<Bill_detail_class> list)
         {
+            list.RemoveAll(line => line.f_item_merge_id != 0);
             dg_point.Rows.Clear();
 
             Items_class it_class = new Items_class();
@@ -553,9 +556,11 @@ namespace Melrero
 
         /// <summary>
         /// Turns the grid into detail lines for saving or tab switching. A row that throws anywhere
-        /// inside the try is left out of the result entirely.
+        /// inside the try is left out of the result entirely when a tab is parked; for a bill
+        /// (for_bill) it stops the list: the error is shown with the row's number and null is
+        /// returned, so no bill is made without that row.
         /// </summary>
-        private List<Bill_detail_class> fill_list()
+        private List<Bill_detail_class> fill_list(bool for_bill = false)
         {
             Items_class it_class = new Items_class();
             it_class.db = db;
@@ -712,7 +717,15 @@ namespace Melrero
 
 
                 }
-                catch (Exception es) { }
+                catch (Exception es)
+                {
+                    if (for_bill)
+                    {
+                        message m = new message(es.Message + " في السطر رقم : " + (i + 1).ToString());
+                        m.ShowDialog();
+                        return null;
+                    }
+                }
 
             }
             return list;
@@ -767,9 +780,9 @@ namespace Melrero
                 case 4: list4 = fill_list();
                     listD4 = fill_listD(); break;
             }
+            fill_dg(list1); fill_D(listD1);
             // row tracks the grid's row count for the loaded tab.
             row = list1.Count;
-            fill_dg(list1); fill_D(listD1);
             tabCurrent = 1;
 
             txtKey.Focus();
@@ -814,8 +827,8 @@ namespace Melrero
                 case 4: list4 = fill_list();
                     listD4 = fill_listD(); break;
             }
-            row = list2.Count;
             fill_dg(list2); fill_D(listD2);
+            row = list2.Count;
             tabCurrent = 2;
             txtKey.Focus();
             if (list1.Count > 0) btn1.ForeColor = Color.SeaGreen;
