@@ -69,10 +69,10 @@ namespace Melrero
                     listD4 = fill_listD();
                     break;
             }
-            // row takes the count of the loaded list, so new lines continue after the parked ones.
-            row = list3.Count;
             fill_dg(list3);
             fill_D(listD3);
+            // row takes the count of the loaded list, so new lines continue after the parked ones.
+            row = list3.Count;
             #endregion
 
             // tabCurrent is changed only after the save and load, since the switch above depends
@@ -145,9 +145,9 @@ namespace Melrero
                     listD4 = fill_listD();
                     break;
             }
-            row = list4.Count;
             fill_dg(list4);
             fill_D(listD4);
+            row = list4.Count;
             #endregion
 
             this.tabCurrent = 4;
