@@ -28,6 +28,10 @@ namespace Melrero
             }
 
 
+            DataGridViewRow edited_row = null;
+            object old_value = null;
+            object old_prize = null;
+            int rows_before = dg_point.Rows.Count;
             try
             {
                 Items_class it_class = new Items_class();
@@ -72,6 +76,9 @@ namespace Melrero
                         }
                         // The new quantity goes into the cell first. The price calculation below
                         // reads it back from this cell, not from key.value.
+                        edited_row = dg_point.CurrentRow;
+                        old_value = edited_row.Cells["cl_item_value"].Value;
+                        old_prize = edited_row.Cells["cl_prize"].Value;
                         dg_point.CurrentRow.Cells["cl_item_value"].Value = key.value;
                         int item_id = 0;
                         try
@@ -129,8 +136,8 @@ namespace Melrero
                         if (f_bill_type == 1)
                         {
                             // Rows[0] assumes the item exists. If it does not, the exception
-                            // reaches the outer catch, and the quantity written above stays in the
-                            // cell while the catch shows the error and refreshes the totals.
+                            // reaches the outer catch, which puts back the quantity written above,
+                            // shows the error and refreshes the totals.
                             bool flag_expire = Convert.ToBoolean(db.pSelect("select f_has_expire from tbl_items where f_item_id=" + item_id.ToString()).Rows[0][0]);
                             bool flag_serial = Convert.ToBoolean(db.pSelect("select f_has_serial from tbl_items where f_item_id=" + item_id.ToString()).Rows[0][0]);
 
@@ -421,6 +428,7 @@ namespace Melrero
                         dg_point.CurrentRow.Cells["cl_discount"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * discount_percent / 100, 2);
                         dg_point.CurrentRow.Cells["cl_extra"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) * extra_percent / 100, 2);
                         dg_point.CurrentRow.Cells["cl_safi"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_point.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
+                        edited_row = null;
                         // The order matters. Rows are renumbered first, then bill totals are
                         // summed, then the net-price fields are filled from those totals.
                         numeric_rows();
@@ -434,6 +442,13 @@ namespace Melrero
             }
             catch (Exception ex)
             {
+                // When no row was inserted yet, the edited row gets back its quantity and prize,
+                // which its totals still stand for.
+                if (edited_row != null && dg_point.Rows.Count == rows_before)
+                {
+                    edited_row.Cells["cl_item_value"].Value = old_value;
+                    edited_row.Cells["cl_prize"].Value = old_prize;
+                }
                 message m = new message(ex.Message);
                 m.ShowDialog();
                 numeric_rows();
