@@ -117,6 +117,9 @@ namespace Melrero
                 dt.Rows.Add(drN);
             }
 
+            // A row that can't be read was shown by fill_list; no bill is opened without it.
+            var bill_rows = fill_list(true);
+            if (bill_rows == null) return;
             // Each of the four sale tabs keeps its own list pair. Only the pair of the current tab
             // is rebuilt and passed to frm_bill. A tabCurrent outside 1 to 4 opens no bill.
             switch (tabCurrent)
@@ -124,7 +127,7 @@ namespace Melrero
                 case 1:
                     // The lists are rebuilt from the screen just before the dialog, so the bill
                     // reflects the grid as it is now.
-                    list1 = fill_list();
+                    list1 = bill_rows;
                     listD1 = fill_listD();
 
 
@@ -151,7 +154,7 @@ namespace Melrero
                     }
                     break;
                 case 2:
-                    list2 = fill_list();
+                    list2 = bill_rows;
                     listD2 = fill_listD();
 
 
@@ -174,7 +177,7 @@ namespace Melrero
                     }
                     break;
                 case 3:
-                    list3 = fill_list();
+                    list3 = bill_rows;
                     listD3 = fill_listD();
                     bill = new frm_bill(list3, listD3, is_cash, f_bill_type, mandop, dt,lblPoinName.Button_Text);
 
@@ -195,7 +198,7 @@ namespace Melrero
                     }
                     break;
                 case 4:
-                    list4 = fill_list();
+                    list4 = bill_rows;
                     listD4 = fill_listD();
                     bill = new frm_bill(list4, listD4, is_cash, f_bill_type, mandop, dt,lblPoinName.Button_Text);
 
