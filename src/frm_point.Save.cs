@@ -696,7 +696,9 @@ namespace Melrero
             currency.db = db;
             // Rows are read from the grid before the save. The same grid is read again below for
             // the printout.
-            List<Bill_detail_class> bill_rows = fill_list();
+            List<Bill_detail_class> bill_rows = fill_list(true);
+            // A row that can't be read was shown by fill_list; nothing is saved without it.
+            if (bill_rows == null) return;
 
             List<move_bill_class> move_rows = new List<move_bill_class>();
             string f_user_name = txtUser.Button_Text;
