@@ -19,6 +19,10 @@ namespace Melrero
                 b.ShowDialog();
                 return;
             }
+            DataGridViewRow edited_row = null;
+            object old_value = null;
+            object old_prize = null;
+            int rows_before = dg_point.Rows.Count;
             try
             {
                 Items_class cs_item = new Items_class();
@@ -58,14 +62,16 @@ namespace Melrero
                             return;
                         // The new quantity is written before any lookups. Everything below reads
                         // it back from the cell, so this must happen first.
+                        edited_row = dg_point.CurrentRow;
+                        old_value = edited_row.Cells["cl_item_value"].Value;
+                        old_prize = edited_row.Cells["cl_prize"].Value;
                         dg_point.CurrentRow.Cells["cl_item_value"].Value = f.value;
                         int item_id = 0;
                         try
                         {
                             // If the item name is not found, item_id stays 0. The queries that
                             // read Rows[0] further down then throw, and the outer catch stops the
-                            // handler. By then the quantity and cl_prize of this row have already
-                            // changed.
+                            // handler and puts back the quantity and cl_prize of this row.
                             item_id = cs_item.getItemtId(dg_point.CurrentRow.Cells["cl_item_name"].Value.ToString());
                         }
                         catch (Exception ex)
@@ -354,6 +360,7 @@ namespace Melrero
                         dg_point.CurrentRow.Cells["cl_safi"].Value = Math.Round(double.Parse(dg_point.CurrentRow.Cells["cl_total"].Value.ToString()) + double.Parse(dg_point.CurrentRow.Cells["cl_extra"].Value.ToString()) - double.Parse(dg_point.CurrentRow.Cells["cl_discount"].Value.ToString()), 2);
                       
 
+                        edited_row = null;
                         // Rows are renumbered after the inserts, before the bill totals are
                         // recalculated from the new row set.
                         numeric_rows();
@@ -367,6 +374,13 @@ namespace Melrero
             }
             catch (Exception ex)
             {
+                // When no row was inserted yet, the edited row gets back its quantity and prize,
+                // which its totals still stand for.
+                if (edited_row != null && dg_point.Rows.Count == rows_before)
+                {
+                    edited_row.Cells["cl_item_value"].Value = old_value;
+                    edited_row.Cells["cl_prize"].Value = old_prize;
+                }
                 message m = new message(ex.Message);
                 m.ShowDialog();
                 numeric_rows();
