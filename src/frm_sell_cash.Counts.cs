@@ -265,7 +265,10 @@ namespace Melrero
             }
 
 
-            list = fill_list();
+            var bill_rows = fill_list();
+            // A row that can't be read was shown by fill_list; no bill is opened without it.
+            if (bill_rows == null) return;
+            list = bill_rows;
             listD = fill_listD();
 
 
