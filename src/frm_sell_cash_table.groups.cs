@@ -14,8 +14,8 @@ namespace Melrero
     {
         /// <summary>
         /// Builds one bill line per grid row, in grid order. A row that throws anywhere outside the
-        /// inner try blocks is dropped whole, so a failed lookup removes that row from the bill
-        /// with no message.
+        /// inner try blocks stops the list: the error is shown with the row's number and null is
+        /// returned, so no bill is made without that row.
         /// </summary>
         List<Bill_detail_class> fill_list()
         {
@@ -146,7 +146,7 @@ namespace Melrero
                            // parts per bundle with 3 sold and 1 extra at rate 1 gives 8.
                            double item_value10= item_value1 *c_unit.convertUnits(( item_value + item_other), unit_rate,1);
 
-                           // Throws, and so drops the whole row, if the part item is missing from
+                           // Throws, and so stops the list, if the part item is missing from
                            // tbl_items.
                            bool has_expire = Convert.ToBoolean(db.pSelect("select f_has_expire from tbl_items where f_item_id=@item_id", new object[] { "@item_id", item_id1 }).Rows[0][0]);
                            if (has_expire)
@@ -229,7 +229,12 @@ namespace Melrero
 
                     }
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    message m = new message(ex.Message + " في السطر رقم : " + (i + 1).ToString());
+                    m.ShowDialog();
+                    return null;
+                }
             }
 
             return list_bill_detail;
