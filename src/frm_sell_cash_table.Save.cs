@@ -188,6 +188,8 @@ namespace Melrero
                     Table_class table = new Table_class();
                     table.db = db;
                     List<Bill_detail_class> details = fill_list();
+                    // A row that can't be read was shown by fill_list; nothing is written.
+                    if (details == null) break;
                     List<move_bill_class> moves = new List<move_bill_class>();
                     string userName = txtUser.Button_Text;
                     // Rows[0] throws if the user name in txtUser is not in tbl_users. The save
