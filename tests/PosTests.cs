@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Melrero;
@@ -515,6 +516,163 @@ namespace Melrero.Tests
                 int bill = Convert.ToInt32(db.pSelect("select max(id) from tbl_bills where f_bill_type=" + type).Rows[0][0]);
                 Assert.Equal(6, Convert.ToDouble(db.pSelect("select sum(f_item_value) from tbl_bills_detail where f_bill_id=" + bill + " and f_item_id=" + loaf).Rows[0][0]));
             }
+        }
+
+        /// <summary>
+        /// A bundle of two cakes on tab 1 of the point of sale, left for tab 2 and taken back
+        /// twice: it comes back as its own one line, and the bill takes its two cakes once.
+        /// </summary>
+        [Fact]
+        public void PointOfSale_ABundleHeldOnATabComesBackAsItsOwnLine()
+        {
+            int cake = Item("كعكة", "89", 1, "6291000000097");
+            int pie = Item("فطيرة", "90", 8, "6291000000103", service: true);
+            db.noneResult("insert into tbl_merge (f_item_id, f_item_in_id, f_unit_in_id, f_value_in) values (" + pie + ", " + cake
+                + ", (select f_unit_id from tbl_units where f_item_id=" + cake + "), 2)");
+            int rows = -1;
+            Ui.Run(() =>
+            {
+                Ui.Pump(() => TestCompany.Main.Controls.Find("1", true).Length > 0);
+                Ui.Click(TestCompany.Main, "1");
+                frm_point p = Ui.Open<frm_point>();
+                DataGridView dg = Find<DataGridView>(p, "dg_point");
+                Scan(p, "6291000000103");
+                for (int i = 0; i < 2; i++)
+                {
+                    Ui.Click(p, "btn2");
+                    Ui.Click(p, "btn1");
+                }
+                rows = dg.Rows.Count;
+                if (rows == 1)
+                    PayThroughFrmBill(p, "shadi_Round_Button33", "8");
+                else
+                {
+                    Ui.OnDialog<MyDialogResult_frm>(d => Ui.Click(d, "btn_yes"));
+                    Ui.Click(p, "shadi_Round_Button19");
+                }
+                p.Close();
+            });
+            Assert.Equal(1, rows);
+            int bill = Convert.ToInt32(db.pSelect("select max(id) from tbl_bills where f_bill_type=1").Rows[0][0]);
+            Func<int, double> sold = item => Convert.ToDouble(db.pSelect("select sum(f_item_value) from tbl_bills_detail where f_bill_id=" + bill + " and f_item_id=" + item).Rows[0][0]);
+            Assert.Equal(1, sold(pie));
+            Assert.Equal(2, sold(cake));
+        }
+
+        /// <summary>
+        /// A new quantity typed for a line whose item was renamed since the line was taken (at the
+        /// point of sale, then at the counter): the error is shown, and the line keeps its
+        /// quantity with the total that stands for it.
+        /// </summary>
+        [Fact]
+        public void AQuantityThatCantBeTaken_LeavesTheLineAsItWas()
+        {
+            int plum = Item("خوخ", "91", 3, "6291000000110");
+            var lines = new List<string>();
+            int shown = 0;
+            Ui.Run(() =>
+            {
+                Action<Form, string> quantity = (f, renamed) =>
+                {
+                    DataGridView dg = Find<DataGridView>(f, "dg_point");
+                    db.noneResult("update tbl_items set f_item_name=@n where f_item_id=" + plum, "@n", renamed);
+                    dg.CurrentCell = dg.Rows[0].Cells["cl_item_name"];
+                    Ui.OnDialog<frm_keypad>(k =>
+                    {
+                        Ui.Set(k, "txtValue", "4");
+                        Ui.Click(k, "btn_ok");
+                    });
+                    Ui.OnDialog<message>(m =>
+                    {
+                        shown++;
+                        m.Close();
+                    });
+                    Ui.Click(f, "shadi_Round_Button22");
+                    lines.Add(dg.Rows[0].Cells["cl_item_value"].Value + " " + dg.Rows[0].Cells["cl_total"].Value);
+                    Ui.OnDialog<MyDialogResult_frm>(d => Ui.Click(d, "btn_yes"));
+                    Ui.Click(f, "shadi_Round_Button19");
+                    f.Close();
+                };
+                Ui.Pump(() => TestCompany.Main.Controls.Find("1", true).Length > 0);
+                Ui.Click(TestCompany.Main, "1");
+                frm_point p = Ui.Open<frm_point>();
+                Scan(p, "6291000000110");
+                quantity(p, "خوخ أصفر");
+
+                frm_sell_cash c = OpenCounterSale();
+                Panel items = Find<Panel>(c, "panel2");
+                Ui.Pump(() => items.Controls.ContainsKey(plum.ToString()));
+                Ui.Click(items, plum.ToString());
+                quantity(c, "خوخ أحمر");
+            });
+            Assert.Equal(2, shown);
+            Assert.Equal(new[] { "1 3", "1 3" }, lines);
+        }
+
+        /// <summary>
+        /// A bundle one of whose parts is no longer an item, sold at the counter and at the point
+        /// of sale (cash): its part can't be read, so the error is shown and no bill is saved.
+        /// </summary>
+        [Fact]
+        public void ABundleWhosePartIsGoneIsNotSavedWithoutIt()
+        {
+            int meal = Item("وجبة خفيفة", "92", 10, "6291000000127", service: true);
+            db.noneResult("insert into tbl_merge (f_item_id, f_item_in_id, f_unit_in_id, f_value_in) values (" + meal
+                + ", 987654, (select f_unit_id from tbl_units where f_item_id=" + meal + "), 1)");
+            int before = Convert.ToInt32(db.pSelect("select count(*) from tbl_bills").Rows[0][0]);
+            int shown = 0;
+            Ui.Run(() =>
+            {
+                bool paying = false;
+                Timer watch = new Timer { Interval = 50 };
+                watch.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList())
+                    {
+                        if (f is message)
+                        {
+                            shown++;
+                            f.Close();
+                        }
+                        else if (f is MyDialogResult_frm || f.GetType().Name.Contains("MessageBox"))
+                            f.DialogResult = DialogResult.Yes;
+                        else if (f is frm_result && !paying)
+                            f.Close();
+                        else if (f is frm_bill && !paying)
+                        {
+                            paying = true;
+                            Ui.OnDialog<frm_result>(r => r.Close());
+                            Ui.Click(f, "btn_save");
+                            paying = false;
+                        }
+                    }
+                };
+                watch.Start();
+                try
+                {
+                    frm_sell_cash c = OpenCounterSale();
+                    Panel items = Find<Panel>(c, "panel2");
+                    Ui.Pump(() => items.Controls.ContainsKey(meal.ToString()));
+                    Ui.Click(items, meal.ToString());
+                    Ui.Click(c, "shadi_Round_Button33");
+                    Ui.Click(c, "shadi_Round_Button19");
+                    c.Close();
+
+                    Ui.Pump(() => TestCompany.Main.Controls.Find("1", true).Length > 0);
+                    Ui.Click(TestCompany.Main, "1");
+                    frm_point p = Ui.Open<frm_point>();
+                    Scan(p, "6291000000127");
+                    Ui.Click(p, "shadi_Round_Button35");
+                    Ui.Click(p, "shadi_Round_Button19");
+                    p.Close();
+                }
+                finally
+                {
+                    watch.Dispose();
+                }
+            });
+            Assert.Equal(2, shown);
+            Assert.Equal(before, Convert.ToInt32(db.pSelect("select count(*) from tbl_bills").Rows[0][0]));
         }
 
         [Fact]
