@@ -67,9 +67,10 @@ namespace Melrero
         /// Closes the table's open bill: it is marked not open, OrderMatbakh_class.delete gets the
         /// bill number and table id, the net value is shown, and then update_bill_after may run on
         /// backgroundWorker1. Returns silently when there is no open bill. If several are open,
-        /// only the first row is used.
+        /// only the first row is used. Returns false, with nothing written, while backgroundWorker1
+        /// is still busy, so the caller leaves the table open.
         /// </summary>
-        void save_bill(int f_table_id)
+        bool save_bill(int f_table_id)
         {
             bool is_update_change_avg = Convert.ToBoolean(db.pSelect("select is_update_change_avg from tbl_general_setting").Rows[0][0]);
             // The busy check comes before any write, so returning here leaves the bill open and
@@ -79,11 +80,11 @@ namespace Melrero
                 if (backgroundWorker1.IsBusy)
                 {
                     MessageBox.Show("هناك عملية تجري بالخلفية.انتظر قليلا ثم حاول مجددا");
-                    return;
+                    return false;
                 }
             }
             DataTable dt_bill = db.pSelect("select * from tbl_bills where f_table_id=" + f_table_id + " and f_is_still_open='true'");
-            if (dt_bill.Rows.Count == 0) return;
+            if (dt_bill.Rows.Count == 0) return true;
             int bill_id = Convert.ToInt32(dt_bill.Rows[0]["id"]);
             int bill_no = Convert.ToInt32(dt_bill.Rows[0]["f_bill_number"]);
             DateTime bill_date = Convert.ToDateTime(dt_bill.Rows[0]["f_bill_date"]);
@@ -99,6 +100,7 @@ namespace Melrero
             // back to a DateTime.
             if (is_update_change_avg)
                 backgroundWorker1.RunWorkerAsync(bill_date);
+            return true;
         }
 
         /// <summary>
@@ -149,7 +151,7 @@ namespace Melrero
         {
             DataTable dt_setting = db.pSelect("select * from tbl_rest_setting");
             bool is_alarm_first = Convert.ToBoolean(dt_setting.Rows[0]["is_alarm_first_order"]);
-            bool is_alarm_second = Convert.ToBoolean(dt_setting.Rows[0]["is_alarm_first_order"]);
+            bool is_alarm_second = Convert.ToBoolean(dt_setting.Rows[0]["is_alarm_second_order"]);
             int first_order = Convert.ToInt32(dt_setting.Rows[0]["first_order"]);
             int second_order = Convert.ToInt32(dt_setting.Rows[0]["second_order"]);
             DataTable dt_table = db.pSelect("select * from tbl_table where is_open='true' and id=" + id);
@@ -312,8 +314,9 @@ namespace Melrero
                         {
 
                         }
+                        if (!save_bill(table_id))
+                            break;
                         s.update_table_state_close(table_id);
-                        save_bill(table_id);
                         bool isprintclose = Convert.ToBoolean(db.pSelect("select is_print_when_close from tbl_rest_setting").Rows[0][0]);
                         if (isprintclose)
                             print(bill_id);
@@ -449,8 +452,8 @@ namespace Melrero
                     case System.Windows.Forms.DialogResult.Yes:
                         // is_open was read at the top for the clicked table, which here is the
                         // destination. trans_table uses it to choose between moving the source
-                        // bill (destination closed) and merging it into the destination's open
-                        // bill (destination open).
+                        // bill (destination closed, or open with no bill yet) and merging it into
+                        // the destination's open bill.
                         trans_table(table_id_from, table_id_to, f_hole_id_from, f_hole_id_to, is_open);
                         break;
                     case System.Windows.Forms.DialogResult.No:
@@ -580,19 +583,19 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Moves the customers of one table to another. Destination closed: the source's open bill
-        /// is re-pointed to the destination table and hall, and the table flags move with it.
-        /// Destination open: the source bill is merged into the destination's open bill. Header and
-        /// detail amounts are converted from the source bill's currency to the destination's and
-        /// added. The source header is then deleted, and f_safi_price is recomputed for every
-        /// destination row.
+        /// Moves the customers of one table to another. Destination closed, or open with no bill
+        /// yet: the source's open bill is re-pointed to the destination table and hall, and the
+        /// table flags move with it. Destination open with a bill: the source bill is merged into
+        /// the destination's open bill. Header and detail amounts are converted from the source
+        /// bill's currency to the destination's and added. The source header is then deleted, and
+        /// f_safi_price is recomputed for every destination row.
         /// </summary>
         void trans_table(int f_table_id_from, int f_table_id_to, int f_hole_id_from, int f_hole_id_to, bool is_open)
         {
             Table_class s = new Table_class(); s.db = db;
             Currency_Class s1 = new Currency_Class(); s1.db = db;
 
-            if (!is_open)/// الطاولة مغلقة
+            if (!is_open || db.pSelect("select id from tbl_bills where f_table_id=@a and f_is_still_open='true'", new object[] { "@a", f_table_id_to }).Rows.Count == 0)/// الطاولة مغلقة
             {
                 DataTable dt_bill_from = db.pSelect("select * from tbl_bills where f_table_id=" + f_table_id_from + " and f_is_still_open='true'");
 
@@ -615,7 +618,7 @@ namespace Melrero
             else///الطاولة مفتوحة
             {
                 DataTable dt_bill_from = db.pSelect("select * from tbl_bills where f_table_id=" + f_table_id_from + " and f_is_still_open='true'");
-                // An open destination table must have an open bill. Rows[0] throws if it has none.
+                // The destination's open bill was found above.
                 DataTable dt_bill_to = db.pSelect("select * from tbl_bills where f_table_id=" + f_table_id_to + " and f_is_still_open='true'");
 
                 int bill_id_from = Convert.ToInt32(dt_bill_from.Rows[0]["id"]);
