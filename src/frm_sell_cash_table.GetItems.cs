@@ -137,11 +137,10 @@ namespace Melrero
                 dg_point.Rows.Add();
                 dg_point.Rows[row].Cells["cl_n"].Value = row + 1;
                 dg_point.Rows[row].Cells["cl_item_symbol"].Value = symbol;
-                // Takes the next line id by raising the stored maximum and reading it back; the
-                // update and the read are two separate statements.
-                string q = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
-                db.noneResult(q);
-                int id_row = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                // Takes the next line id by raising the stored maximum and reading it back in one
+                // transaction, so another till can't take the same id in between.
+                string q = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
+                int id_row = Convert.ToInt32(db.pSelect(q).Rows[0][0]);
                 dg_point.Rows[row].Cells["cl_id_row"].Value = id_row;
                 dg_point.Rows[row].Cells["cl_item_unit"].Value = uprice_type;
 
@@ -311,9 +310,8 @@ namespace Melrero
                         // Each further lot gets its own row right under the first, with its own
                         // line id and totals worked out from its own quantity.
                         dg_point.Rows.Insert(startrow + i, 1);
-                        q = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
-                        db.noneResult(q);
-                        id_row = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                        q = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
+                        id_row = Convert.ToInt32(db.pSelect(q).Rows[0][0]);
                         dg_point.Rows[startrow + i].Cells["cl_id_row"].Value = id_row;
                         dg_point.Rows[startrow + i].Cells["cl_item_name"].Value = dg_point.Rows[startrow].Cells["cl_item_name"].Value;
                         dg_point.Rows[startrow + i].Cells["cl_item_symbol"].Value = dg_point.Rows[startrow].Cells["cl_item_symbol"].Value;
@@ -342,9 +340,8 @@ namespace Melrero
                     for (int i = 0; i < l_expire.Count; i++)
                     {
                         dg_point.Rows.Insert(s_expire.Count + startrow + i, 1);
-                        q = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
-                        db.noneResult(q);
-                        id_row = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                        q = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
+                        id_row = Convert.ToInt32(db.pSelect(q).Rows[0][0]);
                         dg_point.Rows[s_expire.Count + startrow + i].Cells["cl_id_row"].Value = id_row;
                         dg_point.Rows[s_expire.Count + startrow + i].Cells["cl_item_name"].Value = dg_point.Rows[startrow].Cells["cl_item_name"].Value;
                         dg_point.Rows[s_expire.Count + startrow + i].Cells["cl_item_symbol"].Value = dg_point.Rows[startrow].Cells["cl_item_symbol"].Value;
@@ -385,9 +382,8 @@ namespace Melrero
                     for (int i = 1; i < s_serial.Count; i++)
                     {
                         dg_point.Rows.Insert(startrow + i, 1);
-                        q = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
-                        db.noneResult(q);
-                        id_row = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                        q = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
+                        id_row = Convert.ToInt32(db.pSelect(q).Rows[0][0]);
                         dg_point.Rows[startrow + i].Cells["cl_id_row"].Value = id_row;
                         dg_point.Rows[startrow + i].Cells["cl_item_name"].Value = dg_point.Rows[startrow].Cells["cl_item_name"].Value;
                         dg_point.Rows[startrow + i].Cells["cl_item_symbol"].Value = dg_point.Rows[startrow].Cells["cl_item_symbol"].Value;
@@ -415,9 +411,8 @@ namespace Melrero
                     for (int i = 0; i < l_serial.Count; i++)
                     {
                         dg_point.Rows.Insert(s_serial.Count + startrow + i, 1);
-                        q = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
-                        db.noneResult(q);
-                        id_row = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                        q = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
+                        id_row = Convert.ToInt32(db.pSelect(q).Rows[0][0]);
                         dg_point.Rows[s_serial.Count + startrow + i].Cells["cl_id_row"].Value = id_row;
                         dg_point.Rows[s_serial.Count + startrow + i].Cells["cl_item_name"].Value = dg_point.Rows[startrow].Cells["cl_item_name"].Value;
                         dg_point.Rows[s_serial.Count + startrow + i].Cells["cl_item_symbol"].Value = dg_point.Rows[startrow].Cells["cl_item_symbol"].Value;
@@ -456,9 +451,8 @@ namespace Melrero
                     for (int i = 1; i < s_expire_serial.Count; i++)
                     {
                         dg_point.Rows.Insert(startrow + i, 1);
-                        q = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
-                        db.noneResult(q);
-                        id_row = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                        q = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
+                        id_row = Convert.ToInt32(db.pSelect(q).Rows[0][0]);
                         dg_point.Rows[startrow + i].Cells["cl_id_row"].Value = id_row;
                         dg_point.Rows[startrow + i].Cells["cl_item_name"].Value = dg_point.Rows[startrow].Cells["cl_item_name"].Value;
                         dg_point.Rows[startrow + i].Cells["cl_item_symbol"].Value = dg_point.Rows[startrow].Cells["cl_item_symbol"].Value;
@@ -484,9 +478,8 @@ namespace Melrero
                     for (int i = 0; i < l_expire_serial.Count; i++)
                     {
                         dg_point.Rows.Insert(s_expire_serial.Count + startrow + i, 1);
-                        q = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
-                        db.noneResult(q);
-                        id_row = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                        q = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
+                        id_row = Convert.ToInt32(db.pSelect(q).Rows[0][0]);
                         dg_point.Rows[s_expire_serial.Count + startrow + i].Cells["cl_id_row"].Value = id_row;
                         dg_point.Rows[s_expire_serial.Count + startrow + i].Cells["cl_item_name"].Value = dg_point.Rows[startrow].Cells["cl_item_name"].Value;
                         dg_point.Rows[s_expire_serial.Count + startrow + i].Cells["cl_item_symbol"].Value = dg_point.Rows[startrow].Cells["cl_item_symbol"].Value;

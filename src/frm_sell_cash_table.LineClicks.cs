@@ -97,12 +97,11 @@ namespace Melrero
                 dg_point.Rows[row].Cells["cl_n"].Value = (row + 1);
 
 
-                // The counter is increased in the database before it is read back. This gives
-                // every grid row its own cl_id_row, including rows split off below.
-                string sql1 = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
+                // The counter is increased in the database and read back in one transaction. This
+                // gives every grid row its own cl_id_row, including rows split off below.
+                string sql1 = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
 
-                db.noneResult(sql1);
-                int max_id = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                int max_id = Convert.ToInt32(db.pSelect(sql1).Rows[0][0]);
                 dg_point.Rows[row].Cells["cl_id_row"].Value = max_id;
                 dg_point.Rows[row].Cells["cl_item_symbol"].Value = item_symbol;
                 dg_point.Rows[row].Cells["cl_item_unit"].Value = unit_name;
@@ -200,10 +199,9 @@ namespace Melrero
                         // Each extra lot is inserted directly below the first one, at current_row
                         // + i, so all lots of one item stay together.
                         dg_point.Rows.Insert(current_row + i, 1);
-                        sql1 = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
+                        sql1 = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
 
-                        db.noneResult(sql1);
-                        max_id = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                        max_id = Convert.ToInt32(db.pSelect(sql1).Rows[0][0]);
                         dg_point.Rows[current_row + i].Cells["cl_id_row"].Value = max_id;
                         dg_point.Rows[current_row + i].Cells["cl_item_name"].Value = dg_point.Rows[current_row].Cells["cl_item_name"].Value;
                         dg_point.Rows[current_row + i].Cells["cl_item_symbol"].Value = dg_point.Rows[current_row].Cells["cl_item_symbol"].Value;
@@ -252,10 +250,9 @@ namespace Melrero
                         dg_point.Rows.Insert(current_row + i, 1);
 
 
-                        sql1 = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
+                        sql1 = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
 
-                        db.noneResult(sql1);
-                        max_id = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                        max_id = Convert.ToInt32(db.pSelect(sql1).Rows[0][0]);
                         dg_point.Rows[current_row + i].Cells["cl_id_row"].Value = max_id;
 
                         dg_point.Rows[current_row + i].Cells["cl_item_name"].Value = dg_point.Rows[current_row].Cells["cl_item_name"].Value;
@@ -300,10 +297,9 @@ namespace Melrero
                     {
                         dg_point.Rows.Insert(current_row + i, 1);
 
-                        sql1 = "update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1";
+                        sql1 = "begin tran update  tbl_max_id_row set id=(select max(id) from tbl_max_id_row)+1 select * from tbl_max_id_row commit";
 
-                        db.noneResult(sql1);
-                        max_id = Convert.ToInt32(db.pSelect("select * from tbl_max_id_row ").Rows[0][0]);
+                        max_id = Convert.ToInt32(db.pSelect(sql1).Rows[0][0]);
                         dg_point.Rows[current_row + i].Cells["cl_id_row"].Value = max_id;
 
                         dg_point.Rows[current_row + i].Cells["cl_item_name"].Value = dg_point.Rows[current_row].Cells["cl_item_name"].Value;
