@@ -83,7 +83,7 @@ namespace Melrero
 
             int last_f_bill_id = 0;
 
-            string str_bills = "insert into tbl_bills( f_bill_number,f_bill_type,f_bill_total, f_bill_discount, f_bill_extra,  f_bill_safi, f_is_cash, f_bill_date,f_bill_bian,  f_bill_iso,  f_client_id,  f_curr_id,  f_curr_value,  f_store_id,f_store_id2,f_payment,f_remain,f_mandob_id,f_branch_id,f_input_id,f_order_id,f_mandob_discount,f_user_id,f_table_id,f_hole_id)values(" + this.f_order_number + "," + this.f_bill_type + "," + this.f_bill_total + "," + this.f_bill_discount + "," + this.f_bill_extra + "," + this.f_bill_safi + ",'" + this.f_is_cash + "',@bill_date,@bian,@iso," + this.f_client_id + "," + this.f_curr_id + "," + this.f_curr_value + "," + this.f_store_id + "," + this.f_store_id2 + "," + this.f_payment + "," + this.f_remain + "," + this.f_mandob_id + "," + this.f_branch_id + "," + this.f_input_id + "," + this.f_order_id + "," + this.f_mandob_discount + "," + frm_login.user_id + "," + this.f_table_id + "," + this.f_hole_id + ");SELECT SCOPE_IDENTITY() AS [id];";
+            string str_bills = "insert into tbl_bills( f_bill_number,f_bill_type,f_bill_total, f_bill_discount, f_bill_extra,  f_bill_safi, f_is_cash, f_bill_date,f_bill_bian,  f_bill_iso,  f_client_id,  f_curr_id,  f_curr_value,  f_store_id,f_store_id2,f_payment,f_remain,f_mandob_id,f_branch_id,f_input_id,f_order_id,f_mandob_discount,f_user_id,f_table_id,f_hole_id)values(" + this.f_order_number + "," + this.f_bill_type + ",@bill_total,@bill_discount,@bill_extra,@bill_safi,'" + this.f_is_cash + "',@bill_date,@bian,@iso," + this.f_client_id + "," + this.f_curr_id + ",@curr_value," + this.f_store_id + "," + this.f_store_id2 + ",@payment,@remain," + this.f_mandob_id + "," + this.f_branch_id + "," + this.f_input_id + "," + this.f_order_id + ",@mandob_discount," + frm_login.user_id + "," + this.f_table_id + "," + this.f_hole_id + ");SELECT SCOPE_IDENTITY() AS [id];";
 
             SqlConnection conn = new SqlConnection(db.builder.ConnectionString);
             conn.Open();
@@ -95,14 +95,34 @@ namespace Melrero
                     command.Parameters.AddWithValue("bill_date", f_bill_date);
                     command.Parameters.AddWithValue("bian", f_bill_bian);
                     command.Parameters.AddWithValue("iso", f_bill_iso);
+                    command.Parameters.AddWithValue("bill_total", f_bill_total);
+                    command.Parameters.AddWithValue("bill_discount", f_bill_discount);
+                    command.Parameters.AddWithValue("bill_extra", f_bill_extra);
+                    command.Parameters.AddWithValue("bill_safi", f_bill_safi);
+                    command.Parameters.AddWithValue("curr_value", f_curr_value);
+                    command.Parameters.AddWithValue("payment", f_payment);
+                    command.Parameters.AddWithValue("remain", f_remain);
+                    command.Parameters.AddWithValue("mandob_discount", f_mandob_discount);
 
                     last_f_bill_id = Convert.ToInt32(command.ExecuteScalar().ToString());
 
                     for (int j = 0; j < this.order_detail.Count; j++)
                     {
-                        var str_bills_detail = "insert into tbl_bills_detail(f_bill_id, f_item_id, f_item_unit_id,f_unit_rate, f_item_value, f_item_price, f_total, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, f_expire, f_serial,f_ave_price,f_item_merge_id)values(" + last_f_bill_id + "," + order_detail[j].f_item_id + "," + order_detail[j].f_item_unit_id + "," + order_detail[j].f_unit_rate + "," + order_detail[j].f_item_value + "," + order_detail[j].f_item_price + "," + order_detail[j].f_total + "," + order_detail[j].f_discount_percent + "," + order_detail[j].f_discount + "," + order_detail[j].f_extra_percent + "," + order_detail[j].f_extra + "," + order_detail[j].f_safi + "," + order_detail[j].f_safi_price + "," + order_detail[j].f_prize + ",@expire" + (j + 1) + ",@serial" + (j + 1) + "," + order_detail[j].f_ave_price + "," + order_detail[j].f_item_merge_id + ")";
+                        var str_bills_detail = "insert into tbl_bills_detail(f_bill_id, f_item_id, f_item_unit_id,f_unit_rate, f_item_value, f_item_price, f_total, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, f_expire, f_serial,f_ave_price,f_item_merge_id)values(" + last_f_bill_id + "," + order_detail[j].f_item_id + "," + order_detail[j].f_item_unit_id + ",@unit_rate" + (j + 1) + ",@item_value" + (j + 1) + ",@item_price" + (j + 1) + ",@total" + (j + 1) + ",@discount_percent" + (j + 1) + ",@discount" + (j + 1) + ",@extra_percent" + (j + 1) + ",@extra" + (j + 1) + ",@safi" + (j + 1) + ",@safi_price" + (j + 1) + ",@prize" + (j + 1) + ",@expire" + (j + 1) + ",@serial" + (j + 1) + ",@ave_price" + (j + 1) + "," + order_detail[j].f_item_merge_id + ")";
                         command.Parameters.AddWithValue("expire" + (j + 1) + "", order_detail[j].f_expire);
                         command.Parameters.AddWithValue("serial" + (j + 1) + "", order_detail[j].f_serial);
+                        command.Parameters.AddWithValue("unit_rate" + (j + 1), order_detail[j].f_unit_rate);
+                        command.Parameters.AddWithValue("item_value" + (j + 1), order_detail[j].f_item_value);
+                        command.Parameters.AddWithValue("item_price" + (j + 1), order_detail[j].f_item_price);
+                        command.Parameters.AddWithValue("total" + (j + 1), order_detail[j].f_total);
+                        command.Parameters.AddWithValue("discount_percent" + (j + 1), order_detail[j].f_discount_percent);
+                        command.Parameters.AddWithValue("discount" + (j + 1), order_detail[j].f_discount);
+                        command.Parameters.AddWithValue("extra_percent" + (j + 1), order_detail[j].f_extra_percent);
+                        command.Parameters.AddWithValue("extra" + (j + 1), order_detail[j].f_extra);
+                        command.Parameters.AddWithValue("safi" + (j + 1), order_detail[j].f_safi);
+                        command.Parameters.AddWithValue("safi_price" + (j + 1), order_detail[j].f_safi_price);
+                        command.Parameters.AddWithValue("prize" + (j + 1), order_detail[j].f_prize);
+                        command.Parameters.AddWithValue("ave_price" + (j + 1), order_detail[j].f_ave_price);
                         command.CommandText = str_bills_detail;
                         command.ExecuteNonQuery();
                     }
@@ -161,7 +181,7 @@ namespace Melrero
             Hole_class _Hole_class = new Hole_class();
             _Hole_class.db = db;
 
-            string str_bills = "update tbl_bills set f_bill_number=" + this.f_order_number + ",f_bill_type=" + this.f_bill_type + ",f_bill_total=" + this.f_bill_total + ", f_bill_discount=" + this.f_bill_discount + ", f_bill_extra=" + this.f_bill_extra + ",  f_bill_safi=" + this.f_bill_safi + ", f_is_cash='" + this.f_is_cash + "', f_bill_date=@bill_date,f_bill_bian=@bian,  f_bill_iso=@iso,  f_client_id=" + this.f_client_id + ",  f_curr_id=" + this.f_curr_id + ",  f_curr_value=" + this.f_curr_value + ",  f_store_id=" + this.f_store_id + ",f_store_id2=" + this.f_store_id2 + ",f_payment=" + this.f_payment + ",f_remain=" + this.f_remain + ",f_mandob_id=" + this.f_mandob_id + ",f_branch_id=" + this.f_branch_id + ",f_input_id=" + this.f_input_id + ",f_mandob_discount=" + f_mandob_discount + ",f_user_id=" + frm_login.user_id + ",f_table_id=" + this.f_table_id + ",f_hole_id=" + this.f_hole_id + "  where id=" + f_order_id + "";
+            string str_bills = "update tbl_bills set f_bill_number=" + this.f_order_number + ",f_bill_type=" + this.f_bill_type + ",f_bill_total=@bill_total, f_bill_discount=@bill_discount, f_bill_extra=@bill_extra,  f_bill_safi=@bill_safi, f_is_cash='" + this.f_is_cash + "', f_bill_date=@bill_date,f_bill_bian=@bian,  f_bill_iso=@iso,  f_client_id=" + this.f_client_id + ",  f_curr_id=" + this.f_curr_id + ",  f_curr_value=@curr_value,  f_store_id=" + this.f_store_id + ",f_store_id2=" + this.f_store_id2 + ",f_payment=@payment,f_remain=@remain,f_mandob_id=" + this.f_mandob_id + ",f_branch_id=" + this.f_branch_id + ",f_input_id=" + this.f_input_id + ",f_mandob_discount=@mandob_discount,f_user_id=" + frm_login.user_id + ",f_table_id=" + this.f_table_id + ",f_hole_id=" + this.f_hole_id + "  where id=" + f_order_id + "";
 
             SqlConnection conn = new SqlConnection(db.builder.ConnectionString);
             conn.Open();
@@ -173,6 +193,14 @@ namespace Melrero
                     command.Parameters.AddWithValue("bill_date", f_bill_date);
                     command.Parameters.AddWithValue("bian", f_bill_bian);
                     command.Parameters.AddWithValue("iso", f_bill_iso);
+                    command.Parameters.AddWithValue("bill_total", f_bill_total);
+                    command.Parameters.AddWithValue("bill_discount", f_bill_discount);
+                    command.Parameters.AddWithValue("bill_extra", f_bill_extra);
+                    command.Parameters.AddWithValue("bill_safi", f_bill_safi);
+                    command.Parameters.AddWithValue("curr_value", f_curr_value);
+                    command.Parameters.AddWithValue("payment", f_payment);
+                    command.Parameters.AddWithValue("remain", f_remain);
+                    command.Parameters.AddWithValue("mandob_discount", f_mandob_discount);
 
                     command.ExecuteNonQuery();
                     //---------------delete old items-------------
@@ -184,9 +212,21 @@ namespace Melrero
                     for (int i = 0; i < order_detail.Count; i++)
                     {
 
-                        string str_bill_detail = "insert into tbl_bills_detail(f_bill_id, f_item_id, f_item_unit_id,f_unit_rate, f_item_value, f_item_price, f_total, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, f_expire, f_serial,f_ave_price,f_item_merge_id)values(" + f_order_id + "," + order_detail[i].f_item_id + "," + order_detail[i].f_item_unit_id + "," + order_detail[i].f_unit_rate + "," + order_detail[i].f_item_value + "," + order_detail[i].f_item_price + "," + order_detail[i].f_total + "," + order_detail[i].f_discount_percent + "," + order_detail[i].f_discount + "," + order_detail[i].f_extra_percent + "," + order_detail[i].f_extra + "," + order_detail[i].f_safi + "," + order_detail[i].f_safi_price + "," + order_detail[i].f_prize + ",@expire" + (i + 1) + ",@serial" + (i + 1) + "," + order_detail[i].f_ave_price + "," + order_detail[i].f_item_merge_id + ")";
+                        string str_bill_detail = "insert into tbl_bills_detail(f_bill_id, f_item_id, f_item_unit_id,f_unit_rate, f_item_value, f_item_price, f_total, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, f_expire, f_serial,f_ave_price,f_item_merge_id)values(" + f_order_id + "," + order_detail[i].f_item_id + "," + order_detail[i].f_item_unit_id + ",@unit_rate" + (i + 1) + ",@item_value" + (i + 1) + ",@item_price" + (i + 1) + ",@total" + (i + 1) + ",@discount_percent" + (i + 1) + ",@discount" + (i + 1) + ",@extra_percent" + (i + 1) + ",@extra" + (i + 1) + ",@safi" + (i + 1) + ",@safi_price" + (i + 1) + ",@prize" + (i + 1) + ",@expire" + (i + 1) + ",@serial" + (i + 1) + ",@ave_price" + (i + 1) + "," + order_detail[i].f_item_merge_id + ")";
                         command.Parameters.AddWithValue("expire" + (i + 1) + "", order_detail[i].f_expire);
                         command.Parameters.AddWithValue("serial" + (i + 1) + "", order_detail[i].f_serial);
+                        command.Parameters.AddWithValue("unit_rate" + (i + 1), order_detail[i].f_unit_rate);
+                        command.Parameters.AddWithValue("item_value" + (i + 1), order_detail[i].f_item_value);
+                        command.Parameters.AddWithValue("item_price" + (i + 1), order_detail[i].f_item_price);
+                        command.Parameters.AddWithValue("total" + (i + 1), order_detail[i].f_total);
+                        command.Parameters.AddWithValue("discount_percent" + (i + 1), order_detail[i].f_discount_percent);
+                        command.Parameters.AddWithValue("discount" + (i + 1), order_detail[i].f_discount);
+                        command.Parameters.AddWithValue("extra_percent" + (i + 1), order_detail[i].f_extra_percent);
+                        command.Parameters.AddWithValue("extra" + (i + 1), order_detail[i].f_extra);
+                        command.Parameters.AddWithValue("safi" + (i + 1), order_detail[i].f_safi);
+                        command.Parameters.AddWithValue("safi_price" + (i + 1), order_detail[i].f_safi_price);
+                        command.Parameters.AddWithValue("prize" + (i + 1), order_detail[i].f_prize);
+                        command.Parameters.AddWithValue("ave_price" + (i + 1), order_detail[i].f_ave_price);
                         command.CommandText = str_bill_detail;
                         command.ExecuteNonQuery();
                     }
