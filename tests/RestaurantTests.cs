@@ -323,6 +323,59 @@ namespace Melrero.Tests
             Assert.Equal(0, kitchen(table).Rows.Count);
         }
 
+        /// <summary>
+        /// While the averages of an earlier close are still being updated, a close is refused and
+        /// the table stays open with its bill.
+        /// </summary>
+        [Fact]
+        public void ATableIsNotClosedWhileTheAveragesAreStillBeingUpdated()
+        {
+            int table = hall("1")[0];
+            Ui.Run(() =>
+            {
+                frm_table_order tables = Menu<frm_table_order>("الطاولاتToolStripMenuItem");
+                OpenAndOrder(tables, table, tea);
+                var busy = (System.ComponentModel.BackgroundWorker)typeof(frm_table_order).GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tables);
+                var gate = new System.Threading.ManualResetEventSlim();
+                busy.DoWork += (s, e) => gate.Wait();
+                busy.RunWorkerAsync(DateTime.Today);
+                Ui.Click(tables, "btn_close_table");
+                using (new Answers())
+                    Click(Table(tables, table));
+                gate.Set();
+                Ui.Pump(() => !busy.IsBusy);
+                tables.Dispose();
+            });
+            open_bill(table);
+            Assert.True(Convert.ToBoolean(db.pSelect("select is_open from tbl_table where id=" + table).Rows[0][0]));
+        }
+
+        /// <summary>
+        /// With the reorder alarm alone on, a table last ordered longer ago than the reorder time
+        /// shows as overdue.
+        /// </summary>
+        [Fact]
+        public void ATableLateForItsNextOrderShowsOverdueByTheReorderAlarm()
+        {
+            int table = hall("1")[0];
+            db.noneResult("update tbl_rest_setting set is_alarm_first_order='false', is_alarm_second_order='true'");
+            // Opened two hours ago, last ordered an hour ago: past the 30 minutes for a reorder.
+            db.noneResult("update tbl_table set is_open='true', start_open_date=@date, last_order_date=@date2 where id=" + table, "@date", DateTime.Now.AddHours(-2), "@date2", DateTime.Now.AddHours(-1));
+            try
+            {
+                Ui.Run(() =>
+                {
+                    frm_table_order tables = Menu<frm_table_order>("الطاولاتToolStripMenuItem");
+                    Assert.Equal(Color.Pink, Table(tables, table).BackColor);
+                    tables.Dispose();
+                });
+            }
+            finally
+            {
+                db.noneResult("update tbl_rest_setting set is_alarm_second_order='false'");
+            }
+        }
+
         [Fact]
         public void TheTablesBillIsPrintedFromItsOrderScreen()
         {
@@ -395,6 +448,28 @@ namespace Melrero.Tests
             Assert.True(Convert.ToBoolean(db.pSelect("select is_open from tbl_table where id=" + table).Rows[0][0]));
         }
 
+        [Fact]
+        public void ATableIsMovedToAnOpenOneWithNoOrderYet()
+        {
+            int[] t = hall("1", "2");
+            Ui.Run(() =>
+            {
+                frm_table_order tables = Menu<frm_table_order>("الطاولاتToolStripMenuItem");
+                OpenAndOrder(tables, t[0], tea);
+                Ui.Click(tables, "btn_open");
+                Click(Table(tables, t[1]));
+                using (new Answers())
+                {
+                    Ui.Click(tables, "btn_trans");
+                    Click(Table(tables, t[0]));
+                    Click(Table(tables, t[1]));
+                }
+                tables.Dispose();
+            });
+            Assert.Equal(1000, Convert.ToDouble(open_bill(t[1])["f_bill_total"]));
+            Assert.Equal(new[] { false, true }, t.Select(id => Convert.ToBoolean(db.pSelect("select is_open from tbl_table where id=" + id).Rows[0][0])).ToArray());
+        }
+
         /// <summary>
         /// A table's order through Order_table_class: added, changed and deleted, its header and
         /// its lines are read together, as the tables screen and the bills read a table's bill.
@@ -417,6 +492,20 @@ namespace Melrero.Tests
             new Order_table_class().del(added, 1, 19, moves);
             Assert.Equal(0, db.pSelect("select id from tbl_bills where id=" + added).Rows.Count);
             Assert.Equal(0, db.pSelect("select id from tbl_bills_detail where f_bill_id=" + added).Rows.Count);
+
+            // Fractions, under a culture whose decimal separator is a comma.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                added = order(tea, 1.5).add();
+                order(coffee, 2.5).update(added);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(new[] { coffee + " 2.5 2.5" }, lines(added));
         }
 
         [Fact]
