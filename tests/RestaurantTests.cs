@@ -338,7 +338,8 @@ namespace Melrero.Tests
                 var busy = (System.ComponentModel.BackgroundWorker)typeof(frm_table_order).GetField("backgroundWorker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tables);
                 var gate = new System.Threading.ManualResetEventSlim();
                 busy.DoWork += (s, e) => gate.Wait();
-                busy.RunWorkerAsync(DateTime.Today);
+                // A date after every bill: the update has nothing to do and waits on the gate.
+                busy.RunWorkerAsync(DateTime.MaxValue.Date);
                 Ui.Click(tables, "btn_close_table");
                 using (new Answers())
                     Click(Table(tables, table));
