@@ -504,9 +504,18 @@ namespace Melrero
 
 
 
-            // Releasing any key while the lower grid has a current row removes that row.
+            // Releasing any key while the lower grid has a current row removes that row. The total
+            // is summed again, and the bill goes back to the source grid as it was loaded.
             if (row >= 0)
+            {
+                SandBill bill = listresult.Find(b => b.f_id == Convert.ToInt32(dataGridView1.Rows[row].Cells["cl_id2"].Value)
+                    && b.f_type_id == Convert.ToInt32(dataGridView1.Rows[row].Cells["cl_type_id2"].Value));
                 dataGridView1.Rows.RemoveAt(row);
+                calculate_payment();
+                if (bill != null)
+                    dg_client_bill.Rows.Add(bill.f_id, listresult.IndexOf(bill) + 1, bill.f_num, bill.f_type, bill.f_date.ToShortDateString(),
+                        Math.Round(bill.f_safi, 2), Math.Round(bill.f_payment), Math.Round(bill.f_remain), bill.f_type_id);
+            }
 
         }
 
