@@ -549,7 +549,13 @@ namespace Melrero
             progressBar1.Step = 1;
             progressBar1.Value = 0;
             progressBar1.Visible = true;
-            backgroundWin.RunWorkerAsync();
+            // The next report is the next one the settings enable; with none left, the mail goes.
+            if (Convert.ToBoolean(dt.Rows[0]["is_contain_win"]))
+                backgroundWin.RunWorkerAsync();
+            else if (Convert.ToBoolean(dt.Rows[0]["is_contain_money"]))
+                backgroundMoney.RunWorkerAsync();
+            else
+                backgroundMoney_RunWorkerCompleted(sender, e);
         }
 
         private void backgroundBox_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -781,7 +787,7 @@ namespace Melrero
 
         /// <summary>
         /// Same chaining as the box handler: append totals, mark this report done, then reset the
-        /// bar and start the money worker.
+        /// bar and start the money worker if the capital report is enabled.
         /// </summary>
         private void backgroundWin_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -802,7 +808,10 @@ namespace Melrero
             progressBar1.Step = 1;
             progressBar1.Value = 0;
             progressBar1.Visible = true;
-            backgroundMoney.RunWorkerAsync();
+            if (Convert.ToBoolean(dt.Rows[0]["is_contain_money"]))
+                backgroundMoney.RunWorkerAsync();
+            else
+                backgroundMoney_RunWorkerCompleted(sender, e);
         }
 
         /// <summary>
@@ -1114,8 +1123,7 @@ namespace Melrero
                 this.st_branch_con = " f_branch_id<>-111";
             }
             // Only the first enabled report is started here. Each worker's completion handler
-            // starts the next one (box, then win, then money), whatever the other flags say. So
-            // once box is enabled, all three reports always run, and the e-mail is sent only from
+            // starts the next enabled one (box, then win, then money), and the e-mail is sent from
             // the money completion handler.
             if (is_contain_box)
             {
@@ -1138,9 +1146,9 @@ namespace Melrero
             }
         }
         /// <summary>
-        /// Last step of the chain: the money totals are appended, then all three lists go into one
-        /// HTML mail. The mail settings come from the first row of tbl_email_setting. An empty
-        /// branch name in the report means all branches.
+        /// Last step of the chain: the money totals are appended, then the three lists (empty for a
+        /// report that is turned off) go into one HTML mail. The mail settings come from the first
+        /// row of tbl_email_setting. An empty branch name in the report means all branches.
         /// </summary>
         private void backgroundMoney_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -1151,9 +1159,14 @@ namespace Melrero
                 em.ShowDialog();
                 return;
             }
-            calculate_mad_daMoney();
+            // Reached from an earlier report when the capital report is turned off: it has no
+            // rows and gets no totals.
+            if (sender == backgroundMoney)
+            {
+                calculate_mad_daMoney();
+                pictureBox3.Image = Melrero.Properties.Resources.check;
+            }
             progressBar1.Visible = false;
-            pictureBox3.Image = Melrero.Properties.Resources.check;
             DataTable dt = db.pSelect("select * from tbl_email_setting");
             string servername = Convert.ToString(dt.Rows[0]["servername"]);
             string senderemail = Convert.ToString(dt.Rows[0]["senderemail"]);
