@@ -136,7 +136,18 @@ namespace Melrero
             }
             string filter_bill_no = "";
             if (string.IsNullOrEmpty(txtBillNo.Text)) { filter_bill_no = "f_bill_number<>-111"; }
-            else filter_bill_no = "f_bill_number=" + Convert.ToInt32(txtBillNo.Text);
+            else
+            {
+                int bill_number;
+                if (!int.TryParse(txtBillNo.Text, out bill_number))
+                {
+                    progressBar1.Visible = false;
+                    message mm = new message("رقم الفاتورة غير صحيح");
+                    mm.ShowDialog();
+                    return;
+                }
+                filter_bill_no = "f_bill_number=" + bill_number;
+            }
 
 
             // Rows[0] requires that the currency shown in the combo box exists in tbl_curr.
@@ -492,6 +503,12 @@ namespace Melrero
         {
             // Cleared again because the grid may have been refilled since the click.
             dg_price.Rows.Clear();
+            if (e.Error != null)
+            {
+                progressBar1.Visible = false;
+                new message(e.Error.Message).ShowDialog();
+                return;
+            }
             if (listresult.Count == 0)
             {
                 progressBar1.Visible = false;
