@@ -401,10 +401,15 @@ namespace Melrero
             }
             else
             {
-                // Convert.ToInt32 throws FormatException for non-numeric text and
-                // OverflowException for values outside the Int32 range. Nothing here catches
-                // either one.
-                bill_con = "f_bill_number=" + Convert.ToInt32(txtBillNo.Text);
+                int bill_number;
+                if (!int.TryParse(txtBillNo.Text, out bill_number))
+                {
+                    progressBar1.Visible = false;
+                    message mm = new message("رقم الفاتورة غير صحيح");
+                    mm.ShowDialog();
+                    return;
+                }
+                bill_con = "f_bill_number=" + bill_number;
             }
 
             // Indexes 0 to 2 select one f_tasdeed_type value each. Any other index, including 3
