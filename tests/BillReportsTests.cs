@@ -157,6 +157,39 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void CollectionAndUnpaidAges_AnswerAWrongBillNumberAndAFailedQuery()
+        {
+            Money.Run(() =>
+            {
+                foreach (Form f in new Form[] { new frm_tasdedd_state(), new frm_mot_bill(false) })
+                {
+                    f.Show();
+                    Ui.Set(f, "txtBillNo", "12a");
+                    Ui.Click(f, "btn_preview");
+                    Assert.Equal("رقم الفاتورة غير صحيح", Money.Notices.Last());
+                    f.Close();
+                }
+                // The bill is listed, then a second preview fails on it: its rate emptied.
+                int number = Money.Scalar("select max(f_bill_number) from tbl_bills where f_bill_type=1") + 1;
+                int id = CreditSale(number, 20);
+                frm_mot_bill ages = new frm_mot_bill(false);
+                ages.Show();
+                Ui.Set(ages, "txtBillNo", number.ToString());
+                Ui.Set(ages, "textBox1", "0");
+                DataGridView rows = Ui.Find<DataGridView>(ages, "dg_price");
+                Ui.Click(ages, "btn_preview");
+                Money.WaitWorker(ages);
+                Assert.Equal(1, rows.Rows.Count);
+                new database().noneResult("update tbl_bills set f_curr_value=null where id=" + id);
+                Ui.Click(ages, "btn_preview");
+                Money.WaitWorker(ages);
+                new database().noneResult("update tbl_bills set f_curr_value=1 where id=" + id);
+                Assert.Equal(0, rows.Rows.Count);
+                ages.Close();
+            });
+        }
+
+        [Fact]
         public void LostRecords_ShowADeletedBillNumber()
         {
             Money.Run(() =>
@@ -253,6 +286,27 @@ namespace Melrero.Tests
             Assert.Contains("الأرباح والخسائر", mail);
             Assert.Contains("<td>77</td>", mail);
             Assert.Contains(Money.Notices, n => n.Contains("تم ارسال تقريرك بنجاح"));
+        }
+
+        [Fact]
+        public void SentReport_LeavesOutTheReportsTurnedOff()
+        {
+            string inbox = Receiver.Start();
+            Money.Run(() =>
+            {
+                database db = new database();
+                new Sanad(DateTime.Now, 1, 1, 0, 78, Money.ClientId, "", 9, 1, "") { db = db }.add();
+                db.noneResult("update tbl_email_setting set servername=@a,senderemail=N'shop@example.com',senderpass=N'x',recemail=N'owner@example.com',"
+                    + "is_send_to_email='True',is_contain_box='True',is_contain_win='False',is_contain_money='False'", "@a", "127.0.0.1:" + Receiver.Port);
+                frm_send_report f = new frm_send_report();
+                f.Show();
+                Ui.Click(f, "btn_print");
+                Ui.Pump(() => f.IsDisposed, 60000);
+            });
+            string mail = Receiver.Wait(inbox);
+            Assert.Contains("<td>78</td>", mail);
+            Assert.DoesNotContain("أرباح الفواتير", mail);
+            Assert.DoesNotContain("رأسمال", mail);
         }
 
         /// <summary>

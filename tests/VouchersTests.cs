@@ -487,6 +487,34 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void PaymentOfBillsAndDebts_APaymentTakenOff_LowersTheTotalAndListsItsDebtAgain()
+        {
+            Money.Run(() =>
+            {
+                new Sanad(DateTime.Now, 1, 1, 0, 30, Money.SupplierId, "", 11, 1, "").add();
+                int debt = Money.Scalar("select max(id) from tbl_sand where f_sanad_type=11");
+                frm_sand_bills f = new frm_sand_bills(1, Money.SupplierId, 0, false);
+                f.Show();
+                Money.WaitWorker(f);
+                DataGridView bills = Ui.Find<DataGridView>(f, "dg_client_bill"), paid = Ui.Find<DataGridView>(f, "dataGridView1");
+                int count = bills.Rows.Count;
+                DataGridViewRow row = bills.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["cl_id"].Value) == debt && Convert.ToInt32(r.Cells["cl_type_id"].Value) == 2);
+                bills.CurrentCell = row.Cells["cl_remain"];
+                Ui.Handler(f, "dg_client_bill_CellClick", bills, new DataGridViewCellEventArgs(row.Cells["cl_remain"].ColumnIndex, row.Index));
+                Ui.Click(f, "btn_left");
+                Assert.Equal(30, Money.Number(f, "txtTotalPayment"));
+                Assert.Equal(count - 1, bills.Rows.Count);
+                // The payment row taken off with the Delete key.
+                paid.CurrentCell = paid.Rows[0].Cells["cl_payment"];
+                Ui.Handler(f, "dataGridView1_KeyUp", paid, new KeyEventArgs(Keys.Delete));
+                Assert.Equal(0, Money.Number(f, "txtTotalPayment"));
+                Assert.Equal(count, bills.Rows.Count);
+                Assert.Contains(bills.Rows.Cast<DataGridViewRow>(), r => Convert.ToInt32(r.Cells["cl_id"].Value) == debt && Convert.ToDouble(r.Cells["cl_remain"].Value) == 30);
+                f.Close();
+            });
+        }
+
+        [Fact]
         public void VoucherScreens_OpenedOnAVoucher_BearItsDeletion()
         {
             Money.Run(() =>
