@@ -779,8 +779,9 @@ namespace Melrero
                 ind = ind + 1;
 
 
-                // Any row that fails to parse, such as the trailing empty entry row, is skipped
-                // entirely, so the list can be shorter than the grid.
+                // A row with no item name, such as the trailing empty entry row, is skipped. A row
+                // with an item that fails to read stops the list: the error is shown with the
+                // row's number and null is returned, so no row is lost.
                 try
                 {
                     int item_id = ic.getItemtId(Convert.ToString(r["item"]));
@@ -885,7 +886,11 @@ namespace Melrero
                 }
                 catch (Exception ex)
                 {
-                  
+                    if (string.IsNullOrEmpty(Convert.ToString(r["item"])))
+                        continue;
+                    message m = new message(ex.Message + " في السطر رقم : " + (ind + 1).ToString());
+                    m.ShowDialog();
+                    return null;
                 }
         }
         return li;
@@ -974,6 +979,8 @@ namespace Melrero
             string st2 = "where   f_store_id=" + store_id_selcted + " and f_branch_id=" + branch_id_selected;
             // The editor gets the rows with their average prices worked out for the picked date.
             List<Bill_detail_class> li =fill_list(getDataTable(), curr_value_to, dateTimePicker1.Value);
+            // A row that can't be read was shown by fill_list; the editor is not opened without it.
+            if (li == null) return;
             int index_price = Convert.ToInt32(lblIndexPrice.Button_Text);
             string store_name = txtStore.Text;
             string branch_name = "";

@@ -55,6 +55,8 @@ namespace Melrero
 
 
             List<Bill_detail_class> li = fill_list(getDataTable(), curVal, dateTimePicker1.Value);
+            // A row that can't be read was shown by fill_list; nothing is saved without it.
+            if (li == null) return;
             Items_class mt = new Items_class();
             mt.db = db;
 
