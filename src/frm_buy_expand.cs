@@ -98,8 +98,11 @@ namespace Melrero
         private void pictureBox3_Click(object sender, EventArgs e)
         {
             // The grid is read back into list before closing so the caller gets the edited lines.
-            // Esc takes the same path through the form's KeyDown handler.
-            list = fill_list();
+            // Esc takes the same path through the form's KeyDown handler. A line that can't be read
+            // was shown by fill_list, and the screen stays open so that it can be put right.
+            List<Bill_detail_class> lines = fill_list();
+            if (lines == null) return;
+            list = lines;
             Close();
         }
         private List<Bill_detail_class> fill_list()
@@ -165,14 +168,22 @@ namespace Melrero
                     }
                     catch (Exception e) { }
 
-                    // A row that fails to parse a required field is dropped by the outer catch,
-                    // including the blank trailing row. Prize, discount and extra fall back to 0
-                    // inside their own catches.
+                    // A row with no item name, such as the blank trailing row, is skipped by the
+                    // outer catch. A row with an item that fails to parse a required field stops
+                    // the list there: its number is shown and null is returned. Prize, discount
+                    // and extra fall back to 0 inside their own catches.
                     list.Add(new Bill_detail_class(item_id, unit_id, unit_rate, count, w_ka, w_safi
                      , price, total, W_discount,
                      discount_percent, discount, extra_percent, extra, safi, safi_price, prize, 0, 0, 0));
                 }
-                catch (Exception e) { }
+                catch (Exception e)
+                {
+                    if (string.IsNullOrEmpty(Convert.ToString(dg_items.Rows[row].Cells["cl_item_name"].Value)))
+                        continue;
+                    message m = new message(e.Message + " في السطر رقم : " + (row + 1).ToString());
+                    m.ShowDialog();
+                    return null;
+                }
             }
 
             return list;
