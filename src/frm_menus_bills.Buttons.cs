@@ -339,6 +339,8 @@ namespace Melrero
 
             //save bill 
             List<Bill_detail_class> ls = fill_list(getDataTable(), f_bill_cur_val, f_branch_id, f_bill_store_id, this.dateTimePicker1.Value);
+            // A row that can't be read was shown by fill_list; nothing is saved without it.
+            if (ls == null) return;
             List<move_bill_class> ls_m = new List<move_bill_class>();
 
             string user_name = frm_login.user_name;

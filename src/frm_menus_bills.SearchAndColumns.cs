@@ -34,8 +34,9 @@ namespace Melrero
         }
 
         /// <summary>
-        /// Builds bill lines from a table with getDataTable's column names. A row whose required
-        /// cells do not convert is dropped whole, so the list can be shorter than the table.
+        /// Builds bill lines from a table with getDataTable's column names. A row with no item name
+        /// is dropped. A row with an item whose required cells do not convert stops the list: the
+        /// error is shown with the row's number and null is returned.
         /// </summary>
         private List<Bill_detail_class> fill_list(DataTable dat, double curr_value_to, int id_branch, int f_store_id, DateTime date)
         {
@@ -121,6 +122,11 @@ namespace Melrero
                 }
                 catch (Exception e)
                 {
+                    if (string.IsNullOrEmpty(Convert.ToString(dat.Rows[i]["item"])))
+                        continue;
+                    message m = new message(e.Message + " في السطر رقم : " + (i + 1).ToString());
+                    m.ShowDialog();
+                    return null;
                 }
             }
 
@@ -241,6 +247,8 @@ namespace Melrero
 
             int store_id = store.getStoretId(txtStore.Text);
             List<Bill_detail_class> list = fill_list(getDataTable(), curr_value, branch_id, store_id, dateTimePicker1.Value);
+            // A row that can't be read was shown by fill_list; the editor is not opened without it.
+            if (list == null) return;
             Client_class client = new Client_class();
             client.db = db;
             string condition = "where   f_store_id=" + store_id + " and f_branch_id=" + branch_id;

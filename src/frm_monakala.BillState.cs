@@ -527,6 +527,11 @@ namespace Melrero
                 }
                 catch (Exception t)
                 {
+                    if (string.IsNullOrEmpty(Convert.ToString(dat.Rows[i]["item"])))
+                        continue;
+                    message m = new message(t.Message + " في السطر رقم : " + (i + 1).ToString());
+                    m.ShowDialog();
+                    return null;
                 }
             }
             return list;
@@ -640,6 +645,8 @@ namespace Melrero
             // receive branch_id and the store id in that order. fill_list does not read either
             // one.
             List<Bill_detail_class> list =fill_list( getDataTable(),   curr_value, branch_id,id_item,dateTimePicker1.Value);
+            // A row that can't be read was shown by fill_list; the editor is not opened without it.
+            if (list == null) return;
 
              Bill_class bil = new Bill_class();
             bil.db = db;

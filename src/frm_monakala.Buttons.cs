@@ -693,6 +693,8 @@ namespace Melrero
 
             List<Bill_detail_class> listDetailNow =
                 fill_list(getDataTable(), currency_value, branch_id, storeid, dateTimePicker1.Value);
+            // A row that can't be read was shown by fill_list; nothing is saved without it.
+            if (listDetailNow == null) return;
 
 
             List<move_bill_class> movList = new List<move_bill_class>();

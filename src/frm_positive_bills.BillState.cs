@@ -567,9 +567,9 @@ namespace Melrero
 			List<Bill_detail_class> list = new List<Bill_detail_class>();
 			for (int i = 0; i < dat.Rows.Count; i++)
 			{
-				// Any row that fails to convert is dropped without notice, so the list can be
-				// shorter than the table. This includes the trailing blank entry row the grid
-				// always keeps.
+				// A row with no item name, such as the trailing blank entry row the grid always
+				// keeps, is dropped. A row with an item that fails to convert stops the list: the
+				// error is shown with the row's number and null is returned.
 				try
 				{
 					int f_item_id = items_class.getItemtId(Convert.ToString(dat.Rows[i]["item"]));
@@ -662,8 +662,13 @@ namespace Melrero
 					Bill_detail_class item = new Bill_detail_class(f_item_id, f_item_unit_id, f_item_unit_value, f_count, f_w_ka, f_w_safi, f_item_price, f_total, f_w_discount, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, f_cost, 0, 0);
 					list.Add(item);
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					if (string.IsNullOrEmpty(Convert.ToString(dat.Rows[i]["item"])))
+						continue;
+					message m = new message(ex.Message + " في السطر رقم : " + (i + 1).ToString());
+					m.ShowDialog();
+					return null;
 				}
 			}
 			return list;
@@ -756,6 +761,8 @@ namespace Melrero
 		{
 			double curr_value_to = Convert.ToDouble(this.txtCurValue.Text);
 			List<Bill_detail_class> list = fill_list(getDataTable(), curr_value_to);
+			// A row that can't be read was shown by fill_list; the editor is not opened without it.
+			if (list == null) return;
 			new Bill_class().db = db;
 			int f_store_id = new Store_Class
 			{

@@ -59,6 +59,8 @@ namespace Melrero
             }
              //********* list detailes*************
             List<Bill_detail_class> list_detail = fill_list(getDataTable(), total); 
+            // A row that can't be read was shown by fill_list; nothing is saved without it.
+            if (list_detail == null) return;
             Items_class itemT = new Items_class();
             itemT.db = db;
 

@@ -772,6 +772,8 @@ namespace Melrero
             }
 
             List<Bill_detail_class> bill_detail_list = fill_list(getDataTable(), f_currency, f_branch_id, f_store_id,dateTimePicker1.Value);
+            // A row that can't be read was shown by fill_list; nothing is saved without it.
+            if (bill_detail_list == null) return;
             Units_class u = new Units_class();
             u.db = db;
             Client_class client = new Client_class();

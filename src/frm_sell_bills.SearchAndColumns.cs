@@ -196,9 +196,9 @@ namespace Melrero
 
 
 
-            // A row whose item, unit or required numbers fail to convert is dropped whole by the
-            // outer catch. The output list can therefore be shorter than the table, for example it
-            // never holds the grid's trailing blank row.
+            // A row with no item name, such as the grid's trailing blank row, is dropped by the
+            // outer catch. A row with an item whose unit or required numbers fail to convert stops
+            // the list: the error is shown with the row's number and null is returned.
             for (int row_index = 0; row_index < dat.Rows.Count; row_index++)
             {
 
@@ -312,7 +312,14 @@ namespace Melrero
 
 
                 }
-                catch (Exception e) { }
+                catch (Exception e)
+                {
+                    if (string.IsNullOrEmpty(Convert.ToString(dat.Rows[row_index]["item"])))
+                        continue;
+                    message m = new message(e.Message + " في السطر رقم : " + (row_index + 1).ToString());
+                    m.ShowDialog();
+                    return null;
+                }
 
 
             }
@@ -503,6 +510,8 @@ namespace Melrero
 
 
             List<Bill_detail_class> list_bd = fill_list(getDataTable(), currency_value, branch_id, store_id, dateTimePicker1.Value);
+            // A row that can't be read was shown by fill_list; the editor is not opened without it.
+            if (list_bd == null) return;
 
 
 
