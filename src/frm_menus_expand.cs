@@ -108,14 +108,18 @@ namespace Melrero
 
         private void pictureBox3_Click(object sender, EventArgs e)
         {
-            list = fill_list();
+            // A line that can't be read was shown by fill_list, and the screen stays open so that
+            // it can be put right.
+            List<Bill_detail_class> lines = fill_list();
+            if (lines == null) return;
+            list = lines;
             this.Close();
         }
 
         /// <summary>
-        /// Rebuilds the bill lines from the grid when the form closes. A row whose required cells
-        /// do not parse, including the trailing empty row, is left out of the result because the
-        /// whole row is inside one try.
+        /// Rebuilds the bill lines from the grid when the form closes. A row with no item name,
+        /// such as the trailing empty row, is left out. A row with an item whose required cells do
+        /// not parse stops the list: its number is shown and null is returned.
         /// </summary>
         private List<Bill_detail_class> fill_list()
         {
@@ -172,7 +176,14 @@ namespace Melrero
                                                         , w_ka , w_safi, item_price, total, w_discount, discount_percent, discount,
                                                          extra_percent, extra, safi , safi_price , prize,0,0,0));
                 }
-                catch (Exception ex) { }
+                catch (Exception ex)
+                {
+                    if (string.IsNullOrEmpty(Convert.ToString(dg_items.Rows[i].Cells["cl_item_name"].Value)))
+                        continue;
+                    message m = new message(ex.Message + " في السطر رقم : " + (i + 1).ToString());
+                    m.ShowDialog();
+                    return null;
+                }
             }
             return list;
         }

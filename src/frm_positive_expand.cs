@@ -81,13 +81,17 @@ namespace Melrero
         private void pictureBox3_Click(object sender, EventArgs e)
         {
             // The list is rebuilt before closing so the caller can read the edited lines from the
-            // list property.
-            list = fill_list();
+            // list property. A line that can't be read was shown by fill_list, and the screen
+            // stays open so that it can be put right.
+            List<Bill_detail_class> lines = fill_list();
+            if (lines == null) return;
+            list = lines;
             this.Close();
         }
         /// <summary>
-        /// Rebuilds the detail list from the grid. A row is dropped whenever a required cell fails
-        /// to parse or the item or unit lookup throws; this covers the trailing empty row.
+        /// Rebuilds the detail list from the grid. A row with no item name, such as the trailing
+        /// empty row, is dropped. A row with an item whose required cell fails to parse, or whose
+        /// item or unit lookup throws, stops the list: its number is shown and null is returned.
         /// Discount, extra and gift cells that fail fall back to 0, and the discount percent and
         /// amount fall back together.
         /// </summary>
@@ -142,7 +146,14 @@ namespace Melrero
                     ls.Add(new Bill_detail_class(f_item_id, f_unit_id, f_rate, f_count, f_w_ka, f_w_safi, f_item_price, f_total,
                         f_w_discount, f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize,0,0,0));
                 }
-                catch(Exception ee) { }
+                catch(Exception ee)
+                {
+                    if (string.IsNullOrEmpty(Convert.ToString(dg_items.Rows[i].Cells["cl_item_name"].Value)))
+                        continue;
+                    message m = new message(ee.Message + " في السطر رقم : " + (i + 1).ToString());
+                    m.ShowDialog();
+                    return null;
+                }
             }
                         return ls;
         }

@@ -134,14 +134,18 @@ namespace Melrero
         private void pictureBox3_Click(object sender, EventArgs e)
         {
             // Closing stores the grid back into the public list property, which the caller reads
-            // after the form closes.
-            list = fill_list();
+            // after the form closes. A line that can't be read was shown by fill_list, and the
+            // screen stays open so that it can be put right.
+            List<Bill_detail_class> lines = fill_list();
+            if (lines == null) return;
+            list = lines;
             this.Close();
         }
 
         /// <summary>
-        /// Rebuilds the bill detail list from the grid rows. Any row whose required cells fail to
-        /// parse or resolve is skipped silently, which includes the trailing empty row.
+        /// Rebuilds the bill detail list from the grid rows. A row with no item name, such as the
+        /// trailing empty row, is skipped. A row with an item whose required cells fail to parse or
+        /// resolve stops the list: its number is shown and null is returned.
         /// </summary>
         private List<Bill_detail_class> fill_list()
         {
@@ -205,7 +209,14 @@ namespace Melrero
                         f_w_ka, f_w_safi, f_item_price, f_total, f_w_discount, f_discount_percent, f_discount, f_extra_percent,
                         f_extra, f_safi, f_safi_price, f_prize, 0, 0, 0));
                 }
-                catch (Exception s) { }
+                catch (Exception s)
+                {
+                    if (string.IsNullOrEmpty(Convert.ToString(dg_items.Rows[n].Cells["cl_item_name"].Value)))
+                        continue;
+                    message m = new message(s.Message + " في السطر رقم : " + (n + 1).ToString());
+                    m.ShowDialog();
+                    return null;
+                }
             }
 
             return list;
