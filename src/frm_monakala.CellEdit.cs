@@ -145,9 +145,11 @@ namespace Melrero
                             dg_items.CurrentRow.Cells["cl_item_unit"].Value = unit;
                             dg_items.CurrentRow.Cells["cl_item_symbol"].Value = symbol;
                             dg_items.CurrentRow.Cells["cl_price"].Value = count_extra;
-                            // A new item starts with a weight of 1 and with price, total, discount
-                            // and net all at 0.
+                            // A new item starts with a count and weights of 1 and with price,
+                            // total, discount and net all at 0.
                             dg_items.CurrentRow.Cells["cl_w_safi"].Value = 1;
+                            dg_items.CurrentRow.Cells["cl_w_ka"].Value = 1;
+                            dg_items.CurrentRow.Cells["cl_count"].Value = 1;
                             dg_items.CurrentRow.Cells["cl_total"].Value = count_extra;
                             dg_items.CurrentRow.Cells["cl_safi_price"].Value = count_extra;
                             dg_items.CurrentRow.Cells["cl_discount_percent"].Value = count_discount;
@@ -728,7 +730,7 @@ namespace Melrero
                                 dg_items.CurrentRow.Cells["cl_price"].Value = count_extra;
                                 dg_items.CurrentRow.Cells["cl_w_safi"].Value = 1;
                             
-                                // Unlike the end-edit path, this reset also sets the gross weight
+                                // As in the end-edit path, this reset also sets the gross weight
                                 // and the count to 1.
                                 dg_items.CurrentRow.Cells["cl_w_ka"].Value = 1;
 
