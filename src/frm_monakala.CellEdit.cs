@@ -264,7 +264,7 @@ namespace Melrero
                     dg_items.CurrentRow.Cells["cl_prize"].Value = Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, unit_rate);
 
                     //total
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(extra * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     //count discount
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount) / 100);
@@ -360,7 +360,7 @@ namespace Melrero
                     dg_items.CurrentRow.Cells["cl_prize"].Value = Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, unit_rate);
 
                     //total
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(extra * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     //count discount
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount) / 100);
@@ -403,6 +403,13 @@ namespace Melrero
                     }
                     catch (Exception ex) { }
 
+                    double price = 0;
+                    try
+                    {
+                        price = double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString());
+                    }
+                    catch (Exception ex) { }
+
 
 
                     double w_safi = 0;
@@ -433,7 +440,7 @@ namespace Melrero
                         dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(safi);
                     else dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(safi - count_extra);
                     //total
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(price * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     //count discount
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount) / 100);
