@@ -135,19 +135,23 @@ namespace Melrero
 
         /// <summary>
         /// Closing the window replaces list with what the grid now holds. The caller reads the
-        /// result through the list property after the form closes.
+        /// result through the list property after the form closes. A line that can't be read was
+        /// shown by fill_list, and the window stays open so that it can be put right.
         /// </summary>
         private void pictureBox3_Click(object sender, EventArgs e)
         {
-            list = fill_list();
+            List<Bill_detail_class> lines = fill_list();
+            if (lines == null) return;
+            list = lines;
             this.Close();
         }
 
         /// <summary>
-        /// Builds the returned line list from the grid. Each row is parsed in its own try, so a row
-        /// with any unparsable mandatory cell, such as the trailing empty row, is dropped silently
-        /// rather than aborting. Discount and extra pairs default to 0 when either cell fails to
-        /// parse. The prize defaults to 0 when its cell fails to parse.
+        /// Builds the returned line list from the grid. Each row is parsed in its own try. A row
+        /// with no item name, such as the trailing empty row, is dropped; a row with an item and an
+        /// unparsable mandatory cell stops the list: its number is shown and null is returned.
+        /// Discount and extra pairs default to 0 when either cell fails to parse. The prize
+        /// defaults to 0 when its cell fails to parse.
         /// </summary>
         private List<Bill_detail_class> fill_list()
         {
@@ -201,7 +205,14 @@ namespace Melrero
                         f_count, f_w_ka, f_w_safi, f_price, f_total, f_w_discount,
                        f_discount_percent, f_discount, f_extra_percent, f_extra, f_safi, f_safi_price, f_prize, 0, 0, 0));
                 }
-                catch (Exception ex) { }
+                catch (Exception ex)
+                {
+                    if (string.IsNullOrEmpty(Convert.ToString(dg_items.Rows[i].Cells["cl_item_name"].Value)))
+                        continue;
+                    message m = new message(ex.Message + " في السطر رقم : " + (i + 1).ToString());
+                    m.ShowDialog();
+                    return null;
+                }
             }
             return list;
         }
@@ -1037,10 +1048,13 @@ namespace Melrero
                             dg_items.CurrentRow.Cells["cl_item_unit"].Value = unit;
                             dg_items.CurrentRow.Cells["cl_item_symbol"].Value = symbol;
                             dg_items.CurrentRow.Cells["cl_price"].Value = price;
-                            // A newly chosen item starts with a net weight of 1, so its total
-                            // equals the unit price. Its net amount is price less the looked-up
-                            // discount percent.
+                            // A newly chosen item starts with a count and weights of 1 and no
+                            // weight discount, so its total equals the unit price. Its net amount
+                            // is price less the looked-up discount percent.
                             dg_items.CurrentRow.Cells["cl_w_safi"].Value = 1;
+                            dg_items.CurrentRow.Cells["cl_w_ka"].Value = 1;
+                            dg_items.CurrentRow.Cells["cl_count"].Value = 1;
+                            dg_items.CurrentRow.Cells["cl_w_discount"].Value = 0;
                             dg_items.CurrentRow.Cells["cl_total"].Value = price;
                             dg_items.CurrentRow.Cells["cl_safi_price"].Value = price;
                             dg_items.CurrentRow.Cells["cl_discount_percent"].Value = discount_p;
