@@ -488,6 +488,63 @@ namespace Melrero.Tests
             });
         }
 
+        [Fact]
+        public void ALineWhosePriceIsNoNumberIsShownAndKeptByEachBillAndItsExpandedScreen()
+        {
+            string rice = Item("أرز سعره خطأ", 2);
+            Ui.Run(() =>
+            {
+                NoNumberPriceIsKept<frm_sell_expand>(Sales.SalesBill, rice);
+                NoNumberPriceIsKept<frm_buy_expand>("فاتورةمشترياتToolStripMenuItem", rice);
+                NoNumberPriceIsKept<frm_menus_expand>("فاتورةاخراجمستودعToolStripMenuItem", rice);
+                NoNumberPriceIsKept<frm_positive_expand>("فاتورةادخالمستودعToolStripMenuItem", rice);
+                NoNumberPriceIsKept<frm_monakala_expand>("مناقلةToolStripMenuItem", rice);
+            });
+        }
+
+        /// <summary>The price cell lets digits and dots through, and the grid keeps the typed
+        /// text (mono's grid puts back the number it held, so the text is set as Windows keeps
+        /// it). Neither the bill's expand icon and save nor the expanded screen's close icon goes
+        /// on without that line: each shows the line's number and keeps it.</summary>
+        static void NoNumberPriceIsKept<T>(string menu, string item) where T : Form
+        {
+            Form f = Ui.FromMenu<Form>(menu);
+            if (f is frm_monakala)
+                Ui.Set(f, "txtStore2", Store);
+            else
+                Fill(f, "", Store);
+            Ui.Set(f, "txtStore", Store);
+            DataGridView g = Ui.Find<DataGridView>(f, "dg_items");
+            Ui.Type(g, 0, "cl_item_name", item);
+            g["cl_price", 0].Value = "1.2.3";
+            var shown = new System.Collections.Generic.List<string>();
+            Timer box = Answer(x => x is message || IsMessageBox(x), x => { shown.Add(x is message ? Ui.Find<Label>(x, "l_message").Text : MessageText(x)); x.Close(); });
+            Timer opened = Answer(x => x is T, x => { shown.Add("opened"); x.Close(); });
+            Timer yes = Answer(x => x is MyDialogResult_frm, x => Ui.Click(x, "btn_yes"));
+            Ui.Click(f, "pic_max");
+            Ui.Click(f, "btn_save");
+            yes.Stop();
+            opened.Stop();
+            Assert.Equal(new[] { true, true }, shown.Select(m => m.EndsWith("في السطر رقم : 1")));
+            Ui.Type(g, 0, "cl_price", "2");
+            Sales.Dialog<T>(() => Ui.Click(f, "pic_max"), x =>
+            {
+                DataGridView full = Ui.Find<DataGridView>(x, "dg_items");
+                full["cl_price", 0].Value = "1.2.3";
+                Ui.Click(x, "pic_min");
+                Assert.True(x.Visible);
+                Ui.Type(full, 0, "cl_price", "3");
+                // A line given only its item there comes back too.
+                Ui.Type(full, 1, "cl_item_name", item);
+                Ui.Click(x, "pic_min");
+            });
+            box.Stop();
+            Assert.Equal(3, shown.Count);
+            Assert.Equal(3, Convert.ToDouble(g["cl_price", 0].Value));
+            Assert.Equal(item, g["cl_item_name", 1].Value);
+            f.Dispose();
+        }
+
         /// <summary>A new bill with one line, opened full-screen with the expand icon; the gross
         /// weight and the price are typed there through the grid's editor and the screen is left.</summary>
         static void TypeInExpandedScreen<T>(string menu, string item) where T : Form
