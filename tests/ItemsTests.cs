@@ -379,5 +379,40 @@ namespace Melrero.Tests
             Assert.Equal(-40, scalar(stock, "@a", items[0], "@b", items[1], "@s", 1));
             Assert.Equal(40, scalar(stock, "@a", items[0], "@b", items[1], "@s", store2));
         }
+
+        [Fact]
+        public void StoreTransferSavesALineGivenOnlyItsItemAndAClearedPriceKeepsItsLineTogether()
+        {
+            string name = "حمص" + tag;
+            int item = scalar("insert into tbl_items (f_item_name, f_item_symbol, f_group_id, f_is_service, f_is_frozen, f_has_expire, f_has_serial, f_is_tas, f_item_no, f_currency_id, f_company_id, f_bouns1, f_bouns2) OUTPUT Inserted.f_item_id values (@n, @s, @g, 'False', 'False', 'False', 'False', 'False', 0, 1, 0, 0, 0)", "@n", name, "@s", "H" + tag, "@g", new_group("بقول" + tag, "B" + tag));
+            scalar("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) OUTPUT Inserted.f_unit_id values (@id, N'كيلو', 1)", "@id", item);
+            new Store_Class("مستودع النقل" + tag, "", "", "", "", 0, "") { db = db }.add();
+            Ui.Run(() =>
+            {
+                using (Answers answers = new Answers())
+                {
+                    frm_monakala f = Ui.FromMenu<frm_monakala>("مناقلةToolStripMenuItem");
+                    Ui.Set(f, "txtStore", new Store_Class() { db = db }.getStoretName(1));
+                    Ui.Set(f, "txtStore2", "مستودع النقل" + tag);
+                    DataGridView grid = Ui.Find<DataGridView>(f, "dg_items");
+                    // The item alone is one piece, 1 gross and 1 net.
+                    Ui.Type(grid, 0, "cl_item_name", name);
+                    // At 2, 25 gross less 2 for the piece is 23 net and 46 in all. With the price
+                    // cleared (the grid keeps it empty), 35 gross is 33 net and nothing in all.
+                    Ui.Type(grid, 1, "cl_item_name", name);
+                    Ui.Type(grid, 1, "cl_price", "2");
+                    Ui.Type(grid, 1, "cl_w_ka", "25");
+                    Assert.Equal(46, Convert.ToDouble(grid["cl_total", 1].Value));
+                    grid["cl_price", 1].Value = "";
+                    Ui.Type(grid, 1, "cl_w_ka", "35");
+                    Assert.Equal(new[] { 33.0, 0, 0 }, new[] { "cl_w_safi", "cl_total", "cl_safi" }.Select(c => Convert.ToDouble(grid[c, 1].Value)));
+                    Ui.Type(grid, 1, "cl_price", "0");
+                    Ui.Click(f, "btn_save");
+                    Assert.Equal(new[] { "MessageBox" }, answers.Seen);
+                    f.Dispose();
+                }
+            });
+            Assert.Equal(34, scalar("select sum(case when f_bill_type in (2,3,4,7) then f_w_safi else -f_w_safi end) from bills_view where f_item_id=@a and f_store_id=@s", "@a", item, "@s", new Store_Class() { db = db }.getStoretId("مستودع النقل" + tag)));
+        }
     }
 }
