@@ -145,9 +145,11 @@ namespace Melrero
                             dg_items.CurrentRow.Cells["cl_item_unit"].Value = unit;
                             dg_items.CurrentRow.Cells["cl_item_symbol"].Value = symbol;
                             dg_items.CurrentRow.Cells["cl_price"].Value = count_extra;
-                            // A new item starts with a weight of 1 and with price, total, discount
-                            // and net all at 0.
+                            // A new item starts with a count and weights of 1 and with price,
+                            // total, discount and net all at 0.
                             dg_items.CurrentRow.Cells["cl_w_safi"].Value = 1;
+                            dg_items.CurrentRow.Cells["cl_w_ka"].Value = 1;
+                            dg_items.CurrentRow.Cells["cl_count"].Value = 1;
                             dg_items.CurrentRow.Cells["cl_total"].Value = count_extra;
                             dg_items.CurrentRow.Cells["cl_safi_price"].Value = count_extra;
                             dg_items.CurrentRow.Cells["cl_discount_percent"].Value = count_discount;
@@ -262,7 +264,7 @@ namespace Melrero
                     dg_items.CurrentRow.Cells["cl_prize"].Value = Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, unit_rate);
 
                     //total
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(extra * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     //count discount
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount) / 100);
@@ -358,7 +360,7 @@ namespace Melrero
                     dg_items.CurrentRow.Cells["cl_prize"].Value = Bill_class.calculate_prize(double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()), item_id, unit_rate);
 
                     //total
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(extra * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     //count discount
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount) / 100);
@@ -401,6 +403,13 @@ namespace Melrero
                     }
                     catch (Exception ex) { }
 
+                    double price = 0;
+                    try
+                    {
+                        price = double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString());
+                    }
+                    catch (Exception ex) { }
+
 
 
                     double w_safi = 0;
@@ -431,7 +440,7 @@ namespace Melrero
                         dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(safi);
                     else dg_items.CurrentRow.Cells["cl_w_safi"].Value = Math.Round(safi - count_extra);
                     //total
-                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(double.Parse(dg_items.CurrentRow.Cells["cl_price"].Value.ToString()) * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
+                    dg_items.CurrentRow.Cells["cl_total"].Value = Math.Round(price * double.Parse(dg_items.CurrentRow.Cells["cl_w_safi"].Value.ToString()));
 
                     //count discount
                     dg_items.CurrentRow.Cells["cl_discount"].Value = Math.Round((double.Parse(dg_items.CurrentRow.Cells["cl_total"].Value.ToString()) * discount) / 100);
@@ -728,7 +737,7 @@ namespace Melrero
                                 dg_items.CurrentRow.Cells["cl_price"].Value = count_extra;
                                 dg_items.CurrentRow.Cells["cl_w_safi"].Value = 1;
                             
-                                // Unlike the end-edit path, this reset also sets the gross weight
+                                // As in the end-edit path, this reset also sets the gross weight
                                 // and the count to 1.
                                 dg_items.CurrentRow.Cells["cl_w_ka"].Value = 1;
 
