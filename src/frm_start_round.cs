@@ -742,7 +742,7 @@ namespace Melrero
                         false, 140, 80, 140, 80, 12, 12, false, false,false,false,0));
                     // The logo is taken from the first print-setting row, so this branch expects
                     // tbl_print_setting to hold at least one row. If it holds none, Rows[0] throws
-                    // and the outer catch stops the loading there.
+                    // and the rollover stops with the error.
                     DataTable dts = db.pSelect("select * from tbl_print_setting");
                     byte[] logo = dts.Rows[0]["logo"] as byte[];
                     printSettings_list.Add(new PrintSetting(1, logo, "", "", "", "", "", "",
@@ -829,8 +829,7 @@ namespace Melrero
             }
             catch (Exception)
             {
-
-              
+                throw;
             }
         }
         /// <summary>
@@ -1683,7 +1682,7 @@ namespace Melrero
                 if(check_den)
                 listsand = get_den(index_tah, curr_id_to, curr_value_to);
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
         /// <summary>
         /// Builds one opening stock bill for each store and branch pair that appears in tbl_bills.
@@ -1743,7 +1742,7 @@ namespace Melrero
                     // to the unit whose rate is 1. Values 1 and 2 take the unit marked for sale or
                     // for purchase, and fall back to the shared unit. Values from 3 up pick the
                     // unit by position instead. Any fallback that also finds no row throws, and
-                    // the outer catch of initlists ends the whole computation.
+                    // the rollover stops with the error.
                     if (index_cbo == 0)
                     {
                         try
@@ -1996,8 +1995,8 @@ namespace Melrero
                 int f_branch_id1 = Convert.ToInt32(dtb.Rows[f_branch_id]["id"]);
                 DataTable dt = db.pSelect("select * from tbl_client");
                 // This is read again for every branch, and only the first settings row is used. If
-                // tbl_general_setting has no row, Rows[0] throws and the outer catch of initlists
-                // ends the computation.
+                // tbl_general_setting has no row, Rows[0] throws and the rollover stops with the
+                // error.
                 DataTable tb = db.pSelect("select is_branch_tarkeem_mostakel from tbl_general_setting");
                  bool is_branch_tarkeem_mostakel = Convert.ToBoolean(tb.Rows[0][0]);
                  // When branches keep separate numbering, voucher numbers restart at 1 for each
@@ -2219,10 +2218,9 @@ namespace Melrero
 
         /// <summary>
         /// Runs on the worker thread and only fills the in-memory lists. The is_from_card_only flag
-        /// picks which loader runs, and the two loaders leave different sets of lists filled. Both
-        /// loaders catch every exception at their outer level. So a failing query stops the loading
-        /// where it is, leaves the lists partly filled, and the chain still goes on to create the
-        /// database.
+        /// picks which loader runs, and the two loaders leave different sets of lists filled. A
+        /// failing query or a value that can't be read reaches the completion handler as its
+        /// error, and no database is created.
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -2238,10 +2236,18 @@ namespace Melrero
         /// Back on the UI thread, this picks the name of the new company database and starts the
         /// second stage. The stages always run in this order: collect the data, create the database
         /// and register the company, then write the data. Each stage is started from the completion
-        /// handler of the stage before it.
+        /// handler of the stage before it. If the data could not be read, it shows the error and
+        /// stops here instead.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                timer1.Stop();
+                is_btn_start_click = false;
+                MessageBox.Show(this, "تعذر تهيئة البيانات المطلوبة\n" + e.Error.Message);
+                return;
+            }
             database2 db = new database2();
             try
             {
