@@ -159,7 +159,7 @@ namespace Melrero
                             f_value_in = float.Parse(dt_marge.Rows[i]["f_value_in"].ToString());
                         }
                         catch { }
-                        merge_list.Add(new Merge_class(f_merge_id, f_item_in_id, f_unit_in_id, f_value_in));
+                        merge_list.Add(new Merge_class(f_merge_id, f_item_in_id, f_unit_in_id, f_value_in, f_item_id));
 
                     }
                     //الاسعار
