@@ -1099,8 +1099,10 @@ namespace Melrero
                         ");SET IDENTITY_INSERT dbo.tbl_print_setting OFF;";
 
 
-                    // bufferlogo is bound as a parameter; a byte array is sent as varbinary.
-                    cmd.Parameters.AddWithValue("logo", printSettings_list[i].bufferlogo);
+                    // bufferlogo is bound as a parameter; a byte array is sent as varbinary. A
+                    // parameter whose Value is null is not sent at all, so a row without a logo
+                    // sends a varbinary NULL instead.
+                    cmd.Parameters.AddWithValue("logo", (object)printSettings_list[i].bufferlogo ?? System.Data.SqlTypes.SqlBinary.Null);
                     cmd.Parameters.AddWithValue("company", printSettings_list[i].company);
                     cmd.Parameters.AddWithValue("phone1", printSettings_list[i].phone1);
                     cmd.Parameters.AddWithValue("phone2", printSettings_list[i].phone2);
@@ -2260,7 +2262,7 @@ namespace Melrero
                         ");SET IDENTITY_INSERT dbo.tbl_print_setting OFF;";
 
 
-                    cmd.Parameters.AddWithValue("logo", printSettings_list[i].bufferlogo);
+                    cmd.Parameters.AddWithValue("logo", (object)printSettings_list[i].bufferlogo ?? System.Data.SqlTypes.SqlBinary.Null);
                     cmd.Parameters.AddWithValue("company", printSettings_list[i].company);
                     cmd.Parameters.AddWithValue("phone1", printSettings_list[i].phone1);
                     cmd.Parameters.AddWithValue("phone2", printSettings_list[i].phone2);
