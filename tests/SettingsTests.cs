@@ -375,6 +375,7 @@ namespace Melrero.Tests
             {
                 int item, client;
                 database old = NewCompany("شركة البطاقات " + tag, out item, out client);
+                old.noneResult("insert into tbl_merge(f_item_id,f_item_in_id,f_unit_in_id,f_value_in) values(" + item + "," + item + ",0,2)");
                 Ui.Run(() =>
                 {
                     using (Answers answers = new Answers())
@@ -400,6 +401,8 @@ namespace Melrero.Tests
                 database next = Made(old, name);
                 Assert.Equal("سكر", Convert.ToString(next.pSelect("select f_item_name from tbl_items where f_item_id=" + item).Rows[0][0]));
                 Assert.Equal("كيس", Convert.ToString(next.pSelect("select f_unit_name from tbl_units where f_item_id=@i", new object[] { "@i", item }).Rows[0][0]));
+                // A bundle row keeps the item it belongs to.
+                Assert.Equal(item, Convert.ToInt32(next.pSelect("select f_item_id from tbl_merge").Rows[0][0]));
                 Assert.Equal(0, Convert.ToInt32(next.pSelect("select count(*) from tbl_client").Rows[0][0]));
                 Assert.Equal(0, Convert.ToInt32(next.pSelect("select count(*) from tbl_bills").Rows[0][0]));
                 Assert.Equal(TestCompany.User, Convert.ToString(next.pSelect("select user_name from tbl_users where id=1").Rows[0][0]));
@@ -452,6 +455,48 @@ namespace Melrero.Tests
             finally
             {
                 new database2().noneResult("DROP DATABASE [" + taken + "]");
+            }
+        }
+
+        /// <summary>
+        /// A rollover, cards only or full, that can't read the old company's data (here a unit
+        /// saved without prices): the error is shown, and no company is listed and no data written.
+        /// </summary>
+        [Fact]
+        public void ARolloverThatCannotReadTheOldDataStopsWithItsError()
+        {
+            DataRow home = Company(select_company_file.company_database);
+            string name = "ملف بلا بيانات " + tag;
+            try
+            {
+                int item, client;
+                NewCompany("شركة الوحدة " + tag, out item, out client).noneResult("insert into tbl_units (f_item_id, f_unit_name, f_unit_rate) values (" + item + ", N'علبة', 6)");
+                foreach (bool cards in new[] { true, false })
+                {
+                    bool written = false;
+                    Ui.Run(() =>
+                    {
+                        using (Answers answers = new Answers())
+                        {
+                            frm_start_round start = cards ? new frm_start_round(name, true, true, false, false, false, false, false, false, false, false, false, false, false, false)
+                                : new frm_start_round(false, name, 0, 1, 0, 0, 1, DateTime.Today.AddYears(-1), DateTime.Today, false, false, false, false);
+                            start.Show();
+                            BackgroundWorker last = (BackgroundWorker)typeof(frm_start_round).GetField("backgroundWorker3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(start);
+                            last.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), start, "backgroundWorker3_RunWorkerCompleted");
+                            last.RunWorkerCompleted += (s, e) => written = true;
+                            Ui.Click(start, "btn_next");
+                            Ui.Pump(() => written || answers.Seen.Count > 0, 120000);
+                            Assert.Equal(new[] { "MessageBox" }, answers.Seen);
+                            start.Dispose();
+                        }
+                    });
+                    Assert.False(written);
+                    Assert.Equal(0, new database2().pSelect("select * from tbl_company where company_name=@a", "@a", name, false).Rows.Count);
+                }
+            }
+            finally
+            {
+                select_company_file.set_company(home);
             }
         }
 
