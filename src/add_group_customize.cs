@@ -123,8 +123,8 @@ namespace Melrero
                            
              
             // Only text containing '-' yields a group id; the second piece after splitting is
-            // taken as the group name. Without a '-', group_id stays 0 and the lookup, duplicate
-            // check and save all use id 0.
+            // taken as the group name. Text naming no group (empty, no '-', or an unknown name) is
+            // refused and nothing is saved.
             if (txtGroupName.Text.Contains('-'))
               {
                 
@@ -132,6 +132,14 @@ namespace Melrero
                   group_id = group.getGrouptId(parts[1]);
               
               }
+            if (group_id <= 0)
+            {
+                message msg = new message("الصنف غير موجود");
+                msg.ShowDialog();
+                txtGroupName.Focus();
+                txtGroupName.SelectAll();
+                return;
+            }
 
             // It checks this client's rows with is_item='false' only.
             string sql = "select * from tbl_customize_client_discount where is_item='false' and item_group_id=" + group_id + " and client_id=@client_id";
