@@ -109,11 +109,20 @@ namespace Melrero
             int item_group_id = 0;
             
             // The item id is taken from the text between the first and second '-', so "Rice-42"
-            // looks up "42". Without a '-', item_group_id stays 0.
+            // looks up "42". Text naming no item (empty, no '-', or an unknown name) is refused and
+            // nothing is saved.
             if(txtItemName.Text.Contains('-'))
             {
                 string[] fulAsString = txtItemName.Text.Split('-');
                 item_group_id = it.getItemtId(fulAsString[1]);
+            }
+            if (item_group_id <= 0)
+            {
+                message msg = new message("المادة غير موجودة");
+                msg.ShowDialog();
+                txtItemName.Focus();
+                txtItemName.SelectAll();
+                return;
             }
             
             DataTable dt_test = db.pSelect("select * from tbl_customize_client_discount where is_item='true' and item_group_id=" + item_group_id + " and client_id=@client_id", new object[] { "@client_id", client_id });
