@@ -128,9 +128,9 @@ namespace Melrero
             }
 
             List<Units_class> lis = new List<Units_class>();
-            // Each unit row is parsed inside its own try. A row whose parse throws is dropped
-            // silently, and the rest are still saved. This includes the new-row placeholder, whose
-            // unit name is null and so throws on ToString().
+            // Each unit row is parsed inside its own try. A named row whose value or price does
+            // not parse stops the save with a notice naming its line. A row with no name, such as
+            // the new-row placeholder whose null name throws on ToString(), is dropped.
             for (int i = 0; i < dg_units.Rows.Count; i++)
             {
                 try
@@ -226,7 +226,16 @@ namespace Melrero
                         unit_barcode, unit_default));
                 }
                 catch (Exception)
-                { }
+                {
+                    if (!string.IsNullOrEmpty(Convert.ToString(dg_units.Rows[i].Cells["cl_unit_name"].Value)))
+                    {
+                        message dlg = new message(@"قيمة غير صحيحة في السطر رقم : " + (i + 1).ToString());
+                        dlg.ShowDialog();
+                        shadi_RxButton2_Click(null, null);
+                        dg_units.Rows[i].Cells["cl_unit_name"].Selected = true;
+                        return;
+                    }
+                }
             }
 
 
@@ -776,7 +785,8 @@ namespace Melrero
 
                                     if (!string.IsNullOrEmpty(Convert.ToString(dg_maz.Rows[i].Cells["cl_item_merged_value"].Value)))
                                     {
-                                        if (float.Parse(dg_maz.Rows[i].Cells["cl_item_merged_value"].Value.ToString()) <= 0)
+                                        float merged_value;
+                                        if (!float.TryParse(dg_maz.Rows[i].Cells["cl_item_merged_value"].Value.ToString(), out merged_value) || merged_value <= 0)
                                         {
                                             dlg = new message(@"قيمة غير صحيحة في السطر رقم : " + (i + 1).ToString());
 
