@@ -422,7 +422,7 @@ namespace Melrero {
                     m.ShowDialog();
                     break;
                 case System.Windows.Forms.DialogResult.No:
-                    break;
+                    return;
             }
 
             this.Close();
