@@ -285,7 +285,7 @@ namespace Melrero
                         sanad.add();
                         break;
                     case DialogResult.No:
-                        break;
+                        return;
                     default:
                         break;
                 }
@@ -302,13 +302,12 @@ namespace Melrero
                         sanad.update(id);
                         break;
                     case DialogResult.No:
-                        break;
+                        return;
                     default:
                         break;
                 }
             }
-            // The form closes whether or not the user confirmed, so answering No throws away what
-            // was entered.
+            // Answering No returns above and keeps the form open with what was entered.
             Close();
         }
 

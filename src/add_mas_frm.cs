@@ -206,6 +206,8 @@ namespace Melrero
                 else if (id > 0)
                     sanad_model.update(id);
             }
+            else
+                return;
             Close();
         }
 

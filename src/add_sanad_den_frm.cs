@@ -219,6 +219,8 @@ namespace Melrero
                 else if (id > 0)
                     sanad_model.update(id);
             }
+            else
+                return;
             Close();
         }
 

@@ -369,7 +369,7 @@ namespace Melrero
                         }
                     case DialogResult.No:
                         {
-                            break;
+                            return;
                         }
                 }
             }
@@ -397,7 +397,7 @@ namespace Melrero
                         }
                     case DialogResult.No:
                         {
-                            break;
+                            return;
                         }
                 }
 
@@ -406,7 +406,7 @@ namespace Melrero
 
 
 
-            // The form closes whatever the dialog answer was, so answering No discards the entry.
+            // Answering No returns above and keeps the form open with its entry.
             Close();
         }
 

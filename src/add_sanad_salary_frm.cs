@@ -308,7 +308,6 @@ namespace Melrero
             // A failed check leaves the dialog open with no result set.
             if (!check())
                 return;
-            DialogResult = DialogResult.Yes;
             Currency_Class c = new Currency_Class();
             c.db = db;
             Emp_class cl = new Emp_class();
@@ -355,7 +354,7 @@ namespace Melrero
                 switch (my.ShowDialog())
                 {
                     case DialogResult.No:
-                        break;
+                        return;
                     case DialogResult.Yes:
                         sa.add();
                         break;
@@ -376,14 +375,15 @@ namespace Melrero
                 switch (my.ShowDialog())
                 {
                     case DialogResult.No:
-                        break;
+                        return;
                     case DialogResult.Yes:
                         sa.update(id);
                         break;
                 }
 
             }
-            // The form closes whether or not the user confirmed the save.
+            // Answering No returns above and keeps the form open with its entry.
+            DialogResult = DialogResult.Yes;
             Close();
         }
 
