@@ -145,6 +145,37 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void ItemCardRefusesAUnitPriceOrAComponentQuantityThatIsNoNumber()
+        {
+            new_group("حلويات" + tag, "K" + tag);
+            Ui.Run(() =>
+            {
+                using (Answers answers = new Answers())
+                {
+                    Frm_Items f = Ui.FromMenu<Frm_Items>("بطاقةمادةToolStripMenuItem");
+                    Ui.Click(f, "btn_new");
+                    Ui.Set(f, "txtItemName", "كعك" + tag);
+                    Ui.Set(f, "txt_group", "K" + tag + "-حلويات" + tag);
+                    Ui.Set(f, "txtItemSymbol", "K" + tag);
+                    DataGridView units = Ui.Find<DataGridView>(f, "dg_units");
+                    units.Rows[0].Cells["cl_price_sell"].Value = "1..5";
+                    Ui.Click(f, "btn_save");
+                    units.Rows[0].Cells["cl_price_sell"].Value = "15";
+                    Ui.Find<CheckBox>(f, "check_isMaz").Checked = true;
+                    DataGridView parts = Ui.Find<DataGridView>(f, "dg_maz");
+                    parts.Rows.Add();
+                    parts.Rows[0].Cells["cl_item_merged_name"].Value = "سكر" + tag;
+                    parts.Rows[0].Cells["cl_item_merged_unit"].Value = "كيلو";
+                    parts.Rows[0].Cells["cl_item_merged_value"].Value = "1..5";
+                    Ui.Click(f, "btn_save");
+                    Assert.Equal(new[] { "قيمة غير صحيحة في السطر رقم : 1", "قيمة غير صحيحة في السطر رقم : 1" }, answers.Seen);
+                    f.Dispose();
+                }
+            });
+            Assert.Equal(0, scalar("select count(*) from tbl_items where f_item_name=@a", "@a", "كعك" + tag));
+        }
+
+        [Fact]
         public void ItemCardRefusesToDeleteAnItemUsedInABill()
         {
             int g = new_group("أدوات" + tag, "T" + tag);
@@ -223,7 +254,7 @@ namespace Melrero.Tests
         }
 
         [Fact]
-        public void GroupAndItemDiscountsOfAClientRefuseAPercentThatIsNoNumber()
+        public void GroupAndItemDiscountsOfAClientRefuseAPercentThatIsNoNumberAndNoGroupOrItem()
         {
             string client = "زبون" + tag;
             db.pSelect("insert into tbl_client(client_name,client_discount,client_max_deen,is_tajer,index_price,price_type_name) values(@a,0,0,'False',1,N'سعر المبيع')", new object[] { "@a", client });
@@ -242,6 +273,8 @@ namespace Melrero.Tests
                             Ui.Click(c, "btn_client");
                             Ui.OnDialog<add_group_customize>(d =>
                             {
+                                Ui.Set(d, "txtClientDiscount", "7.5");
+                                Ui.Click(d, "btn_save");
                                 Ui.Set(d, "txtGroupName", "G" + tag + "-أدوات" + tag);
                                 Ui.Set(d, "txtClientDiscount", "1.2.3");
                                 Ui.Click(d, "btn_save");
@@ -254,6 +287,8 @@ namespace Melrero.Tests
                             {
                                 Ui.Set(d, "txtClientDiscount", "1.2.3");
                                 Ui.Click(d, "btn_save");
+                                Ui.Set(d, "txtClientDiscount", "5");
+                                Ui.Click(d, "btn_save");
                                 if (d.Visible) d.Close();
                             });
                             Ui.Click(c, "btn_item_discount");
@@ -263,7 +298,7 @@ namespace Melrero.Tests
                         seen = answers.Seen;
                     }
                 });
-                Assert.Equal(new[] { "الرجاء ادخال نسبة صحيحة", "الرجاء ادخال نسبة صحيحة" }, seen);
+                Assert.Equal(new[] { "الصنف غير موجود", "الرجاء ادخال نسبة صحيحة", "الرجاء ادخال نسبة صحيحة", "المادة غير موجودة" }, seen);
                 DataTable rows = db.pSelect("select discount_percent from tbl_customize_client_discount where client_id=@c", new object[] { "@c", client_id });
                 Assert.Equal(1, rows.Rows.Count);
                 Assert.Equal(7.5, Convert.ToDouble(rows.Rows[0][0]));

@@ -487,6 +487,45 @@ namespace Melrero.Tests
         }
 
         [Fact]
+        public void VoucherDialogs_AnsweredNoAtTheSave_StayOpenWithTheEntry()
+        {
+            string name = "سندات " + Money.Stamp;
+            database db = new database();
+            db.noneResult("insert into tbl_partner(partner_name) values(@a)", "@a", name);
+            db.noneResult("insert into tbl_emp(emp_name) values(@a)", "@a", name);
+            db.noneResult("insert into tbl_mandob(mandob_name) values(@a)", "@a", name);
+            db.noneResult("insert into tbl_mad_mak_type(f_is_mad,f_name) values('True',@a)", "@a", name);
+            int vouchers = Money.Scalar("select count(*) from tbl_sand");
+            Ui.Run(() =>
+            {
+                void No<T>(T form, string box, string text) where T : Form
+                {
+                    bool asked = false, open = false;
+                    Ui.OnDialog<T>(d =>
+                    {
+                        Ui.Set(d, box, text);
+                        Ui.Set(d, "txtPayment", "10");
+                        Ui.OnDialog<MyDialogResult_frm>(m => { asked = true; m.DialogResult = DialogResult.No; });
+                        Ui.Click(d, "btn_save");
+                        // A modal form whose result is set closes when the click returns.
+                        open = d.Visible && d.DialogResult == DialogResult.None && Ui.Find<Control>(d, "txtPayment").Text == "10";
+                        d.Close();
+                    });
+                    form.ShowDialog();
+                    Assert.True(asked && open, typeof(T).Name);
+                }
+                No(new add_sanad_frm(0, 0, 10, "", "", 0, new List<TakMos>(), ""), "txtTajer", Money.Client);
+                No(new add_sanad_den_frm(0, 11), "txtTajer", Money.Client);
+                No(new add_multi_sanad_daf_frm(new List<TakMos>(), ""), "txtTajer", Money.Supplier);
+                No(new add_sanad_dept_frm(0, 13), "txtTajer", name);
+                No(new add_sanad_salary_frm(0, (int)enum_sanad_type.cashDa, new List<SalaryMos>()), "txtEmp", name);
+                No(new add_mas_frm(0, 15, true), "txtMas", name);
+                No(new add_mandob_payment_frm(0, "", "", 0), "txt_mandob", name);
+            });
+            Assert.Equal(vouchers, Money.Scalar("select count(*) from tbl_sand"));
+        }
+
+        [Fact]
         public void VoucherScreens_OpenedOnAVoucher_BearItsDeletion()
         {
             Money.Run(() =>
