@@ -80,7 +80,7 @@ namespace Melrero
         private void txtClientDiscount_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Allows only digits, '.', and control keys such as Backspace. More than one '.' can
-            // still be typed; btn_save_Click then falls back to 0.
+            // still be typed; btn_save_Click then refuses the percent.
             if (!Char.IsControl(e.KeyChar) && !Char.IsDigit(e.KeyChar) &&
 (e.KeyChar != '.'))
             {
